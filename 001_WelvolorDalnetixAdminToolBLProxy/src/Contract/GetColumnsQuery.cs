@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using Welvolor.Dalnetix.AdminTool.VO.Common;
+using Welvolor.Dalnetix.AdminTool.VO.CoreData;
+using Welvolor.Dalnetix.AdminTool.VO.ReportGenerator;
+
+namespace Welvolor.Dalnetix.AdminTool.BLProxy.Contract
+{
+	/// <summary>
+	/// Lower-case class name kept as is; callers use this exact name.
+	/// </summary>
+	public class getColumnsQuery
+	{
+		/// <summary>
+		/// Unset report type is the enum's zero value.
+		/// </summary>
+		public ReportVO.ReportType Type { get; set; }
+		public List<string> Keys { get; set; }
+		public List<TypeVO> PersonTypeList { get; set; }
+		/// <summary>
+		/// Fully qualified to pick the ReportGenerator CostCenterGroupVO type explicitly.
+		/// </summary>
+		public Welvolor.Dalnetix.AdminTool.VO.ReportGenerator.CostCenterGroupVO CcGrp { get; set; }
+		public ATOrgUnitVO Bu { get; set; }
+	}
+}

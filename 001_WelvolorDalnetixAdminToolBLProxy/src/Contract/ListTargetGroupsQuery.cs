@@ -1,0 +1,13 @@
+using System;
+namespace Welvolor.Dalnetix.AdminTool.BLProxy.Contract
+{
+	/// <summary>
+	/// Non-nullable date range, so both bounds are always sent.
+	/// </summary>
+	public class ListTargetGroupsQuery
+	{
+		public DateTime From { get; set; }
+		public DateTime To { get; set; }
+		public bool ApplyRpeData { get; set; }
+	}
+}

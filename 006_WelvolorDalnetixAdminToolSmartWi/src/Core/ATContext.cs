@@ -1,0 +1,12 @@
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataCheck;
+using Welvolor.Dalnetix.AdminTool.VO;
+
+namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.Core
+{
+    public static class ATContext
+    {
+        public static IATContext Current { get; set; }
+    }
+
+}

@@ -1,0 +1,13 @@
+using System.ComponentModel;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataCheck;
+
+namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.Wpf.ViewModel
+{
+    public interface IBusyViewModel : INotifyPropertyChanged, INotifyException, INotifyMessage
+    {
+        bool IsBusy { get; }
+        bool IsIdle { get; }
+        string BusyText { get; set; }
+        void Initialize();
+    }
+}

@@ -1,0 +1,27 @@
+#region
+
+using System;
+using System.Windows.Data;
+
+#endregion
+
+namespace dalnetix.SL.Core.Converters
+{
+    public class NumberConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            // Formats with group separators and no decimals, so 1234567.6 shows as "1,234,568" and
+            // a non-numeric value is returned as its plain text.
+            return string.Format("{0:#,###,##0}", value);
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            int val;
+            // Text that does not parse as an int, such as "1,234" under the current culture,
+            // becomes 0, and a null value throws.
+            return int.TryParse(value.ToString(), out val) ? val : 0;
+        }
+    }
+}
