@@ -30,16 +30,13 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.BL.Common;
 using System.Data;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.DateTimePicker;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.BL.CoreData;
-using Syncfusion.Windows.Forms.Grid.Grouping;
 using Infragistics.Win.UltraWinGrid;
-using Syncfusion.Windows.Forms.Grid;
 using GMap.NET;
 using GMap.NET.WindowsForms;
 using GMap.NET.WindowsForms.Markers;
 using BaseDataInputDialog = Welvolor.SalesDataProcessor.Domain.Common.DataInput.GUI.DataInputDialog;
 using DataInputDialogFactory = Welvolor.SalesDataProcessor.Domain.Common.DataInput.GUI.DataInputDialogFactory;
 using static Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Modal.ModalForm;
-using Syncfusion.Windows.Forms.Grid.Exceptions;
 
 namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Trials
 {

@@ -18,7 +18,6 @@ using Infragistics.Win.UltraWinGrid;
 using Syncfusion.Windows.Forms;
 using Syncfusion.Windows.Forms.Edit;
 using Syncfusion.Windows.Forms.Edit.Enums;
-using Syncfusion.Windows.Forms.Edit.SpellEngine;
 using Infragistics.Win.UltraWinToolTip;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.ProfilesEditor;
 

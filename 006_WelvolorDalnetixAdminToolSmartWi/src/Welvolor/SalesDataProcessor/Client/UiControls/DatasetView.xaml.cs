@@ -4,7 +4,6 @@ using Welvolor.SalesDataProcessor.Client.UiControls.SalesImport;
 using Welvolor.SalesDataProcessor.Domain.Filters;
 using Welvolor.SalesDataProcessor.Domain;
 using Welvolor.SalesDataProcessor.Domain.DTO;
-using SilverlightControls.Common;
 using Welvolor.SalesDataProcessor.Client.Bl;
 using Welvolor.SalesDataProcessor.Client.UiControls.Converters;
 using System.Windows;
