@@ -1,0 +1,154 @@
+// Stands in for Infragistics.Win.Misc (UltraButton, UltraLabel, UltraGroupBox, UltraPanel, UltraSplitter,
+// UltraFlowLayoutManager): standard Windows Forms controls that keep the Infragistics properties.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.Layout;
+
+namespace Infragistics.Win.Misc
+{
+    /// <summary>Base of the plain controls: an appearance that is applied to the control.</summary>
+    public class ControlBase : Control { }
+
+    public class UltraButton : Button, ISupportInitialize
+    {
+        private Appearance appearance = new Appearance();
+
+        public Appearance Appearance { get => appearance; set { appearance = value ?? new Appearance(); appearance.ApplyTo(this); } }
+        public Appearance HotTrackAppearance { get; set; } = new Appearance();
+        public Appearance PressedAppearance { get; set; } = new Appearance();
+        public UIElementButtonStyle ButtonStyle { get; set; }
+        public bool ShowFocusRect { get; set; } = true;
+        public bool ShowOutline { get; set; } = true;
+        public bool UseAppStyling { get; set; } = true;
+        public bool UseOsThemes { get; set; }
+        public bool WrapText { get; set; } = true;
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class UltraLabel : Label, ISupportInitialize
+    {
+        private Appearance appearance = new Appearance();
+
+        public Appearance Appearance
+        {
+            get => appearance;
+            set
+            {
+                appearance = value ?? new Appearance();
+                appearance.ApplyTo(this);
+                TextAlign = Align(appearance.TextHAlign, appearance.TextVAlign);
+            }
+        }
+
+        public Appearance HotTrackAppearance { get; set; } = new Appearance();
+        public UIElementBorderStyle BorderStyleOuter { get; set; }
+        public bool UseAppStyling { get; set; } = true;
+        public bool UseMnemonic2 { get; set; }
+        public bool WrapText { get; set; } = true;
+        public void BeginInit() { }
+        public void EndInit() { }
+
+        internal static ContentAlignment Align(HAlign h, VAlign v)
+        {
+            int col = h == HAlign.Center ? 1 : h == HAlign.Right ? 2 : 0;
+            int row = v == VAlign.Middle ? 1 : v == VAlign.Bottom ? 2 : 0;
+            return (ContentAlignment)((1 << col) << (row * 4));
+        }
+    }
+
+    public enum GroupBoxViewStyle { Default, Standard, Office2003, Office2007, VisualStudio2005, XP, Rectangular3D }
+    public enum GroupBoxHeaderPosition { Default, TopInsideBorder, TopOnBorder, BottomInsideBorder, BottomOnBorder, LeftInsideBorder, LeftOnBorder, RightInsideBorder, RightOnBorder }
+    public enum GroupBoxBorderStyle { Default, None, Rectangular3D, RectangularSolid, RectangularInset, Rounded, HeaderSolid, HeaderDouble }
+
+    public class UltraGroupBox : GroupBox, ISupportInitialize
+    {
+        private Appearance appearance = new Appearance();
+
+        public Appearance Appearance { get => appearance; set { appearance = value ?? new Appearance(); appearance.ApplyTo(this); } }
+        public Appearance ContentAreaAppearance { get; set; } = new Appearance();
+        public Appearance HeaderAppearance { get; set; } = new Appearance();
+        public GroupBoxViewStyle ViewStyle { get; set; }
+        public GroupBoxHeaderPosition HeaderPosition { get; set; }
+        public GroupBoxBorderStyle BorderStyle { get; set; }
+        public Padding ContentPadding { get => Padding; set => Padding = value; }
+        public bool UseAppStyling { get; set; } = true;
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    /// <summary>A panel whose children sit in its ClientArea.</summary>
+    public class UltraPanel : Panel, ISupportInitialize
+    {
+        public UltraPanel()
+        {
+            ClientArea = new Panel { Dock = DockStyle.Fill, Name = "ClientArea" };
+            Controls.Add(ClientArea);
+        }
+
+        public Panel ClientArea { get; }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public UIElementBorderStyle BorderStyle2 { get; set; }
+        public bool UseAppStyling { get; set; } = true;
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public enum SplitterButtonType { None, Standard, Arrow }
+
+    public class UltraSplitter : Splitter
+    {
+        public int RestoreExtent { get; set; }
+        public bool Collapsed { get; set; }
+        public SplitterButtonType ButtonStyle { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
+    }
+
+    /// <summary>Lays the visible controls of its container out one after another, wrapping at the edge.</summary>
+    public class UltraFlowLayoutManager : Component
+    {
+        private Control container;
+
+        public UltraFlowLayoutManager() { }
+        public UltraFlowLayoutManager(IContainer container) { container?.Add(this); }
+
+        public DefaultableFlowLayoutAlignment HorizontalAlignment { get; set; }
+        public DefaultableFlowLayoutAlignment VerticalAlignment { get; set; }
+        public int HorizontalGap { get; set; }
+        public int VerticalGap { get; set; }
+        public Orientation Orientation { get; set; } = Orientation.Horizontal;
+        public bool WrapItems { get; set; } = true;
+
+        public Control ContainerControl
+        {
+            get => container;
+            set
+            {
+                if (container != null) container.Layout -= OnLayout;
+                container = value;
+                if (container != null) container.Layout += OnLayout;
+            }
+        }
+
+        private void OnLayout(object sender, LayoutEventArgs e)
+        {
+            Rectangle area = container.DisplayRectangle;
+            int x = area.Left, y = area.Top, lineHeight = 0;
+            foreach (Control c in container.Controls.Cast<Control>().Where(c => c.Visible))
+            {
+                if (WrapItems && x > area.Left && x + c.Width > area.Right)
+                {
+                    x = area.Left;
+                    y += lineHeight + VerticalGap;
+                    lineHeight = 0;
+                }
+                c.Location = new Point(x + c.Margin.Left, y + c.Margin.Top);
+                x += c.Width + c.Margin.Horizontal + HorizontalGap;
+                lineHeight = Math.Max(lineHeight, c.Height + c.Margin.Vertical);
+            }
+        }
+    }
+}
