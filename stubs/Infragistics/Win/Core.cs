@@ -67,11 +67,8 @@ namespace Infragistics.Win
 
     /// <summary>Look of an element: colours, font, image and alignment. The controls apply colours and font.</summary>
     [TypeConverter(typeof(ExpandableObjectConverter))]
-    public class Appearance : IAppearance, ICloneable
+    public abstract class AppearanceBase : IAppearance, ICloneable
     {
-        public Appearance() { }
-        public Appearance(string key) { Key = key; }
-
         public string Key { get; set; }
         public Color BackColor { get; set; }
         public Color BackColor2 { get; set; }
@@ -120,6 +117,12 @@ namespace Infragistics.Win
         }
     }
 
+    public class Appearance : AppearanceBase
+    {
+        public Appearance() { }
+        public Appearance(string key) { Key = key; }
+    }
+
     /// <summary>Appearances a control keeps under a key.</summary>
     public class AppearancesCollection : List<Appearance>
     {
@@ -137,9 +140,9 @@ namespace Infragistics.Win
     [TypeConverter(typeof(ExpandableObjectConverter))]
     public class AppearancesHolder
     {
-        public Appearance Appearance { get; set; } = new Appearance();
-        public Appearance HotTrackAppearance { get; set; } = new Appearance();
-        public Appearance PressedAppearance { get; set; } = new Appearance();
+        public AppearanceBase Appearance { get; set; } = new Appearance();
+        public AppearanceBase HotTrackAppearance { get; set; } = new Appearance();
+        public AppearanceBase PressedAppearance { get; set; } = new Appearance();
     }
 
     /// <summary>A value and the text shown for it.</summary>
@@ -153,10 +156,12 @@ namespace Infragistics.Win
         public object DataValue { get; set; }
         public string DisplayText { get => displayText ?? DataValue?.ToString() ?? string.Empty; set => displayText = value; }
         public object Tag { get; set; }
-        public Appearance Appearance { get; set; } = new Appearance();
+        public AppearanceBase Appearance { get; set; } = new Appearance();
         public CheckState CheckState { get; set; }
-        public int Index => ListObject?.IndexOf(this) ?? -1;
-        internal ValueListItemsCollection ListObject { get; set; }
+        public int Index => Owner?.IndexOf(this) ?? -1;
+        /// <summary>The data source object the item was made from.</summary>
+        public object ListObject { get; set; }
+        internal ValueListItemsCollection Owner { get; set; }
 
         public override string ToString() => DisplayText;
     }
@@ -171,7 +176,7 @@ namespace Infragistics.Win
         public ValueListItem Add(object dataValue, string displayText) => Add(new ValueListItem(dataValue, displayText));
         public ValueListItem Add(ValueListItem item)
         {
-            item.ListObject = this;
+            item.Owner = this;
             items.Add(item);
             Changed?.Invoke(this, EventArgs.Empty);
             return item;
@@ -179,13 +184,13 @@ namespace Infragistics.Win
 
         public void AddRange(ValueListItem[] range)
         {
-            foreach (ValueListItem item in range) { item.ListObject = this; items.Add(item); }
+            foreach (ValueListItem item in range) { item.Owner = this; items.Add(item); }
             Changed?.Invoke(this, EventArgs.Empty);
         }
 
         public void Insert(int index, ValueListItem item)
         {
-            item.ListObject = this;
+            item.Owner = this;
             items.Insert(index, item);
             Changed?.Invoke(this, EventArgs.Empty);
         }
@@ -247,7 +252,7 @@ namespace Infragistics.Win
         public ValueListItemsCollection ValueListItems { get; } = new ValueListItemsCollection();
         public ValueListDisplayStyle DisplayStyle { get; set; }
         public ValueListSortStyle SortStyle { get; set; }
-        public Appearance Appearance { get; set; } = new Appearance();
+        public AppearanceBase Appearance { get; set; } = new Appearance();
         public int MaxDropDownItems { get; set; }
         public object Tag { get; set; }
         public int SelectedIndex { get; set; } = -1;

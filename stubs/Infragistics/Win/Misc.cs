@@ -9,31 +9,12 @@ using Infragistics.Win.Layout;
 
 namespace Infragistics.Win.Misc
 {
-    /// <summary>Base of the plain controls: an appearance that is applied to the control.</summary>
-    public class ControlBase : Control { }
-
-    public class UltraButton : Button, ISupportInitialize
+    /// <summary>Base of the plain text controls: a label whose appearance is applied to it.</summary>
+    public class ControlBase : Label, ISupportInitialize
     {
-        private Appearance appearance = new Appearance();
+        private AppearanceBase appearance = new Appearance();
 
-        public Appearance Appearance { get => appearance; set { appearance = value ?? new Appearance(); appearance.ApplyTo(this); } }
-        public Appearance HotTrackAppearance { get; set; } = new Appearance();
-        public Appearance PressedAppearance { get; set; } = new Appearance();
-        public UIElementButtonStyle ButtonStyle { get; set; }
-        public bool ShowFocusRect { get; set; } = true;
-        public bool ShowOutline { get; set; } = true;
-        public bool UseAppStyling { get; set; } = true;
-        public bool UseOsThemes { get; set; }
-        public bool WrapText { get; set; } = true;
-        public void BeginInit() { }
-        public void EndInit() { }
-    }
-
-    public class UltraLabel : Label, ISupportInitialize
-    {
-        private Appearance appearance = new Appearance();
-
-        public Appearance Appearance
+        public AppearanceBase Appearance
         {
             get => appearance;
             set
@@ -44,11 +25,7 @@ namespace Infragistics.Win.Misc
             }
         }
 
-        public Appearance HotTrackAppearance { get; set; } = new Appearance();
-        public UIElementBorderStyle BorderStyleOuter { get; set; }
         public bool UseAppStyling { get; set; } = true;
-        public bool UseMnemonic2 { get; set; }
-        public bool WrapText { get; set; } = true;
         public void BeginInit() { }
         public void EndInit() { }
 
@@ -60,24 +37,61 @@ namespace Infragistics.Win.Misc
         }
     }
 
+    public class UltraButton : Button, ISupportInitialize
+    {
+        private AppearanceBase appearance = new Appearance();
+
+        public AppearanceBase Appearance { get => appearance; set { appearance = value ?? new Appearance(); appearance.ApplyTo(this); } }
+        public AppearanceBase HotTrackAppearance { get; set; } = new Appearance();
+        public AppearanceBase PressedAppearance { get; set; } = new Appearance();
+        public UIElementButtonStyle ButtonStyle { get; set; }
+        public bool ShowFocusRect { get; set; } = true;
+        public bool ShowOutline { get; set; } = true;
+        public bool UseAppStyling { get; set; } = true;
+        public bool UseOsThemes { get; set; }
+        public bool WrapText { get; set; } = true;
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class UltraLabel : ControlBase
+    {
+        public AppearanceBase HotTrackAppearance { get; set; } = new Appearance();
+        public UIElementBorderStyle BorderStyleOuter { get; set; }
+        public bool WrapText { get; set; } = true;
+    }
+
     public enum GroupBoxViewStyle { Default, Standard, Office2003, Office2007, VisualStudio2005, XP, Rectangular3D }
     public enum GroupBoxHeaderPosition { Default, TopInsideBorder, TopOnBorder, BottomInsideBorder, BottomOnBorder, LeftInsideBorder, LeftOnBorder, RightInsideBorder, RightOnBorder }
     public enum GroupBoxBorderStyle { Default, None, Rectangular3D, RectangularSolid, RectangularInset, Rounded, HeaderSolid, HeaderDouble }
 
     public class UltraGroupBox : GroupBox, ISupportInitialize
     {
-        private Appearance appearance = new Appearance();
+        private AppearanceBase appearance = new Appearance();
 
-        public Appearance Appearance { get => appearance; set { appearance = value ?? new Appearance(); appearance.ApplyTo(this); } }
-        public Appearance ContentAreaAppearance { get; set; } = new Appearance();
-        public Appearance HeaderAppearance { get; set; } = new Appearance();
+        public AppearanceBase Appearance { get => appearance; set { appearance = value ?? new Appearance(); appearance.ApplyTo(this); } }
+        public AppearanceBase ContentAreaAppearance { get; set; } = new Appearance();
+        public AppearanceBase HeaderAppearance { get; set; } = new Appearance();
         public GroupBoxViewStyle ViewStyle { get; set; }
         public GroupBoxHeaderPosition HeaderPosition { get; set; }
         public GroupBoxBorderStyle BorderStyle { get; set; }
-        public Padding ContentPadding { get => Padding; set => Padding = value; }
+        public GroupBoxPadding ContentPadding => new GroupBoxPadding(this);
         public bool UseAppStyling { get; set; } = true;
         public void BeginInit() { }
         public void EndInit() { }
+    }
+
+    /// <summary>The padding between a group box's border and its content, set side by side.</summary>
+    public class GroupBoxPadding
+    {
+        private readonly Control owner;
+
+        internal GroupBoxPadding(Control owner) { this.owner = owner; }
+
+        public int Left { get => owner.Padding.Left; set => owner.Padding = new Padding(value, Top, Right, Bottom); }
+        public int Top { get => owner.Padding.Top; set => owner.Padding = new Padding(Left, value, Right, Bottom); }
+        public int Right { get => owner.Padding.Right; set => owner.Padding = new Padding(Left, Top, value, Bottom); }
+        public int Bottom { get => owner.Padding.Bottom; set => owner.Padding = new Padding(Left, Top, Right, value); }
     }
 
     /// <summary>A panel whose children sit in its ClientArea.</summary>
@@ -90,7 +104,7 @@ namespace Infragistics.Win.Misc
         }
 
         public Panel ClientArea { get; }
-        public Appearance Appearance { get; set; } = new Appearance();
+        public AppearanceBase Appearance { get; set; } = new Appearance();
         public UIElementBorderStyle BorderStyle2 { get; set; }
         public bool UseAppStyling { get; set; } = true;
         public void BeginInit() { }
@@ -104,7 +118,7 @@ namespace Infragistics.Win.Misc
         public int RestoreExtent { get; set; }
         public bool Collapsed { get; set; }
         public SplitterButtonType ButtonStyle { get; set; }
-        public Appearance Appearance { get; set; } = new Appearance();
+        public AppearanceBase Appearance { get; set; } = new Appearance();
     }
 
     /// <summary>Lays the visible controls of its container out one after another, wrapping at the edge.</summary>

@@ -26,11 +26,12 @@ namespace Infragistics.Win.UltraWinMaskedEdit
 
         public EditorButtonsCollection ButtonsLeft { get; } = new EditorButtonsCollection();
         public EditorButtonsCollection ButtonsRight { get; } = new EditorButtonsCollection();
-        public Appearance Appearance { get; set; } = new Appearance();
+        public AppearanceBase Appearance { get; set; } = new Appearance();
         public EditAsType EditAs { get; set; }
         public string InputMask { get; set; }
         public char PromptChar { get; set; } = '_';
         public int NonAutoSizeHeight { get; set; }
+        public CultureInfo CultureInfo { get; set; } = CultureInfo.CurrentCulture;
 
         [Bindable(true)]
         public object Value
@@ -41,16 +42,16 @@ namespace Infragistics.Win.UltraWinMaskedEdit
                 if (text.Length == 0) return null;
                 switch (EditAs)
                 {
-                    case EditAsType.Integer: return int.Parse(text, CultureInfo.CurrentCulture);
-                    case EditAsType.Double: return double.Parse(text, CultureInfo.CurrentCulture);
-                    case EditAsType.Currency: return decimal.Parse(text, CultureInfo.CurrentCulture);
+                    case EditAsType.Integer: return int.Parse(text, CultureInfo);
+                    case EditAsType.Double: return double.Parse(text, CultureInfo);
+                    case EditAsType.Currency: return decimal.Parse(text, CultureInfo);
                     case EditAsType.Date:
                     case EditAsType.DateTime:
-                    case EditAsType.Time: return DateTime.Parse(text, CultureInfo.CurrentCulture);
+                    case EditAsType.Time: return DateTime.Parse(text, CultureInfo);
                     default: return text;
                 }
             }
-            set => Text = value == null || value is DBNull ? string.Empty : Convert.ToString(value, CultureInfo.CurrentCulture);
+            set => Text = value == null || value is DBNull ? string.Empty : Convert.ToString(value, CultureInfo);
         }
 
         protected override void OnTextChanged(EventArgs e)
@@ -71,13 +72,41 @@ namespace Infragistics.Win.UltraWinSchedule
     {
         public UltraCalendarInfo() { }
         public UltraCalendarInfo(IContainer container) { container?.Add(this); }
+
+        internal event EventHandler Changed;
+        private DateTime minDate = DateTimePicker.MinimumDateTime;
+        private DateTime maxDate = DateTimePicker.MaximumDateTime;
+
         public DayOfWeek FirstDayOfWeek { get; set; } = DayOfWeek.Monday;
+        public DateTime MinDate { get => minDate; set { minDate = value; Changed?.Invoke(this, EventArgs.Empty); } }
+        public DateTime MaxDate { get => maxDate; set { maxDate = value; Changed?.Invoke(this, EventArgs.Empty); } }
     }
 
     /// <summary>A date picker that may be empty (null Value).</summary>
     public class UltraCalendarCombo : UltraDateTimeEditor
     {
-        public UltraCalendarInfo CalendarInfo { get; set; }
+        private UltraCalendarInfo calendarInfo;
+
+        /// <summary>The calendar settings; their date range limits the dates the combo offers.</summary>
+        public UltraCalendarInfo CalendarInfo
+        {
+            get => calendarInfo;
+            set
+            {
+                if (calendarInfo != null) calendarInfo.Changed -= OnCalendarChanged;
+                calendarInfo = value;
+                if (calendarInfo != null) calendarInfo.Changed += OnCalendarChanged;
+                OnCalendarChanged(this, EventArgs.Empty);
+            }
+        }
+
+        private void OnCalendarChanged(object sender, EventArgs e)
+        {
+            if (calendarInfo == null) return;
+            MinDate = calendarInfo.MinDate;
+            MaxDate = calendarInfo.MaxDate;
+        }
+
         public CalendarCombo.DateButtonsCollection DateButtons { get; } = new CalendarCombo.DateButtonsCollection();
         public int NonAutoSizeHeight { get; set; }
         public bool AllowNull { get; set; } = true;
@@ -117,7 +146,7 @@ namespace Infragistics.Win.FormattedLinkLabel
     /// <summary>The style at the caret.</summary>
     public class StyleInfo
     {
-        public Appearance Appearance { get; } = new Appearance();
+        public AppearanceBase Appearance { get; } = new Appearance();
         public LineAlignment LineAlignment { get; set; }
         public float FontSize { get; set; }
     }
@@ -221,7 +250,7 @@ namespace Infragistics.Win.FormattedLinkLabel
         public event EditStateChangedEventHandler EditStateChanged;
 
         public FormattedTextEditInfo EditInfo { get; }
-        public Appearance Appearance { get; set; } = new Appearance();
+        public AppearanceBase Appearance { get; set; } = new Appearance();
         public bool WrapText { get => WordWrap; set => WordWrap = value; }
 
         [Bindable(true)]
@@ -249,7 +278,7 @@ namespace Infragistics.Win.FormattedLinkLabel
     {
         private object value;
 
-        public Appearance Appearance { get; set; } = new Appearance();
+        public AppearanceBase Appearance { get; set; } = new Appearance();
         public UltraWinScrollBar.ScrollBarDisplayStyle ScrollBarDisplayStyle { get; set; }
 
         [Bindable(true)]

@@ -205,7 +205,7 @@ namespace Infragistics.Win.UltraWinExplorerBar
         public UltraExplorerBarGroupsCollection Groups { get; }
         public UltraExplorerBarStyle Style { get; set; }
         public ScrollbarStyle Scrollbars { get; set; }
-        public Appearance Appearance { get; set; } = new Appearance();
+        public AppearanceBase Appearance { get; set; } = new Appearance();
         public bool UseAppStyling { get; set; } = true;
         public UltraExplorerBarItem ActiveItem => itemsView.SelectedNode?.Tag as UltraExplorerBarItem;
 
@@ -329,7 +329,7 @@ namespace Infragistics.Win.UltraWinStatusBar
         public PanelSizingMode SizingMode { get; set; }
         public int Width { get; set; }
         public int MinWidth { get; set; }
-        public Appearance Appearance { get; set; } = new Appearance();
+        public AppearanceBase Appearance { get; set; } = new Appearance();
         public ProgressBarInfo ProgressBarInfo { get; }
         public object Tag { get; set; }
         internal UltraStatusBar Owner { get; set; }
@@ -384,7 +384,7 @@ namespace Infragistics.Win.UltraWinStatusBar
         public UltraStatusBar() { Panels = new UltraStatusPanelsCollection(this); }
 
         public UltraStatusPanelsCollection Panels { get; }
-        public Appearance Appearance { get; set; } = new Appearance();
+        public AppearanceBase Appearance { get; set; } = new Appearance();
         public bool UseAppStyling { get; set; } = true;
 
         internal void ShowPanels()
@@ -501,7 +501,7 @@ namespace Infragistics.Win.UltraWinToolTip
         public string ToolTipTitle { get; set; }
         public ToolTipImage ToolTipImage { get; set; }
         public DefaultableBoolean Enabled { get; set; }
-        public Appearance Appearance { get; set; } = new Appearance();
+        public AppearanceBase Appearance { get; set; } = new Appearance();
     }
 
     /// <summary>Shows the tool tips of controls through a Windows Forms ToolTip.</summary>
@@ -517,7 +517,7 @@ namespace Infragistics.Win.UltraWinToolTip
         public string ToolTipTitle { get => toolTip.ToolTipTitle; set => toolTip.ToolTipTitle = value; }
         public int InitialDelay { get => toolTip.InitialDelay; set => toolTip.InitialDelay = value; }
         public int AutoPopDelay { get => toolTip.AutoPopDelay; set => toolTip.AutoPopDelay = value; }
-        public Appearance Appearance { get; set; } = new Appearance();
+        public AppearanceBase Appearance { get; set; } = new Appearance();
 
         public UltraToolTipInfo GetUltraToolTip(Control control)
         {

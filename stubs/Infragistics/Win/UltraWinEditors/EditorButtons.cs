@@ -38,9 +38,9 @@ namespace Infragistics.Win.UltraWinEditors
         public bool Enabled { get; set; } = true;
         public object Tag { get; set; }
         public int Width { get; set; }
-        public Appearance Appearance { get; set; } = new Appearance();
-        public Appearance HotTrackAppearance { get; set; } = new Appearance();
-        public Appearance PressedAppearance { get; set; } = new Appearance();
+        public AppearanceBase Appearance { get; set; } = new Appearance();
+        public AppearanceBase HotTrackAppearance { get; set; } = new Appearance();
+        public AppearanceBase PressedAppearance { get; set; } = new Appearance();
         public UIElementButtonStyle ButtonStyle { get; set; }
         internal EditorButtonsCollection Owner { get; set; }
 

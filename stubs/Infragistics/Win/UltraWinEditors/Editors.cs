@@ -12,11 +12,22 @@ namespace Infragistics.Win.UltraWinEditors
 {
     public enum NumericType { Integer, Double, Decimal }
 
-    /// <summary>A text box with editor buttons; Value is its text.</summary>
-    public class UltraTextEditor : TextBox, ISupportInitialize
+    /// <summary>Base of the text editors: a text box with an appearance and a null text.</summary>
+    public class TextEditorControlBase : TextBox, ISupportInitialize
     {
-        private Appearance appearance = new Appearance();
+        private AppearanceBase appearance = new Appearance();
 
+        public AppearanceBase Appearance { get => appearance; set { appearance = value ?? new Appearance(); appearance.ApplyTo(this); } }
+        public AppearanceBase NullTextAppearance { get; set; } = new Appearance();
+        public string NullText { get; set; }
+        public bool UseAppStyling { get; set; } = true;
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    /// <summary>A text box with editor buttons; Value is its text.</summary>
+    public class UltraTextEditor : TextEditorControlBase
+    {
         public UltraTextEditor()
         {
             ButtonsLeft.Attach(this, DockStyle.Left, OnButtonPressed, OnButtonClosedUp);
@@ -29,12 +40,8 @@ namespace Infragistics.Win.UltraWinEditors
 
         public EditorButtonsCollection ButtonsLeft { get; } = new EditorButtonsCollection();
         public EditorButtonsCollection ButtonsRight { get; } = new EditorButtonsCollection();
-        public Appearance Appearance { get => appearance; set { appearance = value ?? new Appearance(); appearance.ApplyTo(this); } }
-        public Appearance NullTextAppearance { get; set; } = new Appearance();
-        public string NullText { get; set; }
         public bool Nullable { get; set; } = true;
         public bool AlwaysInEditMode { get; set; }
-        public bool UseAppStyling { get; set; } = true;
         public bool UseOsThemes { get; set; }
         public UIElementBorderStyle BorderStyle2 { get; set; }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
@@ -56,8 +63,6 @@ namespace Infragistics.Win.UltraWinEditors
         protected virtual void OnValueChanged(EventArgs e) => ValueChanged?.Invoke(this, e);
         private void OnButtonPressed(EditorButtonBase button) => EditorButtonClick?.Invoke(this, new EditorButtonEventArgs(button, this));
         private void OnButtonClosedUp(EditorButtonBase button) => AfterEditorButtonCloseUp?.Invoke(this, new EditorButtonEventArgs(button, this));
-        public void BeginInit() { }
-        public void EndInit() { }
     }
 
     /// <summary>A text box that holds a number of its NumericType, or null when empty and nullable.</summary>
@@ -80,7 +85,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         public EditorButtonsCollection ButtonsLeft { get; } = new EditorButtonsCollection();
         public EditorButtonsCollection ButtonsRight { get; } = new EditorButtonsCollection();
-        public Appearance Appearance { get; set; } = new Appearance();
+        public AppearanceBase Appearance { get; set; } = new Appearance();
         public string FormatString { get; set; }
         public string MaskInput { get; set; }
         public object MinValue { get; set; }
@@ -181,7 +186,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         public EditorButtonsCollection ButtonsLeft { get; } = new EditorButtonsCollection();
         public EditorButtonsCollection ButtonsRight { get; } = new EditorButtonsCollection();
-        public Appearance Appearance { get; set; } = new Appearance();
+        public AppearanceBase Appearance { get; set; } = new Appearance();
         public string MaskInput { get; set; }
         public bool Nullable { get; set; } = true;
         public string NullText { get; set; }
@@ -277,19 +282,25 @@ namespace Infragistics.Win.UltraWinEditors
         public void EndInit() { }
     }
 
-    /// <summary>A check box; CheckedValue is true, false or null (indeterminate).</summary>
-    public class UltraCheckEditor : CheckBox, ISupportInitialize
+    /// <summary>Base of the check editors: a check box with an appearance.</summary>
+    public class UltraToggleEditorBase : CheckBox, ISupportInitialize
     {
-        private Appearance appearance = new Appearance();
+        private AppearanceBase appearance = new Appearance();
 
-        public event EventHandler CheckedValueChanged;
-
-        public new Appearance Appearance { get => appearance; set { appearance = value ?? new Appearance(); appearance.ApplyTo(this); } }
-        public Appearance HotTrackAppearance { get; set; } = new Appearance();
+        public new AppearanceBase Appearance { get => appearance; set { appearance = value ?? new Appearance(); appearance.ApplyTo(this); } }
+        public AppearanceBase HotTrackAppearance { get; set; } = new Appearance();
         public Color BackColorInternal { get => BackColor; set => BackColor = value; }
         public UIElementButtonStyle ButtonStyle { get; set; }
         public bool UseAppStyling { get; set; } = true;
         public bool UseOsThemes { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    /// <summary>A check box; CheckedValue is true, false or null (indeterminate).</summary>
+    public class UltraCheckEditor : UltraToggleEditorBase
+    {
+        public event EventHandler CheckedValueChanged;
 
         [Bindable(true)]
         public object CheckedValue
@@ -303,9 +314,6 @@ namespace Infragistics.Win.UltraWinEditors
             base.OnCheckStateChanged(e);
             CheckedValueChanged?.Invoke(this, e);
         }
-
-        public void BeginInit() { }
-        public void EndInit() { }
     }
 
     /// <summary>A combo box over value list items (its own Items, or made from DataSource).</summary>
@@ -330,7 +338,7 @@ namespace Infragistics.Win.UltraWinEditors
         public new ValueListItemsCollection Items { get; } = new ValueListItemsCollection();
         public EditorButtonsCollection ButtonsLeft { get; } = new EditorButtonsCollection();
         public EditorButtonsCollection ButtonsRight { get; } = new EditorButtonsCollection();
-        public Appearance Appearance { get; set; } = new Appearance();
+        public AppearanceBase Appearance { get; set; } = new Appearance();
         public AutoCompleteMode AutoCompleteMode2 { get; set; }
         public string NullText { get; set; }
         public bool LimitToList { get; set; }
@@ -415,7 +423,7 @@ namespace Infragistics.Win.UltraWinEditors
                 {
                     Items.AddRange(list.Cast<object>().Select(o => new ValueListItem(
                         valueProperty == null ? o : valueProperty.GetValue(o),
-                        textProperty == null ? o?.ToString() : System.Convert.ToString(textProperty.GetValue(o), CultureInfo.CurrentCulture)) { Tag = o }).ToArray());
+                        textProperty == null ? o?.ToString() : System.Convert.ToString(textProperty.GetValue(o), CultureInfo.CurrentCulture)) { ListObject = o }).ToArray());
                 }
             }
             finally { filling = false; }
@@ -492,8 +500,8 @@ namespace Infragistics.Win.UltraWinEditors
         public event EventHandler ValueChanged;
 
         public ValueListItemsCollection Items { get; } = new ValueListItemsCollection();
-        public Appearance Appearance { get; set; } = new Appearance();
-        public Appearance ItemAppearance { get; set; } = new Appearance();
+        public AppearanceBase Appearance { get; set; } = new Appearance();
+        public AppearanceBase ItemAppearance { get; set; } = new Appearance();
         public new UIElementBorderStyle BorderStyle { get; set; }
         public Point ItemOrigin { get; set; }
         public int ItemSpacingHorizontal { get; set; }
@@ -547,7 +555,7 @@ namespace Infragistics.Win.UltraWinEditors
                 {
                     Items.AddRange(list.Cast<object>().Select(o => new ValueListItem(
                         valueProperty == null ? o : valueProperty.GetValue(o),
-                        textProperty == null ? o?.ToString() : System.Convert.ToString(textProperty.GetValue(o), CultureInfo.CurrentCulture))).ToArray());
+                        textProperty == null ? o?.ToString() : System.Convert.ToString(textProperty.GetValue(o), CultureInfo.CurrentCulture)) { ListObject = o }).ToArray());
                 }
             }
             finally { filling = false; }
@@ -579,7 +587,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         public event EventHandler ColorChanged;
 
-        public Appearance Appearance { get; set; } = new Appearance();
+        public AppearanceBase Appearance { get; set; } = new Appearance();
         public bool UseAppStyling { get; set; } = true;
 
         public Color Color
@@ -618,7 +626,7 @@ namespace Infragistics.Win.UltraWinEditors
     /// <summary>A picture box whose Image takes any image object.</summary>
     public class UltraPictureBox : PictureBox
     {
-        public Appearance Appearance { get; set; } = new Appearance();
+        public AppearanceBase Appearance { get; set; } = new Appearance();
         public Color BorderShadowColor { get; set; }
         public UIElementBorderStyle BorderStyle2 { get; set; }
         public bool UseAppStyling { get; set; } = true;

@@ -176,9 +176,17 @@ namespace Infragistics.Win.UltraWinGrid
         public ColumnFilter NewColumnFilter { get; }
     }
 
+    public enum PosChanged { Moved, Sized, Swapped }
+
     public class AfterColPosChangedEventArgs : EventArgs
     {
-        public AfterColPosChangedEventArgs(IEnumerable<UltraGridColumn> columns) { ColumnHeaders = new List<UltraGridColumn>(columns).ConvertAll(c => c.Header).ToArray(); }
+        public AfterColPosChangedEventArgs(PosChanged posChanged, IEnumerable<UltraGridColumn> columns)
+        {
+            PosChanged = posChanged;
+            ColumnHeaders = new List<UltraGridColumn>(columns).ConvertAll(c => c.Header).ToArray();
+        }
+
+        public PosChanged PosChanged { get; }
         public ColumnHeader[] ColumnHeaders { get; }
     }
 

@@ -25,17 +25,17 @@ namespace Infragistics.Win.UltraWinGrid
         public DefaultableBoolean SelectedAppearancesEnabled { get; set; }
         public DefaultableBoolean RowSelectors { get; set; }
         public DefaultableBoolean WrapHeaderText { get; set; }
-        public Appearance ActiveCellAppearance { get; set; } = new Appearance();
-        public Appearance ActiveRowAppearance { get; set; } = new Appearance();
-        public Appearance ActiveRowCellAppearance { get; set; } = new Appearance();
-        public Appearance CardAreaAppearance { get; set; } = new Appearance();
-        public Appearance CellAppearance { get; set; } = new Appearance();
-        public Appearance GroupByRowAppearance { get; set; } = new Appearance();
-        public Appearance HeaderAppearance { get; set; } = new Appearance();
-        public Appearance RowAppearance { get; set; } = new Appearance();
-        public Appearance RowAlternateAppearance { get; set; } = new Appearance();
-        public Appearance SelectedRowAppearance { get; set; } = new Appearance();
-        public Appearance TemplateAddRowAppearance { get; set; } = new Appearance();
+        public AppearanceBase ActiveCellAppearance { get; set; } = new Appearance();
+        public AppearanceBase ActiveRowAppearance { get; set; } = new Appearance();
+        public AppearanceBase ActiveRowCellAppearance { get; set; } = new Appearance();
+        public AppearanceBase CardAreaAppearance { get; set; } = new Appearance();
+        public AppearanceBase CellAppearance { get; set; } = new Appearance();
+        public AppearanceBase GroupByRowAppearance { get; set; } = new Appearance();
+        public AppearanceBase HeaderAppearance { get; set; } = new Appearance();
+        public AppearanceBase RowAppearance { get; set; } = new Appearance();
+        public AppearanceBase RowAlternateAppearance { get; set; } = new Appearance();
+        public AppearanceBase SelectedRowAppearance { get; set; } = new Appearance();
+        public AppearanceBase TemplateAddRowAppearance { get; set; } = new Appearance();
         public UIElementBorderStyle BorderStyleCell { get; set; }
         public UIElementBorderStyle BorderStyleRow { get; set; }
         public UIElementButtonStyle ButtonStyle { get; set; }
@@ -58,9 +58,9 @@ namespace Infragistics.Win.UltraWinGrid
     [TypeConverter(typeof(ExpandableObjectConverter))]
     public class GroupByBox
     {
-        public Appearance Appearance { get; set; } = new Appearance();
-        public Appearance BandLabelAppearance { get; set; } = new Appearance();
-        public Appearance PromptAppearance { get; set; } = new Appearance();
+        public AppearanceBase Appearance { get; set; } = new Appearance();
+        public AppearanceBase BandLabelAppearance { get; set; } = new Appearance();
+        public AppearanceBase PromptAppearance { get; set; } = new Appearance();
         public UIElementBorderStyle BorderStyle { get; set; }
         public bool Hidden { get; set; }
         public string Prompt { get; set; }
@@ -69,7 +69,7 @@ namespace Infragistics.Win.UltraWinGrid
     [TypeConverter(typeof(ExpandableObjectConverter))]
     public class AddNewBox
     {
-        public Appearance Appearance { get; set; } = new Appearance();
+        public AppearanceBase Appearance { get; set; } = new Appearance();
         public AddNewBoxStyle Style { get; set; }
         public bool Hidden { get; set; } = true;
         public string Prompt { get; set; }
@@ -91,6 +91,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal RowScrollRegion(UltraGridBase grid) { this.grid = grid; }
 
+        public bool IsActiveScrollRegion => true;
         public void ScrollRowIntoView(UltraGridRow row) => grid.ShowRow(row);
         public void Scroll(RowScrollAction action) => grid.ScrollRows(action);
     }
@@ -117,7 +118,7 @@ namespace Infragistics.Win.UltraWinGrid
         public AddNewBox AddNewBox { get; } = new AddNewBox();
         public ColScrollRegionsCollection ColScrollRegions { get; } = new ColScrollRegionsCollection();
         public ValueListsCollection ValueLists { get; } = new ValueListsCollection();
-        public Appearance Appearance { get; set; } = new Appearance();
+        public AppearanceBase Appearance { get; set; } = new Appearance();
         public AppearancesCollection Appearances { get; } = new AppearancesCollection();
         public AutoFitStyle AutoFitStyle { get; set; }
         public UIElementBorderStyle BorderStyle { get; set; }
@@ -150,6 +151,8 @@ namespace Infragistics.Win.UltraWinGrid
         public int IndexOf(UltraGridBand band) => bands.IndexOf(band);
 
         /// <summary>Adds a band laid out in the designer.</summary>
+        public int Add(object band) => Add((UltraGridBand)band);
+
         public int Add(UltraGridBand band)
         {
             band.Layout = Layout;
@@ -194,6 +197,7 @@ namespace Infragistics.Win.UltraWinGrid
         public bool GroupHeadersVisible { get; set; } = true;
         public bool Hidden { get; set; }
         public bool CardView { get; set; }
+        public int Indentation { get; set; }
         public string Header { get; set; }
         public object Tag { get; set; }
         public int HierarchicalLevel => ParentBand == null ? 0 : ParentBand.HierarchicalLevel + 1;
@@ -304,7 +308,7 @@ namespace Infragistics.Win.UltraWinGrid
         public int VisiblePosition { get; set; } = -1;
         public bool Enabled { get; set; } = true;
         public bool Fixed { get; set; }
-        public Appearance Appearance { get; set; } = new Appearance();
+        public AppearanceBase Appearance { get; set; } = new Appearance();
         public string ToolTipText { get; set; }
         public UltraGridBand Band => Column.Band;
     }
@@ -358,8 +362,8 @@ namespace Infragistics.Win.UltraWinGrid
         public AutoCompleteMode AutoCompleteMode { get; set; }
         public ColumnAutoSizeMode AutoSizeMode { get; set; }
         public ButtonDisplayStyle ButtonDisplayStyle { get; set; }
-        public Appearance CellAppearance { get; set; } = new Appearance();
-        public Appearance CellButtonAppearance { get; set; } = new Appearance();
+        public AppearanceBase CellAppearance { get; set; } = new Appearance();
+        public AppearanceBase CellButtonAppearance { get; set; } = new Appearance();
         public object Editor { get; set; }
         public Component EditorComponent { get => EditorControl; set => EditorControl = value as Control; }
         public Control EditorControl { get; set; }
@@ -378,6 +382,8 @@ namespace Infragistics.Win.UltraWinGrid
         public bool UseEditorMaskSettings { get; set; }
         public bool VertScrollBar { get; set; }
         public DefaultableBoolean CellMultiLine { get; set; }
+        /// <summary>Compares two cells of the column when the rows are sorted by it.</summary>
+        public IComparer SortComparer { get; set; }
 
         /// <summary>The list that turns cell values into display text: the value list, or the editor combo.</summary>
         public IValueList ValueList { get => valueList ?? EditorControl as IValueList; set { valueList = value; Changed(); } }

@@ -192,6 +192,19 @@ namespace Infragistics.Win.UltraWinGrid
         public int VisibleIndex => ParentCollection.Where(r => !r.Hidden && !r.IsFilteredOut).ToList().IndexOf(this);
         public bool Hidden { get => hidden; set { hidden = value; Grid.OnRowsChanged(); } }
         public bool Expanded { get; set; }
+
+        /// <summary>Whether the row is the active row; setting true activates it.</summary>
+        public bool Activated
+        {
+            get => IsActiveRow;
+            set { if (value) Activate(); }
+        }
+
+        /// <summary>Expands the rows above this one.</summary>
+        public void ExpandAncestors()
+        {
+            for (UltraGridRow parent = ParentRow; parent != null; parent = parent.ParentRow) parent.Expanded = true;
+        }
         public bool IsFilteredOut => !Band.ColumnFilters.Passes(this);
         public bool IsDataRow => true;
         public bool IsGroupByRow => false;
@@ -199,8 +212,8 @@ namespace Infragistics.Win.UltraWinGrid
         public bool IsActiveRow => Grid.ActiveRow == this;
         public bool HasChild() => ChildBands.Any(c => c.Rows.Count > 0);
         public bool HasParent() => ParentRow != null;
-        public Appearance Appearance { get; set; } = new Appearance();
-        public Appearance CellAppearance { get; set; } = new Appearance();
+        public AppearanceBase Appearance { get; set; } = new Appearance();
+        public AppearanceBase CellAppearance { get; set; } = new Appearance();
         public Activation Activation { get; set; }
         public object Tag { get; set; }
         public string Description { get; set; }
@@ -309,8 +322,8 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridRow Row { get; }
         public UltraGridColumn Column { get; }
         public UltraGridBand Band => Row.Band;
-        public Appearance Appearance { get; set; } = new Appearance();
-        public Appearance ButtonAppearance { get; set; } = new Appearance();
+        public AppearanceBase Appearance { get; set; } = new Appearance();
+        public AppearanceBase ButtonAppearance { get; set; } = new Appearance();
         public Activation Activation { get; set; }
         public ColumnStyle Style { get; set; }
         public Component EditorComponent { get; set; }
@@ -335,7 +348,7 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>The text shown: the editor's text while editing, else the formatted value.</summary>
         public string Text => Row.Grid.EditText(this) ?? Column.FormatValue(Value);
 
-        public void SetValue(object value, bool storeInUndo) => Value = value;
+        public void SetValue(object value, bool exitEditMode) => Value = value;
 
         /// <summary>Writes the value into the list object (or the cell) and refreshes the display.</summary>
         internal bool Store(object value)

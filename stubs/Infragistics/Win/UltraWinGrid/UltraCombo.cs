@@ -50,7 +50,7 @@ namespace Infragistics.Win.UltraWinGrid
         public event CancelEventHandler BeforeDropDown;
         public event EventHandler AfterCloseUp;
 
-        public Appearance Appearance { get; set; } = new Appearance();
+        public AppearanceBase Appearance { get; set; } = new Appearance();
         public AutoCompleteMode AutoCompleteMode { get; set; }
         public bool AlwaysInEditMode { get; set; }
         public CharacterCasing CharacterCasing { get; set; }

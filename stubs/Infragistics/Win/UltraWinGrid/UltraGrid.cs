@@ -56,7 +56,12 @@ namespace Infragistics.Win.UltraWinGrid
                 e.Cancel = before.Cancel;
             };
             view.ColumnHeaderMouseClick += OnHeaderClick;
-            view.ColumnWidthChanged += (s, e) => { if (!suspendView && e.Column.Tag is UltraGridColumn c) c.Width = e.Column.Width; };
+            view.ColumnWidthChanged += (s, e) =>
+            {
+                if (suspendView || !(e.Column.Tag is UltraGridColumn c)) return;
+                c.Width = e.Column.Width;
+                OnAfterColPosChanged(new AfterColPosChangedEventArgs(PosChanged.Sized, new[] { c }));
+            };
             view.ColumnDisplayIndexChanged += OnColumnMoved;
             view.DataError += (s, e) => e.ThrowException = false;
             view.KeyDown += OnViewKeyDown;
@@ -265,7 +270,7 @@ namespace Infragistics.Win.UltraWinGrid
             suspendView = true;
             try
             {
-                Appearance rowLook = row.Appearance;
+                AppearanceBase rowLook = row.Appearance;
                 if (!rowLook.BackColor.IsEmpty) viewRow.DefaultCellStyle.BackColor = rowLook.BackColor;
                 if (!rowLook.ForeColor.IsEmpty) viewRow.DefaultCellStyle.ForeColor = rowLook.ForeColor;
                 foreach (DataGridViewCell viewCell in viewRow.Cells)
@@ -446,7 +451,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 if (dc.Tag is UltraGridColumn c) c.Header.VisiblePosition = dc.DisplayIndex;
             }
-            OnAfterColPosChanged(new AfterColPosChangedEventArgs(new[] { (UltraGridColumn)e.Column.Tag }));
+            OnAfterColPosChanged(new AfterColPosChangedEventArgs(PosChanged.Moved, new[] { (UltraGridColumn)e.Column.Tag }));
         }
 
         private void OnViewKeyDown(object sender, KeyEventArgs e)

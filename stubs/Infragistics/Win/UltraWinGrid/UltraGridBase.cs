@@ -121,9 +121,9 @@ namespace Infragistics.Win.UltraWinGrid
             PropertyDescriptorCollection properties = null;
             if (dataSource != null)
             {
-                list = ListBindingHelper.GetList(dataSource, dataMember) as IList;
-                if (list == null && ListBindingHelper.GetList(dataSource, dataMember) is IEnumerable e) list = e.Cast<object>().ToList();
-                properties = ListBindingHelper.GetListItemProperties(dataSource, dataMember, null);
+                object resolved = ListBindingHelper.GetList(dataSource, dataMember);
+                list = resolved as IList ?? (resolved as IEnumerable)?.Cast<object>().ToList();
+                properties = ListBindingHelper.GetListItemProperties(resolved);
             }
 
             BindBands(properties, list == null ? null : ListBindingHelper.GetListName(list, null));
@@ -188,6 +188,13 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
+        /// <summary>The type of the items of a bound list.</summary>
+        private static Type ItemType(IList list)
+        {
+            IList inner = list is BindingSource source ? source.List : list;
+            return ListItemType(inner.GetType()) ?? (inner.Count > 0 ? inner[0]?.GetType() : null) ?? typeof(object);
+        }
+
         /// <summary>The item type of a list property type, or null when the type is no list.</summary>
         private static Type ListItemType(Type type)
         {
@@ -205,7 +212,8 @@ namespace Infragistics.Win.UltraWinGrid
                 case ListChangedType.PropertyDescriptorAdded:
                 case ListChangedType.PropertyDescriptorDeleted:
                 case ListChangedType.PropertyDescriptorChanged:
-                    Bind(true);
+                    if (SameProperties()) SyncRows();
+                    else Bind(true);
                     break;
                 case ListChangedType.ItemChanged:
                     UltraGridRow row = Rows.FirstOrDefault(r => r.ListIndex == e.NewIndex);
@@ -220,6 +228,14 @@ namespace Infragistics.Win.UltraWinGrid
                     SyncRows();
                     break;
             }
+        }
+
+        /// <summary>Whether the bound list still has the properties the top band was laid out from.</summary>
+        private bool SameProperties()
+        {
+            PropertyDescriptorCollection now = ListBindingHelper.GetListItemProperties(Rows.List);
+            List<string> bound = DisplayLayout.Bands[0].Columns.Where(c => c.IsBound).Select(c => c.Property.Name).ToList();
+            return now.Count == bound.Count && now.Cast<PropertyDescriptor>().All(p => bound.Contains(p.Name));
         }
 
         private void SyncRows()
@@ -366,7 +382,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (list is IBindingList bindingList && bindingList.AllowNew) item = bindingList.AddNew();
             else
             {
-                Type type = band.ParentBand == null ? ListBindingHelper.GetListItemType(dataSource, dataMember) : band.ItemType;
+                Type type = band.ParentBand == null ? ItemType(list) : band.ItemType;
                 item = Activator.CreateInstance(type);
                 list.Add(item);
             }
@@ -392,7 +408,9 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 foreach (UltraGridColumn column in sorted)
                 {
-                    int order = FilterCondition.Compare(a.Cells[column].Value, b.Cells[column].Value);
+                    int order = column.SortComparer != null
+                        ? column.SortComparer.Compare(a.Cells[column], b.Cells[column])
+                        : FilterCondition.Compare(a.Cells[column].Value, b.Cells[column].Value);
                     if (order != 0) return column.SortIndicator == SortIndicator.Descending ? -order : order;
                 }
                 return 0;

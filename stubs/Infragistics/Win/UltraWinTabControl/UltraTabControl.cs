@@ -72,9 +72,9 @@ namespace Infragistics.Win.UltraWinTabControl
         public object Tag { get; set; }
         public string ToolTipText { get; set; }
         public bool Enabled { get; set; } = true;
-        public Appearance Appearance { get; set; } = new Appearance();
-        public Appearance ActiveAppearance { get; set; } = new Appearance();
-        public Appearance SelectedAppearance { get; set; } = new Appearance();
+        public AppearanceBase Appearance { get; set; } = new Appearance();
+        public AppearanceBase ActiveAppearance { get; set; } = new Appearance();
+        public AppearanceBase SelectedAppearance { get; set; } = new Appearance();
         public UltraTabControl TabControl { get; internal set; }
         public int Index => TabControl?.Tabs.IndexOf(this) ?? -1;
         public int VisibleIndex => TabControl?.Tabs.Where(t => t.Visible).ToList().IndexOf(this) ?? -1;
@@ -193,10 +193,10 @@ namespace Infragistics.Win.UltraWinTabControl
         public UltraTabsCollection Tabs { get; }
         public UltraTabSharedControlsPage SharedControlsPage { get; set; }
         public List<Control> SharedControls { get; } = new List<Control>();
-        public new Appearance Appearance { get; set; } = new Appearance();
-        public Appearance ActiveTabAppearance { get; set; } = new Appearance();
-        public Appearance SelectedTabAppearance { get; set; } = new Appearance();
-        public Appearance ClientAreaAppearance { get; set; } = new Appearance();
+        public new AppearanceBase Appearance { get; set; } = new Appearance();
+        public AppearanceBase ActiveTabAppearance { get; set; } = new Appearance();
+        public AppearanceBase SelectedTabAppearance { get; set; } = new Appearance();
+        public AppearanceBase ClientAreaAppearance { get; set; } = new Appearance();
         public UltraTabControlStyle Style { get; set; }
         public UIElementBorderStyle BorderStyle { get; set; }
         public bool UseAppStyling { get; set; } = true;
@@ -209,7 +209,7 @@ namespace Infragistics.Win.UltraWinTabControl
             {
                 if (value?.TabPage == null || !value.Visible) return;
                 if (TabPages.Contains(value.TabPage)) base.SelectedTab = value.TabPage;
-                if (base.SelectedTab != value.TabPage) TabChanged(value);
+                if (selected != value) TabChanged(value);
             }
         }
 

@@ -446,7 +446,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public ImageList ImageListLarge { get; set; }
         public bool ShowFullMenusDelay { get; set; }
         public bool UseAppStyling { get; set; } = true;
-        public Appearance Appearance { get; set; } = new Appearance();
+        public AppearanceBase Appearance { get; set; } = new Appearance();
 
         public Control DockWithinContainer
         {

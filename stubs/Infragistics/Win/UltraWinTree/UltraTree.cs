@@ -90,10 +90,10 @@ namespace Infragistics.Win.UltraWinTree
         private NodeStyle nodeStyle;
 
         public NodeStyle NodeStyle { get => nodeStyle; set { nodeStyle = value; Changed?.Invoke(this, EventArgs.Empty); } }
-        public Appearance NodeAppearance { get; set; } = new Appearance();
-        public Appearance ActiveNodeAppearance { get; set; } = new Appearance();
-        public Appearance SelectedNodeAppearance { get; set; } = new Appearance();
-        public Appearance HotTracking { get; set; } = new Appearance();
+        public AppearanceBase NodeAppearance { get; set; } = new Appearance();
+        public AppearanceBase ActiveNodeAppearance { get; set; } = new Appearance();
+        public AppearanceBase SelectedNodeAppearance { get; set; } = new Appearance();
+        public AppearanceBase HotTracking { get; set; } = new Appearance();
         public UIElementBorderStyle BorderStyleNode { get; set; }
         public CellClickAction CellClickAction { get; set; }
         public UltraTreeColumnSet ColumnSet { get; set; }
@@ -109,13 +109,14 @@ namespace Infragistics.Win.UltraWinTree
         public string Key { get; set; }
         public string Text { get; set; }
         public Type DataType { get; set; } = typeof(string);
+        public string Format { get; set; }
         public AllowCellEdit AllowCellEdit { get; set; }
         public ColumnAutoSizeMode AutoSizeMode { get; set; }
         public bool Visible { get; set; } = true;
         public int Width { get; set; }
         public object Tag { get; set; }
         public UltraTreeColumnSet ColumnSet { get; internal set; }
-        public Appearance CellAppearance { get; set; } = new Appearance();
+        public AppearanceBase CellAppearance { get; set; } = new Appearance();
         public override string ToString() => Key;
     }
 
@@ -150,7 +151,7 @@ namespace Infragistics.Win.UltraWinTree
         public ColumnAutoSizeMode ColumnAutoSizeMode { get; set; }
         public AutoFitColumns AutoFitColumns { get; set; }
         public UIElementBorderStyle BorderStyleCell { get; set; }
-        public Appearance CellAppearance { get; set; } = new Appearance();
+        public AppearanceBase CellAppearance { get; set; } = new Appearance();
     }
 
     public class UltraTreeColumnSet
@@ -196,7 +197,8 @@ namespace Infragistics.Win.UltraWinTree
 
         public UltraTreeNode Node { get; }
         public UltraTreeNodeColumn Column { get; }
-        public Appearance Appearance { get; set; } = new Appearance();
+        public string Key => Column.Key;
+        public AppearanceBase Appearance { get; set; } = new Appearance();
         public AllowCellEdit AllowEdit { get; set; }
         public string Text => Convert.ToString(value);
 
@@ -328,7 +330,7 @@ namespace Infragistics.Win.UltraWinTree
         public bool Visible { get => visible; set { visible = value; ForeColor = value ? Color.Empty : SystemColors.GrayText; } }
         public bool IsActive => Control?.ActiveNode == this;
         public object DataKey { get; set; }
-        public Appearance LeftImagesAppearance { get; set; } = new Appearance();
+        public AppearanceBase LeftImagesAppearance { get; set; } = new Appearance();
 
         internal UltraTreeColumnSet ColumnSetResolved
         {
@@ -425,14 +427,14 @@ namespace Infragistics.Win.UltraWinTree
     public class UltraTree : TreeView, ISupportInitialize
     {
         private bool changingSelection;
-        private bool checkingFromCode;
+        private Override treeOverride = new Override();
 
         public UltraTree()
         {
             Nodes = new TreeNodesCollection(base.Nodes, null);
             SelectedNodes = new SelectedNodesCollection(this);
             UIElement = new UIElement(this, p => GetNodeAt(p));
-            Override.Changed += (s, e) => UpdateCheckBoxes();
+            treeOverride.Changed += OnNodeOverrideChanged;
             HideSelection = false;
         }
 
@@ -450,13 +452,24 @@ namespace Infragistics.Win.UltraWinTree
 
         public new TreeNodesCollection Nodes { get; }
         public SelectedNodesCollection SelectedNodes { get; }
-        public Override Override { get; } = new Override();
+        public Override Override
+        {
+            get => treeOverride;
+            set
+            {
+                treeOverride.Changed -= OnNodeOverrideChanged;
+                treeOverride = value ?? new Override();
+                treeOverride.Changed += OnNodeOverrideChanged;
+                UpdateCheckBoxes();
+            }
+        }
+
         public UltraTreeColumnSettings ColumnSettings { get; } = new UltraTreeColumnSettings();
         public TreeEventManager EventManager { get; } = new TreeEventManager();
         public UIElement UIElement { get; }
         public ViewStyle ViewStyle { get; set; }
         public SelectionBehavior SelectionBehavior { get; set; }
-        public Appearance Appearance { get; set; } = new Appearance();
+        public AppearanceBase Appearance { get; set; } = new Appearance();
         public new UIElementBorderStyle BorderStyle { get; set; }
         public bool DisplayStyle2 { get; set; }
         public bool UseAppStyling { get; set; } = true;
@@ -465,13 +478,14 @@ namespace Infragistics.Win.UltraWinTree
         public UltraTreeNode ActiveNode
         {
             get => SelectedNode as UltraTreeNode;
-            set => SelectedNode = value;
+            set => ChangeSelection(value == null ? new List<UltraTreeNode>() : new List<UltraTreeNode> { value });
         }
 
         public UltraTreeNode GetNodeByKey(string key) => AllNodes(Nodes).FirstOrDefault(n => n.Key == key);
 
         public new UltraTreeNode GetNodeAt(Point point) => base.GetNodeAt(point) as UltraTreeNode;
         public new UltraTreeNode GetNodeAt(int x, int y) => base.GetNodeAt(x, y) as UltraTreeNode;
+        public UltraTreeNode GetNodeFromPoint(Point point) => GetNodeAt(point);
 
         public void ExpandAll(ExpandAllType type) => ExpandAll();
         public void PerformAction(UltraTreeAction action) { }
