@@ -12,16 +12,18 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class UltraGrid : UltraGridBase
     {
-        private readonly DataGridView view;
+        private readonly GridView view;
         private readonly Dictionary<UltraGridRow, DataGridViewRow> shown = new Dictionary<UltraGridRow, DataGridViewRow>();
         private List<UltraGridColumn> shownColumns = new List<UltraGridColumn>();
         private bool suspendView;
         private bool refreshQueued;
         private Point dragStart = Point.Empty;
+        private bool currentMoved;
+        private bool selectionMoved;
 
         public UltraGrid()
         {
-            view = new DataGridView
+            view = new GridView
             {
                 Dock = DockStyle.Fill,
                 AllowUserToAddRows = false,
@@ -34,8 +36,29 @@ namespace Infragistics.Win.UltraWinGrid
                 BackgroundColor = SystemColors.Window
             };
             Controls.Add(view);
-            view.CurrentCellChanged += (s, e) => { if (!suspendView) ActiveCell = CellOf(view.CurrentCell); };
-            view.SelectionChanged += (s, e) => { if (!suspendView) ChangeSelection(SelectedInView()); };
+            view.CurrentCellChanged += (s, e) =>
+            {
+                if (suspendView) return;
+                if (view.UserActing) currentMoved = true;
+                else RestoreView();
+            };
+            view.SelectionChanged += (s, e) =>
+            {
+                if (suspendView) return;
+                if (view.UserActing) selectionMoved = true;
+                else RestoreView();
+            };
+            // What the user's click or key changed reaches the grid once the view has finished with it.
+            view.UserActionDone += (s, e) =>
+            {
+                if (suspendView) return;
+                List<UltraGridRow> selection = selectionMoved ? SelectedInView() : null;
+                UltraGridCell current = CellOf(view.CurrentCell);
+                bool moved = currentMoved;
+                currentMoved = selectionMoved = false;
+                if (moved) ActiveCell = current;
+                if (selection != null) ChangeSelection(selection);
+            };
             view.CellValueChanged += OnViewCellValueChanged;
             view.CurrentCellDirtyStateChanged += OnViewDirtyStateChanged;
             view.EditingControlShowing += (s, e) => { e.Control.TextChanged -= OnEditorTextChanged; e.Control.TextChanged += OnEditorTextChanged; };
@@ -64,6 +87,7 @@ namespace Infragistics.Win.UltraWinGrid
             };
             view.ColumnDisplayIndexChanged += OnColumnMoved;
             view.DataError += (s, e) => e.ThrowException = false;
+            view.HandleCreated += (s, e) => RestoreView();
             view.KeyDown += OnViewKeyDown;
             view.MouseDown += (s, e) => { dragStart = e.Button == MouseButtons.Left ? e.Location : Point.Empty; OnMouseDown(e); };
             view.MouseMove += OnViewMouseMove;
@@ -333,6 +357,12 @@ namespace Infragistics.Win.UltraWinGrid
             finally { suspendView = false; }
         }
 
+        /// <summary>Shows the active row and selection again after the view changed them by itself (not by the user).</summary>
+        private void RestoreView()
+        {
+            if (IsHandleCreated) BeginInvoke(new Action(() => { if (!refreshQueued) OnActiveRowChanged(); }));
+        }
+
         protected internal override void ShowRow(UltraGridRow row)
         {
             RefreshView();
@@ -484,6 +514,32 @@ namespace Infragistics.Win.UltraWinGrid
         protected virtual void OnAfterColPosChanged(AfterColPosChangedEventArgs e) => AfterColPosChanged?.Invoke(this, e);
         protected virtual void OnSelectionDrag(CancelEventArgs e) => SelectionDrag?.Invoke(this, e);
         #endregion
+    }
+
+    /// <summary>The view of the grid; it tells whether a change comes from the user's mouse or keyboard.</summary>
+    internal class GridView : DataGridView
+    {
+        internal bool UserActing { get; private set; }
+        internal event EventHandler UserActionDone;
+
+        private T Acting<T>(Func<T> action)
+        {
+            bool was = UserActing;
+            UserActing = true;
+            try { return action(); }
+            finally
+            {
+                UserActing = was;
+                if (!was) UserActionDone?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e) => Acting(() => { base.OnMouseDown(e); return true; });
+        protected override void OnMouseMove(MouseEventArgs e) => Acting(() => { base.OnMouseMove(e); return true; });
+        protected override void OnMouseUp(MouseEventArgs e) => Acting(() => { base.OnMouseUp(e); return true; });
+        protected override void OnKeyDown(KeyEventArgs e) => Acting(() => { base.OnKeyDown(e); return true; });
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e) => Acting(() => base.ProcessDataGridViewKey(e));
+        protected override bool ProcessDialogKey(Keys keyData) => Acting(() => base.ProcessDialogKey(keyData));
     }
 
     public delegate void DoubleClickCellEventHandler(object sender, DoubleClickCellEventArgs e);
