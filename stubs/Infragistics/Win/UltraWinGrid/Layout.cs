@@ -248,6 +248,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridColumn Add(string key, string caption)
         {
+            UltraGridColumn existing = columns.FirstOrDefault(c => c.Key == key);
+            if (existing != null) return existing;
             UltraGridColumn column = new UltraGridColumn(key) { IsUnbound = true };
             column.Header.Caption = caption;
             Insert(column);
