@@ -56,7 +56,10 @@ namespace Infragistics.Win.UltraWinGrid
         public void Refresh(RefreshRow action, bool recursive) => Refresh(action);
 
         /// <summary>Matches the rows to the list: keeps the row of each object still there, adds rows for new ones.</summary>
-        internal void Sync()
+        internal void Sync() => Sync(false);
+
+        /// <param name="reinitializeKept">After a reset of the list the kept rows are initialized again too.</param>
+        internal void Sync(bool reinitializeKept)
         {
             IList list = List;
             Dictionary<object, Queue<UltraGridRow>> old = new Dictionary<object, Queue<UltraGridRow>>(ReferenceComparer.Instance);
@@ -93,7 +96,11 @@ namespace Infragistics.Win.UltraWinGrid
             });
             foreach (UltraGridRow removed in order.Except(rows)) Grid.OnRowRemoved(removed);
             Grid.ApplySort(this);
-            foreach (UltraGridRow row in added) Grid.FireInitializeRow(row, false);
+            HashSet<UltraGridRow> fresh = new HashSet<UltraGridRow>(added);
+            foreach (UltraGridRow row in rows.ToList())
+            {
+                if (fresh.Contains(row) || reinitializeKept) Grid.FireInitializeRow(row, !fresh.Contains(row));
+            }
         }
 
         internal void Sort(Comparison<UltraGridRow> comparison)

@@ -32,6 +32,7 @@ namespace Infragistics.Win.UltraWinGrid
         private bool bindPending;
         private int updating;
         private bool syncingPosition;
+        private bool boundJustNow;
 
         protected UltraGridBase()
         {
@@ -146,6 +147,7 @@ namespace Infragistics.Win.UltraWinGrid
             else currencyManager = null;
             OnDataBound();
             OnLayoutChanged();
+            boundJustNow = true;
         }
 
         private void BindBands(PropertyDescriptorCollection properties, string listName)
@@ -207,13 +209,16 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void OnListChanged(object sender, ListChangedEventArgs e)
         {
+            bool justBound = boundJustNow;
+            boundJustNow = false;
             switch (e.ListChangedType)
             {
                 case ListChangedType.PropertyDescriptorAdded:
                 case ListChangedType.PropertyDescriptorDeleted:
                 case ListChangedType.PropertyDescriptorChanged:
-                    if (SameProperties()) SyncRows();
-                    else Bind(true);
+                    // A binding source announces a new list this way and then resets; the reset makes the rows.
+                    if (!SameProperties()) Bind(true);
+                    else boundJustNow = justBound;
                     break;
                 case ListChangedType.ItemChanged:
                     UltraGridRow row = Rows.FirstOrDefault(r => r.ListIndex == e.NewIndex);
@@ -223,6 +228,9 @@ namespace Infragistics.Win.UltraWinGrid
                         OnRowChanged(row);
                     }
                     else SyncRows();
+                    break;
+                case ListChangedType.Reset:
+                    SyncRows(!justBound);
                     break;
                 default:
                     SyncRows();
@@ -238,9 +246,9 @@ namespace Infragistics.Win.UltraWinGrid
             return now.Count == bound.Count && now.Cast<PropertyDescriptor>().All(p => bound.Contains(p.Name));
         }
 
-        private void SyncRows()
+        private void SyncRows(bool reset = false)
         {
-            Rows.Sync();
+            Rows.Sync(reset);
             if (currencyManager != null) OnPositionChanged(currencyManager, EventArgs.Empty);
             OnDataBound();
             OnRowsChanged();
