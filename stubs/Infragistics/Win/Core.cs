@@ -72,7 +72,6 @@ namespace Infragistics.Win
         public string Key { get; set; }
         public Color BackColor { get; set; }
         public Color BackColor2 { get; set; }
-        public Color BackColorDisabled { get; set; }
         public GradientStyle BackGradientStyle { get; set; }
         public GradientAlignment BackGradientAlignment { get; set; }
         public Color ForeColor { get; set; }
@@ -80,14 +79,11 @@ namespace Infragistics.Win
         public Color BorderColor { get; set; }
         public Color BorderColor2 { get; set; }
         public Alpha BorderAlpha { get; set; }
-        public Alpha BackColorAlpha { get; set; }
         public Cursor Cursor { get; set; }
         public FontData FontData { get; } = new FontData();
         public object Image { get; set; }
-        public object ImageBackground { get; set; }
         public ImageBackgroundStyle ImageBackgroundStyle { get; set; }
         public HAlign ImageHAlign { get; set; }
-        public VAlign ImageVAlign { get; set; }
         public HAlign TextHAlign { get; set; }
         public VAlign TextVAlign { get; set; }
         public TextTrimming TextTrimming { get; set; }

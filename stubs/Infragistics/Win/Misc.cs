@@ -45,8 +45,6 @@ namespace Infragistics.Win.Misc
         public AppearanceBase HotTrackAppearance { get; set; } = new Appearance();
         public AppearanceBase PressedAppearance { get; set; } = new Appearance();
         public UIElementButtonStyle ButtonStyle { get; set; }
-        public bool ShowFocusRect { get; set; } = true;
-        public bool ShowOutline { get; set; } = true;
         public bool UseAppStyling { get; set; } = true;
         public bool UseOsThemes { get; set; }
         public bool WrapText { get; set; } = true;
@@ -57,12 +55,10 @@ namespace Infragistics.Win.Misc
     public class UltraLabel : ControlBase
     {
         public AppearanceBase HotTrackAppearance { get; set; } = new Appearance();
-        public UIElementBorderStyle BorderStyleOuter { get; set; }
         public bool WrapText { get; set; } = true;
     }
 
     public enum GroupBoxViewStyle { Default, Standard, Office2003, Office2007, VisualStudio2005, XP, Rectangular3D }
-    public enum GroupBoxHeaderPosition { Default, TopInsideBorder, TopOnBorder, BottomInsideBorder, BottomOnBorder, LeftInsideBorder, LeftOnBorder, RightInsideBorder, RightOnBorder }
     public enum GroupBoxBorderStyle { Default, None, Rectangular3D, RectangularSolid, RectangularInset, Rounded, HeaderSolid, HeaderDouble }
 
     public class UltraGroupBox : GroupBox, ISupportInitialize
@@ -70,10 +66,8 @@ namespace Infragistics.Win.Misc
         private AppearanceBase appearance = new Appearance();
 
         public AppearanceBase Appearance { get => appearance; set { appearance = value ?? new Appearance(); appearance.ApplyTo(this); } }
-        public AppearanceBase ContentAreaAppearance { get; set; } = new Appearance();
         public AppearanceBase HeaderAppearance { get; set; } = new Appearance();
         public GroupBoxViewStyle ViewStyle { get; set; }
-        public GroupBoxHeaderPosition HeaderPosition { get; set; }
         public GroupBoxBorderStyle BorderStyle { get; set; }
         public GroupBoxPadding ContentPadding => new GroupBoxPadding(this);
         public bool UseAppStyling { get; set; } = true;

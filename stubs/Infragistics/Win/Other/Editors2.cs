@@ -77,7 +77,6 @@ namespace Infragistics.Win.UltraWinSchedule
         private DateTime minDate = DateTimePicker.MinimumDateTime;
         private DateTime maxDate = DateTimePicker.MaximumDateTime;
 
-        public DayOfWeek FirstDayOfWeek { get; set; } = DayOfWeek.Monday;
         public DateTime MinDate { get => minDate; set { minDate = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public DateTime MaxDate { get => maxDate; set { maxDate = value; Changed?.Invoke(this, EventArgs.Empty); } }
     }
@@ -109,7 +108,6 @@ namespace Infragistics.Win.UltraWinSchedule
 
         public CalendarCombo.DateButtonsCollection DateButtons { get; } = new CalendarCombo.DateButtonsCollection();
         public int NonAutoSizeHeight { get; set; }
-        public bool AllowNull { get; set; } = true;
     }
 }
 

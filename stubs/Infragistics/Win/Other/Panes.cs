@@ -207,7 +207,6 @@ namespace Infragistics.Win.UltraWinExplorerBar
         public ScrollbarStyle Scrollbars { get; set; }
         public AppearanceBase Appearance { get; set; } = new Appearance();
         public bool UseAppStyling { get; set; } = true;
-        public UltraExplorerBarItem ActiveItem => itemsView.SelectedNode?.Tag as UltraExplorerBarItem;
 
         public override ContextMenuStrip ContextMenuStrip
         {
@@ -231,9 +230,6 @@ namespace Infragistics.Win.UltraWinExplorerBar
             Point p = itemsView.PointToClient(PointToScreen(point));
             return itemsView.GetNodeAt(p)?.Tag as UltraExplorerBarItem;
         }
-
-        public UltraExplorerBarGroup GroupFromPoint(Point point) =>
-            (groupButtons.GetChildAtPoint(groupButtons.PointToClient(PointToScreen(point))) as Button)?.Tag as UltraExplorerBarGroup;
 
         internal void ShowGroups()
         {
@@ -421,7 +417,6 @@ namespace Infragistics.Win.UltraWinDock
         public string Key { get; set; }
         public Size Size { get; set; }
         public bool Closed { get; set; }
-        public bool Pinned { get; set; } = true;
     }
 
     /// <summary>A pane that holds one control.</summary>
@@ -454,11 +449,8 @@ namespace Infragistics.Win.UltraWinDock
         public DragWindowStyle DragWindowStyle { get; set; }
         public Control HostControl { get; set; }
         public bool ShowCloseButton { get; set; } = true;
-        public bool ShowPinButton { get; set; } = true;
-        public bool ShowDisabledButtons { get; set; }
         public bool UseAppStyling { get; set; } = true;
 
-        public IEnumerable<DockableControlPane> ControlPanes => DockAreas.SelectMany(a => a.Panes).OfType<DockableControlPane>();
 
         public void BeginInit() { }
         public void EndInit() { }
@@ -535,13 +527,6 @@ namespace Infragistics.Win.UltraWinToolTip
             toolTip.SetToolTip(control, info == null || info.Enabled == DefaultableBoolean.False ? null : info.ToolTipText);
         }
 
-        public void ShowToolTip(Control control)
-        {
-            UltraToolTipInfo info = GetUltraToolTip(control);
-            toolTip.Show(info.ToolTipText ?? string.Empty, control);
-        }
-
-        public void HideToolTip() => toolTip.Hide(ContainingControl);
 
         protected override void Dispose(bool disposing)
         {
@@ -560,8 +545,6 @@ namespace Infragistics.Win.UltraWinTabbedMdi
         public UltraTabbedMdiManager(IContainer container) { container?.Add(this); }
 
         public Form MdiParent { get; set; }
-        public bool AllowHorizontalTabGroups { get; set; } = true;
-        public bool AllowVerticalTabGroups { get; set; } = true;
         public bool UseAppStyling { get; set; } = true;
         public void BeginInit() { }
         public void EndInit() { }

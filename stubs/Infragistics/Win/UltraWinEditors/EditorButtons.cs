@@ -68,7 +68,6 @@ namespace Infragistics.Win.UltraWinEditors
 
         public Control Control { get; set; }
         public bool IsDroppedDown => dropDown != null && dropDown.Visible;
-        public bool RightAlignDropDown { get; set; }
         public bool AutoSize { get; set; }
 
         public void DropDown()

@@ -94,7 +94,6 @@ namespace Infragistics.Win.UltraWinEditors
         public string NullText { get; set; }
         public char PromptChar { get; set; } = '_';
         public ButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
-        public int SpinIncrement { get; set; } = 1;
         public bool UseAppStyling { get; set; } = true;
 
         public NumericType NumericType
@@ -119,7 +118,6 @@ namespace Infragistics.Win.UltraWinEditors
             }
         }
 
-        public int IntValue => value == null ? 0 : System.Convert.ToInt32(value, CultureInfo.CurrentCulture);
 
         private object Convert(object v)
         {
@@ -191,7 +189,6 @@ namespace Infragistics.Win.UltraWinEditors
         public bool Nullable { get; set; } = true;
         public string NullText { get; set; }
         public object Editor { get; set; }
-        public ButtonDisplayStyle DropDownButtonDisplayStyle { get; set; }
         public bool UseAppStyling { get; set; } = true;
 
         public string FormatString
@@ -339,7 +336,6 @@ namespace Infragistics.Win.UltraWinEditors
         public EditorButtonsCollection ButtonsLeft { get; } = new EditorButtonsCollection();
         public EditorButtonsCollection ButtonsRight { get; } = new EditorButtonsCollection();
         public AppearanceBase Appearance { get; set; } = new Appearance();
-        public AutoCompleteMode AutoCompleteMode2 { get; set; }
         public string NullText { get; set; }
         public bool LimitToList { get; set; }
         public bool ReadOnly { get; set; }
@@ -501,12 +497,10 @@ namespace Infragistics.Win.UltraWinEditors
 
         public ValueListItemsCollection Items { get; } = new ValueListItemsCollection();
         public AppearanceBase Appearance { get; set; } = new Appearance();
-        public AppearanceBase ItemAppearance { get; set; } = new Appearance();
         public new UIElementBorderStyle BorderStyle { get; set; }
         public Point ItemOrigin { get; set; }
         public int ItemSpacingHorizontal { get; set; }
         public int ItemSpacingVertical { get; set; }
-        public bool UseFlatMode2 { get; set; }
         public DefaultableBoolean UseFlatMode { get; set; }
         public bool UseAppStyling { get; set; } = true;
 
@@ -524,12 +518,6 @@ namespace Infragistics.Win.UltraWinEditors
                 foreach (RadioButton b in Controls.OfType<RadioButton>()) b.Checked = b.Tag == value;
                 ValueChanged?.Invoke(this, EventArgs.Empty);
             }
-        }
-
-        public int CheckedIndex
-        {
-            get => checkedItem == null ? -1 : Items.IndexOf(checkedItem);
-            set => CheckedItem = value >= 0 && value < Items.Count ? Items[value] : null;
         }
 
         [Bindable(true)]
@@ -630,7 +618,6 @@ namespace Infragistics.Win.UltraWinEditors
         public Color BorderShadowColor { get; set; }
         public UIElementBorderStyle BorderStyle2 { get; set; }
         public bool UseAppStyling { get; set; } = true;
-        public object DefaultImage { get; set; }
 
         [Bindable(true)]
         public new object Image

@@ -49,9 +49,6 @@ namespace Infragistics.Win.UltraWinGrid
     public enum RowArea { Cell, RowSelector, Header, Other }
     [Flags]
     public enum GridState { None = 0, InEdit = 1, Row = 2, Cell = 4, FirstRow = 8, LastRow = 16, RowDirty = 32, CellFirst = 64, CellLast = 128 }
-    public enum ChildRow { First, Last }
-    public enum DefaultableInteger { Default }
-    public enum UIElementStyle { Default }
 
     public delegate void InitializeLayoutEventHandler(object sender, InitializeLayoutEventArgs e);
     public delegate void InitializeRowEventHandler(object sender, InitializeRowEventArgs e);

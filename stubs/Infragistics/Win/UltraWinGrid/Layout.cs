@@ -33,8 +33,6 @@ namespace Infragistics.Win.UltraWinGrid
         public AppearanceBase GroupByRowAppearance { get; set; } = new Appearance();
         public AppearanceBase HeaderAppearance { get; set; } = new Appearance();
         public AppearanceBase RowAppearance { get; set; } = new Appearance();
-        public AppearanceBase RowAlternateAppearance { get; set; } = new Appearance();
-        public AppearanceBase SelectedRowAppearance { get; set; } = new Appearance();
         public AppearanceBase TemplateAddRowAppearance { get; set; } = new Appearance();
         public UIElementBorderStyle BorderStyleCell { get; set; }
         public UIElementBorderStyle BorderStyleRow { get; set; }
@@ -52,7 +50,6 @@ namespace Infragistics.Win.UltraWinGrid
         public SelectType SelectTypeCol { get; set; }
         public SelectType SelectTypeRow { get; set; }
         public TipStyle TipStyleScroll { get; set; }
-        public TipStyle TipStyleCell { get; set; }
     }
 
     [TypeConverter(typeof(ExpandableObjectConverter))]
@@ -196,7 +193,6 @@ namespace Infragistics.Win.UltraWinGrid
         public bool ColHeadersVisible { get; set; } = true;
         public bool GroupHeadersVisible { get; set; } = true;
         public bool Hidden { get; set; }
-        public bool CardView { get; set; }
         public int Indentation { get; set; }
         public string Header { get; set; }
         public object Tag { get; set; }
@@ -281,8 +277,6 @@ namespace Infragistics.Win.UltraWinGrid
             columns.RemoveAll(c => c.IsUnbound);
             Band.Layout?.Grid?.OnLayoutChanged();
         }
-
-        internal void RemoveWhere(Predicate<UltraGridColumn> match) => columns.RemoveAll(match);
 
         public IEnumerator<UltraGridColumn> GetEnumerator() => columns.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => columns.GetEnumerator();
@@ -383,7 +377,6 @@ namespace Infragistics.Win.UltraWinGrid
         public object Tag { get; set; }
         public bool UseEditorMaskSettings { get; set; }
         public bool VertScrollBar { get; set; }
-        public DefaultableBoolean CellMultiLine { get; set; }
         /// <summary>Compares two cells of the column when the rows are sorted by it.</summary>
         public IComparer SortComparer { get; set; }
 
@@ -622,7 +615,6 @@ namespace Infragistics.Win.UltraWinGrid
         public FilterConditionsCollection FilterConditions { get; }
         public FilterLogicalOperator LogicalOperator { get; set; }
 
-        public void ClearFilterConditions() => FilterConditions.Clear();
 
         internal bool Passes(UltraGridRow row)
         {
@@ -656,11 +648,6 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         public int Count => filters.Count;
-
-        public void ClearAllFilters()
-        {
-            foreach (ColumnFilter f in filters.Values.ToList()) f.FilterConditions.Clear();
-        }
 
         internal bool Passes(UltraGridRow row) => filters.Values.All(f => !band.Columns.Contains(f.Column) || f.Passes(row));
 

@@ -31,10 +31,7 @@ namespace Infragistics.Win.UltraWinGrid
         public object[] All => rows.Cast<object>().ToArray();
         public int FilteredInRowCount => rows.Count(r => !r.IsFilteredOut);
         public int FilteredInNonGroupByRowCount => FilteredInRowCount;
-        public int VisibleRowCount => rows.Count(r => !r.IsFilteredOut && !r.Hidden);
 
-        public UltraGridRow[] GetFilteredInNonGroupByRows() => rows.Where(r => !r.IsFilteredOut).ToArray();
-        public UltraGridRow GetRowWithListIndex(int listIndex) => rows.FirstOrDefault(r => r.ListIndex == listIndex);
         public int IndexOf(UltraGridRow row) => rows.IndexOf(row);
         public bool Contains(UltraGridRow row) => rows.Contains(row);
 
@@ -213,12 +210,8 @@ namespace Infragistics.Win.UltraWinGrid
             for (UltraGridRow parent = ParentRow; parent != null; parent = parent.ParentRow) parent.Expanded = true;
         }
         public bool IsFilteredOut => !Band.ColumnFilters.Passes(this);
-        public bool IsDataRow => true;
         public bool IsGroupByRow => false;
-        public bool IsAddRow => false;
         public bool IsActiveRow => Grid.ActiveRow == this;
-        public bool HasChild() => ChildBands.Any(c => c.Rows.Count > 0);
-        public bool HasParent() => ParentRow != null;
         public AppearanceBase Appearance { get; set; } = new Appearance();
         public AppearanceBase CellAppearance { get; set; } = new Appearance();
         public Activation Activation { get; set; }
@@ -239,7 +232,6 @@ namespace Infragistics.Win.UltraWinGrid
 
         public object GetCellValue(UltraGridColumn column) => Cells[column].Value;
         public object GetCellValue(string key) => Cells[key].Value;
-        public string GetCellText(UltraGridColumn column) => Cells[column].Text;
 
         /// <summary>Makes this row the active row.</summary>
         public bool Activate()
@@ -265,24 +257,9 @@ namespace Infragistics.Win.UltraWinGrid
             return true;
         }
 
-        public void CancelUpdate() => (ListObject as IEditableObject)?.CancelEdit();
-
-        public UltraGridRow GetSibling(SiblingRow sibling)
-        {
-            int i = Index;
-            switch (sibling)
-            {
-                case SiblingRow.First: return ParentCollection.FirstOrDefault();
-                case SiblingRow.Last: return ParentCollection.LastOrDefault();
-                case SiblingRow.Next: return i + 1 < ParentCollection.Count ? ParentCollection[i + 1] : null;
-                default: return i > 0 ? ParentCollection[i - 1] : null;
-            }
-        }
 
         public override string ToString() => ListObject?.ToString() ?? base.ToString();
     }
-
-    public enum SiblingRow { First, Last, Next, Previous }
 
     /// <summary>The cells of a row, one per column of its band.</summary>
     public class CellsCollection : IEnumerable<UltraGridCell>
@@ -341,7 +318,6 @@ namespace Infragistics.Win.UltraWinGrid
         public bool Hidden { get; set; }
         public bool Selected { get; set; }
         public bool IsInEditMode => Row.Grid.IsInEditMode(this);
-        public bool IsActiveCell => Row.Grid.ActiveCell == this;
         public bool DataChanged { get; private set; }
         public object OriginalValue { get; private set; }
 

@@ -119,8 +119,6 @@ namespace Infragistics.Win.UltraWinGrid
         public event EventHandler AfterRowsDragged;
         #endregion
 
-        public string Text2 { get; set; }
-        public bool IsInEditModeNow => view.IsCurrentCellInEditMode;
 
         public override bool AllowDrop
         {
@@ -385,11 +383,6 @@ namespace Infragistics.Win.UltraWinGrid
                 case RowScrollAction.PageDown: first += page; break;
             }
             view.FirstDisplayedScrollingRowIndex = Math.Max(0, Math.Min(view.RowCount - 1, first));
-        }
-
-        protected override void CommitEdit()
-        {
-            if (view.IsCurrentCellInEditMode) view.EndEdit();
         }
 
         protected internal override bool IsInEditMode(UltraGridCell cell) =>

@@ -66,7 +66,6 @@ namespace Infragistics.Win.UltraWinGrid
         public UIElement UIElement { get; }
         public RowScrollRegion ActiveRowScrollRegion { get; }
         public IUIElementDrawFilter DrawFilter { get; set; }
-        public object Tag2 { get; set; }
         public bool SyncWithCurrencyManager { get; set; } = true;
         public bool UseAppStyling { get; set; } = true;
         public bool UseOsThemes { get; set; }
@@ -450,13 +449,6 @@ namespace Infragistics.Win.UltraWinGrid
 
         protected bool IsUpdating => updating > 0 || initializing > 0;
 
-        public bool UpdateData()
-        {
-            CommitEdit();
-            return true;
-        }
-
-        public void ResetDisplayLayout() { }
         #endregion
 
         #region Display hooks
@@ -468,7 +460,6 @@ namespace Infragistics.Win.UltraWinGrid
         internal protected virtual void OnRowChanged(UltraGridRow row) => OnRowsChanged();
         protected virtual void OnActiveRowChanged() { }
         protected virtual void OnSelectionChanged() { }
-        protected virtual void CommitEdit() { }
         internal protected virtual void ShowRow(UltraGridRow row) { }
         internal protected virtual void ScrollRows(RowScrollAction action) { }
         internal protected virtual bool IsInEditMode(UltraGridCell cell) => false;

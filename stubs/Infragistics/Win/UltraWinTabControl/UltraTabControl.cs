@@ -73,8 +73,6 @@ namespace Infragistics.Win.UltraWinTabControl
         public string ToolTipText { get; set; }
         public bool Enabled { get; set; } = true;
         public AppearanceBase Appearance { get; set; } = new Appearance();
-        public AppearanceBase ActiveAppearance { get; set; } = new Appearance();
-        public AppearanceBase SelectedAppearance { get; set; } = new Appearance();
         public UltraTabControl TabControl { get; internal set; }
         public int Index => TabControl?.Tabs.IndexOf(this) ?? -1;
         public int VisibleIndex => TabControl?.Tabs.Where(t => t.Visible).ToList().IndexOf(this) ?? -1;
@@ -194,9 +192,6 @@ namespace Infragistics.Win.UltraWinTabControl
         public UltraTabSharedControlsPage SharedControlsPage { get; set; }
         public List<Control> SharedControls { get; } = new List<Control>();
         public new AppearanceBase Appearance { get; set; } = new Appearance();
-        public AppearanceBase ActiveTabAppearance { get; set; } = new Appearance();
-        public AppearanceBase SelectedTabAppearance { get; set; } = new Appearance();
-        public AppearanceBase ClientAreaAppearance { get; set; } = new Appearance();
         public UltraTabControlStyle Style { get; set; }
         public UIElementBorderStyle BorderStyle { get; set; }
         public bool UseAppStyling { get; set; } = true;

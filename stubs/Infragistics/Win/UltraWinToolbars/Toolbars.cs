@@ -74,8 +74,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public InstanceProps InstanceProps { get; } = new InstanceProps();
         public object Tag { get; set; }
         public UltraToolbarsManager ToolbarsManager { get; internal set; }
-        public bool EnabledResolved => SharedProps.Enabled;
-        public bool VisibleResolved => SharedProps.Visible;
 
         internal ToolStripItem Item { get; set; }
 
@@ -118,7 +116,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public StateButtonTool(string key, string optionSetKey) : base(key) { OptionSetKey = optionSetKey; }
 
         public string OptionSetKey { get; set; }
-        public bool MenuDisplayStyle { get; set; }
 
         public bool Checked
         {
@@ -443,8 +440,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public ToolbarsEventManager EventManager { get; } = new ToolbarsEventManager();
         public int DesignerFlags { get; set; }
         public ImageList ImageListSmall { get; set; }
-        public ImageList ImageListLarge { get; set; }
-        public bool ShowFullMenusDelay { get; set; }
         public bool UseAppStyling { get; set; } = true;
         public AppearanceBase Appearance { get; set; } = new Appearance();
 

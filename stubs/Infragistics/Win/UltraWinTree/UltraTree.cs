@@ -93,15 +93,12 @@ namespace Infragistics.Win.UltraWinTree
         public AppearanceBase NodeAppearance { get; set; } = new Appearance();
         public AppearanceBase ActiveNodeAppearance { get; set; } = new Appearance();
         public AppearanceBase SelectedNodeAppearance { get; set; } = new Appearance();
-        public AppearanceBase HotTracking { get; set; } = new Appearance();
         public UIElementBorderStyle BorderStyleNode { get; set; }
         public CellClickAction CellClickAction { get; set; }
         public UltraTreeColumnSet ColumnSet { get; set; }
         public SelectType SelectionType { get; set; }
         public DefaultableBoolean AllowDelete { get; set; }
         public DefaultableBoolean ShowExpansionIndicator { get; set; }
-        public DefaultableBoolean LabelEdit { get; set; }
-        public int ItemHeight { get; set; }
     }
 
     public class UltraTreeNodeColumn
@@ -325,12 +322,9 @@ namespace Infragistics.Win.UltraWinTree
         public UltraTree Control => TreeView as UltraTree;
         public UltraTreeNodeCellsCollection Cells { get; }
         public Override Override { get; } = new Override();
-        public bool HasNodes => base.Nodes.Count > 0;
         public bool Enabled { get; set; } = true;
         public bool Visible { get => visible; set { visible = value; ForeColor = value ? Color.Empty : SystemColors.GrayText; } }
         public bool IsActive => Control?.ActiveNode == this;
-        public object DataKey { get; set; }
-        public AppearanceBase LeftImagesAppearance { get; set; } = new Appearance();
 
         internal UltraTreeColumnSet ColumnSetResolved
         {
@@ -380,7 +374,6 @@ namespace Infragistics.Win.UltraWinTree
 
         public void ExpandAll(ExpandAllType type) => ExpandAll();
 
-        public void BringIntoView() => EnsureVisible();
 
         internal void Attached()
         {
@@ -471,7 +464,6 @@ namespace Infragistics.Win.UltraWinTree
         public SelectionBehavior SelectionBehavior { get; set; }
         public AppearanceBase Appearance { get; set; } = new Appearance();
         public new UIElementBorderStyle BorderStyle { get; set; }
-        public bool DisplayStyle2 { get; set; }
         public bool UseAppStyling { get; set; } = true;
         public AppearancesCollection Appearances { get; } = new AppearancesCollection();
 
