@@ -766,7 +766,7 @@ public class MobileProxy
         // A null result means a 412 or 404, or retries exhausted by repeated 401s.
         var content = await CallService(url, data, cancellationToken, singleRun).ConfigureAwait(false)
                       ?? throw new ApplicationException("Server call " + url + " failed");
-        var json = await content.ReadAsStringAsync(cancellationToken).ConfigureAwait(false);
+        var json = await content.ReadAsStringAsync().ConfigureAwait(false);
         return JsonConvert.DeserializeObject<T>(json, JsonSettings);
     }
 
@@ -905,7 +905,7 @@ public class MobileProxy
 
             // The file is created only after a response exists, so a failed request leaves no
             // empty file behind.
-            await using var fs = System.IO.File.Create(filename);
+            using var fs = System.IO.File.Create(filename);
 
             await HttpHelper.DownloadWithProgress(response, fs, reportProgress, token).ConfigureAwait(false);
         } catch (Exception e) {
