@@ -8,7 +8,6 @@ using Welvolor.Dalnetix.AdminTool.VO.Common;
 using Welvolor.Dalnetix.AdminTool.VO.DataImport;
 using Welvolor.Dalnetix.AdminTool.VO.Address;
 using Welvolor.Dalnetix.AdminTool.BLProxy.Contract;
-using Welvolor.Dalnetix.AdminTool.VO.UpdateRequests;
 using Welvolor.Dalnetix.AdminTool.VO.RoleManagement;
 
 namespace Welvolor.Dalnetix.AdminTool.BLProxy

@@ -1,8 +1,6 @@
 using Welvolor.Dalnetix.AdminTool.VO;
 using System;
 using System.Collections.Generic;
-using Welvolor.Dalnetix.AdminTool.VO.Batch;
-using Welvolor.Dalnetix.AdminTool.VO.Requests;
 using Welvolor.Dalnetix.AdminTool.VO.SyncPackages;
 using Welvolor.Dalnetix.AdminTool.BLProxy.Contract;
 using Welvolor.Dalnetix.AdminTool.RPE.Data;

@@ -1,5 +1,4 @@
 using System;
-using CommunicationMessageContract;
 using Welvolor.Dalnetix.AdminTool.BLProxy.Contract;
 using Welvolor.Dalnetix.AdminTool.VO.ClientNotifications;
 using System.Collections.Generic;

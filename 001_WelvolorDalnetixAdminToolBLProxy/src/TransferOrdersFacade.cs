@@ -3,8 +3,6 @@ using Welvolor.Dalnetix.AdminTool.VO.TransferOrders;
 using Welvolor.Dalnetix.AdminTool.VO.SalesData;
 using System.Collections.Generic;
 
-using Dalnetix.ServiceFramework.Service;
-using Dalnetix.ServiceFramework.ClientProxy;
 
 namespace Welvolor.Dalnetix.AdminTool.BLProxy
 {

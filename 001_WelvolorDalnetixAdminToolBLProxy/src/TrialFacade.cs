@@ -4,8 +4,6 @@ using Welvolor.Dalnetix.AdminTool.VO.UsrManager;
 using System;
 using System.Collections.Generic;
 
-using Dalnetix.ServiceFramework.Service;
-using Dalnetix.ServiceFramework.ClientProxy;
 
 namespace Welvolor.Dalnetix.AdminTool.BLProxy
 {

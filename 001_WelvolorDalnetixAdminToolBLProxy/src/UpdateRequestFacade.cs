@@ -3,8 +3,6 @@ using Welvolor.Dalnetix.AdminTool.VO.UpdateRequest;
 using System;
 using System.Collections.Generic;
 
-using Dalnetix.ServiceFramework.Service;
-using Dalnetix.ServiceFramework.ClientProxy;
 
 namespace Welvolor.Dalnetix.AdminTool.BLProxy
 {

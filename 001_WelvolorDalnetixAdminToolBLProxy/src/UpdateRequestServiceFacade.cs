@@ -7,8 +7,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 
-using Dalnetix.ServiceFramework.Service;
-using Dalnetix.ServiceFramework.ClientProxy;
 using Dalnetix.Core.Dto;
 using Dalnetix.UpdateRequest.Service.Contract.PublicRegistry;
 using System.Threading;

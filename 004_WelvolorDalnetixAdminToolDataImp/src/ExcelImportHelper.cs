@@ -10,7 +10,6 @@ using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.VO.DataImport;
 using Welvolor.Dalnetix.AdminTool.RPE.Providers;
 using System.Collections.Generic;
-using Welvolor.Dalnetix.AdminTool.VO.SalesOrder;
 
 namespace Welvolor.Dalnetix.AdminTool.DataImport
 {

@@ -1,4 +1,3 @@
-using Welvolor.Dalnetix.AdminTool.VO.Diagnostics;
 
 namespace Welvolor.Dalnetix.AdminTool.BLProxy.Contract;
 

@@ -1,4 +1,3 @@
-using Welvolor.Dalnetix.AdminTool.VO.Document;
 using System;
 using System.Collections;
 

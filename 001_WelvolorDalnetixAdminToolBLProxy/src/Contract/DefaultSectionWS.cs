@@ -1,5 +1,4 @@
 using Welvolor.Dalnetix.AdminTool.VO;
-using Welvolor.Dalnetix.AdminTool.VO.DefaultSection;
 
 namespace Welvolor.Dalnetix.AdminTool.BLProxy.Contract;
 /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using Welvolor.Dalnetix.AdminTool.VO.Questionnaire;
 
 namespace Welvolor.Dalnetix.AdminTool.BLProxy.Contract
 {

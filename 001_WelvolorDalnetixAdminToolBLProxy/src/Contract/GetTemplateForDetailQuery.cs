@@ -1,6 +1,5 @@
 using System;
 using Welvolor.Dalnetix.AdminTool.VO;
-using Welvolor.Dalnetix.AdminTool.VO.FormManager;
 namespace Welvolor.Dalnetix.AdminTool.BLProxy.Contract
 {
 	/// <summary>

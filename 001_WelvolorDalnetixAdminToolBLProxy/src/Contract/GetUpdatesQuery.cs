@@ -1,4 +1,3 @@
-using Welvolor.Dalnetix.Communication.Messages.Dto;
 
 namespace Welvolor.Dalnetix.AdminTool.BLProxy.Contract
 {

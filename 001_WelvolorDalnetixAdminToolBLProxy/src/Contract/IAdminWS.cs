@@ -1,5 +1,4 @@
 using Welvolor.Dalnetix.AdminTool.VO.Sync;
-using Welvolor.Dalnetix.AdminTool.VO.SyncEnums;
 using System;
 using System.Collections.Generic;
 using System.Data;

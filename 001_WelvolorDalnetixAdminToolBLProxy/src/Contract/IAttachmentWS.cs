@@ -1,9 +1,7 @@
 using Welvolor.Dalnetix.AdminTool.VO.CoreData;
 using Welvolor.Dalnetix.AdminTool.VO;
-using Dalnetix.Core.Dto.FileApi;
 using Dalnetix.Core.Dto;
 using System.ServiceModel;
-using Welvolor.Dalnetix.AdminTool.VO.Assets;
 using Welvolor.Dalnetix.AdminTool.VO.Administration;
 
 namespace Welvolor.Dalnetix.AdminTool.BLProxy.Contract

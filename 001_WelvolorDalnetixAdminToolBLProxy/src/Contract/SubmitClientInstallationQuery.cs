@@ -1,5 +1,4 @@
 using System;
-using Welvolor.Dalnetix.Communication.Messages.Dto;
 
 namespace Welvolor.Dalnetix.AdminTool.BLProxy.Contract
 {

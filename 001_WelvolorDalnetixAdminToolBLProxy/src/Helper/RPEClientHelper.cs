@@ -1,7 +1,6 @@
 using System;
 using Welvolor.Dalnetix.AdminTool.RPE;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
-using Welvolor.Dalnetix.AdminTool.VO.RPE;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 
 namespace Welvolor.Dalnetix.AdminTool.BLProxy.Helper

@@ -9,7 +9,6 @@ using Welvolor.Dalnetix.AdminTool.VO.ModuleSettings;
 using Welvolor.Dalnetix.AdminTool.VO.UsrManager;
 
 using Welvolor.Dalnetix.AdminTool.DataImport.Properties;
-using Welvolor.Dalnetix.AdminTool.VO.Dacodis;
 
 namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
 {

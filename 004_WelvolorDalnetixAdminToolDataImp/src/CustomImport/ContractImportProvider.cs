@@ -483,7 +483,7 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
             {
                 DisplayName = string.Format("CC_{0}", cCenter.Name),
                 AppName = string.Format("CC_{0}", cCenter.Name),
-                AttributeType = new VO.TypeVO() { Key = "VALUE" },
+                AttributeType = new VO.CoreData.TypeVO() { Key = "VALUE" },
                 ValueType = VO.DataImport.ImportValueType.Number,
             };
             return ccAttribute;
@@ -500,7 +500,7 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
             {
                 DisplayName = string.Format("{0}", cField.PlaceHolder),
                 AppName = string.Format("{0}", cField.PlaceHolder),
-                AttributeType = new VO.TypeVO() { Key = "VALUE" },
+                AttributeType = new VO.CoreData.TypeVO() { Key = "VALUE" },
                 ValueType = VO.DataImport.ImportValueType.String,
             };
             return cfAttribute;

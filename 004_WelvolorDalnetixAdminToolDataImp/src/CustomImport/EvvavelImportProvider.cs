@@ -8,7 +8,6 @@ using Welvolor.Dalnetix.AdminTool.Common;
 using Welvolor.Dalnetix.AdminTool.RPE;
 using Welvolor.Dalnetix.AdminTool.VO.CoreData;
 using Welvolor.Dalnetix.AdminTool.VO.DataImport;
-using Welvolor.Dalnetix.AdminTool.VO.Query;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
 using Welvolor.Dalnetix.AdminTool.VO.Tracking;
 using Welvolor.Dalnetix.AdminTool.VO.UsrManager;

@@ -9,7 +9,6 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
     using System.Text;
     using Welvolor.Dalnetix.AdminTool.RPE;
     using Welvolor.Dalnetix.AdminTool.VO;
-    using Welvolor.Dalnetix.AdminTool.VO.FileSystem;
     using Welvolor.Dalnetix.AdminTool.BLProxy;
     using Welvolor.Dalnetix.AdminTool.Cache;
     using Welvolor.Dalnetix.AdminTool.Cache.Helpers;

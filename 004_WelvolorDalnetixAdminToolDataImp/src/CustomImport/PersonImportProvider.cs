@@ -68,7 +68,7 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
             base.InitializeData();
             // Must run before CreateObject, since FillParish throws when the geo units are not
             // loaded.
-            geoUnits = CoreDataFacade.ListGeoUnits();
+            geoUnits = CoreDataFacade.ListGeoUnits(true);
         }
         protected override object CreateObject(ImportTemplateVO pTemplate, DataRow pRow, out string errMsg, out ImportProvider.ValidationResult result)
         {

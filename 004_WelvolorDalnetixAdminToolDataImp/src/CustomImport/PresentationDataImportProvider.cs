@@ -1,15 +1,12 @@
 namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
 { 
 using Welvolor.Dalnetix.AdminTool.Cache;
-using Welvolor.Dalnetix.AdminTool.ExceptionManage;
 using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.VO.CLM;
 using Welvolor.Dalnetix.AdminTool.VO.DataImport;
 using System.Collections.Generic;
 using Welvolor.Dalnetix.AdminTool.RPE;
-using Welvolor.Dalnetix.AdminTool.VO.RPE;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
-using Welvolor.Common.Exceptions;
 using Welvolor.Dalnetix.AdminTool.Cache.Helpers;
 
     /// <summary>

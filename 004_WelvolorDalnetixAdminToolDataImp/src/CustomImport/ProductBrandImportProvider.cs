@@ -2,12 +2,8 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
 {
     using Welvolor.Dalnetix.AdminTool.VO.DataImport;
     using Welvolor.Dalnetix.AdminTool.VO.CLM;
-    using Welvolor.Common.Localization;
-using Welvolor.Dalnetix.AdminTool.ExceptionManage;
 using Welvolor.Dalnetix.AdminTool.Cache;
-using Welvolor.Dalnetix.AdminTool.Cache.Exceptions;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
-using Welvolor.Dalnetix.AdminTool.BLProxy.Exceptions;
 
     /// <summary>
     /// Imports product brands using only the base provider behaviour.

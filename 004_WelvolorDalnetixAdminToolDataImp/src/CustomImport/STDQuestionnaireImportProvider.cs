@@ -7,13 +7,12 @@ using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.VO.ProfilesEditor;
 using Welvolor.Dalnetix.AdminTool.VO.QuestionaireCreator;
 using Welvolor.Dalnetix.AdminTool.VO.DataImport;
-using Welvolor.Dalnetix.AdminTool.VO.Lookups;
 
 using Welvolor.Dalnetix.AdminTool.BLHelper;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.Cache;
 
-using Seltevan.Memphis.Core.Values;
+using Exis.Memphis.Core.Values;
 
 namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
 {

@@ -5,7 +5,6 @@ using System.Collections;
 
 using Syncfusion.XlsIO;
 using Welvolor.Dalnetix.AdminTool.VO.DataImport;
-using Welvolor.Dalnetix.AdminTool.Common.Services;
 
 
 using Welvolor.Dalnetix.AdminTool.VO;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using dalnetix.Core.Values;
 
 using Welvolor.Dalnetix.AdminTool;
 using Welvolor.Dalnetix.AdminTool.VO;
@@ -12,7 +11,6 @@ using Welvolor.Dalnetix.AdminTool.VO.UpdateRequest;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
 using Welvolor.Dalnetix.AdminTool.RPE;
 using Welvolor.Dalnetix.AdminTool.DataImport.Properties;
-using Welvolor.Dalnetix.AdminTool.VO.Exceptions;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 
 namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport

@@ -80,7 +80,7 @@ public static class ATProxyManager
     /// </summary>
     internal static object CreateProxy(Type proxyType)
     {
-        var options = ProxyGenerationOptions.Default;
+        var options = new ProxyGenerationOptions { Selector = new ProxyValidator() };
         return Generator.CreateInterfaceProxyWithoutTarget(proxyType, options, new[] { ProxyInterceptor });
     }
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Welvolor.Dalnetix.AdminTool.BLProxy.Contract;
-using Welvolor.Dalnetix.AdminTool.BLProxy.Core;
+using ProxyManager = Welvolor.Dalnetix.AdminTool.BLProxy.Core.ProxyManager;
 using Welvolor.Dalnetix.AdminTool.Cache.Lists;
 using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.VO.Cache;

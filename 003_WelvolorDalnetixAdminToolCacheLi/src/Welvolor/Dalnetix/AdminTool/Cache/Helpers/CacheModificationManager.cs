@@ -5,7 +5,6 @@ using Welvolor.Dalnetix.AdminTool.RPE;
 using Welvolor.Dalnetix.AdminTool.RPE.Util;
 using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.BLProxy.Helper;
-using Welvolor.Dalnetix.AdminTool.VO.RmsRequestManager;
 
 namespace Welvolor.Dalnetix.AdminTool.Cache.Helpers
 {

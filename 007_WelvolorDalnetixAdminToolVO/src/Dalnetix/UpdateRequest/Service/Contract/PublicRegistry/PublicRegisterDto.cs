@@ -1,0 +1,6 @@
+namespace Dalnetix.UpdateRequest.Service.Contract.PublicRegistry
+{
+    public class PublicRegisterDto
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Welvolor.Dalnetix.AdminTool.RPE.Data
+{
+    public enum ConnectionType
+    {
+        Test,
+        Live,
+    }
+}

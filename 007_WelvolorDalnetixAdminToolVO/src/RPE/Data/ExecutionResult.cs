@@ -1,0 +1,6 @@
+namespace Welvolor.Dalnetix.AdminTool.RPE.Data
+{
+    public class ExecutionResult
+    {
+    }
+}

@@ -1,0 +1,9 @@
+
+
+namespace Welvolor.SalesDataProcessor.Domain
+{
+    public class Distributor
+    {
+        public int Id { get; set; }
+    }
+}

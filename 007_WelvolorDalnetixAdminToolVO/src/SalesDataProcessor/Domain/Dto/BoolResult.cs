@@ -1,0 +1,9 @@
+
+
+namespace Welvolor.SalesDataProcessor.Domain.Dto
+{
+    public class BoolResult
+    {
+        public bool Result { get; set; }
+    }
+}

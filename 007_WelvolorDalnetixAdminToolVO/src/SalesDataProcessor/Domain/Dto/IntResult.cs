@@ -1,0 +1,9 @@
+
+
+namespace Welvolor.SalesDataProcessor.Domain.Dto
+{
+    public class IntResult
+    {
+        public int Result { get; set; }
+    }
+}

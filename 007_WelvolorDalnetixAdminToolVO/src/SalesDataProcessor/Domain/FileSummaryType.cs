@@ -1,0 +1,8 @@
+namespace Welvolor.SalesDataProcessor.Domain
+{
+    public enum FileSummaryType
+    {
+        Input,
+        Output,
+    }
+}

@@ -1,0 +1,11 @@
+namespace Welvolor.SalesDataProcessor.Domain
+{
+    public enum TypeOfFile
+    {
+        Sales,
+        Movements,
+        Addresses,
+        Products,
+        Customers,
+    }
+}

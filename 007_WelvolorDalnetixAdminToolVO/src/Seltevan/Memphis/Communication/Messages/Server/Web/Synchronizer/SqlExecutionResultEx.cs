@@ -1,0 +1,6 @@
+namespace Seltevan.Memphis.Communication.Messages.Server.Web.Synchronizer
+{
+    public class SqlExecutionResultEx
+    {
+    }
+}

@@ -1,0 +1,16 @@
+namespace Welvolor.Dalnetix.AdminTool.VO.Common
+{
+    public class ATOrgUnitVO : AtVO
+    {
+        public enum OUType
+        {
+            Undefined,
+            NONE,
+            OU,
+            BusinessUnit,
+            PoreUser,
+            All,
+            AllOrgUnits,
+        }
+    }
+}

@@ -1,0 +1,65 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Welvolor.Dalnetix.AdminTool.VO.Common;
+
+namespace Welvolor.Dalnetix.AdminTool.VO.DataImport
+{
+    /// <summary>
+    /// An import template: which entity it creates, its attributes (the columns of the import
+    /// sheet, in order), its options and where the data starts in the sheet (1-based).
+    /// </summary>
+    public class ImportTemplateVO : AtVO
+    {
+        public string Key { get; set; }
+        public string Name { get; set; }
+        public AppEntityElementVO AppEntityElement { get; set; }
+        public List<ImportAttributeVO> Attributes { get; set; } = new List<ImportAttributeVO>();
+        public List<ImportOptionVO> Options { get; set; } = new List<ImportOptionVO>();
+        public int DefaultStartRow { get; set; }
+        public int DefaultStartColumn { get; set; }
+
+        /// <summary>
+        /// The sheet was generated from this template, so its columns are the template's
+        /// attributes.
+        /// </summary>
+        public bool Generated { get; set; }
+
+        /// <summary>
+        /// Attributes read from one fixed cell of the sheet instead of a column.
+        /// </summary>
+        [JsonIgnore]
+        public List<ImportAttributeVO> LoadFromCellAttributes
+        {
+            get { return Attributes.FindAll(attr => !string.IsNullOrEmpty(attr.LoadFromCell)); }
+        }
+
+        /// <summary>
+        /// Column attributes whose values the system fills in when the sheet is generated.
+        /// </summary>
+        [JsonIgnore]
+        public List<ImportAttributeVO> PreFilledAttributes
+        {
+            get { return Attributes.FindAll(attr => string.IsNullOrEmpty(attr.LoadFromCell) && attr.AutoPrefill); }
+        }
+
+        public ImportAttributeVO GetImportAttribute(string appName)
+        {
+            return Attributes.Find(attr => attr.AppName == appName);
+        }
+
+        /// <summary>
+        /// The sheet column (1-based) of the attribute with that application name: the column
+        /// attributes follow each other from DefaultStartColumn on. Throws for an unknown name.
+        /// </summary>
+        public int GetColumnIndex(string appName)
+        {
+            int index = Attributes.FindAll(attr => string.IsNullOrEmpty(attr.LoadFromCell)).FindIndex(attr => attr.AppName == appName);
+            if (index < 0)
+            {
+                throw new ArgumentException(string.Format("Template {0} has no column {1}", Key, appName));
+            }
+            return DefaultStartColumn + index;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+
+
+namespace Welvolor.Dalnetix.AdminTool.VO.DataProcess
+{
+    public class ProcessFileType
+    {
+        public string Key { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using Welvolor.Dalnetix.AdminTool.VO.Common;
+
+namespace Welvolor.Dalnetix.AdminTool.VO
+{
+    public class JobStatusVO : AtVO
+    {
+        public enum StatusEnum
+        {
+            Waiting,
+        }
+    }
+}

@@ -1,0 +1,10 @@
+using Welvolor.Dalnetix.AdminTool.VO.Common;
+
+namespace Welvolor.Dalnetix.AdminTool.VO.ModuleSettings
+{
+    public class ElementValueVO : AtVO
+    {
+        public string Value { get; set; }
+        public string DisplayName { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using Welvolor.Dalnetix.AdminTool.VO.Common;
+
+namespace Welvolor.Dalnetix.AdminTool.VO.OrgStructManager
+{
+    public class PreferredTypeVO : AtVO
+    {
+        public PreferredTypeVO()
+        {
+        }
+
+        public PreferredTypeVO(Guid id) : base(id)
+        {
+        }
+
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using Welvolor.Dalnetix.AdminTool.VO.Common;
+using Welvolor.Dalnetix.AdminTool.VO.ProfilesEditor;
+
+namespace Welvolor.Dalnetix.AdminTool.VO.QuestionaireCreator
+{
+    public class AnswerVO : AtVO
+    {
+        public int Number { get; set; }
+        public string Name { get; set; }
+        public string Value { get; set; }
+        public string Description { get; set; }
+        public bool IsFinal { get; set; }
+        public int NextQuestion { get; set; }
+        public Guid NextQuestionId { get; set; }
+        public Guid UniqueGroupId { get; set; }
+        public bool Selected { get; set; }
+        public Guid? BrandId { get; set; }
+        public List<DFItemVO> TargetDynFields { get; set; } = new List<DFItemVO>();
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using Welvolor.Dalnetix.AdminTool.VO.Common;
+using Welvolor.Dalnetix.AdminTool.VO.ProfilesEditor;
+
+namespace Welvolor.Dalnetix.AdminTool.VO.QuestionaireCreator
+{
+    public class QuestionVO : AtVO
+    {
+        public int Number { get; set; }
+        public string Name { get; set; }
+        public string Type { get; set; }
+        public bool IsFinal { get; set; }
+        public int NextQuestion { get; set; }
+        public Guid NextQuestionId { get; set; }
+        public string SpecKey { get; set; }
+        public List<DFItemVO> TargetDynFields { get; set; } = new List<DFItemVO>();
+        public DFGroupVO RelDFGroup { get; set; }
+        public bool ShowNote { get; set; }
+        public bool IsMandatory { get; set; }
+        public decimal? MinValue { get; set; }
+        public decimal? MaxValue { get; set; }
+        public List<AnswerVO> Answers { get; set; } = new List<AnswerVO>();
+    }
+}

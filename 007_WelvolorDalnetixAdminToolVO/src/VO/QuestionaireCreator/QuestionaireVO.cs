@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+using Welvolor.Dalnetix.AdminTool.VO.Activities;
+using Welvolor.Dalnetix.AdminTool.VO.Common;
+using Welvolor.Dalnetix.AdminTool.VO.CoreData;
+using Welvolor.Dalnetix.AdminTool.VO.OrgStructManager;
+
+namespace Welvolor.Dalnetix.AdminTool.VO.QuestionaireCreator
+{
+    public class QuestionaireVO : AtVO
+    {
+        public string Key { get; set; }
+        public string Name { get; set; }
+        public string Description { get; set; }
+        public DateTime DateActiveFrom { get; set; }
+        public DateTime DateActiveTo { get; set; }
+        public Guid QuestionaireTypeId { get; set; }
+        public bool AllowAttachments { get; set; }
+        public List<TypeVO> GenericTypes { get; set; } = new List<TypeVO>();
+        public List<TypeVO> PersonTypes { get; set; } = new List<TypeVO>();
+        public List<TypeVO> InstitutionTypes { get; set; } = new List<TypeVO>();
+        public List<OrgUnitVO> OrgUnits { get; set; } = new List<OrgUnitVO>();
+        public List<ActivityVO> ActivityTypes { get; set; } = new List<ActivityVO>();
+        public List<SpecializationVO> Specializations { get; set; } = new List<SpecializationVO>();
+        public List<QuestionVO> Questions { get; set; } = new List<QuestionVO>();
+        public string XmlData { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using Welvolor.Dalnetix.AdminTool.VO.Common;
+
+namespace Welvolor.Dalnetix.AdminTool.VO.RoleManagement
+{
+    public class ATRoleVO : AtVO
+    {
+        public ATRoleVO()
+        {
+        }
+
+        public ATRoleVO(Guid id) : base(id)
+        {
+        }
+
+    }
+}

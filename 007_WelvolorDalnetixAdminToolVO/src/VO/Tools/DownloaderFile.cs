@@ -1,0 +1,6 @@
+namespace Welvolor.Dalnetix.AdminTool.VO.Tools
+{
+    public class DownloaderFile
+    {
+    }
+}

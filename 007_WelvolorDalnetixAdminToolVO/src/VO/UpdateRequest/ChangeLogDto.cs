@@ -1,0 +1,6 @@
+namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequest
+{
+    public class ChangeLogDto
+    {
+    }
+}

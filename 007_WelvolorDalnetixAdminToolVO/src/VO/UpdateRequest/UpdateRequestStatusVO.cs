@@ -1,0 +1,10 @@
+using Welvolor.Dalnetix.AdminTool.VO.Common;
+
+namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequest
+{
+    public class UpdateRequestStatusVO : AtVO
+    {
+        public string Key { get; set; }
+        public int Status { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
+{
+    public class InstitutionUnit
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Welvolor.Dalnetix.AdminTool.VO.Common;
+
+namespace Welvolor.Dalnetix.AdminTool.VO
+{
+    public class ValidationScriptTemplateVO : AtVO
+    {
+    }
+}

@@ -1,0 +1,71 @@
+// Stand-in for Syncfusion.XlsIO (ExcelEngine, IApplication, IWorkbooks): opens and creates
+// workbooks; the workbooks are ClosedXML workbooks, so real .xlsx files are read and written.
+using System;
+using System.IO;
+using ClosedXML.Excel;
+
+namespace Syncfusion.XlsIO
+{
+    public interface IApplication
+    {
+        IWorkbooks Workbooks { get; }
+    }
+
+    public interface IWorkbooks
+    {
+        IWorkbook Open(Stream stream);
+        IWorkbook Open(string fileName);
+
+        /// <summary>
+        /// A new workbook with three empty worksheets.
+        /// </summary>
+        IWorkbook Create();
+
+        IWorkbook Create(int worksheetCount);
+    }
+
+    public class ExcelEngine : IDisposable
+    {
+        public IApplication Excel { get; } = new Application();
+
+        public void Dispose()
+        {
+        }
+
+        private class Application : IApplication, IWorkbooks
+        {
+            public IWorkbooks Workbooks
+            {
+                get { return this; }
+            }
+
+            public IWorkbook Open(Stream stream)
+            {
+                return new Workbook(new XLWorkbook(stream));
+            }
+
+            public IWorkbook Open(string fileName)
+            {
+                using (var stream = File.OpenRead(fileName))
+                {
+                    return Open(stream);
+                }
+            }
+
+            public IWorkbook Create()
+            {
+                return Create(3);
+            }
+
+            public IWorkbook Create(int worksheetCount)
+            {
+                var book = new Workbook(new XLWorkbook());
+                for (int i = 0; i < worksheetCount; i++)
+                {
+                    book.Worksheets.Create();
+                }
+                return book;
+            }
+        }
+    }
+}
