@@ -27,9 +27,9 @@ namespace Welvolor.Dalnetix.AdminTool.VO.DataImport
         public bool Ignore { get; set; }
 
         /// <summary>
-        /// The application name of the cell's attribute, by which rows are looked up.
+        /// The key of the cell's attribute.
         /// </summary>
         [JsonIgnore]
-        public string ColumnName => ImportAttribute?.AppName;
+        public string ColumnName => ImportAttribute?.Key;
     }
 }

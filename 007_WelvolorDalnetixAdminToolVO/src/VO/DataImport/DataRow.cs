@@ -26,11 +26,11 @@ namespace Welvolor.Dalnetix.AdminTool.VO.DataImport
         public int Count => Cells.Count;
 
         /// <summary>
-        /// The first cell whose attribute has the application name appName, or null.
+        /// The first cell whose attribute has that key, or null.
         /// </summary>
-        public DataCell this[string appName]
+        public DataCell this[string key]
         {
-            get { return Cells.Find(cell => cell.ImportAttribute != null && cell.ImportAttribute.AppName == appName); }
+            get { return Cells.Find(cell => cell.ImportAttribute != null && cell.ImportAttribute.Key == key); }
         }
     }
 }

@@ -8,12 +8,13 @@ using Welvolor.Dalnetix.AdminTool.VO.CoreData;
 namespace Welvolor.Dalnetix.AdminTool.VO.DataImport
 {
     /// <summary>
-    /// One attribute of an import template: the column (DisplayName) and the property path on the
-    /// created object it is written to (AppName), how its text is mapped (AttributeType key
+    /// One attribute of an import template: the column (DisplayName, and Key by which providers
+    /// find it) and the property path on the created object it is written to (AppName), how its text is mapped (AttributeType key
     /// VALUE, MAP, MAP_MULTI, VALUE_HASH, VALUE_MULTI) and its lookup data.
     /// </summary>
     public class ImportAttributeVO : AtVO
     {
+        public string Key { get; set; }
         public string AppName { get; set; }
         public string DisplayName { get; set; }
         public TypeVO AttributeType { get; set; }
@@ -72,7 +73,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO.DataImport
 
         public string Note { get; set; }
         public string Note2 { get; set; }
-        public string Key => AppName;
     }
 
     public class ImportAttributeAliasVO

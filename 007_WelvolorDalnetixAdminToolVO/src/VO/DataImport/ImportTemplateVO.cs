@@ -43,21 +43,21 @@ namespace Welvolor.Dalnetix.AdminTool.VO.DataImport
             get { return Attributes.FindAll(attr => string.IsNullOrEmpty(attr.LoadFromCell) && attr.AutoPrefill); }
         }
 
-        public ImportAttributeVO GetImportAttribute(string appName)
+        public ImportAttributeVO GetImportAttribute(string key)
         {
-            return Attributes.Find(attr => attr.AppName == appName);
+            return Attributes.Find(attr => attr.Key == key);
         }
 
         /// <summary>
-        /// The sheet column (1-based) of the attribute with that application name: the column
-        /// attributes follow each other from DefaultStartColumn on. Throws for an unknown name.
+        /// The sheet column (1-based) of the attribute with that key: the column attributes follow
+        /// each other from DefaultStartColumn on. Throws for an unknown key.
         /// </summary>
-        public int GetColumnIndex(string appName)
+        public int GetColumnIndex(string key)
         {
-            int index = Attributes.FindAll(attr => string.IsNullOrEmpty(attr.LoadFromCell)).FindIndex(attr => attr.AppName == appName);
+            int index = Attributes.FindAll(attr => string.IsNullOrEmpty(attr.LoadFromCell)).FindIndex(attr => attr.Key == key);
             if (index < 0)
             {
-                throw new ArgumentException(string.Format("Template {0} has no column {1}", Key, appName));
+                throw new ArgumentException(string.Format("Template {0} has no column {1}", Key, key));
             }
             return DefaultStartColumn + index;
         }
