@@ -15,5 +15,8 @@ namespace Welvolor.Dalnetix.AdminTool.VO.CCManager
 
         public string GroupName { get; set; }
         public bool IsPersonCCG { get; set; }
+
+        public Guid GroupId { get; set; }
+        public string GroupNumber { get; set; }
     }
 }

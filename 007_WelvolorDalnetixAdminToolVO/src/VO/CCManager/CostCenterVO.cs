@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.CCManager
@@ -15,5 +16,10 @@ namespace Welvolor.Dalnetix.AdminTool.VO.CCManager
 
         public string Name { get; set; }
         public Guid GroupId { get; set; }
+
+        public Guid CostCenterId { get; set; }
+        public string Number { get; set; }
+        public string CcGroupNumber { get; set; }
+        public List<CostCenterRelationVO> Relations { get; set; } = new List<CostCenterRelationVO>();
     }
 }

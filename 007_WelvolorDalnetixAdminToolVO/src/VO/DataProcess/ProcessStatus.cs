@@ -1,0 +1,9 @@
+namespace Welvolor.Dalnetix.AdminTool.VO.DataProcess
+{
+    public enum ProcessStatus
+    {
+        Success,
+        Failed,
+        Complete,
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using Welvolor.Dalnetix.AdminTool.VO.Common;
+
+namespace Welvolor.Dalnetix.AdminTool.VO.ExpenseDiary
+{
+    public class OpenBalanceVO : AtVO
+    {
+        public OpenBalanceVO()
+        {
+        }
+
+        public OpenBalanceVO(Guid id) : base(id)
+        {
+        }
+
+
+    }
+}

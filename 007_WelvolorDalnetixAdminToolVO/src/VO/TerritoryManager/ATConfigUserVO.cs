@@ -1,0 +1,18 @@
+using System;
+using Welvolor.Dalnetix.AdminTool.VO.Common;
+
+namespace Welvolor.Dalnetix.AdminTool.VO.TerritoryManager
+{
+    public class ATConfigUserVO : AtVO
+    {
+        public ATConfigUserVO()
+        {
+        }
+
+        public ATConfigUserVO(Guid id) : base(id)
+        {
+        }
+
+
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using Welvolor.Dalnetix.AdminTool.VO.Common;
+
+namespace Welvolor.Dalnetix.AdminTool.VO.TransferOrders
+{
+    public class TOTemplatePrivilegeVO : AtVO
+    {
+        public TOTemplatePrivilegeVO()
+        {
+        }
+
+        public TOTemplatePrivilegeVO(Guid id) : base(id)
+        {
+        }
+
+
+    }
+}

@@ -1,0 +1,34 @@
+namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequest
+{
+    public enum UpdateRequestAction
+    {
+        None,
+        CreateNew,
+        AddPerson,
+        AddExistingWorkplaceForExistingPerson,
+        AddInformation,
+        AddInstitutionUnit,
+        UpdatePerson,
+        UpdatePersonNewWorkplace,
+        UpdatePersonWorkplace,
+        UpdateWorkplace,
+        UpdateInstitutionUnit,
+        UpdateRequirement,
+        ModifyRequested,
+        Mark,
+        Delete,
+        DeleteInstitution,
+        MergeDuplicitInsts,
+        MergeDuplicitPers,
+        SignalizeNotCorrectPersonData,
+        SignalizeNotCorrectPersonDataNewWorkplace,
+        DirectInstNadChangeUpdReq,
+        DirectZasNadChangeUpdReq,
+        ModificationMobileApp,
+        UpsertWithData,
+        insert,
+        update,
+        delete,
+        divorce,
+    }
+}

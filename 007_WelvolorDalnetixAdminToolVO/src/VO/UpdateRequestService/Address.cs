@@ -1,0 +1,7 @@
+namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
+{
+    public class Address
+    {
+
+    }
+}
