@@ -12,11 +12,13 @@ namespace Dalnetix.AdminTool.Tests.DataImport
     /// </summary>
     internal static class ImportTemplates
     {
+        private static int lastId;
+
         public static ImportAttributeVO Attribute(string appName, string displayName, ImportValueType valueType = ImportValueType.STRING, bool mandatory = false)
         {
             return new ImportAttributeVO
             {
-                Id = Guid.NewGuid(),
+                Id = ++lastId,
                 Key = appName,
                 AppName = appName,
                 DisplayName = displayName,
@@ -30,7 +32,7 @@ namespace Dalnetix.AdminTool.Tests.DataImport
         {
             return new ImportTemplateVO
             {
-                Id = Guid.NewGuid(),
+                Id = ++lastId,
                 Key = "TEST",
                 Name = "Test template",
                 DefaultStartRow = 1,

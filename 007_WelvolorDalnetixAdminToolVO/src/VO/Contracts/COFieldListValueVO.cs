@@ -13,6 +13,9 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Contracts
         {
         }
 
-
+        public Guid FieldID { get; set; }
+        public string Label { get; set; }
+        public string Value { get; set; }
+        public int Sorder { get; set; }
     }
 }

@@ -13,6 +13,11 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Contracts
         {
         }
 
-
+        public Guid GroupBoxId { get; set; }
+        public Guid StateRightId { get; set; }
+        public byte Column { get; set; }
+        public byte Row { get; set; }
+        public byte ColSpan { get; set; }
+        public byte RowSpan { get; set; }
     }
 }

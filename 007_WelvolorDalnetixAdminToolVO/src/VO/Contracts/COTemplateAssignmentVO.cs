@@ -13,6 +13,10 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Contracts
         {
         }
 
-
+        public Guid TemplateId { get; set; }
+        public Guid StateRightId { get; set; }
+        public Guid ContractTypeId { get; set; }
+        public DateTime? DateValidFrom { get; set; }
+        public DateTime? DateValidTo { get; set; }
     }
 }

@@ -13,6 +13,11 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Contracts
         {
         }
 
-
+        public Guid UserGroupId { get; set; }
+        public Guid ContractTypeId { get; set; }
+        public DateTime? EditFrom { get; set; }
+        public DateTime? EditTo { get; set; }
+        public DateTime? DateValidFrom { get; set; }
+        public DateTime? DateValidTo { get; set; }
     }
 }

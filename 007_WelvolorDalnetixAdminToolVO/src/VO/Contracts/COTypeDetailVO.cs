@@ -13,6 +13,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Contracts
         {
         }
 
-
+        public bool ForPerson { get; set; }
+        public bool ForInstitution { get; set; }
     }
 }

@@ -22,5 +22,36 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Contracts
         public string AccountNumber { get; set; }
         public List<COValueVO> ContractValues { get; set; } = new List<COValueVO>();
         public List<COEntryVO> CostCenterEntries { get; set; } = new List<COEntryVO>();
+
+        public Guid? COStateTypeId { get; set; }
+        public string Desc { get; set; }
+        public string Desc1 { get; set; }
+        public string Desc2 { get; set; }
+        public string Acceptor { get; set; }
+        public string Negotiator { get; set; }
+        public string SpecialistDeputy { get; set; }
+        public Guid? AccountId { get; set; }
+        public string AccountIBan { get; set; }
+        public string AccountConst { get; set; }
+        public string AccountSpec { get; set; }
+        public string AccountVar { get; set; }
+        public Guid? ContractAttachmentTypeId { get; set; }
+        public Guid? ContractTemplateId { get; set; }
+        public string Country { get; set; }
+        public string Dic { get; set; }
+        public string Ico { get; set; }
+        public DateTime? ExpirationDate { get; set; }
+        public Guid? OwnerId { get; set; }
+        public bool PDAgree { get; set; }
+        public DateTime? PDAgreeDate { get; set; }
+        public Guid? ParentId { get; set; }
+        public Guid? ProductId { get; set; }
+        public Guid? ProviderId { get; set; }
+        public string ProviderName { get; set; }
+        public string ProviderAddress { get; set; }
+        public string ProviderIco { get; set; }
+        public string RelatedContractNumber { get; set; }
+        public Guid? SignatorId { get; set; }
+        public bool TaxableFullFillment { get; set; }
     }
 }

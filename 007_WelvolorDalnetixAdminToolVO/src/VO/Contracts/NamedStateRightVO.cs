@@ -4,5 +4,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Contracts
 {
     public class NamedStateRightVO : AtVO
     {
+        public string DisplayName { get; set; }
     }
 }

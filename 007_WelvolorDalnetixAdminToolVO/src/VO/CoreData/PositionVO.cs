@@ -4,5 +4,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO.CoreData
 {
     public class PositionVO : AtVO
     {
+        public string Name { get; set; }
     }
 }

@@ -14,5 +14,10 @@ namespace Welvolor.Dalnetix.AdminTool.VO.CoreData
         }
 
         public string Name { get; set; }
+        public string Key { get; set; }
+        public string IdNo1 { get; set; }
+        public string IdNo2 { get; set; }
+        public string IdNo3 { get; set; }
+        public int Sorder { get; set; }
     }
 }

@@ -13,5 +13,9 @@ namespace Welvolor.Dalnetix.AdminTool.VO.CoreData
         {
         }
 
+        public Guid? TypeId { get; set; }
+        public Guid? UserGroupId { get; set; }
+        public DateTime? DateValidFrom { get; set; }
+        public DateTime? DateValidTo { get; set; }
     }
 }

@@ -87,5 +87,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO.CoreData
 
         public string Name { get; set; }
         public TypeGroup? Group { get; set; }
+        public string Key { get; set; }
     }
 }

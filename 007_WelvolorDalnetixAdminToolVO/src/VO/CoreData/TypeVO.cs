@@ -13,7 +13,23 @@ namespace Welvolor.Dalnetix.AdminTool.VO.CoreData
         {
         }
 
+        public TypeVO(Guid id, string name) : base(id)
+        {
+            Name = name;
+        }
+
         public string Key { get; set; }
         public string Name { get; set; }
+        public Guid GroupId { get; set; }
+        public string GroupName { get; set; }
+        public int Sorder { get; set; }
+
+        /// <summary>
+        /// The "no type" entry that lists put first: an empty id under the given name.
+        /// </summary>
+        public static TypeVO GetEmpty(string pName)
+        {
+            return new TypeVO(Guid.Empty, pName);
+        }
     }
 }

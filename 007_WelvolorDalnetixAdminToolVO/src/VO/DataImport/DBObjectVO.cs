@@ -21,5 +21,10 @@ namespace Welvolor.Dalnetix.AdminTool.VO.DataImport
 
         public string DisplayName { get; set; }
         public Dictionary<string, string> DataDictionary { get; set; } = new Dictionary<string, string>();
+
+        /// <summary>
+        /// The objects under this one (a tree of hierarchy objects).
+        /// </summary>
+        public List<DBObjectVO> Objects { get; set; } = new List<DBObjectVO>();
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using Welvolor.Dalnetix.AdminTool.VO.Common;
 using Welvolor.Dalnetix.AdminTool.VO.CoreData;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.DataImport
@@ -12,8 +11,9 @@ namespace Welvolor.Dalnetix.AdminTool.VO.DataImport
     /// find it) and the property path on the created object it is written to (AppName), how its text is mapped (AttributeType key
     /// VALUE, MAP, MAP_MULTI, VALUE_HASH, VALUE_MULTI) and its lookup data.
     /// </summary>
-    public class ImportAttributeVO : AtVO
+    public class ImportAttributeVO
     {
+        public int Id { get; set; }
         public string Key { get; set; }
         public string AppName { get; set; }
         public string DisplayName { get; set; }
@@ -28,6 +28,12 @@ namespace Welvolor.Dalnetix.AdminTool.VO.DataImport
         public string CopyFromAppName { get; set; }
         public string LoadFromCell { get; set; }
         public string Category { get; set; }
+
+        /// <summary>
+        /// A condition added to the lookup of the attribute's objects (an import option narrows
+        /// them).
+        /// </summary>
+        public string CustomWhere { get; set; }
 
         /// <summary>
         /// The objects a MAP or MAP_MULTI value is looked up in, by display name.
@@ -69,6 +75,15 @@ namespace Welvolor.Dalnetix.AdminTool.VO.DataImport
                 default:
                     return false;
             }
+        }
+
+        /// <summary>
+        /// A copy of the attribute that can be narrowed (CustomWhere) without changing the
+        /// template's own attribute.
+        /// </summary>
+        public ImportAttributeVO Clone()
+        {
+            return (ImportAttributeVO)MemberwiseClone();
         }
 
         public string Note { get; set; }

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Newtonsoft.Json;
-using Welvolor.Dalnetix.AdminTool.VO.Common;
 using Welvolor.Dalnetix.AdminTool.VO.CoreData;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.DataImport
@@ -10,11 +10,14 @@ namespace Welvolor.Dalnetix.AdminTool.VO.DataImport
     /// A choice the user makes before an import (OptionType key ATTR_OPTION: one of Options, which
     /// includes or excludes attributes; DATA_OPTION_*: the objects allowed for an attribute).
     /// </summary>
-    public class ImportOptionVO : AtVO
+    public class ImportOptionVO
     {
+        public int Id { get; set; }
         public string Key { get; set; }
+        public string Title { get; set; }
         public TypeVO OptionType { get; set; }
-        public Guid ImportAttributeId { get; set; }
+        public bool Mandatory { get; set; }
+        public int ImportAttributeId { get; set; }
         public List<OptionVO> Options { get; set; } = new List<OptionVO>();
 
         /// <summary>
@@ -29,9 +32,65 @@ namespace Welvolor.Dalnetix.AdminTool.VO.DataImport
         }
 
         /// <summary>
-        /// The objects chosen for a DATA_OPTION_*.
+        /// The objects chosen for a DATA_OPTION_*: they are the option's Value.
         /// </summary>
-        public List<DBObjectVO> ValueObjects { get; set; }
+        [JsonIgnore]
+        public List<DBObjectVO> ValueObjects
+        {
+            get { return Value as List<DBObjectVO>; }
+            set { Value = value; }
+        }
+
+        /// <summary>
+        /// The objects the user chooses from (DATA_OPTION_*).
+        /// </summary>
+        public List<DBObjectVO> Objects { get; set; } = new List<DBObjectVO>();
+
+        /// <summary>
+        /// The objects are loaded when the option is shown, from CustomSQL or else from the
+        /// objects of the attribute ImportAttributeId narrowed by CustomWhere; both may name the
+        /// values of other options as $(key).
+        /// </summary>
+        public bool LoadObjectsDynamically { get; set; }
+        public string CustomSQL { get; set; }
+        public string CustomWhere { get; set; }
+
+        /// <summary>
+        /// The objects must be loaded again (a linked option changed).
+        /// </summary>
+        public bool Reload { get; set; } = true;
+
+        /// <summary>
+        /// Ids of the options whose objects depend on the value of this one.
+        /// </summary>
+        public List<int> LinkedOptions { get; set; } = new List<int>();
+
+        /// <summary>
+        /// The value as it stands in SQL for $(key): the id of the chosen option, the quoted ids
+        /// of the chosen objects separated by commas, or NULL when nothing is chosen.
+        /// </summary>
+        [JsonIgnore]
+        public string ValueForSQL
+        {
+            get
+            {
+                if (ValueOption != null)
+                {
+                    return ValueOption.Id.ToString();
+                }
+                if (ValueObjects != null)
+                {
+                    return ValueObjects.Count == 0
+                        ? "NULL"
+                        : string.Join(",", ValueObjects.Select(obj => "'" + obj.Id + "'"));
+                }
+                if (Value is DBObjectVO single)
+                {
+                    return "'" + single.Id + "'";
+                }
+                return Value == null ? "NULL" : "'" + Value.ToString().Replace("'", "''") + "'";
+            }
+        }
 
         /// <summary>
         /// An option is skipped when the value chosen for another option of the template excludes
@@ -60,12 +119,12 @@ namespace Welvolor.Dalnetix.AdminTool.VO.DataImport
     public class AttributeOptionVO
     {
         public string Key { get; set; }
-        public Guid ImportAttributeId { get; set; }
+        public int ImportAttributeId { get; set; }
     }
 
     public class OptionRelationVO
     {
         public string Key { get; set; }
-        public Guid TargetOptionId { get; set; }
+        public int TargetOptionId { get; set; }
     }
 }

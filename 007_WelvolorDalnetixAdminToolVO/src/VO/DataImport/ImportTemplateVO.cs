@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using Welvolor.Dalnetix.AdminTool.VO.Common;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.DataImport
 {
@@ -9,8 +8,9 @@ namespace Welvolor.Dalnetix.AdminTool.VO.DataImport
     /// An import template: which entity it creates, its attributes (the columns of the import
     /// sheet, in order), its options and where the data starts in the sheet (1-based).
     /// </summary>
-    public class ImportTemplateVO : AtVO
+    public class ImportTemplateVO
     {
+        public int Id { get; set; }
         public string Key { get; set; }
         public string Name { get; set; }
         public AppEntityElementVO AppEntityElement { get; set; }
@@ -18,6 +18,9 @@ namespace Welvolor.Dalnetix.AdminTool.VO.DataImport
         public List<ImportOptionVO> Options { get; set; } = new List<ImportOptionVO>();
         public int DefaultStartRow { get; set; }
         public int DefaultStartColumn { get; set; }
+        public AppSectionVO AppSection { get; set; }
+        public string TemplateType { get; set; }
+        public string Server { get; set; }
 
         /// <summary>
         /// The sheet was generated from this template, so its columns are the template's
@@ -41,6 +44,15 @@ namespace Welvolor.Dalnetix.AdminTool.VO.DataImport
         public List<ImportAttributeVO> PreFilledAttributes
         {
             get { return Attributes.FindAll(attr => string.IsNullOrEmpty(attr.LoadFromCell) && attr.AutoPrefill); }
+        }
+
+        /// <summary>
+        /// A deep copy: options chosen and objects loaded on the copy leave this template as it is.
+        /// </summary>
+        public ImportTemplateVO Clone()
+        {
+            var settings = new JsonSerializerSettings { TypeNameHandling = TypeNameHandling.Auto };
+            return JsonConvert.DeserializeObject<ImportTemplateVO>(JsonConvert.SerializeObject(this, settings), settings);
         }
 
         public ImportAttributeVO GetImportAttribute(string key)
