@@ -1,4 +1,5 @@
 using System;
+using Newtonsoft.Json;
 
 namespace Welvolor.Dalnetix.AdminTool.VO
 {
@@ -23,5 +24,40 @@ namespace Welvolor.Dalnetix.AdminTool.VO
         /// The entity is stored on the server (set on the objects the server sends).
         /// </summary>
         public bool Exists { get; set; }
+
+        /// <summary>
+        /// The object's detail could not be loaded; the form shows it read-only. Not sent to the server.
+        /// </summary>
+        [JsonIgnore]
+        public bool HasError { get; set; }
+
+        /// <summary>
+        /// A copy of the object: deep copies every member it holds (through a JSON round trip),
+        /// otherwise only the object itself.
+        /// </summary>
+        public virtual BEVO Clone(bool deep)
+        {
+            if (!deep)
+            {
+                return (BEVO)MemberwiseClone();
+            }
+
+            var settings = new JsonSerializerSettings { TypeNameHandling = TypeNameHandling.Auto };
+            var copy = (BEVO)JsonConvert.DeserializeObject(JsonConvert.SerializeObject(this, GetType(), settings), GetType(), settings);
+            copy.HasError = HasError;
+            return copy;
+        }
+
+        /// <summary>
+        /// Whether two date ranges share at least one day; a missing start or end is open.
+        /// </summary>
+        public static bool AreDateRangesIntersecting(DateTime? from1, DateTime? to1, DateTime? from2, DateTime? to2)
+        {
+            DateTime start1 = from1 ?? DateTime.MinValue;
+            DateTime end1 = to1 ?? DateTime.MaxValue;
+            DateTime start2 = from2 ?? DateTime.MinValue;
+            DateTime end2 = to2 ?? DateTime.MaxValue;
+            return start1 <= end2 && start2 <= end1;
+        }
     }
 }

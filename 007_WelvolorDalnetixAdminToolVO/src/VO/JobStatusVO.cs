@@ -7,6 +7,18 @@ namespace Welvolor.Dalnetix.AdminTool.VO
         public enum StatusEnum
         {
             Waiting,
+            Completed,
+            Failed,
+            FailedNonActual,
+            CancelConfirmed,
+            Released,
+            Downloaded,
+            DownloadFailed,
         }
+
+        public new int? Id { get; set; }
+        public string TypeKey { get; set; }
+        public string Name { get; set; }
+        public StatusEnum Status { get; set; }
     }
 }

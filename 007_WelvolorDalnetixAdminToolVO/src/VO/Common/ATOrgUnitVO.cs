@@ -12,5 +12,9 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Common
             All,
             AllOrgUnits,
         }
+
+        public string Name { get; set; }
+        public OUType Type { get; set; }
+        public bool Selected { get; set; }
     }
 }

@@ -5,8 +5,9 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Common
     public class ATPeriodVO : AtVO
     {
         public Guid PeriodTypeId { get; set; }
-        public DateTime DateFrom { get; set; }
-        public DateTime DateTo { get; set; }
-        public bool IsValid(DateTime date) => DateFrom <= date && date <= DateTo;
+        public DateTime DateValidFrom { get; set; }
+        public DateTime DateValidTo { get; set; }
+        public bool IsValid(DateTime date) => DateValidFrom <= date && date <= DateValidTo;
+        public string Name { get; set; }
     }
 }

@@ -25,18 +25,11 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Common
         public bool Loaded { get; set; }
 
         /// <summary>
-        /// A copy of the object: deep copies every member it holds (through a JSON round trip),
-        /// otherwise only the object itself.
+        /// A copy of the object (see BEVO.Clone) that keeps whether it was loaded in full.
         /// </summary>
-        public AtVO Clone(bool deep)
+        public override BEVO Clone(bool deep)
         {
-            if (!deep)
-            {
-                return (AtVO)MemberwiseClone();
-            }
-
-            var settings = new JsonSerializerSettings { TypeNameHandling = TypeNameHandling.Auto };
-            var copy = (AtVO)JsonConvert.DeserializeObject(JsonConvert.SerializeObject(this, GetType(), settings), GetType(), settings);
+            var copy = (AtVO)base.Clone(deep);
             copy.Loaded = Loaded;
             return copy;
         }
