@@ -1,8 +1,10 @@
 using Welvolor.Dalnetix.AdminTool.VO.Common;
+using Welvolor.Dalnetix.AdminTool.VO.Periods;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.CyclePlan
 {
     public class CyclePlanVO : AtVO
     {
+        public PeriodVO Period { get; set; }
     }
 }

@@ -4,5 +4,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO.DataCheck
 {
     public class DataCheckScheduleVO : AtVO
     {
+        public string Name { get; set; }
     }
 }

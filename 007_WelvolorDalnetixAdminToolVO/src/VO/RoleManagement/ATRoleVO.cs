@@ -12,6 +12,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO.RoleManagement
         public ATRoleVO(Guid id) : base(id)
         {
         }
-
+        public string Name { get; set; }
     }
 }

@@ -1,0 +1,11 @@
+using System;
+using Welvolor.Dalnetix.AdminTool.VO.Common;
+
+namespace Welvolor.Dalnetix.AdminTool.VO.DataCheck
+{
+    public class DataCheckTranslationVO : AtVO
+    {
+        public Guid DataCheck { get; set; }
+        public string Translation { get; set; }
+    }
+}
