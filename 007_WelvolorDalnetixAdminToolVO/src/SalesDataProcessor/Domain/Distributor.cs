@@ -5,5 +5,6 @@ namespace Welvolor.SalesDataProcessor.Domain
     public class Distributor
     {
         public int Id { get; set; }
+        public string Name { get; set; }
     }
 }

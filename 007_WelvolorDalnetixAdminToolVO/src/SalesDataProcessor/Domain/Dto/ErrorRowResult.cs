@@ -2,5 +2,7 @@ namespace Welvolor.SalesDataProcessor.Domain.Dto
 {
     public class ErrorRowResult
     {
+        public int RowNumber { get; set; }
+        public string Message { get; set; }
     }
 }

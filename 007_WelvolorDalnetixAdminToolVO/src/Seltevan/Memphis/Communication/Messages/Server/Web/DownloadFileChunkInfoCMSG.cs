@@ -1,6 +1,9 @@
 namespace Seltevan.Memphis.Communication.Messages.Server.Web
 {
-    public class DownloadFileChunkInfoCMSG
+    /// <summary>
+    /// The file chunk info of Exis.Memphis.Communication.Messages.Server.Web under its other name.
+    /// </summary>
+    public class DownloadFileChunkInfoCMSG : Exis.Memphis.Communication.Messages.Server.Web.DownloadFileChunkInfoCMSG
     {
     }
 }
