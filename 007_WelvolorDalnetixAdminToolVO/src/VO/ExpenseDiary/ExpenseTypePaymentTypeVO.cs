@@ -4,5 +4,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO.ExpenseDiary
 {
     public class ExpenseTypePaymentTypeVO : AtVO
     {
+        public int Sorder { get; set; }
     }
 }

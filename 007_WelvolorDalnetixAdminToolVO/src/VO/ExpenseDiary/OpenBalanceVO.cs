@@ -13,6 +13,8 @@ namespace Welvolor.Dalnetix.AdminTool.VO.ExpenseDiary
         {
         }
 
-
+        public Guid DiaryId { get; set; }
+        public string Currency { get; set; }
+        public double Balance { get; set; }
     }
 }

@@ -13,6 +13,20 @@ namespace Welvolor.Dalnetix.AdminTool.VO.G2N
         {
         }
 
+        /// <summary>
+        /// A boundary of the template: from pFrom to pTo the discount pDiscount applies.
+        /// </summary>
+        public G2NTemplateBoundariesVO(Guid pTemplateId, decimal pFrom, decimal pTo, decimal pDiscount)
+        {
+            TemplateId = pTemplateId;
+            From = pFrom;
+            To = pTo;
+            Discount = pDiscount;
+        }
 
+        public Guid TemplateId { get; set; }
+        public decimal From { get; set; }
+        public decimal To { get; set; }
+        public decimal Discount { get; set; }
     }
 }

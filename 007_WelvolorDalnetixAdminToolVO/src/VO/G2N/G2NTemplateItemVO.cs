@@ -13,6 +13,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.G2N
         {
         }
 
-
+        public Guid TemplateId { get; set; }
+        public Guid ProductId { get; set; }
     }
 }

@@ -1,7 +1,10 @@
+using System;
+
 namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
 {
     public class City
     {
-
+        public Guid Id { get; set; }
+        public string Name { get; set; }
     }
 }

@@ -1,6 +1,10 @@
+using System;
+
 namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
 {
     public class District
     {
+        public Guid Id { get; set; }
+        public string Name { get; set; }
     }
 }

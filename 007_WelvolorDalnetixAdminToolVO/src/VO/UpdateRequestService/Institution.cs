@@ -1,6 +1,73 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+
 namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
 {
+    /// <summary>
+    /// An institution as the update request editors edit it.
+    /// </summary>
     public class Institution
     {
+        public Guid Id { get; set; }
+        public string Name { get; set; }
+        public string Idno1 { get; set; }
+        public string Idno2 { get; set; }
+        public string Ico { get; set; }
+        public string Dic { get; set; }
+        public int? VDL { get; set; }
+        public BeiType Type { get; set; }
+        public Address Address { get; set; }
+        public Guid? ChainProviderId { get; set; }
+        public string ChainProviderPrint { get; set; }
+        public bool SkipEmailNotify { get; set; }
+
+        /// <summary>
+        /// The name of the tag of the institution's address (shown only).
+        /// </summary>
+        public string Tag { get; set; }
+
+        /// <summary>
+        /// A new, not yet stored institution (empty id) with an active address of its own.
+        /// </summary>
+        public static Institution NewInstitution()
+        {
+            return new Institution
+            {
+                Id = Guid.Empty,
+                Address = new Address { Id = Guid.NewGuid(), Active = true }
+            };
+        }
+
+        /// <summary>
+        /// A copy of all values, so that edits of the copy leave this institution as it is.
+        /// </summary>
+        public Institution CopyValues()
+        {
+            return JsonConvert.DeserializeObject<Institution>(JsonConvert.SerializeObject(this));
+        }
+
+        /// <summary>
+        /// The institution can be saved when it has a name, a type and an address; otherwise
+        /// pMessage names what is missing, one line each.
+        /// </summary>
+        public bool Validate(out string pMessage)
+        {
+            var missing = new List<string>();
+            if (string.IsNullOrWhiteSpace(Name))
+            {
+                missing.Add("Name is required.");
+            }
+            if (Type == null || Type.Id == Guid.Empty)
+            {
+                missing.Add("Type is required.");
+            }
+            if (Address == null)
+            {
+                missing.Add("Address is required.");
+            }
+            pMessage = string.Join(Environment.NewLine, missing);
+            return missing.Count == 0;
+        }
     }
 }

@@ -1,7 +1,16 @@
+using System.Collections.Generic;
+
 namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
 {
+    /// <summary>
+    /// A request about an institution: the institution as requested (UpdatedInstitution), the
+    /// stored institutions it may concern (OriginalInstitutions) and the one being edited
+    /// (CurrentInstitution).
+    /// </summary>
     public class InstitutionUpdateRequest : UpdateRequest
     {
-
+        public Institution UpdatedInstitution { get; set; }
+        public Institution CurrentInstitution { get; set; }
+        public List<Institution> OriginalInstitutions { get; set; } = new List<Institution>();
     }
 }

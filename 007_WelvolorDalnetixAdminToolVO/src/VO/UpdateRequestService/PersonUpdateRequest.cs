@@ -1,7 +1,15 @@
+using System.Collections.Generic;
+
 namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
 {
+    /// <summary>
+    /// A request about a person: the person as requested (UpdatedPerson), the stored persons it
+    /// may concern (OriginalPersons) and the one being edited (CurrentPerson).
+    /// </summary>
     public class PersonUpdateRequest : UpdateRequest
     {
-
+        public Person UpdatedPerson { get; set; }
+        public Person CurrentPerson { get; set; }
+        public List<Person> OriginalPersons { get; set; } = new List<Person>();
     }
 }

@@ -1,7 +1,9 @@
 namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
 {
+    /// <summary>
+    /// A request of a kind the client cannot show.
+    /// </summary>
     public class UnknownUpdateRequest : UpdateRequest
     {
-
     }
 }
