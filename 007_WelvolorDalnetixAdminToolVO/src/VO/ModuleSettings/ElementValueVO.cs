@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.ModuleSettings
@@ -6,5 +7,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.ModuleSettings
     {
         public string Value { get; set; }
         public string DisplayName { get; set; }
+        /// <summary>The selected keys of a multi-select pick list.</summary>
+        public List<string> ListValues { get; set; }
     }
 }
