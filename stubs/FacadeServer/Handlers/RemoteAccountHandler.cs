@@ -64,7 +64,7 @@ namespace FacadeServer.Handlers
             }
             Store.Delete<EntraPickupCode>(code.Id);
             GiveToken(user.Login);
-            return new EntraLogin { IsAuthenticated = true, User = new EntraUser { Login = user.Login } };
+            return new EntraLogin { IsAuthenticated = true, User = new EntraUser { Login = user.Login, Email = user.Email } };
         }
 
         /// <summary>Whether the single sign-on exchange is offered (the stand-in always offers it).</summary>
@@ -90,7 +90,7 @@ namespace FacadeServer.Handlers
         [Anonymous, Route("home/GetCurrentUser")]
         public UserVO GetCurrentUser()
         {
-            return CurrentUser == null ? null : AccountHandler.Answer(CurrentUser);
+            return CurrentUser == null ? null : AccountControllerHandler.Answer(CurrentUser);
         }
 
         private void GiveToken(string login)

@@ -2,6 +2,9 @@
 // handler implements one contract interface of the BLProxy (or answers extra routes marked with
 // [Route]) over the server's one store.
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using Newtonsoft.Json;
 using Welvolor.Dalnetix.AdminTool.VO;
 
@@ -34,6 +37,40 @@ namespace FacadeServer
                 User = CurrentUser?.Login,
                 Request = JsonConvert.SerializeObject(request, Store.JsonSettings)
             });
+        }
+
+        /// <summary>
+        /// The stored records of T that match every field the example sets: text contains the
+        /// example's (ignoring case), other simple values are equal; fields left at their default
+        /// (null, 0, false, empty) do not filter.
+        /// </summary>
+        protected List<T> FindLike<T>(T example)
+        {
+            var fields = example == null
+                ? new PropertyInfo[0]
+                : example.GetType().GetProperties().Where(p => p.CanRead && p.GetIndexParameters().Length == 0 && IsSimple(p.PropertyType))
+                         .Where(p => !IsDefault(p.GetValue(example))).ToArray();
+            return Store.List<T>(r => fields.All(p =>
+            {
+                var wanted = p.GetValue(example);
+                var value = r.GetType().GetProperty(p.Name, p.PropertyType)?.GetValue(r);
+                return wanted is string text
+                    ? value is string s && s.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0
+                    : Equals(wanted, value);
+            }));
+        }
+
+        private static bool IsSimple(Type type)
+        {
+            type = Nullable.GetUnderlyingType(type) ?? type;
+            return type.IsPrimitive || type.IsEnum || type == typeof(string) || type == typeof(Guid) ||
+                   type == typeof(DateTime) || type == typeof(decimal);
+        }
+
+        private static bool IsDefault(object value)
+        {
+            return value == null || value is string s && s.Length == 0 ||
+                   value.GetType().IsValueType && value.Equals(Activator.CreateInstance(value.GetType()));
         }
 
         /// <summary>A deep copy (through JSON), so that an answer can be changed without the store.</summary>

@@ -9,7 +9,7 @@ using Welvolor.Dalnetix.AdminTool.VO;
 
 namespace FacadeServer.Handlers
 {
-    public class AccountHandler : Handler, IAccountController
+    public class AccountControllerHandler : Handler, IAccountController
     {
         /// <summary>The user whose login and password match, or nothing; a match starts a session.</summary>
         [Anonymous]
