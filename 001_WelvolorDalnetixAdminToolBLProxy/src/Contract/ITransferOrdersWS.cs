@@ -16,7 +16,7 @@ namespace Welvolor.Dalnetix.AdminTool.BLProxy.Contract
 
         List<TOTemplateVO> ListTemplates(ListTemplatesQuery listTemplatesQuery);
         TOTemplateVO GetTemplate(GetTemplateQuery getTemplateQuery);
-        List<SalesDiscountTOTemplateRelationVO> ListRelation(ListRelationQuery listRelationQuery);
+        List<SalesDiscountTOTemplateRelVO> ListRelation(ListRelationQuery listRelationQuery);
         List<TOTemplateVO> ListTemplatesFilter(ListTemplatesFilterQuery listTemplatesFilterQuery);
         /// <summary>
         /// Import returns a message object describing the result instead of throwing for every

@@ -11,5 +11,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Institutions
         public string Parish { get; set; }
         public Guid GeoUnitId { get; set; }
         public string IdNo1 { get; set; }
+        public string Line2 { get; set; }
     }
 }

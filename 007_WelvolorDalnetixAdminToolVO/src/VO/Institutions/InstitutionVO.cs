@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
+using Welvolor.Dalnetix.AdminTool.VO.CoreData;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.Institutions
 {
@@ -24,5 +25,32 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Institutions
         public Guid ChainProvider { get; set; }
         public List<BERelationInstChainVO> ChainRelations { get; set; } = new List<BERelationInstChainVO>();
         public List<InstUnitVO> InstitutionUnits { get; set; } = new List<InstUnitVO>();
+        public string IdNo3 { get; set; }
+        public string DIC { get; set; }
+        public string PrintName { get; set; }
+        public string SortName { get; set; }
+        public int? VDL { get; set; }
+        public TypeVO Type { get; set; }
+        public string InstitutionType { get; set; }
+        public string CompType { get; set; }
+        public Guid? PharmChainId { get; set; }
+        public string Street { get; set; }
+        public string City { get; set; }
+        public string Zip { get; set; }
+        public string District { get; set; }
+        public string Profile1Name { get; set; }
+        public string Profile1Value { get; set; }
+        public string Profile2Name { get; set; }
+        public string Profile2Value { get; set; }
+        public string Profile3Name { get; set; }
+        public string Profile3Value { get; set; }
+
+        /// <summary>
+        /// The id by which changes of the institution are tracked.
+        /// </summary>
+        public Guid GetObjectId()
+        {
+            return Id;
+        }
     }
 }

@@ -13,6 +13,8 @@ namespace Welvolor.Dalnetix.AdminTool.VO.OrgStructManager
         {
         }
 
-
+        public Guid ParentOrgUnitId { get; set; }
+        public Guid ChildOrgUnitId { get; set; }
+        public Guid RootOrgUnitId { get; set; }
     }
 }

@@ -4,5 +4,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO.OrgStructManager
 {
     public class OrgUnitTypeVO : AtVO
     {
+        public string TypeKey { get; set; }
     }
 }

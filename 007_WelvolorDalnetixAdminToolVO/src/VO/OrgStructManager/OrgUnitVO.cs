@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
+using Welvolor.Dalnetix.AdminTool.VO.ExpenseDiary;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.OrgStructManager
 {
@@ -14,5 +16,10 @@ namespace Welvolor.Dalnetix.AdminTool.VO.OrgStructManager
         }
 
         public string Name { get; set; }
+        public Guid OrgUnitId { get; set; }
+        public Guid TypeId { get; set; }
+        public Guid? ParentId { get; set; }
+        public OrgUnitRelationsVO OrgUnitRelations { get; set; }
+        public List<EDPeriodOrgUnitVO> OrgUnitPeriods { get; set; } = new List<EDPeriodOrgUnitVO>();
     }
 }

@@ -4,5 +4,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO.SalesData
 {
     public class ManufacturerVO : AtVO
     {
+        public string Name { get; set; }
     }
 }

@@ -4,5 +4,9 @@ namespace Welvolor.Dalnetix.AdminTool.VO.SalesData
 {
     public class MoleculeVO : AtVO
     {
+        public string Name { get; set; }
+        public string Description { get; set; }
+        public string Idno1 { get; set; }
+        public string InternationalNonproprietaryName { get; set; }
     }
 }

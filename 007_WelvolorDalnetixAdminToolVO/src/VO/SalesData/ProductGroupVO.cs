@@ -14,5 +14,11 @@ namespace Welvolor.Dalnetix.AdminTool.VO.SalesData
         }
 
         public string Name { get; set; }
+        public string Description { get; set; }
+        public Guid? CostCenterId { get; set; }
+        public string CcNumber { get; set; }
+        public string CcGroupName { get; set; }
+        public string CcGroupNumber { get; set; }
+        public Guid? TypeId { get; set; }
     }
 }

@@ -18,5 +18,11 @@ namespace Welvolor.Dalnetix.AdminTool.VO.SalesData
         public DateTime? ValidFrom { get; set; }
         public DateTime? ValidTo { get; set; }
         public bool IsDateValid(DateTime date) => (ValidFrom == null || ValidFrom <= date) && (ValidTo == null || date <= ValidTo);
+
+
+        public new ProductStockVO Clone(bool deep)
+        {
+            return (ProductStockVO)base.Clone(deep);
+        }
     }
 }

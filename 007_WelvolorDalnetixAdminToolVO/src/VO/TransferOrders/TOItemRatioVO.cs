@@ -1,3 +1,4 @@
+using Newtonsoft.Json;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.TransferOrders
@@ -6,5 +7,14 @@ namespace Welvolor.Dalnetix.AdminTool.VO.TransferOrders
     {
         public int Free { get; set; }
         public int Paid { get; set; }
+
+        /// <summary>
+        /// The ratio as shown: paid pieces + free pieces, e.g. 10+1.
+        /// </summary>
+        [JsonIgnore]
+        public string Key
+        {
+            get { return string.Format("{0}+{1}", Paid, Free); }
+        }
     }
 }

@@ -13,6 +13,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.TransferOrders
         {
         }
 
-
+        public Guid TemplateId { get; set; }
+        public Guid GroupId { get; set; }
     }
 }

@@ -1,8 +1,0 @@
-using Welvolor.Dalnetix.AdminTool.VO.Common;
-
-namespace Welvolor.Dalnetix.AdminTool.VO.TransferOrders
-{
-    public class SalesDiscountTOTemplateRelationVO : AtVO
-    {
-    }
-}
