@@ -1,9 +1,10 @@
 using System;
-using Welvolor.Dalnetix.AdminTool.VO.Common;
+using System.Collections.Generic;
+using Welvolor.Dalnetix.AdminTool.VO.ProfilesEditor;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.Periods
 {
-    public class TargetGroupVO : AtVO
+    public class TargetGroupVO : DFItemVO
     {
         public TargetGroupVO()
         {
@@ -13,5 +14,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Periods
         {
         }
 
+        public List<TargetGroupAssignmentVO> Assignments { get; set; } = new List<TargetGroupAssignmentVO>();
+        public List<TargetGroupUserAssignmentVO> UserAssignments { get; set; } = new List<TargetGroupUserAssignmentVO>();
     }
 }

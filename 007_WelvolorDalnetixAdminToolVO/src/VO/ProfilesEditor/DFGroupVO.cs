@@ -18,6 +18,60 @@ namespace Welvolor.Dalnetix.AdminTool.VO.ProfilesEditor
         public string Name { get; set; }
         public List<DFItemVO> ChildItems { get; set; } = new List<DFItemVO>();
         public List<DFGroupVO> ChildGroups { get; set; } = new List<DFGroupVO>();
+        public string Key { get; set; }
+        public string KEY => Key;
+        public Guid? ParentId { get; set; }
+        public string ParentGroupName { get; set; }
+        public int SortOrder { get; set; }
+        public bool Active { get; set; }
+        public bool IsForPerson { get; set; }
+        public bool IsForInstitution { get; set; }
+        public DateTime? DateValidFrom { get; set; }
+        public DateTime? DateValidTo { get; set; }
+        public FormatVO Format { get; set; }
+        public string RPE_Format { get; set; }
+        public List<DFGroupRightVO> Rights { get; set; } = new List<DFGroupRightVO>();
+
+        /// <summary>
+        /// A deep copy placed under the given parent. With pKeepIdentity false the copy is a new
+        /// group: it gets a new id, is not stored yet, its rights point at it, and it holds no
+        /// child groups or items (callers clone those one by one).
+        /// </summary>
+        public DFGroupVO Clone(bool pKeepIdentity, Guid? pParentId)
+        {
+            var copy = (DFGroupVO)Clone(true);
+            copy.ParentId = pParentId;
+            if (!pKeepIdentity)
+            {
+                copy.Id = Guid.NewGuid();
+                copy.Exists = false;
+                copy.ChildGroups = new List<DFGroupVO>();
+                copy.ChildItems = new List<DFItemVO>();
+                foreach (var right in copy.Rights ?? new List<DFGroupRightVO>())
+                {
+                    right.Id = Guid.NewGuid();
+                    right.GroupId = copy.Id;
+                }
+            }
+
+            return copy;
+        }
+
+        /// <summary>
+        /// The group, among the given groups and every group below them, that holds the item;
+        /// null when there is none.
+        /// </summary>
+        public static DFGroupVO FindParent(IEnumerable<DFGroupVO> pGroups, DFItemVO pItem)
+        {
+            if (pGroups == null || pItem == null)
+            {
+                return null;
+            }
+
+            var groups = pGroups.Concat(GetGroupsFromHierarchy(pGroups)).ToList();
+            return groups.FirstOrDefault(group => group.Id == pItem.GroupId)
+                ?? groups.FirstOrDefault(group => group.ChildItems != null && group.ChildItems.Any(item => item.Id == pItem.Id));
+        }
 
         /// <summary>
         /// Every group below the given groups, at any depth.
@@ -44,5 +98,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO.ProfilesEditor
         {
             return pGroups.Concat(GetGroupsFromHierarchy(pGroups)).SelectMany(group => group.ChildItems ?? new List<DFItemVO>());
         }
+
     }
 }

@@ -11,5 +11,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.ProfilesEditor
         public Guid? InstitutionId { get; set; }
         public string Value { get; set; }
         public DateTime? ChangeDate { get; set; }
+        public string OwnerName { get; set; }
+        public Guid? PersonId { get; set; }
     }
 }
