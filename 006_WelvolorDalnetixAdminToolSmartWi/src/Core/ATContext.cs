@@ -1,5 +1,4 @@
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataCheck;
 using Welvolor.Dalnetix.AdminTool.VO;
 
 namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.Core

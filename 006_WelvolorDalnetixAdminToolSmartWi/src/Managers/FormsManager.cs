@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Core;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Modal;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Security;
 
 namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers
 {

@@ -24,11 +24,22 @@ namespace Welvolor.Dalnetix.AdminTool.RPE
         public object ModifiedObject { get; set; }
     }
 
+    /// <summary>
+    /// The kind of change a request holds. Create, Update, Modify, Delete, Deleted and RowDeleted
+    /// are the names the screens use for the same values.
+    /// </summary>
     public enum RequestChangeType
     {
         UNCHANGED,
         NEW,
         UPDATE,
         DELETE,
+
+        Create = NEW,
+        Update = UPDATE,
+        Modify = UPDATE,
+        Delete = DELETE,
+        Deleted = DELETE,
+        RowDeleted = DELETE,
     }
 }

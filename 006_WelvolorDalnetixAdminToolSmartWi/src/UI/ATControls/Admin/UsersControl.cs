@@ -19,7 +19,6 @@ using Welvolor.Dalnetix.AdminTool.VO.UsrManager;
 using Welvolor.Dalnetix.AdminTool.VOExtensions;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Multikey = Welvolor.Dalnetix.AdminTool.Generic.Multikey;
 using Point = System.Windows.Point;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers;
 

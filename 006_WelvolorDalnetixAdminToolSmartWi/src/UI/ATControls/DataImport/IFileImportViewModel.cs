@@ -7,7 +7,6 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.Wpf.ViewMo
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATServices;
 using Welvolor.Dalnetix.AdminTool.VO.DataProcess;
 using Welvolor.Dalnetix.AdminTool.VO.Result;
-using Welvolor.Dalnetix.AdminTool.WAL.Bl.Client;
 using Infragistics.Windows.Controls;
 using Prism.Commands;
 using Prism.Mvvm;

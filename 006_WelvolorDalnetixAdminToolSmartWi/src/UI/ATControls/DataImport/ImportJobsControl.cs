@@ -5,7 +5,6 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.PublicClasses;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.VO.Config;
-using dalnetix.Values;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.Helpers;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;

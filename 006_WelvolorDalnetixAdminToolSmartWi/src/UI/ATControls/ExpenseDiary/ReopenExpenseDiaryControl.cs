@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
-using Welvolor.Dalnetix.AdminTool.DataSources;
-using Welvolor.Dalnetix.AdminTool.IO;
 using Welvolor.Dalnetix.AdminTool.RPE;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Forms.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Interfaces.ATViews.ExpenseDiary;

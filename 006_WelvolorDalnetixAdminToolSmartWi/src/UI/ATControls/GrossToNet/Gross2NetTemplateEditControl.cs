@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Welvolor.Core.Values;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.RPE;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers;

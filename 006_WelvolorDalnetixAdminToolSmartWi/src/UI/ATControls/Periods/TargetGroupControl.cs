@@ -10,7 +10,6 @@ using Welvolor.Dalnetix.AdminTool.Cache;
 using Welvolor.Dalnetix.AdminTool.VO.OrgStructManager;
 using dalnetix.Common_WIN;
 using System.Windows.Forms;
-using dalnetix.Shared;
 using Infragistics.Win.UltraWinGrid;
 using Welvolor.Dalnetix.AdminTool.RPE;
 

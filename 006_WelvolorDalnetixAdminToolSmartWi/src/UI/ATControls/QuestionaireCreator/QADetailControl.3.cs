@@ -1,4 +1,3 @@
-using Welvolor.Dalnetix.AdminTool.BLProxy.QuestionaireCreator;
 using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.VO.QuestionaireCreator;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.Base;
@@ -8,7 +7,6 @@ using Welvolor.Dalnetix.AdminTool.VO.QuestionaireCreator.Rules;
 using Welvolor.Dalnetix.AdminTool.VO.StatisticsPackage;
 using GMap.NET.WindowsForms;
 using GMap.NET.WindowsForms.Markers;
-using dalnetix.Core.Values;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -4,7 +4,6 @@ using Welvolor.Dalnetix.AdminTool.BLProxy.Contract;
 using Welvolor.Dalnetix.AdminTool.BLProxy.Core;
 using Welvolor.Dalnetix.AdminTool.BLProxy.Helper;
 using Welvolor.Dalnetix.AdminTool.Cache.Helpers.ModuleSettings;
-using Welvolor.Dalnetix.AdminTool.MapControl;
 using Welvolor.Dalnetix.AdminTool.RPE;
 using Welvolor.Dalnetix.AdminTool.RPE.Configuration;
 using Welvolor.Dalnetix.AdminTool.RPE.Data;

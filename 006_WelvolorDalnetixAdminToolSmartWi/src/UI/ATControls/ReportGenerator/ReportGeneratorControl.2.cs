@@ -1,6 +1,5 @@
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Modal;
-using Dalnetix.Shared.Enums;
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using dalnetix.Shared.Utils;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
 using Welvolor.Dalnetix.AdminTool.BLProxy;

@@ -22,7 +22,6 @@ using Welvolor.Helper;
 using Welvolor.Helper.Compression;
 using Infragistics.Win.UltraWinGrid;
 using Dalnetix.Core;
-using Welvolor.Common.Enums.Provider;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Infragistics.Win;

@@ -5,7 +5,6 @@ using welvolor.dalnetix.Communication.Messages.Package;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.VO.Sync;
 using Seltevan.Memphis.Communication.Messages.Server.Web.Synchronizer;
-using Seltevan.Memphis.Communication.Synchronization;
 using Welvolor.Helper.Compression;
 
 namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Sync

@@ -3,7 +3,6 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers.Notification;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Modal;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.TerritoryManager;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATFormsHelpers;
-using Welvolor.Dalnetix.AdminTool.UIHelpers;
 using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.VO.TerritoryManager;
 using System;

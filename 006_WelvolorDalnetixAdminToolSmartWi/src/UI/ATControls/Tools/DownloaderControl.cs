@@ -12,7 +12,6 @@ using System.Collections.Generic;
 using welvolor.Common.Utils;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.RPE.Providers;
-using Exis.Memphis.Communication.Synchronization;
 using System;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.Common;
 using System.IO;

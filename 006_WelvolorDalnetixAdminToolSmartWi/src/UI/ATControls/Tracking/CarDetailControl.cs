@@ -14,7 +14,6 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common;
 using Welvolor.Dalnetix.AdminTool.VO.CoreData;
 using Welvolor.Dalnetix.AdminTool.VO.Tracking;
 using Welvolor.Dalnetix.AdminTool.VO.UsrManager;
-using dalnetix.Shared;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers;
 
 namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Tracking;

@@ -11,7 +11,6 @@ using Welvolor.Dalnetix.AdminTool.VO.CoreData;
 using Welvolor.Dalnetix.AdminTool.VO.RoleManagement;
 using Welvolor.Dalnetix.AdminTool.VO.SalesData;
 using Welvolor.Dalnetix.AdminTool.VO.TransferOrders;
-using Welvolor.SalesDataProcessor.Domain.Catalogs;
 using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.Misc;

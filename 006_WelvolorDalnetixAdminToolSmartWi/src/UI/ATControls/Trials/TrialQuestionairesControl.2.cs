@@ -12,7 +12,6 @@ using Welvolor.Dalnetix.AdminTool.VO.Trials;
 using Welvolor.Dalnetix.AdminTool.VO.Users;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using Welvolor.Dalnetix.AdminTool.BLProxy.Trials;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.BL;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers.WorkItems;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Trials;
@@ -21,7 +20,6 @@ using System.Windows.Forms;
 using Infragistics.Documents.Excel;
 using Welvolor.Dalnetix.AdminTool.VO.Reports;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.BL.Trials;
-using Welvolor.SalesDataProcessor.Domain.Common.DataInput.DataBase;
 using AdminTool.SmartWinClient.UI.ATForms;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Securities;
 using Infragistics.Win.UltraWinTree;
@@ -34,8 +32,6 @@ using Infragistics.Win.UltraWinGrid;
 using GMap.NET;
 using GMap.NET.WindowsForms;
 using GMap.NET.WindowsForms.Markers;
-using BaseDataInputDialog = Welvolor.SalesDataProcessor.Domain.Common.DataInput.GUI.DataInputDialog;
-using DataInputDialogFactory = Welvolor.SalesDataProcessor.Domain.Common.DataInput.GUI.DataInputDialogFactory;
 using static Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Modal.ModalForm;
 
 namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Trials

@@ -1,5 +1,4 @@
 using Welvolor.Dalnetix.AdminTool.BLProxy;
-using Welvolor.Dalnetix.AdminTool.Protocol;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Core;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Properties;

@@ -5,7 +5,6 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common;
 using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.VO.Tracking;
 using Welvolor.Dalnetix.AdminTool.VO.UsrManager;
-using dalnetix.Core.Values;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using System;

@@ -16,7 +16,6 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.Utils;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.OrgEditorManager;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
-using Welvolor.Dalnetix.AdminTool.BLProxy.Common;
 
 namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UsrManager
 {

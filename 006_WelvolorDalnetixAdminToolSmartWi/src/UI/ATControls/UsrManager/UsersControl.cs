@@ -28,7 +28,6 @@ using Welvolor.Dalnetix.AdminTool.BLProxy.Helper;
 using Welvolor.Dalnetix.AdminTool.Cache.Helpers;
 using Welvolor.Dalnetix.AdminTool.VO.Sync;
 using System.Threading.Tasks;
-using Welvolor.Dalnetix.AdminTool.BLProxy.RPE;
 using Welvolor.Dalnetix.AdminTool.RPE;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Loading;
 

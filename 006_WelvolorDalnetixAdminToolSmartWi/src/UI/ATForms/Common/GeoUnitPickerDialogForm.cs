@@ -1,4 +1,3 @@
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.dalnetix;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.Cache;
 using Welvolor.Dalnetix.AdminTool.VO;

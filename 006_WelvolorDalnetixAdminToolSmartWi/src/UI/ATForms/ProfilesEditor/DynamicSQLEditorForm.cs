@@ -2,7 +2,6 @@ using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common;
 using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.VO.ProfilesEditor;
-using dalnetix.Core.Values;
 using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;

@@ -1,4 +1,3 @@
-using Welvolor.Dalnetix.AdminTool.Service.Contract;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UsrManager;
 using System.ComponentModel;

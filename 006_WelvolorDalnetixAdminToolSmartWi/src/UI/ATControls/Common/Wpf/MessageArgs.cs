@@ -1,6 +1,5 @@
 using System;
 using Welvolor.Dalnetix.Common;
-using Welvolor.Dalnetix.Common.IoC;
 
 namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.Wpf
 {

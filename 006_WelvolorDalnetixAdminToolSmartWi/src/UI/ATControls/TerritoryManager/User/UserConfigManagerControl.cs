@@ -11,7 +11,6 @@ using Welvolor.Dalnetix.AdminTool.VO.OrgStructManager;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.BLHelper;
 using Welvolor.Dalnetix.AdminTool.Cache;
-using Welvolor.Dalnetix.AdminTool.Resources.Strings;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers.Notification;
 
 namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TerritoryManager.User

@@ -1,6 +1,5 @@
 using System.Windows;
 using Welvolor.SalesDataProcessor.Client;
-using Welvolor.SalesDataProcessor.Client.ViewModel;
 
 namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.SalesDataProcessor.Forms
 {

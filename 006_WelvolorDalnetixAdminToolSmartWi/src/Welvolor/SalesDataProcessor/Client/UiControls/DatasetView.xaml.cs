@@ -1,13 +1,6 @@
 using System.Windows.Controls;
-using dalnetix.Communication.Messages;
-using Welvolor.SalesDataProcessor.Client.UiControls.SalesImport;
-using Welvolor.SalesDataProcessor.Domain.Filters;
 using Welvolor.SalesDataProcessor.Domain;
-using Welvolor.SalesDataProcessor.Domain.DTO;
-using Welvolor.SalesDataProcessor.Client.Bl;
-using Welvolor.SalesDataProcessor.Client.UiControls.Converters;
 using System.Windows;
-using Welvolor.SalesDataProcessor.Client.UiControls.Common;
 
 namespace Welvolor.SalesDataProcessor.Client.UiControls
 {

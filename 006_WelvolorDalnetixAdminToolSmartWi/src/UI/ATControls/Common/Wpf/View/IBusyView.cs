@@ -1,4 +1,3 @@
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataCheck;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.Wpf.ViewModel;
 
 namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.Wpf.View

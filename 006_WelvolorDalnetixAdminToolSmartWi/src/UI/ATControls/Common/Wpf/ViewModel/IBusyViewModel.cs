@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataCheck;
 
 namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.Wpf.ViewModel
 {

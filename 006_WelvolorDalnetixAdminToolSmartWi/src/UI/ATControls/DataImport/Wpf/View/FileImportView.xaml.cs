@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Input;
 using System.Windows.Interop;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
-using Welvolor.Dalnetix.AdminTool.SmartForm;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.Wpf.View;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.DataImport;
 using Welvolor.Dalnetix.AdminTool.VO.CoreData;

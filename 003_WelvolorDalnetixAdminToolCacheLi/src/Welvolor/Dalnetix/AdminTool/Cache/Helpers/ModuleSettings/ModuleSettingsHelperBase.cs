@@ -1,23 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.VO.ModuleSettings;
 
 namespace Welvolor.Dalnetix.AdminTool.Cache.Helpers.ModuleSettings
 {
-    /// <summary>
-    /// The one instance of a module settings helper, created on first use.
-    /// </summary>
-    public static class ModuleSettingHelper<T> where T : ModuleSettingsHelperBase, new()
-    {
-        private static readonly Lazy<T> instance = new Lazy<T>(() => new T());
-
-        public static T Instance
-        {
-            get { return instance.Value; }
-        }
-    }
-
     /// <summary>
     /// Reads the settings of one module (ModuleKey) from the server once, and gives their values
     /// by element key.
@@ -45,6 +33,34 @@ namespace Welvolor.Dalnetix.AdminTool.Cache.Helpers.ModuleSettings
         {
             var value = GetAttribute(pElementKey)?.Value;
             return value == "1" || string.Equals(value, "true", StringComparison.OrdinalIgnoreCase);
+        }
+
+        /// <summary>
+        /// The ids listed in a setting (its values, or else its value split at ',' or ';');
+        /// values that are no ids are left out. Empty when the setting is missing.
+        /// </summary>
+        protected List<Guid> GetGuidList(string pElementKey)
+        {
+            var attribute = GetAttribute(pElementKey);
+            var texts = new List<string>();
+            if (attribute?.Values != null && attribute.Values.Count > 0)
+            {
+                texts.AddRange(attribute.Values.Select(v => v.Value));
+            }
+            else if (!string.IsNullOrEmpty(attribute?.Value))
+            {
+                texts.AddRange(attribute.Value.Split(new[] { ',', ';' }, StringSplitOptions.RemoveEmptyEntries));
+            }
+            var result = new List<Guid>();
+            foreach (string text in texts)
+            {
+                Guid id;
+                if (Guid.TryParse(text?.Trim(), out id))
+                {
+                    result.Add(id);
+                }
+            }
+            return result;
         }
     }
 }
