@@ -18,5 +18,8 @@ namespace Welvolor.Dalnetix.AdminTool.VO.QuestionaireCreator
         public bool Selected { get; set; }
         public Guid? BrandId { get; set; }
         public List<DFItemVO> TargetDynFields { get; set; } = new List<DFItemVO>();
+        public string NextQuestionName { get; set; }
+        public bool HasNullUniqueGroupId { get; set; }
+        public bool IsParentForUniqueGroup { get; set; }
     }
 }

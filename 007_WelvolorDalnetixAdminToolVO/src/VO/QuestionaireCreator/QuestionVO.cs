@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Newtonsoft.Json;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
 using Welvolor.Dalnetix.AdminTool.VO.ProfilesEditor;
 
@@ -21,5 +22,13 @@ namespace Welvolor.Dalnetix.AdminTool.VO.QuestionaireCreator
         public decimal? MinValue { get; set; }
         public decimal? MaxValue { get; set; }
         public List<AnswerVO> Answers { get; set; } = new List<AnswerVO>();
+        /// <summary>The question's number in its questionnaire (Number under the name the tree uses).</summary>
+        [JsonIgnore]
+        public int QuestionNumber { get => Number; set => Number = value; }
+        public string NextQuestionName { get; set; }
+        public string TemplateKey { get; set; }
+        /// <summary>The CLM presentation the question is linked to.</summary>
+        public Guid? CLMId { get; set; }
+        public string CLMQuestionKey { get; set; }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Welvolor.Dalnetix.AdminTool.VO.Activities;
+using Welvolor.Dalnetix.AdminTool.VO.CLM;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
 using Welvolor.Dalnetix.AdminTool.VO.CoreData;
 using Welvolor.Dalnetix.AdminTool.VO.OrgStructManager;
@@ -24,5 +25,17 @@ namespace Welvolor.Dalnetix.AdminTool.VO.QuestionaireCreator
         public List<SpecializationVO> Specializations { get; set; } = new List<SpecializationVO>();
         public List<QuestionVO> Questions { get; set; } = new List<QuestionVO>();
         public string XmlData { get; set; }
+        public int Sorder { get; set; }
+        public bool IsActive { get; set; }
+        public bool IsMandatory { get; set; }
+        public PresentationVO Presentation { get; set; }
+        public List<string> VisitFrequencyList { get; set; } = new List<string>();
+        public List<ATListVO> Lists { get; set; } = new List<ATListVO>();
+        public string RPE_GenericTypes { get; set; }
+        public string RPE_PersInstitutionTypes { get; set; }
+        public string RPE_OrgUnits { get; set; }
+        public string RPE_ActivityTypes { get; set; }
+        public string RPE_Specializations { get; set; }
+        public string RPE_VisitFrequencyList { get; set; }
     }
 }
