@@ -25,7 +25,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers
 				form.MessageFormSize = pMessageFormSize;
 				// A dialog requested from a worker thread is marshalled onto the main form's
 				// thread.
-				return ATContext.Current.MainForm.InvokeRequired ? ATContext.Current.MainForm.Invoke(() => Show(form)) : Show(form);
+				return ATContext.Current.MainForm.InvokeRequired ? (bool)ATContext.Current.MainForm.Invoke(new Func<bool>(() => Show(form))) : Show(form);
 			}
 		}
 
@@ -43,7 +43,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers
 			using (var form = new ConfirmFormWithCheckbox())
 			{
 				form.SetConfirmText(message, checkboxText, GetCaption());
-				var ok = ATContext.Current.MainForm.InvokeRequired ? ATContext.Current.MainForm.Invoke(() => Show(form)) : Show(form);
+				var ok = ATContext.Current.MainForm.InvokeRequired ? (bool)ATContext.Current.MainForm.Invoke(new Func<bool>(() => Show(form))) : Show(form);
 				// The checkbox state is read after the dialog has closed, so it reflects the final
 				// choice.
 				var checkBoxChecked = form.CheckboxChecked;

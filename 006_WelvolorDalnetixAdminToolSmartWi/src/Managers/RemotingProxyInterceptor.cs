@@ -15,7 +15,7 @@ using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
-using System.Windows;
+using System.Windows.Forms;
 
 namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers
 {
@@ -152,7 +152,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers
                     {
                         if (response.StatusCode == HttpStatusCode.Unauthorized)
                         {
-                            if (detail.ApiUri.Equals("Acount/Logout"))
+                            if (detail.ApiUri.Equals("Account/Logout"))
                             {
                                 break;
                             }
@@ -166,7 +166,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers
                                                                                      .ContentType
                                                                                      ?.MediaType))
                         {
-                            responseMessage = await response.Content.ReadAsStringAsync(token);
+                            responseMessage = await response.Content.ReadAsStringAsync();
                         }
                         var info = "Calling {0} returned status {1}";
                         if (!string.IsNullOrWhiteSpace(responseMessage))
@@ -187,9 +187,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers
                                         response.StatusCode,
                                         responseMessage),
                                     Managers.FormsManager.GetCaption(),
-                                    MessageBoxButton.YesNo,
-                                    MessageBoxImage.Error) ==
-                            MessageBoxResult.Yes)
+                                    MessageBoxButtons.YesNo,
+                                    MessageBoxIcon.Error) ==
+                            DialogResult.Yes)
                         {
                             continue;
                         }
@@ -201,7 +201,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers
                     {
                         break;
                     }
-                    json = await response.Content.ReadAsStringAsync(token);
+                    json = await response.Content.ReadAsStringAsync();
                     if (!string.IsNullOrEmpty(json))
                     {
                         resultHolder.Result = typeof(string) == detail.ReturnType &&
@@ -229,9 +229,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers
                         MessageBox.Show(
                                 $"Server call {detail.ApiUri} failed due to {e.Message}. Try again?",
                                 Managers.FormsManager.GetCaption(),
-                                MessageBoxButton.YesNo,
-                                MessageBoxImage.Error) ==
-                        MessageBoxResult.Yes)
+                                MessageBoxButtons.YesNo,
+                                MessageBoxIcon.Error) ==
+                        DialogResult.Yes)
                     {
                         continue;
                     }

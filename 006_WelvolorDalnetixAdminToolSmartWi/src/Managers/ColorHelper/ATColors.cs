@@ -2,8 +2,10 @@ using System;
 using System.Drawing;
 using System.Drawing.Text;
 
-namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers.ColorHelper
+namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers
 {
+    public partial class ColorHelper
+    {
     public static class ATColors
     {
         private static Color defaultBackGround = Color.Empty;
@@ -40,5 +42,6 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers.ColorHelper
         public static Color OK => Color.LightGreen;
         public static Color Warning => Color.Yellow;
         public static Color Error => Color.Red;
+    }
     }
 }

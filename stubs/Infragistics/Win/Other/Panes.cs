@@ -563,3 +563,27 @@ namespace Infragistics.Win.AppStyling.Runtime
         public void EndInit() { }
     }
 }
+
+namespace Infragistics.Win.AppStyling
+{
+    /// <summary>
+    /// Holds the application style library (.isl XML). The stand-in reads and keeps the library;
+    /// the controls keep the standard look.
+    /// </summary>
+    public static class StyleManager
+    {
+        public static System.Xml.XmlDocument StyleLibrary { get; private set; }
+
+        public static void Load(System.IO.Stream stream)
+        {
+            var doc = new System.Xml.XmlDocument();
+            doc.Load(stream);
+            StyleLibrary = doc;
+        }
+
+        public static void Reset()
+        {
+            StyleLibrary = null;
+        }
+    }
+}

@@ -48,8 +48,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
             Infragistics.Win.Appearance appearance24 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance25 = new Infragistics.Win.Appearance();
 
-            this.bindingSource = new Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ATBindingSource(this.components);
-            this.grdMain = new Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ATGrid();
+            this.bindingSource = new Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.ATBindingSource(this.components);
+            this.grdMain = new Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.ATGrid();
             this.filterPanel = new System.Windows.Forms.Panel();
             this.btnDisplay = new Infragistics.Win.Misc.UltraButton();
             this.pnlButtons = new System.Windows.Forms.Panel();

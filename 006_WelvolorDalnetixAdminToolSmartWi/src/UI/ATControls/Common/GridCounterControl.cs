@@ -10,6 +10,7 @@ using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Infragistics.Documents.Excel;
 using System.IO;
+using ColumnStyle = System.Windows.Forms.ColumnStyle;
 
 namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
 {

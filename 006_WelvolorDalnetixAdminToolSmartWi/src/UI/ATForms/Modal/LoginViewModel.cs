@@ -250,7 +250,7 @@ public class LoginViewModel : BindableBase
 
                 if (apiUri.Host == synchUri.Host && apiUri.Host.Contains(".vendor.example"))
                 {
-                    var admintoolHostPart = apiUri.Host.Split('.', 2).First();
+                    var admintoolHostPart = apiUri.Host.Split(new[] { '.' }, 2).First();
                     var envName = admintoolHostPart;
 
                     atApiUrl = $"https://{envName}{countryCode.ToLowerInvariant()}.vendor.example/at/api/";

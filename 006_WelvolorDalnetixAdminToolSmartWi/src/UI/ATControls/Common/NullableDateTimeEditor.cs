@@ -1,0 +1,27 @@
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
+
+namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
+{
+    /// <summary>
+    /// A date editor whose value may be empty: Delete or Backspace clears it.
+    /// </summary>
+    public class NullableDateTimeEditor : UltraDateTimeEditor
+    {
+        public NullableDateTimeEditor()
+        {
+            Nullable = true;
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (Nullable && (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back))
+            {
+                Value = null;
+                e.Handled = true;
+                return;
+            }
+            base.OnKeyDown(e);
+        }
+    }
+}
