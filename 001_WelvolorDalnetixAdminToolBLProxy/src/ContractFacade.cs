@@ -30,7 +30,7 @@ namespace Welvolor.Dalnetix.AdminTool.BLProxy
         /// The four dates are optional and go through unchanged. Detail dates and list dates are
         /// separate fields in the query, so setting one pair does not fill the other.
         /// </summary>
-        public static List<COTypeVO> ListCOTypes(bool pApplyRPEData, bool pListAssignments, bool pAddEmptyItem, DateTime? pDetailDateFrom = null, DateTime? pDetailDateTo = null, DateTime? pDateFrom = null, DateTime? pDateTo = null)
+        public static List<COTypeVO> ListCOTypes(bool pApplyRPEData, bool pListAssignments = false, bool pAddEmptyItem = false, DateTime? pDetailDateFrom = null, DateTime? pDetailDateTo = null, DateTime? pDateFrom = null, DateTime? pDateTo = null)
         {
             return GetProxy().ListCOTypes(new ListCOTypesQuery {ApplyRpeData=pApplyRPEData,ListAssignments=pListAssignments,AddEmptyItem=pAddEmptyItem,DetailDateFrom=pDetailDateFrom,DetailDateTo=pDetailDateTo,DateFrom=pDateFrom,DateTo=pDateTo});
         }

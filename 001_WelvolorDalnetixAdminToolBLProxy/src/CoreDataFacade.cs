@@ -46,7 +46,7 @@ namespace Welvolor.Dalnetix.AdminTool.BLProxy
         /// <summary>
         /// Passes Guid.Empty as the group id, so only the enum group identifies the request.
         /// </summary>
-        public static List<TypeVO> ListTypes(TypeGroupVO.TypeGroup pGroup, bool pApplyRPEData)
+        public static List<TypeVO> ListTypes(TypeGroupVO.TypeGroup pGroup, bool pApplyRPEData = true)
         {
             return CoreDataFacade.ListTypes(pGroup, Guid.Empty, pApplyRPEData);
         }

@@ -19,7 +19,7 @@ namespace Welvolor.Dalnetix.AdminTool.BLProxy
         /// <summary>
         /// Key and RPE flag go to the service in a single GetModuleSettingsQuery.
         /// </summary>
-        public static ModuleSettingsVO GetModuleSettings(string pKey, Boolean pApplyRPEData)
+        public static ModuleSettingsVO GetModuleSettings(string pKey, Boolean pApplyRPEData = true)
         {
             return GetProxy().GetModuleSettings(new GetModuleSettingsQuery
             {

@@ -281,6 +281,11 @@ namespace Welvolor.Dalnetix.AdminTool.BLProxy
             return info;
         }
 
+        public static async Task CopyInstitution(CancellationToken cancellationToken = default)
+        {
+            await GetProxy().CopyInstitution(cancellationToken).ConfigureAwait(false);
+        }
+
         public static async Task<int> AssignVdl(Guid id, CancellationToken cancellationToken = default)
         {
             return await GetProxy().AssignVdl(id, cancellationToken).ConfigureAwait(false);

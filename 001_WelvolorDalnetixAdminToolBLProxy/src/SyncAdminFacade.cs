@@ -1,6 +1,7 @@
 using Welvolor.Dalnetix.AdminTool.BLProxy.Contract;
 using Welvolor.Dalnetix.AdminTool.BLProxy.Factory;
 using Welvolor.Dalnetix.AdminTool.VO;
+using Welvolor.Dalnetix.AdminTool.VO.GeoUnits;
 using Welvolor.Dalnetix.AdminTool.VO.Sync;
 using System;
 using System.Collections.Generic;
@@ -327,5 +328,37 @@ public class SyncAdminFacade : BaseFacade<IAdminWS>
             PackageId = packageId,
             Status = status
         });
+    }
+
+    /// <summary>
+    ///     The sync packages of a client (ListPackagesForClient2 under the name the client screen uses)
+    /// </summary>
+    public static List<SyncPackageVO> FindPackages(Guid pClientId)
+    {
+        return ListPackagesForClient2(pClientId);
+    }
+
+    /// <summary>
+    ///     The sales data packages of a client (ListSDPackagesForClientHeaders)
+    /// </summary>
+    public static List<SDPackageVO> FindSDPackages(Guid pClientId)
+    {
+        return ListSDPackagesForClientHeaders(pClientId);
+    }
+
+    /// <summary>
+    ///     All sync profiles (ListSyncProfiles2)
+    /// </summary>
+    public static List<SyncProfileVO> FindSyncProfile()
+    {
+        return ListSyncProfiles2();
+    }
+
+    /// <summary>
+    ///     All geo units, for choosing the units a client's packages cover
+    /// </summary>
+    public static List<GeoUnitVO> FindGeoUnitList()
+    {
+        return CoreDataFacade.ListAll();
     }
 }

@@ -21,7 +21,7 @@ public class TrackingFacade : BaseFacade<ITrackingWS>
     /// <summary>
     ///     Gets a Data
     /// </summary>
-    public static CarVO GetCarForDetail(Guid pCarId, bool pApplyRPEData)
+    public static CarVO GetCarForDetail(Guid pCarId, bool pApplyRPEData = true)
     {
         return GetProxy().GetCarForDetail(new GetCarForDetailQuery
         {

@@ -72,7 +72,7 @@ namespace Welvolor.Dalnetix.AdminTool.BLProxy
         /// Returns a string rather than the saved institution. skipCustomValidations lets a save
         /// bypass the server's additional checks.
         /// </summary>
-        public static string SaveInstitution(Institution institution, string requestNote, Guid? updateRequestId, bool skipCustomValidations)
+        public static string SaveInstitution(Institution institution, string requestNote = null, Guid? updateRequestId = null, bool skipCustomValidations = false)
         {
             return GetProxy().SaveInstitution(new Contract.SaveInstitutionQuery
             {
@@ -158,7 +158,7 @@ namespace Welvolor.Dalnetix.AdminTool.BLProxy
             });
         }
 
-        public static Person SavePerson(Person person, Guid? updateRequestId)
+        public static Person SavePerson(Person person, Guid? updateRequestId = null)
         {
             return GetProxy().SavePerson(new Contract.SavePersonQuery
             {
@@ -287,7 +287,7 @@ namespace Welvolor.Dalnetix.AdminTool.BLProxy
         /// ConfigureAwait(false) keeps the continuation off the caller's UI context, so a caller
         /// that blocks on the task does not deadlock here.
         /// </summary>
-        public static async Task<bool> IsPublicRegistryEnabled(CancellationToken ct)
+        public static async Task<bool> IsPublicRegistryEnabled(CancellationToken ct = default)
         {
             return await GetProxy().IsPublicRegistryEnabled(ct).ConfigureAwait(false);
         }
@@ -295,7 +295,7 @@ namespace Welvolor.Dalnetix.AdminTool.BLProxy
         /// <summary>
         /// Cancellation is forwarded to the proxy; the identity number is passed unchanged.
         /// </summary>
-        public static async Task<string> PublicRegistryUrl(string identityNumber, CancellationToken ct)
+        public static async Task<string> PublicRegistryUrl(string identityNumber, CancellationToken ct = default)
         {
             return await GetProxy().PublicRegistryUrl(identityNumber, ct).ConfigureAwait(false);
         }
@@ -304,7 +304,7 @@ namespace Welvolor.Dalnetix.AdminTool.BLProxy
         /// Any registry failure is carried inside the operation result object rather than thrown
         /// here, so callers must check the result.
         /// </summary>
-        public static async Task<OperationResultDto<PublicRegisterDto>> GetPublicRegister(string identityNumber, CancellationToken ct)
+        public static async Task<OperationResultDto<PublicRegisterDto>> GetPublicRegister(string identityNumber, CancellationToken ct = default)
         {
             return await GetProxy().GetPublicRegister(identityNumber, ct).ConfigureAwait(false);
         }

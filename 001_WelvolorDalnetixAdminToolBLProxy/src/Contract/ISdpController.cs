@@ -70,6 +70,10 @@ namespace Welvolor.Dalnetix.AdminTool.BLProxy.Contract
 		[FailSilently]
 		Task<ProgressInfoDto> GetProgressInfo(CancellationToken cancellationToken);
 		Task<int> AssignVdl(Guid id, CancellationToken token);
+		/// <summary>
+		/// Copies the Dalnetix institutions into the sales data processor's institution list.
+		/// </summary>
+		Task CopyInstitution(CancellationToken cancellationToken);
 		Task ApproveMap(ApproveMapQuery query, CancellationToken cancellationToken);
 		Task<BoolResult> MergeInstitutionMapping(MergeInstitutionMapQuery query, CancellationToken token);
 		/// <summary>
