@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.ReportGenerator
@@ -30,5 +31,10 @@ namespace Welvolor.Dalnetix.AdminTool.VO.ReportGenerator
             UserManagement,
             Users,
         }
+
+        /// <summary>
+        /// The rows of a list report, each a map of column name to the cell's text.
+        /// </summary>
+        public List<Dictionary<string, string>> ReportItems { get; set; } = new List<Dictionary<string, string>>();
     }
 }

@@ -4,5 +4,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO.ReportManagement
 {
     public class RSSettingVO : AtVO
     {
+        public string Name { get; set; }
     }
 }
