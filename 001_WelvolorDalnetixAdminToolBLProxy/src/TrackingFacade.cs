@@ -101,7 +101,7 @@ public class TrackingFacade : BaseFacade<ITrackingWS>
         return GetProxy().ListDiaries(pTrackingPeriodId);
     }
 
-    public static Guid? GetCarId(string plate, bool applyRpe)
+    public static Guid? GetCarId(string plate, bool applyRpe = true)
     {
         // Returns null when the service gives no Guid, so callers must handle a missing car.
         return GetProxy().GetCarId(new GetCarIdQuery

@@ -16,5 +16,17 @@ namespace Welvolor.Dalnetix.AdminTool.BLHelper
             pQuestionaire.XmlData = XmlHelper.Serialize(pQuestionaire.Questions ?? new List<QuestionVO>());
             return pQuestionaire;
         }
+
+        /// <summary>
+        /// Reads the questions (with their answers) back from the XML in XmlData; a questionnaire
+        /// without XML gets an empty question list. Returns the questionnaire.
+        /// </summary>
+        public static AtVO parseQuestionaire(QuestionaireVO pQuestionaire)
+        {
+            pQuestionaire.Questions = string.IsNullOrEmpty(pQuestionaire.XmlData)
+                ? new List<QuestionVO>()
+                : XmlHelper.Deserialize<List<QuestionVO>>(pQuestionaire.XmlData);
+            return pQuestionaire;
+        }
     }
 }

@@ -265,7 +265,7 @@ namespace Welvolor.Dalnetix.AdminTool.Cache
         /// <summary>
         /// Only an exact runtime type match is applied, so subclasses of a cached type are ignored.
         /// </summary>
-        public void ProcessItem(BEVO obj, bool pObjectExistsAfterAction)
+        public void ProcessItem(BEVO obj, bool pObjectExistsAfterAction = true)
         {
             if (obj == null)
             {
