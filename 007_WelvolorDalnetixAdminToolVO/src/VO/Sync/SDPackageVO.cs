@@ -15,5 +15,14 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Sync
         public int Size { get; set; }
         public int RowCount { get; set; }
         public string DBVersion { get; set; }
+        public string Name { get; set; }
+        public string TransactionType { get; set; }
+        public short OperatorUserId { get; set; }
+        public string OperatorDescription { get; set; }
+        public int NumberOfTickets { get; set; }
+        public DateTime? DateCreated { get; set; }
+        public DateTime? DateUploaded { get; set; }
+        public DateTime? DateDownloaded { get; set; }
+        public DateTime? DateProcessed { get; set; }
     }
 }

@@ -12,5 +12,9 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Sync
         public string DownloadIp { get; set; }
         public DateTime? DownloadedStart { get; set; }
         public DateTime? DownloadedEnd { get; set; }
+        public Guid PackageId { get; set; }
+        public int Sorder { get; set; }
+        public string Checksum { get; set; }
+        public string ScriptText { get; set; }
     }
 }

@@ -1,18 +1,12 @@
-using System;
-using Welvolor.Dalnetix.AdminTool.VO.Common;
-
 namespace Welvolor.Dalnetix.AdminTool.VO.Sync
 {
-    public class SyncPackageManagementVO : AtVO
+    /// <summary>
+    /// A sync package with the script of its (first) part, for reviewing what was sent to a user.
+    /// </summary>
+    public class SyncPackageManagementVO : SyncPackageVO
     {
-        public SyncPackageManagementVO()
-        {
-        }
-
-        public SyncPackageManagementVO(Guid id) : base(id)
-        {
-        }
-
-
+        public string DownloadIp { get; set; }
+        public byte[] Script { get; set; }
+        public string ScriptText { get; set; }
     }
 }

@@ -22,5 +22,14 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Sync
         public DateTime? MAX_LASTCHANGE_PROCESSED_9505 { get; set; }
         public DateTime? DATE_REQUESTED_9505 { get; set; }
         public string REQUESTEDHOST_9505 { get; set; }
+        public string Filename { get; set; }
+        public Guid? GeoUnitId { get; set; }
+        public string GeoUnitName { get; set; }
+        public int PackageLocalId { get; set; }
+        public DateTime? DateUploaded { get; set; }
+        public DateTime? DateDownloaded { get; set; }
+        public DateTime? DateProcessed { get; set; }
+        public bool Pending { get; set; }
+        public bool Succeeded { get; set; }
     }
 }

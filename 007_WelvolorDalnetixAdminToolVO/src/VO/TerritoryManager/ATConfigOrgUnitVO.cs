@@ -13,6 +13,8 @@ namespace Welvolor.Dalnetix.AdminTool.VO.TerritoryManager
         {
         }
 
-
+        public Guid ConfigId { get; set; }
+        public Guid OrgUnitId { get; set; }
+        public int Sorder { get; set; }
     }
 }

@@ -13,6 +13,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.TerritoryManager
         {
         }
 
-
+        public Guid SearchConfigId { get; set; }
+        public Guid UserId { get; set; }
     }
 }

@@ -4,5 +4,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.TerritoryManager
 {
     public class AggregateFunctionVO : AtVO
     {
+        public string Key { get; set; }
+        public string Name { get; set; }
     }
 }

@@ -1,18 +1,18 @@
-using System;
-using Welvolor.Dalnetix.AdminTool.VO.Common;
-
 namespace Welvolor.Dalnetix.AdminTool.VO.TerritoryManager
 {
-    public class CalculatedItemVO : AtVO
+    /// <summary>
+    /// A column calculated from other columns of the configuration.
+    /// </summary>
+    public class CalculatedItemVO : ATConfigItemVO
     {
         public CalculatedItemVO()
         {
+            Type = ItemType.IT_CALCULATED;
         }
 
-        public CalculatedItemVO(Guid id) : base(id)
+        public CalculatedItemVO(ATConfigItemVO pItem) : base(pItem)
         {
+            Type = ItemType.IT_CALCULATED;
         }
-
-
     }
 }

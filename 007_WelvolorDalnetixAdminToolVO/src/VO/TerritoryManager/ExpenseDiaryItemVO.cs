@@ -1,18 +1,18 @@
-using System;
-using Welvolor.Dalnetix.AdminTool.VO.Common;
-
 namespace Welvolor.Dalnetix.AdminTool.VO.TerritoryManager
 {
-    public class ExpenseDiaryItemVO : AtVO
+    /// <summary>
+    /// A column of expense diary values.
+    /// </summary>
+    public class ExpenseDiaryItemVO : ATConfigItemVO
     {
         public ExpenseDiaryItemVO()
         {
+            Type = ItemType.IT_EXPENSE;
         }
 
-        public ExpenseDiaryItemVO(Guid id) : base(id)
+        public ExpenseDiaryItemVO(ATConfigItemVO pItem) : base(pItem)
         {
+            Type = ItemType.IT_EXPENSE;
         }
-
-
     }
 }

@@ -1,18 +1,18 @@
-using System;
-using Welvolor.Dalnetix.AdminTool.VO.Common;
-
 namespace Welvolor.Dalnetix.AdminTool.VO.TerritoryManager
 {
-    public class FrequencyItemVO : AtVO
+    /// <summary>
+    /// A column of visit frequencies.
+    /// </summary>
+    public class FrequencyItemVO : ATConfigItemVO
     {
         public FrequencyItemVO()
         {
+            Type = ItemType.IT_FREQUENCY;
         }
 
-        public FrequencyItemVO(Guid id) : base(id)
+        public FrequencyItemVO(ATConfigItemVO pItem) : base(pItem)
         {
+            Type = ItemType.IT_FREQUENCY;
         }
-
-
     }
 }

@@ -13,6 +13,12 @@ namespace Welvolor.Dalnetix.AdminTool.VO.TerritoryManager
         {
         }
 
-
+        public string ModuleSettingsKey { get; set; }
+        public string ParentElement { get; set; }
+        public string Key { get; set; }
+        public string Value { get; set; }
+        public string Language { get; set; }
+        public string FieldKey { get; set; }
+        public string GroupKey { get; set; }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.Tracking
@@ -14,5 +15,14 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Tracking
         }
 
         public string Caption { get; set; }
+        public string Plate { get; set; }
+        public string Vin { get; set; }
+        public Guid? FuelTypeId { get; set; }
+        public decimal? Consumption { get; set; }
+        public decimal? TankVolume { get; set; }
+        public bool IsSpare { get; set; }
+        public bool Deactivated { get; set; }
+        public TrackingBalanceVO StartingBalance { get; set; }
+        public List<DriverVO> DriverList { get; set; } = new List<DriverVO>();
     }
 }

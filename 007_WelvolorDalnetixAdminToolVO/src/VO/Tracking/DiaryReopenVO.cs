@@ -13,6 +13,8 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Tracking
         {
         }
 
-
+        public Guid TrackingDiaryId { get; set; }
+        public DateTime? ReopenedTo { get; set; }
+        public string Status { get; set; }
     }
 }

@@ -4,5 +4,8 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Tracking
 {
     public class TrackingBalanceVO : AtVO
     {
+        public decimal? StartKM { get; set; }
+        public decimal? StartTankVolume { get; set; }
+        public decimal? KilometerBonus { get; set; }
     }
 }

@@ -4,5 +4,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Trials
 {
     public class PatientVO : AtVO
     {
+        public string Key { get; set; }
     }
 }

@@ -1,8 +1,11 @@
+using System;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.Trials
 {
     public class TrialNomineeVO : AtVO
     {
+        public Guid DocPersonId { get; set; }
+        public Guid NominatorPersonId { get; set; }
     }
 }

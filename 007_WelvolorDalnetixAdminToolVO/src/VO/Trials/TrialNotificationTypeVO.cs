@@ -14,5 +14,10 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Trials
         }
 
         public string Name { get; set; }
+        public Guid? NotificationTemplateId { get; set; }
+        public Guid? PrintTemplateId { get; set; }
+        public string Emails { get; set; }
+        public bool NotifyReporter { get; set; }
+        public bool PreviewAttachment { get; set; }
     }
 }

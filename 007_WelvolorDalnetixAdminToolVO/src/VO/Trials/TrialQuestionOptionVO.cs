@@ -3,6 +3,9 @@ using Welvolor.Dalnetix.AdminTool.VO.Common;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.Trials
 {
+    /// <summary>
+    /// One answer a list (or yes/no) question of a trial questionnaire offers.
+    /// </summary>
     public class TrialQuestionOptionVO : AtVO
     {
         public TrialQuestionOptionVO()
@@ -13,6 +16,8 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Trials
         {
         }
 
-
+        public string Text { get; set; }
+        public byte Order { get; set; }
+        public Guid TrialQuestionId { get; set; }
     }
 }

@@ -3,6 +3,9 @@ using Welvolor.Dalnetix.AdminTool.VO.Common;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.Trials
 {
+    /// <summary>
+    /// An attachment of the trial shown with a section of a questionnaire.
+    /// </summary>
     public class TrialSectionAttachmentVO : AtVO
     {
         public TrialSectionAttachmentVO()
@@ -13,6 +16,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Trials
         {
         }
 
-
+        public Guid TrialSectionId { get; set; }
+        public Guid TrialAttachmentId { get; set; }
     }
 }

@@ -3,6 +3,10 @@ using Welvolor.Dalnetix.AdminTool.VO.Common;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.Trials
 {
+    /// <summary>
+    /// A condition under which a (child) section is shown: the answer of TrialQuestionId meets
+    /// Expression with Value.
+    /// </summary>
     public class TrialSectionConditionVO : AtVO
     {
         public TrialSectionConditionVO()
@@ -13,6 +17,9 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Trials
         {
         }
 
-
+        public string Expression { get; set; }
+        public string Value { get; set; }
+        public Guid TrialQuestionId { get; set; }
+        public Guid SectionId { get; set; }
     }
 }

@@ -5,6 +5,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequest
     public class UpdateRequestStatusVO : AtVO
     {
         public string Key { get; set; }
-        public int Status { get; set; }
+        public UpdateRequestStatus Status { get; set; }
+        public string DisplayName { get; set; }
     }
 }
