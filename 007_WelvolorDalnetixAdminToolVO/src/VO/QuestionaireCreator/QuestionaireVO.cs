@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Welvolor.Dalnetix.AdminTool.VO.Activities;
 using Welvolor.Dalnetix.AdminTool.VO.CLM;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
 using Welvolor.Dalnetix.AdminTool.VO.CoreData;
@@ -21,7 +20,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.QuestionaireCreator
         public List<TypeVO> PersonTypes { get; set; } = new List<TypeVO>();
         public List<TypeVO> InstitutionTypes { get; set; } = new List<TypeVO>();
         public List<OrgUnitVO> OrgUnits { get; set; } = new List<OrgUnitVO>();
-        public List<ActivityVO> ActivityTypes { get; set; } = new List<ActivityVO>();
+        public List<TypeVO> ActivityTypes { get; set; } = new List<TypeVO>();
         public List<SpecializationVO> Specializations { get; set; } = new List<SpecializationVO>();
         public List<QuestionVO> Questions { get; set; } = new List<QuestionVO>();
         public string XmlData { get; set; }
