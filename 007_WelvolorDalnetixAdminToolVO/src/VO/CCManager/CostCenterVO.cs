@@ -21,5 +21,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO.CCManager
         public string Number { get; set; }
         public string CcGroupNumber { get; set; }
         public List<CostCenterRelationVO> Relations { get; set; } = new List<CostCenterRelationVO>();
+        public string CcGroupName { get; set; }
     }
 }

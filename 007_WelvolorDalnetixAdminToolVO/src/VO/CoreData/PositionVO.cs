@@ -5,5 +5,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO.CoreData
     public class PositionVO : AtVO
     {
         public string Name { get; set; }
+        public string Key { get; set; }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
-using Welvolor.Dalnetix.AdminTool.VO.CoreData;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.Institutions
 {
@@ -30,7 +29,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Institutions
         public string PrintName { get; set; }
         public string SortName { get; set; }
         public int? VDL { get; set; }
-        public TypeVO Type { get; set; }
+        public Guid Type { get; set; }
         public string InstitutionType { get; set; }
         public string CompType { get; set; }
         public Guid? PharmChainId { get; set; }

@@ -1,3 +1,4 @@
+using System;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.OrgStructManager
@@ -5,5 +6,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.OrgStructManager
     public class OrgUnitTypeVO : AtVO
     {
         public string TypeKey { get; set; }
+        public Guid TypeId { get; set; }
+        public string TypeName { get; set; }
     }
 }

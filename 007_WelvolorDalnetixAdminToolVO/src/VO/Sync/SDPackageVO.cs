@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.Sync
 {
@@ -24,5 +25,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Sync
         public DateTime? DateUploaded { get; set; }
         public DateTime? DateDownloaded { get; set; }
         public DateTime? DateProcessed { get; set; }
+        public List<SDPackageRelationVO> GeoUnits { get; set; } = new List<SDPackageRelationVO>();
     }
 }

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using Newtonsoft.Json;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.Tracking
@@ -24,5 +26,14 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Tracking
         public bool Deactivated { get; set; }
         public TrackingBalanceVO StartingBalance { get; set; }
         public List<DriverVO> DriverList { get; set; } = new List<DriverVO>();
+
+        /// <summary>
+        /// The names of the car's drivers, separated by commas.
+        /// </summary>
+        [JsonIgnore]
+        public string Drivers
+        {
+            get { return string.Join(", ", (DriverList ?? new List<DriverVO>()).Select(driver => driver.UserName)); }
+        }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using Newtonsoft.Json;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
-using Welvolor.Dalnetix.AdminTool.VO.CoreData;
 using Welvolor.Dalnetix.AdminTool.VO.SalesData;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.TransferOrders
@@ -18,7 +17,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.TransferOrders
 
         public SalesDiscountVO SalesDiscount { get; set; }
         public TOTemplateVO TOTemplate { get; set; }
-        public TypeVO DiscountType { get; set; }
+        public string DiscountType { get; set; }
 
         [JsonIgnore]
         public Guid? DiscountTypeId { get { return SalesDiscount?.DiscountTypeId; } }

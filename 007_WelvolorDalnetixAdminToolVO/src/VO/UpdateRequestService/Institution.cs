@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
+using Seltevan.Memphis.Core.Values;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
 {
@@ -21,6 +22,11 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
         public Guid? ChainProviderId { get; set; }
         public string ChainProviderPrint { get; set; }
         public bool SkipEmailNotify { get; set; }
+
+        /// <summary>
+        /// The values of the dynamic profiles.
+        /// </summary>
+        public List<DynFldItemVO.ItemValue> DynProfiles { get; set; } = new List<DynFldItemVO.ItemValue>();
 
         /// <summary>
         /// The name of the tag of the institution's address (shown only).

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
+using Seltevan.Memphis.Core.Values;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
 {
@@ -22,6 +23,11 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
         public bool IsExistingUser { get; set; }
 
         public Workplace Workplace { get; set; }
+
+        /// <summary>
+        /// The values of the dynamic profiles.
+        /// </summary>
+        public List<DynFldItemVO.ItemValue> DynProfiles { get; set; } = new List<DynFldItemVO.ItemValue>();
 
         /// <summary>
         /// The name of the tag of the workplace's address (shown only).

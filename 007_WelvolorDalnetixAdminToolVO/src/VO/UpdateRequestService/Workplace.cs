@@ -12,5 +12,9 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
         public Institution Institution { get; set; }
         public Address Address { get; set; }
         public bool IsPrimary { get; set; }
+        public InstitutionUnit InstitutionUnit { get; set; }
+        public BeiType Specialization1 { get; set; }
+        public BeiType Specialization2 { get; set; }
+        public BeiType Specialization3 { get; set; }
     }
 }

@@ -6,7 +6,6 @@ using AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers.Notification;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
 using Welvolor.Dalnetix.AdminTool.VO.Sync;
-using Welvolor.Dalnetix.AdminTool.VO.Sync.Gemini;
 using Seltevan.Memphis.Communication.Messages.Server.Web.Synchronizer;
 using Syncfusion.Windows.Forms.Edit.Implementation.Config;
 using Infragistics.Win.UltraWinGrid;
