@@ -3,7 +3,6 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.StateMachine
     using Infragistics.Documents.Excel;
     using Infragistics.Win.UltraWinGrid;
     using Managers;
-    using ProxyWrapper;
     using System;
     using System.Collections.Generic;
     using System.Linq;

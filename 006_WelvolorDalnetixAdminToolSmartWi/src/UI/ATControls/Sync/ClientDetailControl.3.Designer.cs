@@ -6,10 +6,6 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Sync
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using Welvolor.Dalnetix.AdminTool.SR;
-    using Welvolor.SalesDataProcessor.Converters;
-    using Welvolor.SalesDataProcessor.UI;
-    using Welvolor.SalesDataProcessor.UI.Editors;
     using global::Prism.Events;
     using Infragistics.Win.AppStyling.Definitions;
     using Infragistics.Win.AppStyling.Runtime;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using Infragistics.Win.UltraWinGrid;
 
-using Welvolor.Dalnetix.AdminTool.SmartManager.ResourcesLib;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Services;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
