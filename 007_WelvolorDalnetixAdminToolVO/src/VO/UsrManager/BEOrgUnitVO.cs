@@ -9,5 +9,8 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UsrManager
         public OrgUnitVO OrgUnit { get; set; }
         public DateTime? ValidFrom { get; set; }
         public DateTime? ValidTo { get; set; }
+        public Guid PersonId { get; set; }
+        public string OrgUnitName => OrgUnit?.Name;
+        public bool HideWinClientStructure { get; set; }
     }
 }

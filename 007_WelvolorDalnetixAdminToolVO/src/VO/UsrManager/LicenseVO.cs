@@ -1,4 +1,5 @@
 using System;
+using Newtonsoft.Json;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.UsrManager
@@ -7,5 +8,20 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UsrManager
     {
         public Guid UserId { get; set; }
         public decimal Discount { get; set; }
+        public DateTime? DateValidFrom { get; set; }
+        public DateTime? DateValidTo { get; set; }
+
+        /// <summary>DateValidFrom under the name the user screens set.</summary>
+        [JsonIgnore]
+        public DateTime? ValidFrom { get => DateValidFrom; set => DateValidFrom = value; }
+
+        public bool Exclude { get; set; }
+
+        /// <summary>Whether the licence is valid on the given day.</summary>
+        public bool IsValid(DateTime pDate)
+        {
+            return (!DateValidFrom.HasValue || DateValidFrom.Value.Date <= pDate.Date)
+                && (!DateValidTo.HasValue || pDate.Date <= DateValidTo.Value.Date);
+        }
     }
 }

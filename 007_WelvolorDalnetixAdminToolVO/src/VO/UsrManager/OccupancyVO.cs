@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.UsrManager
@@ -12,6 +13,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UsrManager
         public OccupancyVO(Guid id) : base(id)
         {
         }
-
+        public string Name { get; set; }
+        public List<OccupancyAssignmentVO> Assignments { get; set; } = new List<OccupancyAssignmentVO>();
     }
 }
