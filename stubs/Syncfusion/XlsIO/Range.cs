@@ -20,7 +20,8 @@ namespace Syncfusion.XlsIO
         string Text { get; set; }
         string Value { get; set; }
         object Value2 { get; set; }
-        double Number { get; }
+        double Number { get; set; }
+        DateTime DateTime { get; set; }
         string AddressGlobal { get; }
         double ColumnWidth { get; set; }
         IStyle CellStyle { get; }
@@ -180,6 +181,17 @@ namespace Syncfusion.XlsIO
                 }
                 return value.IsText && double.TryParse(value.GetText(), NumberStyles.Float, CultureInfo.CurrentCulture, out number) ? number : double.NaN;
             }
+            set { Value2 = value; }
+        }
+
+        public DateTime DateTime
+        {
+            get
+            {
+                var value = First.Value;
+                return value.IsDateTime ? value.GetDateTime() : DateTime.MinValue;
+            }
+            set { Value2 = value; }
         }
 
         public string AddressGlobal

@@ -2,10 +2,8 @@ using System;
 using System.Drawing;
 using System.Drawing.Text;
 
-namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers
+namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers.ColorHelper
 {
-    public partial class ColorHelper
-    {
     public static class ATColors
     {
         private static Color defaultBackGround = Color.Empty;
@@ -42,6 +40,5 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers
         public static Color OK => Color.LightGreen;
         public static Color Warning => Color.Yellow;
         public static Color Error => Color.Red;
-    }
     }
 }

@@ -6,9 +6,9 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.Core;
 using System.Drawing;
 using Welvolor.Dalnetix.AdminTool.BLProxy.Helper;
 
-namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers
+namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers.ColorHelper
 {
-    public partial class ColorHelper
+    public class ColorHelper
     {
         private static ColorHelper instance;
 

@@ -15,5 +15,15 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
         public ATBindingSource(IContainer container) : base(container)
         {
         }
+
+        public void BeginInit()
+        {
+            ((ISupportInitialize)this).BeginInit();
+        }
+
+        public void EndInit()
+        {
+            ((ISupportInitialize)this).EndInit();
+        }
     }
 }

@@ -278,7 +278,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
 
             // The workbook is created with one worksheet per export, and sheet lI holds export lI.
             IWorkbook lBook = ExcelHelper.Create(pExportList.Count);
-            Syncfusion.Drawing.Color lLightGrey = Syncfusion.Drawing.Color.FromArgb(ColorHelper.ATColors.DefaultBackground.ToArgb());
+            Syncfusion.Drawing.Color lLightGrey = Syncfusion.Drawing.Color.FromArgb(Managers.ColorHelper.ATColors.DefaultBackground.ToArgb());
 
             for (int lI = 0; lI < pExportList.Count; lI++)
             {

@@ -93,6 +93,13 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
         }
         #endregion
 
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public SelectedRowsCollection SelectedRows
+        {
+            get { return Selected.Rows; }
+        }
+
         public List<T> GetSelectedObjects<T>()
         {
             return SelectedObjects.OfType<T>().ToList();

@@ -14,6 +14,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common
         private NullableDateTimeEditor dteDate;
         private Infragistics.Win.Misc.UltraButton btnOK;
         private Infragistics.Win.Misc.UltraButton btnCancel;
+        private System.Windows.Forms.ToolTip toolTip;
         private bool mandatory;
 
         public DatePickerForm()
@@ -38,6 +39,15 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common
         {
             get { return dteDate.MaxDate; }
             set { dteDate.MaxDate = value; }
+        }
+
+        /// <summary>
+        /// A hint shown over the date editor.
+        /// </summary>
+        public string ToolTip
+        {
+            get { return toolTip.GetToolTip(dteDate); }
+            set { toolTip.SetToolTip(dteDate, value); }
         }
 
         public bool Mandatory
@@ -72,8 +82,18 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common
             base.OnFormClosing(e);
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                toolTip.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         private void InitializeComponent()
         {
+            this.toolTip = new System.Windows.Forms.ToolTip();
             this.dteDate = new NullableDateTimeEditor();
             this.btnOK = new Infragistics.Win.Misc.UltraButton();
             this.btnCancel = new Infragistics.Win.Misc.UltraButton();

@@ -32,7 +32,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common
             this.tableLayoutPanelMain = new System.Windows.Forms.TableLayoutPanel();
             this.panelDummy = new System.Windows.Forms.Panel();
             this.panelControl = new System.Windows.Forms.Panel();
-            this.filterPanel = new Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.GridFilterPanel();
+            this.gridFilterPanel = new Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.GridFilterPanel();
             this.panelButtons = new System.Windows.Forms.FlowLayoutPanel();
             this.btnCancel = new Infragistics.Win.Misc.UltraButton();
             this.btnOK = new Infragistics.Win.Misc.UltraButton();
@@ -47,7 +47,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common
             // 
             this.tableLayoutPanelMain.ColumnCount = 1;
             this.tableLayoutPanelMain.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tableLayoutPanelMain.Controls.Add(this.filterPanel, 0, 0);
+            this.tableLayoutPanelMain.Controls.Add(this.gridFilterPanel, 0, 0);
             this.tableLayoutPanelMain.Controls.Add(this.panelDummy, 0, 1);
             this.tableLayoutPanelMain.Controls.Add(this.panelButtons, 0, 2);
             this.tableLayoutPanelMain.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -60,15 +60,15 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common
             this.tableLayoutPanelMain.Size = new System.Drawing.Size(321, 375);
             this.tableLayoutPanelMain.TabIndex = 0;
             // 
-            // filterPanel
+            // gridFilterPanel
             // 
-            this.filterPanel.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.filterPanel.Location = new System.Drawing.Point(3, 3);
-            this.filterPanel.Name = "filterPanel";
-            this.filterPanel.Size = new System.Drawing.Size(315, 47);
-            this.filterPanel.TabIndex = 11;
-            this.filterPanel.Visible = false;
-            this.filterPanel.ClickRefresh += new System.EventHandler(this.gridFilterPanel_ClickRefresh);
+            this.gridFilterPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridFilterPanel.Location = new System.Drawing.Point(3, 3);
+            this.gridFilterPanel.Name = "gridFilterPanel";
+            this.gridFilterPanel.Size = new System.Drawing.Size(315, 47);
+            this.gridFilterPanel.TabIndex = 11;
+            this.gridFilterPanel.Visible = false;
+            this.gridFilterPanel.ClickRefresh += new System.EventHandler(this.gridFilterPanel_ClickRefresh);
             // 
             // panelDummy
             // 
@@ -141,7 +141,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common
 
         protected System.Windows.Forms.TableLayoutPanel tableLayoutPanelMain;
         protected System.Windows.Forms.Panel panelControl;
-        protected Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.GridFilterPanel filterPanel;
+        protected Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.GridFilterPanel gridFilterPanel;
         protected Infragistics.Win.Misc.UltraButton btnOK;
         protected Infragistics.Win.Misc.UltraButton btnCancel;
         protected Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.ATBindingSource bindingSource;

@@ -7,7 +7,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common
 {
     /// <summary>
     /// Base of the picker dialogs: the picker puts its list in panelControl and binds it through
-    /// bindingSource; OK and Cancel close the dialog. filterPanel (hidden until a picker shows it)
+    /// bindingSource; OK and Cancel close the dialog. gridFilterPanel (hidden until a picker shows it)
     /// runs gridFilterPanel_ClickRefresh. ToHide lists the ids the picker leaves out, Behavior
     /// tells how already chosen items appear, and a Mandatory picker cannot be cancelled.
     /// </summary>

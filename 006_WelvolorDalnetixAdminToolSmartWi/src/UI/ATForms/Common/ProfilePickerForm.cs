@@ -148,7 +148,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common
             //highlight the selected items
             if (selectedProfileItems != null && selectedProfileItems.Exists(vo => vo.Id == pProfileItem.Id))
             {
-                utnItem.Override.NodeAppearance.BackColor = ColorHelper.ATColors.Source;
+                utnItem.Override.NodeAppearance.BackColor = Managers.ColorHelper.ATColors.Source;
                 // Opening the parent and grandparent makes already chosen fields visible when the
                 // dialog opens.
                 utnItem.Parent.Expanded = true;
@@ -218,7 +218,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common
                     // pre-check has been made.
                     this.treeDynFields.EventManager.AllEventsEnabled = false;
                     pParentNode.CheckedState = CheckState.Checked;
-                    pParentNode.Override.NodeAppearance.BackColor = ColorHelper.ATColors.Source;
+                    pParentNode.Override.NodeAppearance.BackColor = Managers.ColorHelper.ATColors.Source;
                     // The parent and grandparent are dereferenced without a null check. This
                     // relies on every item sitting at least two levels deep: a root, then a group,
                     // then the item.

@@ -22,14 +22,14 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common
 
             CacheManager.Instance.Refresh();
 
-            users = ProxyManager.ATProxyManager.GetFacade<IUserMgmtWS>().ListUsersForDBGenOptimization();
+            users = BLProxy.Core.ProxyManager.ATProxyManager.GetFacade<IUserMgmtWS>().ListUsersForDBGenOptimization();
             orgUnits = CacheManager.Instance.GetList<OrgUnitVO>(false);
             populateTree();
 
-            filterPanel.Visible = true;
-            filterPanel.Column0Percentage = 30;
-            filterPanel.Column1Percentage = 50;
-            filterPanel.Column2Percentage = 20;
+            gridFilterPanel.Visible = true;
+            gridFilterPanel.Column0Percentage = 30;
+            gridFilterPanel.Column1Percentage = 50;
+            gridFilterPanel.Column2Percentage = 20;
         }
 
         [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
@@ -148,7 +148,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common
             // The lists are refilled in place because the fields are readonly; the tree is cleared
             // before repopulating so no stale nodes remain.
             users.Clear();
-            users.AddRange(ProxyManager.ATProxyManager.GetFacade<IUserMgmtWS>().ListUsersForDBGenOptimization());
+            users.AddRange(BLProxy.Core.ProxyManager.ATProxyManager.GetFacade<IUserMgmtWS>().ListUsersForDBGenOptimization());
 
             orgUnits.Clear();
             orgUnits.AddRange(CacheManager.Instance.GetList<OrgUnitVO>(false));
