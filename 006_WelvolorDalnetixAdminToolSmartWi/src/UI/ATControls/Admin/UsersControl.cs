@@ -16,7 +16,6 @@ using Welvolor.Dalnetix.AdminTool.VO.Constants.Status;
 using Welvolor.Dalnetix.AdminTool.VO.Constants.UsrTable;
 using Welvolor.Dalnetix.AdminTool.VO.Filters;
 using Welvolor.Dalnetix.AdminTool.VO.UsrManager;
-using Welvolor.Dalnetix.AdminTool.VOExtensions;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Point = System.Windows.Point;
