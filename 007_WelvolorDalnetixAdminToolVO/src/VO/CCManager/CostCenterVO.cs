@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
+using Welvolor.Dalnetix.AdminTool.VO.UsrManager;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.CCManager
 {
@@ -22,5 +23,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO.CCManager
         public string CcGroupNumber { get; set; }
         public List<CostCenterRelationVO> Relations { get; set; } = new List<CostCenterRelationVO>();
         public string CcGroupName { get; set; }
+        public List<BERelationCCALLOCVO> Users { get; set; } = new List<BERelationCCALLOCVO>();
     }
 }

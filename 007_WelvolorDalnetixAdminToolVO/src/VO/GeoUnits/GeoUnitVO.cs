@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
+using Welvolor.Dalnetix.AdminTool.VO.UsrManager;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.GeoUnits
 {
@@ -27,5 +29,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.GeoUnits
         {
             return new GeoUnitVO(Guid.Empty) { Name = pName };
         }
+
+        public List<BEGeoUnitVO> Assignments { get; set; } = new List<BEGeoUnitVO>();
     }
 }

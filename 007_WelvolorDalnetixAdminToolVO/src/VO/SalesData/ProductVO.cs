@@ -43,7 +43,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.SalesData
         public int? SalesDataId { get; set; }
         public bool B2BActive { get; set; }
         public bool Selected { get; set; }
-        public bool DeepCopy { get; set; }
+        public string DeepCopy { get; set; }
         public Guid? OriginalProductId { get; set; }
     }
 }

@@ -20,6 +20,8 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Sync
 
         public Guid? ClientID { get { return Client?.Id; } }
         public string Login { get { return Client?.Login; } }
+        public string UserName { get { return User?.UserName; } }
+        public string PersonType { get { return User?.PersonTypeName; } }
         public DateTime? AddDate { get { return Client?.AddDate; } }
         public string OrgUnit { get { return Client?.OrgUnitName; } }
         public string Status { get { return Package?.Status; } }
