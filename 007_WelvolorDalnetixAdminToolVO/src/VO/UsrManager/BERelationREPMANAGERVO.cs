@@ -8,5 +8,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UsrManager
         /// <summary>The manager of a representative (both persons).</summary>
         public Guid RepId { get; set; }
         public Guid ManagerId { get; set; }
+        /// <summary>The manager's person record.</summary>
+        public PersonVO Manager { get; set; }
     }
 }
