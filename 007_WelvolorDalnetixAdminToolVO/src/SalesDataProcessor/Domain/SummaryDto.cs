@@ -5,8 +5,8 @@ namespace Welvolor.SalesDataProcessor.Domain
         public string Distributor { get; set; }
         public string DistributorBranch { get; set; }
         public string ProductName { get; set; }
-        public decimal ActualValue { get; set; }
-        public decimal PreviousValue { get; set; }
-        public decimal YearAverage { get; set; }
+        public double ActualValue { get; set; }
+        public double PreviousValue { get; set; }
+        public double YearAverage { get; set; }
     }
 }
