@@ -15,7 +15,6 @@ using PRIVONOR.Configuration;
 using PRIVONOR.Configuration.Serilog;
 using welvolor.dalnetix.Shared;
 using Welvolor.Dalnetix.AdminTool.BLProxy.Core.ProxyManager;
-using Welvolor.Dalnetix.AdminTool.VO.Entities;
 using Application = System.Windows.Forms.Application;
 using WpfApplication = System.Windows.Application;
 

@@ -6,7 +6,6 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.Wpf.Dialog
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.Wpf.ViewModel;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATServices;
 using Welvolor.Dalnetix.AdminTool.VO.DataProcess;
-using Welvolor.Dalnetix.AdminTool.VO.Result;
 using Infragistics.Windows.Controls;
 using Prism.Commands;
 using Prism.Mvvm;

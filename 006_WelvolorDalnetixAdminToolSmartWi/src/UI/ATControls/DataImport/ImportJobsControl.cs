@@ -4,7 +4,6 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TreeView;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.PublicClasses;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.VO;
-using Welvolor.Dalnetix.AdminTool.VO.Config;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.Helpers;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;

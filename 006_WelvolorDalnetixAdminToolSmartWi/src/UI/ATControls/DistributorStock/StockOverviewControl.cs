@@ -12,7 +12,6 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.BL;
 using Infragistics.Win.UltraWinGrid;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
 using Welvolor.Dalnetix.AdminTool.VO.SalesData;
-using Welvolor.Dalnetix.AdminTool.VO.UserOptions;
 using Welvolor.Dalnetix.AdminTool.VO.CoreData;
 
 namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DistributorStock

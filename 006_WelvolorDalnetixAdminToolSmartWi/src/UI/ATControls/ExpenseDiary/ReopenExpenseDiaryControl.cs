@@ -18,7 +18,6 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.Utils;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
 using Welvolor.Dalnetix.AdminTool.VO.CoreData;
 using Welvolor.Dalnetix.AdminTool.VO.ExpenseDiary;
-using Welvolor.Dalnetix.AdminTool.VO.License;
 using Welvolor.Dalnetix.AdminTool.VO.ModuleSettings;
 using Welvolor.Dalnetix.AdminTool.VO.UsrManager;
 using Infragistics.Win.Misc;

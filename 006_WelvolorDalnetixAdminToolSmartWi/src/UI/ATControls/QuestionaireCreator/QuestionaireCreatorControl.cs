@@ -3,7 +3,6 @@ using Welvolor.Dalnetix.AdminTool.VO.CLM;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
 using Welvolor.Dalnetix.AdminTool.VO.CoreData;
 using Welvolor.Dalnetix.AdminTool.VO.QuestionaireCreator;
-using Welvolor.Dalnetix.AdminTool.VO.ReqProductExposure;
 
 using System;
 using System.Windows.Forms;
@@ -15,7 +14,6 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Welvolor.Dalnetix.AdminTool.VO;
 using System.Drawing;
 using Infragistics.Win.UltraWinTabControl;
-using Welvolor.Dalnetix.AdminTool.VO.QuestionaireCreator.Reports;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Common;
 
 namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireCreator

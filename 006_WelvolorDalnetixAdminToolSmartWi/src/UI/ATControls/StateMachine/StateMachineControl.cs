@@ -13,7 +13,6 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.StateMachine
     using UI.ATForms.Modal;
     using UI.ATForms.StateMachine;
     using VO.Common;
-    using VO.PersonnelToolkit;
     using VO.RoleManagement;
     using VO.StateMachine;
     using Common;

@@ -9,7 +9,6 @@ using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
 using Welvolor.Dalnetix.AdminTool.VO.GeoUnits;
 using Welvolor.Dalnetix.AdminTool.VO.Sync;
-using Welvolor.Dalnetix.AdminTool.VO.TestDevices;
 using dalnetix.Sync.VO;
 using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinGrid.ExcelExport;

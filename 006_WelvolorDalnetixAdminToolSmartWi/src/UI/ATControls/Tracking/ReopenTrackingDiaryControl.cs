@@ -17,7 +17,6 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.Common.TreeViewHelper;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.Common.ViewPresBasics.UserInteraction;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Utils;
 using Welvolor.Dalnetix.AdminTool.VO;
-using Welvolor.Dalnetix.AdminTool.VO.App;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
 using Welvolor.Dalnetix.AdminTool.VO.Periods;
 using Welvolor.Dalnetix.AdminTool.VO.Tracking;

@@ -14,7 +14,6 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATUtils;
 using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
 using Welvolor.Dalnetix.AdminTool.VO.CoreData;
-using Welvolor.Dalnetix.AdminTool.VO.Exceptions;
 using Welvolor.Dalnetix.AdminTool.VO.Institutions;
 using Welvolor.Dalnetix.AdminTool.VO.SalesData;
 using Welvolor.Dalnetix.AdminTool.VO.TransferOrders;

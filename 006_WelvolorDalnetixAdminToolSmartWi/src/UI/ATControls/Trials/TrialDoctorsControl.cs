@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Welvolor.Dalnetix.AdminTool.Cache;
 using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.VO.GeoUnits;
-using Welvolor.Dalnetix.AdminTool.VO.Products;
 using Welvolor.Dalnetix.AdminTool.VO.Trials;
 using Welvolor.Dalnetix.AdminTool.VO.UsrManager;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;

@@ -12,7 +12,6 @@ using Welvolor.Dalnetix.AdminTool.VO.UserProfiles;
 using Welvolor.Dalnetix.AdminTool.VO.Tracking;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
 using Welvolor.Dalnetix.AdminTool.VO.CoreData;
-using Welvolor.Dalnetix.AdminTool.VO.Kpis;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.PlanningInstruments;
 using Welvolor.Dalnetix.AdminTool.VO;
 

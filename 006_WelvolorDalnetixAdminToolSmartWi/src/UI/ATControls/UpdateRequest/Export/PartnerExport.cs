@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers;
 using Welvolor.Dalnetix.AdminTool.VO.Institutions;
-using Welvolor.Dalnetix.AdminTool.VO.ProductBrands;
-using Welvolor.Dalnetix.AdminTool.VO.ProductSpecifications;
 using Welvolor.Dalnetix.AdminTool.VO.UpdateRequest;
 using Welvolor.Dalnetix.AdminTool.VO.UsrManager;
 

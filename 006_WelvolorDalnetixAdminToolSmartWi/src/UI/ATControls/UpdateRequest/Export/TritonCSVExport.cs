@@ -7,8 +7,6 @@ using System.Xml;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers;
 using Welvolor.Dalnetix.AdminTool.VO.Institutions;
-using Welvolor.Dalnetix.AdminTool.VO.ProductBrands;
-using Welvolor.Dalnetix.AdminTool.VO.ProductSpecifications;
 using Welvolor.Dalnetix.AdminTool.VO.UpdateRequest;
 using Welvolor.Dalnetix.AdminTool.VO.UsrManager;
 using System.Text;
