@@ -35,7 +35,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO
         /// A copy of the object: deep copies every member it holds (through a JSON round trip),
         /// otherwise only the object itself.
         /// </summary>
-        public virtual BEVO Clone(bool deep)
+        public BEVO Clone(bool deep)
         {
             if (!deep)
             {
@@ -45,7 +45,15 @@ namespace Welvolor.Dalnetix.AdminTool.VO
             var settings = new JsonSerializerSettings { TypeNameHandling = TypeNameHandling.Auto };
             var copy = (BEVO)JsonConvert.DeserializeObject(JsonConvert.SerializeObject(this, GetType(), settings), GetType(), settings);
             copy.HasError = HasError;
+            OnDeepCloned(copy);
             return copy;
+        }
+
+        /// <summary>
+        /// Copies onto a deep copy what the JSON round trip leaves out (the client's own state).
+        /// </summary>
+        protected virtual void OnDeepCloned(BEVO copy)
+        {
         }
 
         /// <summary>

@@ -1,7 +1,17 @@
+using System;
+
 namespace Welvolor.Dalnetix.AdminTool.VO.Common
 {
     public class ATOrgUnitVO : AtVO
     {
+        public ATOrgUnitVO()
+        {
+        }
+
+        public ATOrgUnitVO(Guid id) : base(id)
+        {
+        }
+
         public enum OUType
         {
             Undefined,

@@ -6,6 +6,14 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Common
 {
     public class ATUserVO : AtVO
     {
+        public ATUserVO()
+        {
+        }
+
+        public ATUserVO(Guid id) : base(id)
+        {
+        }
+
         public string Name { get; set; }
         public string LoginName { get; set; }
         public string TypeName { get; set; }

@@ -25,13 +25,19 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Common
         public bool Loaded { get; set; }
 
         /// <summary>
-        /// A copy of the object (see BEVO.Clone) that keeps whether it was loaded in full.
+        /// A copy of the object (see BEVO.Clone).
         /// </summary>
-        public override BEVO Clone(bool deep)
+        public new AtVO Clone(bool deep)
         {
-            var copy = (AtVO)base.Clone(deep);
-            copy.Loaded = Loaded;
-            return copy;
+            return (AtVO)base.Clone(deep);
+        }
+
+        /// <summary>
+        /// A deep copy keeps whether the object was loaded in full.
+        /// </summary>
+        protected override void OnDeepCloned(BEVO copy)
+        {
+            ((AtVO)copy).Loaded = Loaded;
         }
     }
 }

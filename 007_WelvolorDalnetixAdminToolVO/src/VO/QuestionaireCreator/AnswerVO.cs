@@ -7,6 +7,30 @@ namespace Welvolor.Dalnetix.AdminTool.VO.QuestionaireCreator
 {
     public class AnswerVO : AtVO
     {
+        public AnswerVO()
+        {
+        }
+
+        public AnswerVO(Guid id) : base(id)
+        {
+        }
+
+        /// <summary>A new answer with a new id and the given name.</summary>
+        public AnswerVO(string pName) : this(Guid.NewGuid(), pName)
+        {
+        }
+
+        public AnswerVO(Guid id, string pName) : base(id)
+        {
+            Name = pName;
+        }
+
+        /// <summary>A copy of the answer (see BEVO.Clone).</summary>
+        public new AnswerVO Clone(bool deep)
+        {
+            return (AnswerVO)base.Clone(deep);
+        }
+
         public int Number { get; set; }
         public string Name { get; set; }
         public string Value { get; set; }

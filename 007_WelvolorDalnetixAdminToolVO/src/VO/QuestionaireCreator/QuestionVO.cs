@@ -8,6 +8,30 @@ namespace Welvolor.Dalnetix.AdminTool.VO.QuestionaireCreator
 {
     public class QuestionVO : AtVO
     {
+        public QuestionVO()
+        {
+        }
+
+        public QuestionVO(Guid id) : base(id)
+        {
+        }
+
+        /// <summary>A new question with a new id and the given name.</summary>
+        public QuestionVO(string pName) : this(Guid.NewGuid(), pName)
+        {
+        }
+
+        public QuestionVO(Guid id, string pName) : base(id)
+        {
+            Name = pName;
+        }
+
+        /// <summary>A copy of the question (see BEVO.Clone).</summary>
+        public new QuestionVO Clone(bool deep)
+        {
+            return (QuestionVO)base.Clone(deep);
+        }
+
         public int Number { get; set; }
         public string Name { get; set; }
         public string Type { get; set; }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Welvolor.Dalnetix.AdminTool.VO.CLM;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
 using Welvolor.Dalnetix.AdminTool.VO.CoreData;
-using Welvolor.Dalnetix.AdminTool.VO.OrgStructManager;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.QuestionaireCreator
 {
@@ -19,7 +18,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.QuestionaireCreator
         public List<TypeVO> GenericTypes { get; set; } = new List<TypeVO>();
         public List<TypeVO> PersonTypes { get; set; } = new List<TypeVO>();
         public List<TypeVO> InstitutionTypes { get; set; } = new List<TypeVO>();
-        public List<OrgUnitVO> OrgUnits { get; set; } = new List<OrgUnitVO>();
+        public List<ATOrgUnitVO> OrgUnits { get; set; } = new List<ATOrgUnitVO>();
         public List<TypeVO> ActivityTypes { get; set; } = new List<TypeVO>();
         public List<SpecializationVO> Specializations { get; set; } = new List<SpecializationVO>();
         public List<QuestionVO> Questions { get; set; } = new List<QuestionVO>();

@@ -7,6 +7,14 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UsrManager
 {
     public class PersonVO : AtVO
     {
+        public PersonVO()
+        {
+        }
+
+        public PersonVO(Guid id) : base(id)
+        {
+        }
+
         public string PrintName { get; set; }
         public string IdNo1 { get; set; }
         public string IdNo2 { get; set; }

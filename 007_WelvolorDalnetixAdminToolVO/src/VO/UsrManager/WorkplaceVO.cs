@@ -10,7 +10,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UsrManager
         public Guid InstiId { get; set; }
         public Guid? InstUnitId { get; set; }
         public AddressVO Address { get; set; }
-        public Guid? AddressId { get; set; }
+        public Guid AddressId { get; set; }
         /// <summary>Id of the workplace's first specialization.</summary>
         public Guid? Spec1Id { get; set; }
     }
