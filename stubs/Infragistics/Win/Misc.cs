@@ -116,12 +116,15 @@ namespace Infragistics.Win.Misc
     }
 
     /// <summary>Lays the visible controls of its container out one after another, wrapping at the edge.</summary>
-    public class UltraFlowLayoutManager : Component
+    public class UltraFlowLayoutManager : Component, ISupportInitialize
     {
         private Control container;
 
         public UltraFlowLayoutManager() { }
         public UltraFlowLayoutManager(IContainer container) { container?.Add(this); }
+
+        public void BeginInit() { }
+        public void EndInit() { }
 
         public DefaultableFlowLayoutAlignment HorizontalAlignment { get; set; }
         public DefaultableFlowLayoutAlignment VerticalAlignment { get; set; }

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Modal;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Utils;
+using Welvolor.Dalnetix.AdminTool.VO.Common;
 
 namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
 {
