@@ -20,6 +20,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO
         public string AddUser { get; set; }
         public string ChangeUser { get; set; }
         public DateTime? ChangeDate { get; set; }
-        public List<RequestHistoryVO> Requests { get; set; }
+        public List<RequestHistoryVO> Requests { get; set; } = new List<RequestHistoryVO>();
     }
 }

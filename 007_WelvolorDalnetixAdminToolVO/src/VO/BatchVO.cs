@@ -23,6 +23,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO
         public string AddUser { get; set; }
         public string ChangeUser { get; set; }
         public DateTime? ChangeDate { get; set; }
-        public List<RequestVO> Requests { get; set; }
+        public List<RequestVO> Requests { get; set; } = new List<RequestVO>();
     }
 }

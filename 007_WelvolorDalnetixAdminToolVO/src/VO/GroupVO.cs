@@ -9,6 +9,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO
         public string Name { get; set; }
         public string Note { get; set; }
         public bool Active { get; set; }
-        public List<GroupRightVO> Rights { get; set; }
+        public List<GroupRightVO> Rights { get; set; } = new List<GroupRightVO>();
     }
 }

@@ -28,7 +28,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Activities
         public bool UsedInStateMachine { get; set; }
         public bool ShowPercentageDuration { get; set; }
         public int? PercentageDurationDefault { get; set; }
-        public List<int> Percentages { get; set; }
+        public List<int> Percentages { get; set; } = new List<int>();
         public byte[] SmallIcon { get; set; }
         public byte[] LargeIcon { get; set; }
     }

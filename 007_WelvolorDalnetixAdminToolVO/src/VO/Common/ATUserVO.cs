@@ -18,7 +18,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Common
         public string LoginName { get; set; }
         public string TypeName { get; set; }
         public Guid? PersonId { get; set; }
-        public List<ATOrgUnitVO> OrgUnits { get; set; }
+        public List<ATOrgUnitVO> OrgUnits { get; set; } = new List<ATOrgUnitVO>();
 
         /// <summary>
         /// The names of the user's org units, for display in one cell.

@@ -5,7 +5,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.CyclePlan
 {
     public class UserCyclePlanVO : AtVO
     {
-        public List<UserCyclePlanItemVO> Items { get; set; }
-        public List<VisitFrequencyVO> VisitFrequencyItems { get; set; }
+        public List<UserCyclePlanItemVO> Items { get; set; } = new List<UserCyclePlanItemVO>();
+        public List<VisitFrequencyVO> VisitFrequencyItems { get; set; } = new List<VisitFrequencyVO>();
     }
 }

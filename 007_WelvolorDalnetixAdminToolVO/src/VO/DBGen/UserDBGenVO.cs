@@ -8,6 +8,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO.DBGen
     {
         public string PersonSortname { get; set; }
         /// <summary>Ids of the org units the user belongs to.</summary>
-        public List<Guid> OrgUnits { get; set; }
+        public List<Guid> OrgUnits { get; set; } = new List<Guid>();
     }
 }

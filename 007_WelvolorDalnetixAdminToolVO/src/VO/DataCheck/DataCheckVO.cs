@@ -15,7 +15,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.DataCheck
         public TypeVO Section { get; set; }
         public Guid? SectionId { get; set; }
         public string SectionName => Section?.Name;
-        public List<DataCheckParamVO> Parameters { get; set; }
-        public List<DataCheckTranslationVO> Translations { get; set; }
+        public List<DataCheckParamVO> Parameters { get; set; } = new List<DataCheckParamVO>();
+        public List<DataCheckTranslationVO> Translations { get; set; } = new List<DataCheckTranslationVO>();
     }
 }

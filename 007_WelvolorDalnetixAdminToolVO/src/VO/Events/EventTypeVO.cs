@@ -9,6 +9,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Events
         public string Key { get; set; }
         public string Name { get; set; }
         public Guid GroupId { get; set; }
-        public List<UPGroupAssignmentVO> Assignments { get; set; }
+        public List<UPGroupAssignmentVO> Assignments { get; set; } = new List<UPGroupAssignmentVO>();
     }
 }

@@ -14,9 +14,9 @@ namespace Welvolor.Dalnetix.AdminTool.VO.HPManager
         public string Submitter { get; set; }
         public DateTime? DateValidFrom { get; set; }
         public DateTime? DateValidTo { get; set; }
-        public List<HPLayoutUserVO> Users { get; set; }
-        public List<HPLayoutOrgUnitVO> OrgUnits { get; set; }
-        public List<HPLayoutPersonTypeVO> PersonTypes { get; set; }
+        public List<HPLayoutUserVO> Users { get; set; } = new List<HPLayoutUserVO>();
+        public List<HPLayoutOrgUnitVO> OrgUnits { get; set; } = new List<HPLayoutOrgUnitVO>();
+        public List<HPLayoutPersonTypeVO> PersonTypes { get; set; } = new List<HPLayoutPersonTypeVO>();
 
         /// <summary>
         /// Whether the layout is valid on at least one day of the given range.

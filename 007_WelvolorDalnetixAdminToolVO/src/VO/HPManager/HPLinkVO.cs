@@ -17,7 +17,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.HPManager
 
         public string Name { get; set; }
         public string LocalizedNames { get; set; }
-        public List<LinkLocalization> Localizations { get; set; }
+        public List<LinkLocalization> Localizations { get; set; } = new List<LinkLocalization>();
         public string Url { get; set; }
         public Guid? TypeId { get; set; }
         public Guid? ReportId { get; set; }
@@ -29,9 +29,9 @@ namespace Welvolor.Dalnetix.AdminTool.VO.HPManager
         public string Submitter { get; set; }
         public DateTime? DateValidFrom { get; set; }
         public DateTime? DateValidTo { get; set; }
-        public List<HPLinkUserVO> Users { get; set; }
-        public List<HPLinkOrgUnitVO> OrgUnits { get; set; }
-        public List<HPLinkPersonTypeVO> PersonTypes { get; set; }
+        public List<HPLinkUserVO> Users { get; set; } = new List<HPLinkUserVO>();
+        public List<HPLinkOrgUnitVO> OrgUnits { get; set; } = new List<HPLinkOrgUnitVO>();
+        public List<HPLinkPersonTypeVO> PersonTypes { get; set; } = new List<HPLinkPersonTypeVO>();
 
         /// <summary>
         /// Whether the link is valid on at least one day of the given range.

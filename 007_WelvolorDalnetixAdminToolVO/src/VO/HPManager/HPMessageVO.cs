@@ -5,10 +5,10 @@ namespace Welvolor.Dalnetix.AdminTool.VO.HPManager
 {
     public class HPMessageVO : AtVO
     {
-        public List<HPMessageRelationVO> Users { get; set; }
-        public List<HPMessageRelationVO> OrgUnits { get; set; }
-        public List<HPMessageRelationVO> UserTypes { get; set; }
-        public List<HPMessageRelationVO> Institutions { get; set; }
-        public List<HPMessageRelationVO> Persons { get; set; }
+        public List<HPMessageRelationVO> Users { get; set; } = new List<HPMessageRelationVO>();
+        public List<HPMessageRelationVO> OrgUnits { get; set; } = new List<HPMessageRelationVO>();
+        public List<HPMessageRelationVO> UserTypes { get; set; } = new List<HPMessageRelationVO>();
+        public List<HPMessageRelationVO> Institutions { get; set; } = new List<HPMessageRelationVO>();
+        public List<HPMessageRelationVO> Persons { get; set; } = new List<HPMessageRelationVO>();
     }
 }

@@ -4,7 +4,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Kube
 {
     public class CurrentStatus
     {
-        public List<CronJob> CronJobs { get; set; }
-        public List<Pod> Pods { get; set; }
+        public List<CronJob> CronJobs { get; set; } = new List<CronJob>();
+        public List<Pod> Pods { get; set; } = new List<Pod>();
     }
 }

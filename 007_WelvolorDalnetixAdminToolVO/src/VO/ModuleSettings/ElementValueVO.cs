@@ -8,6 +8,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO.ModuleSettings
         public string Value { get; set; }
         public string DisplayName { get; set; }
         /// <summary>The selected keys of a multi-select pick list.</summary>
-        public List<string> ListValues { get; set; }
+        public List<string> ListValues { get; set; } = new List<string>();
     }
 }

@@ -17,7 +17,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.ModuleSettings
         /// <summary>Set on the client when the user changed a value.</summary>
         public bool Modified { get; set; }
         /// <summary>The choices of a pick list.</summary>
-        public List<ElementValueVO> Objects { get; set; }
-        public List<ModuleSettingsAttributeVO> ChildAttributes { get; set; }
+        public List<ElementValueVO> Objects { get; set; } = new List<ElementValueVO>();
+        public List<ModuleSettingsAttributeVO> ChildAttributes { get; set; } = new List<ModuleSettingsAttributeVO>();
     }
 }

@@ -18,8 +18,8 @@ namespace Welvolor.Dalnetix.AdminTool.VO.ModuleSettings
         public Guid? SectionId { get; set; }
         public string SectionName { get; set; }
         public bool? ClientAdministrable { get; set; }
-        public List<MappingElementVO> Mappings { get; set; }
-        public List<string> BudgetCountries { get; set; }
-        public List<ConfigFieldGroupVO> ConfigFieldGroups { get; set; }
+        public List<MappingElementVO> Mappings { get; set; } = new List<MappingElementVO>();
+        public List<string> BudgetCountries { get; set; } = new List<string>();
+        public List<ConfigFieldGroupVO> ConfigFieldGroups { get; set; } = new List<ConfigFieldGroupVO>();
     }
 }

@@ -55,7 +55,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UsrManager
         public List<BERelationCCALLOCVO> AllocatedCostCenters { get; set; } = new List<BERelationCCALLOCVO>();
         public List<UserSettingVO> UserSettings { get; set; } = new List<UserSettingVO>();
         public List<UserTagVO> Tags { get; set; } = new List<UserTagVO>();
-        public List<Activity2VO> Activities { get; set; }
+        public List<Activity2VO> Activities { get; set; } = new List<Activity2VO>();
         public List<UserDayVO> Days { get; set; } = new List<UserDayVO>();
         public UserDayVO FirstOpenDay { get; set; }
         public DateTime? FirstOpenDayValue => FirstOpenDay?.Date;

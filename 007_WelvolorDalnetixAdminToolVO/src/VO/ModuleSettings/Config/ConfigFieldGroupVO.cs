@@ -6,6 +6,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO.ModuleSettings.Config
     public class ConfigFieldGroupVO : AtVO
     {
         public string Key { get; set; }
-        public List<ConfigFieldVO> Fields { get; set; }
+        public List<ConfigFieldVO> Fields { get; set; } = new List<ConfigFieldVO>();
     }
 }
