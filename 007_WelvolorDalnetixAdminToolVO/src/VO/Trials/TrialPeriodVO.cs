@@ -1,5 +1,6 @@
 using System;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
+using Welvolor.Dalnetix.AdminTool.VO.Enums;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.Trials
 {
@@ -18,6 +19,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Trials
         }
 
         public string Name { get; set; }
+        public Trial_period_type Type { get; set; }
         public Guid TrialId { get; set; }
         public DateTime? OpenFrom { get; set; }
         public DateTime? OpenTo { get; set; }
