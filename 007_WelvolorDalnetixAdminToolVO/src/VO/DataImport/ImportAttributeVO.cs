@@ -89,9 +89,4 @@ namespace Welvolor.Dalnetix.AdminTool.VO.DataImport
         public string Note { get; set; }
         public string Note2 { get; set; }
     }
-
-    public class ImportAttributeAliasVO
-    {
-        public string Alias { get; set; }
-    }
 }
