@@ -140,6 +140,7 @@ namespace FacadeServer.Handlers
             var user = Store.Find<UserVO>(setHideFavoriteWarningQuery.UserId)
                        ?? throw new HttpError(HttpStatusCode.BadRequest, $"There is no user {setHideFavoriteWarningQuery.UserId}.");
             user.HideFavoriteWarning = setHideFavoriteWarningQuery.Value;
+            Store.Save(user);
         }
 
         private static ATOrgUnitVO.OUType TypeOf(Dictionary<Guid, string> types, Guid typeId)

@@ -36,6 +36,7 @@ namespace FacadeServer.Handlers
                 throw new HttpError(HttpStatusCode.BadRequest, "The old password is wrong.");
             }
             CurrentUser.Password = query.NewPassword;
+            Store.Save(CurrentUser);
         }
 
         /// <summary>The seeded user of the login (case does not matter), or null.</summary>

@@ -21,6 +21,30 @@ namespace FacadeServer
     public class Store
     {
         private readonly Dictionary<Type, List<object>> lists = new Dictionary<Type, List<object>>();
+        private readonly List<Change> changes = new List<Change>();
+
+        /// <summary>One save or delete: the store's time stamp after it, the record's type and id.</summary>
+        public class Change
+        {
+            public int TimeStamp { get; set; }
+            public Type Type { get; set; }
+            public object Id { get; set; }
+            public bool Exists { get; set; }
+        }
+
+        /// <summary>Counts the saves and deletes since the seed.</summary>
+        public int TimeStamp { get; private set; }
+
+        /// <summary>The saves and deletes after the time stamp from and up to the time stamp to, in order.</summary>
+        public List<Change> ChangesBetween(int from, int to)
+        {
+            return changes.Where(c => c.TimeStamp > from && c.TimeStamp <= to).ToList();
+        }
+
+        private void Log(object record, bool exists)
+        {
+            changes.Add(new Change { TimeStamp = ++TimeStamp, Type = record.GetType(), Id = GetId(record), Exists = exists });
+        }
 
         public static readonly JsonSerializerSettings JsonSettings = new JsonSerializerSettings
         {
@@ -98,6 +122,7 @@ namespace FacadeServer
             }
             Stamp(record);
             list.Add(record);
+            Log(record, true);
             return record;
         }
 
@@ -109,21 +134,26 @@ namespace FacadeServer
 
         public bool Delete(Type type, object id)
         {
-            var removed = 0;
-            foreach (var l in lists.Where(l => type.IsAssignableFrom(l.Key)))
-            {
-                removed += l.Value.RemoveAll(r => SameId(GetId(r), id));
-            }
-            return removed > 0;
+            return DeleteWhere(type, r => SameId(GetId(r), id)) > 0;
         }
 
         /// <summary>Removes every record of T that passes the filter; gives how many.</summary>
         public int DeleteWhere<T>(Func<T, bool> filter)
         {
+            return DeleteWhere(typeof(T), r => filter((T)r));
+        }
+
+        private int DeleteWhere(Type type, Func<object, bool> filter)
+        {
             var removed = 0;
-            foreach (var l in lists.Where(l => typeof(T).IsAssignableFrom(l.Key)))
+            foreach (var list in lists.Where(l => type.IsAssignableFrom(l.Key)).Select(l => l.Value))
             {
-                removed += l.Value.RemoveAll(r => filter((T)r));
+                foreach (var record in list.Where(filter).ToList())
+                {
+                    list.Remove(record);
+                    Log(record, false);
+                    removed++;
+                }
             }
             return removed;
         }
@@ -245,6 +275,8 @@ namespace FacadeServer
                     }
                 }
             }
+            changes.Clear();
+            TimeStamp = 0;
         }
 
         /// <summary>A type by its full name, from the value objects, the contracts, this server and the loaded assemblies.</summary>
