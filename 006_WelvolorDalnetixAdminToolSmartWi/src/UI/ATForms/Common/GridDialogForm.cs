@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
+using VO = Welvolor.Dalnetix.AdminTool.VO;
 
 namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common
 {
@@ -14,8 +15,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common
     /// </summary>
     public class GridDialogForm<T> : PickerDialogForm
     {
-        private readonly PreselectionBehavior preselectionBehavior;
-        private readonly List<T> preselected;
+        private PreselectionBehavior preselectionBehavior;
+        private List<T> preselected;
+        private string[] shownColumns;
         protected ATGrid grdMain;
 
         public GridDialogForm()
@@ -38,9 +40,51 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common
             get { return grdMain.GetSelectedObjects<T>(); }
         }
 
+        /// <summary>
+        /// The first selected object; setting it selects that object's row when the dialog opens.
+        /// </summary>
         public T SelectedItem
         {
             get { return SelectedItems.FirstOrDefault(); }
+            set
+            {
+                preselected = value == null ? new List<T>() : new List<T> { value };
+                preselectionBehavior = PreselectionBehavior.Select;
+            }
+        }
+
+        /// <summary>
+        /// Single lets one row be picked, Extended several.
+        /// </summary>
+        public SelectType RowSelectionType
+        {
+            get { return grdMain.DisplayLayout.Override.SelectTypeRow; }
+            set { grdMain.DisplayLayout.Override.SelectTypeRow = value; }
+        }
+
+        /// <summary>
+        /// Shows only these columns of T, in this order.
+        /// </summary>
+        protected void ShowColumns(params string[] keys)
+        {
+            shownColumns = keys;
+        }
+
+        private void grdMain_InitializeLayout(object sender, InitializeLayoutEventArgs e)
+        {
+            if (shownColumns == null)
+            {
+                return;
+            }
+            foreach (UltraGridColumn column in e.Layout.Bands[0].Columns)
+            {
+                int position = Array.IndexOf(shownColumns, column.Key);
+                column.Hidden = position < 0;
+                if (position >= 0)
+                {
+                    column.Header.VisiblePosition = position;
+                }
+            }
         }
 
         protected override void OnLoad(EventArgs e)
@@ -50,7 +94,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common
             {
                 foreach (UltraGridRow row in grdMain.Rows)
                 {
-                    row.Selected = row.ListObject is T item && preselected.Contains(item);
+                    row.Selected = row.ListObject is T item && preselected.Any(p => Equals(p, item) || (p is VO.BEVO pv && item is VO.BEVO iv && pv.Id == iv.Id));
                 }
             }
             toggleOKBtn();
@@ -98,6 +142,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common
             this.grdMain.Size = new System.Drawing.Size(315, 329);
             this.grdMain.TabIndex = 0;
             this.grdMain.AfterSelectChange += new AfterSelectChangeEventHandler(this.grdMain_AfterSelectChange);
+            this.grdMain.InitializeLayout += new InitializeLayoutEventHandler(this.grdMain_InitializeLayout);
             this.grdMain.DoubleClickRow += new DoubleClickRowEventHandler(this.grdMain_DoubleClickRow);
             // 
             // GridDialogForm
