@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Security.Authentication;
 using System.Threading.Tasks;
 using Welvolor.Dalnetix.AdminTool.VO;
@@ -28,6 +29,20 @@ namespace Dalnetix.AdminTool.Tests.Server
             var user = await proxy.CallRestServiceAsync<UserVO>("home/GetCurrentUser");
             Assert.Equal("admin", user.Login);
             Assert.True(await MobileProxy.IsOnline());
+            var settings = await proxy.CallRestServiceAsync<List<SettingsVO>>("Settings/List");
+            Assert.Contains(settings, s => s.Key == "WS_TIMEOUT");
+        }
+
+        [Fact]
+        public async Task RefreshesTheTokenOfTheSession()
+        {
+            MobileProxy.Init(TestServer.Url, "admintool");
+            MobileProxy.SetCredentials("admin", Hash("admin"), resetProxy: true);
+            await MobileProxy.Create();
+
+            Assert.True(await MobileProxy.IsServerReachableAsync());
+            Assert.True(await MobileProxy.RefreshTokenAsync());
+            Assert.True(MobileProxy.HasValidToken);
         }
 
         [Fact]
