@@ -18,6 +18,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
     public partial class TopGridBottomDetailMasterControl : ModificationSupportUserControl
     {
         private ControlDetailMode detailMode = ControlDetailMode.Detail;
+        private bool loaded;
         private readonly Timer searchTimer = new Timer();
 
         public TopGridBottomDetailMasterControl()
@@ -153,6 +154,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
             base.OnLoad(e);
             if (!IDEUtils.IsDesignMode)
             {
+                loaded = true;
                 InitializeForm();
             }
         }
@@ -172,6 +174,11 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
         #region Event handlers
         private void bindingSource_CurrentChanged(object sender, EventArgs e)
         {
+            // Changes while the designer code is still building the control are not shown.
+            if (!loaded)
+            {
+                return;
+            }
             populateForm();
             toggleControls();
         }
