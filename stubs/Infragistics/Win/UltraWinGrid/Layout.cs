@@ -291,17 +291,23 @@ namespace Infragistics.Win.UltraWinGrid
         public int SpanY { get; set; }
     }
 
+    /// <summary>What every header has: its caption and its position among the headers.</summary>
+    public abstract class HeaderBase
+    {
+        public abstract string Caption { get; set; }
+        public virtual int VisiblePosition { get; set; } = -1;
+    }
+
     /// <summary>The header of a column.</summary>
     [TypeConverter(typeof(ExpandableObjectConverter))]
-    public class ColumnHeader
+    public class ColumnHeader : HeaderBase
     {
         private string caption;
 
         internal ColumnHeader(UltraGridColumn column) { Column = column; }
 
         public UltraGridColumn Column { get; }
-        public string Caption { get => caption ?? Column.Key; set { caption = value; Column.Changed(); } }
-        public int VisiblePosition { get; set; } = -1;
+        public override string Caption { get => caption ?? Column.Key; set { caption = value; Column.Changed(); } }
         public bool Enabled { get; set; } = true;
         public bool Fixed { get; set; }
         public AppearanceBase Appearance { get; set; } = new Appearance();
