@@ -52,24 +52,28 @@ namespace Infragistics.Win.UltraWinGrid
         public TipStyle TipStyleScroll { get; set; }
     }
 
-    [TypeConverter(typeof(ExpandableObjectConverter))]
-    public class GroupByBox
+    /// <summary>What the group-by box and the add-new box have in common.</summary>
+    public abstract class SpecialBoxBase
     {
         public AppearanceBase Appearance { get; set; } = new Appearance();
-        public AppearanceBase BandLabelAppearance { get; set; } = new Appearance();
-        public AppearanceBase PromptAppearance { get; set; } = new Appearance();
         public UIElementBorderStyle BorderStyle { get; set; }
         public bool Hidden { get; set; }
         public string Prompt { get; set; }
     }
 
     [TypeConverter(typeof(ExpandableObjectConverter))]
-    public class AddNewBox
+    public class GroupByBox : SpecialBoxBase
     {
-        public AppearanceBase Appearance { get; set; } = new Appearance();
+        public AppearanceBase BandLabelAppearance { get; set; } = new Appearance();
+        public AppearanceBase PromptAppearance { get; set; } = new Appearance();
+    }
+
+    [TypeConverter(typeof(ExpandableObjectConverter))]
+    public class AddNewBox : SpecialBoxBase
+    {
+        public AddNewBox() { Hidden = true; }
+
         public AddNewBoxStyle Style { get; set; }
-        public bool Hidden { get; set; } = true;
-        public string Prompt { get; set; }
     }
 
     public class ColScrollRegion
