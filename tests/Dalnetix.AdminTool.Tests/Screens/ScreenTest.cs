@@ -1,0 +1,127 @@
+using System;
+using System.Threading;
+using System.Windows.Forms;
+using Dalnetix.AdminTool.Tests.Server;
+using Welvolor.Dalnetix.AdminTool.BLProxy.Core.ProxyManager;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.Core;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers;
+using Welvolor.Dalnetix.AdminTool.VO;
+
+namespace Dalnetix.AdminTool.Tests.Screens
+{
+    /// <summary>
+    /// What a screen test needs: the server stand-in, the admin signed in the way the login window
+    /// does (ATProxyManager.DoLogin), ATContext.Current holding that user and an MDI main form, and
+    /// one UI thread on which every screen is created and used.
+    /// </summary>
+    public static class ScreenTest
+    {
+        private static readonly Lazy<TestContext> context = new Lazy<TestContext>(SignIn);
+        private static readonly Thread uiThread;
+        private static readonly BlockingQueue Work = new BlockingQueue();
+
+        static ScreenTest()
+        {
+            // Windows Forms keeps a control on the thread that made it, so all screens share one
+            // STA thread with a message loop.
+            uiThread = new Thread(() => Work.Run()) { IsBackground = true };
+            uiThread.SetApartmentState(ApartmentState.STA);
+            uiThread.Start();
+        }
+
+        public static IATContext Context => context.Value;
+
+        /// <summary>Runs the body on the UI thread, signed in, and rethrows what it throws.</summary>
+        public static void Run(Action<IATContext> body)
+        {
+            var ctx = Context;
+            Exception failure = null;
+            using (var done = new ManualResetEventSlim())
+            {
+                Work.Add(() =>
+                {
+                    try { body(ctx); }
+                    catch (Exception e) { failure = e; }
+                    finally { done.Set(); }
+                });
+                done.Wait();
+            }
+            if (failure != null)
+            {
+                throw new Exception(failure.Message, failure);
+            }
+        }
+
+        /// <summary>Shows the form as a child of the main form and lets it load.</summary>
+        public static T Show<T>(T form) where T : Form
+        {
+            form.MdiParent = Context.MainForm;
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static TestContext SignIn()
+        {
+            Assert(TestServer.Url != null);
+            ATProxyManager.ProxyInterceptor = new RemotingProxyInterceptor();
+            var ctx = new TestContext();
+            Work.Invoke(() =>
+            {
+                ctx.MainForm = new Form { IsMdiContainer = true, Text = "Main", Width = 1200, Height = 800 };
+                ctx.MainForm.Show();
+            });
+            ATProxyManager.GetUser = () => ATProxyManager.DoLogin(new UserVO { Login = "admin", Password = "admin" }).Result;
+            ATProxyManager.SetCurrentUser = u => ctx.CurrentUser = u;
+            ATProxyManager.SetStyle = s => ctx.Style = s;
+            ATContext.Current = ctx;
+            ATProxyManager.Login();
+            return ctx;
+        }
+
+        private static void Assert(bool condition)
+        {
+            if (!condition) throw new InvalidOperationException("The server stand-in did not start");
+        }
+
+        private class TestContext : IATContext
+        {
+            public string FacadeUrl => TestServer.Url;
+            public UserVO CurrentUser { get; set; }
+            public string EnvironmentName { get; set; }
+            public string Country { get; set; }
+            public string Company => "Test";
+            public string Style { get; set; }
+            public Form MainForm { get; set; }
+        }
+
+        /// <summary>The UI thread's work: runs queued actions and pumps messages in between.</summary>
+        private class BlockingQueue
+        {
+            private readonly System.Collections.Concurrent.BlockingCollection<Action> items = new System.Collections.Concurrent.BlockingCollection<Action>();
+
+            public void Add(Action action) => items.Add(action);
+
+            public void Invoke(Action action)
+            {
+                using (var done = new ManualResetEventSlim())
+                {
+                    items.Add(() => { try { action(); } finally { done.Set(); } });
+                    done.Wait();
+                }
+            }
+
+            public void Run()
+            {
+                while (true)
+                {
+                    if (items.TryTake(out var action, 20))
+                    {
+                        action();
+                    }
+                    Application.DoEvents();
+                }
+            }
+        }
+    }
+}
