@@ -71,7 +71,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Personalizati
                 var newPassword = tbxNewPassword.Text;
                 FormNotificationManager.SetMessage(SR.Saving_form_data_text);
 
-                ProxyManager.ATProxyManager.GetFacade<IAccountController>()
+                BLProxy.Core.ProxyManager.ATProxyManager.GetFacade<IAccountController>()
                     .ChangePassword(new ChangePasswordQuery { OldPassword = oldPassword, NewPassword = newPassword });
 
                 FormNotificationManager.SetMessage(SR.Saving_form_data_successfull_text);
