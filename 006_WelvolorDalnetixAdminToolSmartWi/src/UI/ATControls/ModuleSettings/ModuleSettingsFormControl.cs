@@ -157,7 +157,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ModuleSetting
             // tableLayoutPanelMain
             // 
             this.tableLayoutPanelMain.ColumnCount = 1;
-            this.tableLayoutPanelMain.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
+            this.tableLayoutPanelMain.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(SizeType.Percent, 100F));
             this.tableLayoutPanelMain.Controls.Add(this.moduleSettingsControl, 0, 1);
             this.tableLayoutPanelMain.Controls.Add(this.pnlUpper, 0, 0);
             this.tableLayoutPanelMain.Dock = DockStyle.Fill;

@@ -49,7 +49,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ModuleSetting
             base.toggleControls();            
             // Runs after the base so the editor stays read-only in View mode whatever the base
             // enabled.
-            this.xmlEditModuleSettingDetailControl.Enabled = this.DetailMode != FormMode.View;
+            this.xmlEditModuleSettingDetailControl.Enabled = this.DetailMode != ControlDetailMode.Detail;
         }
     }
 }
