@@ -4,5 +4,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Warehouse
 {
     public class WarehouseTemplateVO : AtVO
     {
+        public string Name { get; set; }
     }
 }

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using VO=Welvolor.Dalnetix.AdminTool.VO;
 using CO=Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.BL;
 using Infragistics.Win.UltraWinGrid;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
 using Welvolor.Dalnetix.AdminTool.VO.SalesData;

@@ -60,7 +60,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Warehouse
             {
                 return;
             }
-            this.bindingSource.DataSource = ProxyManager.ATProxyManager.GetFacade<IWarehouseWS>().ListTransactionsBetweenDates(new ()
+            this.bindingSource.DataSource = ATProxyManager.GetFacade<IWarehouseWS>().ListTransactionsBetweenDates(new ()
             {
                 Guid = (Guid)cmbUsers.Value,
                 FromDate = (DateTime)dateTimeFromPicker.Value,

@@ -51,7 +51,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Warehouse
             // Unbound column filled by Active_CheckChange. The column does not exist until this
             // line runs.
             grdMain.DisplayLayout.Bands[0].Columns.Add("Active Users");
-            grdMain.DisplayLayout.Bands[0].Columns["Active Users"].Style = ColumnStyle.CheckBox;
+            grdMain.DisplayLayout.Bands[0].Columns["Active Users"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.CheckBox;
             grdMain.DisplayLayout.Bands[0].Columns["Active Users"].CellClickAction = CellClickAction.EditAndSelectText;
             // Users is loaded once here and never in rebindLists. Owner lookups and the detail
             // lists use this snapshot.
@@ -90,7 +90,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Warehouse
         protected override void toggleControls()
         {
             base.toggleControls();
-            detailControl.Enabled = DetailMode != FormMode.Browsing;
+            detailControl.Enabled = DetailMode != ControlDetailMode.Detail;
         }
         protected void Active_CheckChange(Object sender = null, EventArgs e = null)
         {
