@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.Common.Logging;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Utils;
 
 using Infragistics.Win.Misc;
@@ -13,11 +12,9 @@ using welvolor.Common.Utils;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.RPE.Providers;
 using System;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.Common;
 using System.IO;
 using System.Linq;
 using Dalnetix.Core;
-using Infragistics.Shared;
 using Infragistics.Win.UltraWinToolTip;
 
 namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Tools

@@ -1,0 +1,41 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Welvolor.Dalnetix.AdminTool.RPE.Providers;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.Core;
+
+namespace Dalnetix.AdminTool.Tests.Screens.G8
+{
+    /// <summary>Finds a screen's controls by their designer names, as a user finds them on screen.</summary>
+    internal static class G8Ui
+    {
+        /// <summary>
+        /// ScreenTest.Run with the user identity the program's start hands to UserIdentity
+        /// (screens ask it whether the user is a super admin).
+        /// </summary>
+        public static void Run(Action<IATContext> body)
+        {
+            UserIdentity.Initialize(new RpeUserIdentityProvider());
+            ScreenTest.Run(body);
+        }
+
+        public static T Find<T>(Control root, string name) where T : Control
+        {
+            return root.Controls.Find(name, true).OfType<T>().First();
+        }
+
+        public static void Click(Control root, string name)
+        {
+            var button = root.Controls.Find(name, true).First();
+            if (button is IButtonControl b)
+            {
+                b.PerformClick();
+            }
+            else
+            {
+                button.GetType().GetMethod("PerformClick")?.Invoke(button, null);
+            }
+            Application.DoEvents();
+        }
+    }
+}
