@@ -58,8 +58,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.HPManager
 
             // Both tabs stay disabled while no record is in detail mode, so neither can be edited
             // without a selection.
-            detailControl.Enabled = DetailMode != eDetailMode.DM_NONE;
-            receiversControl.Enabled = DetailMode != eDetailMode.DM_NONE;
+            detailControl.Enabled = DetailMode != ControlDetailMode.Detail;
+            receiversControl.Enabled = DetailMode != ControlDetailMode.Detail;
             gridFilterPanel.FilterDateVisible = true;
         }
 
@@ -109,7 +109,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.HPManager
         {
             base.New();
 
-            ((ATVO.HPManager.HPLayoutVO) SelectedObject).Submitter = RPE.Providers.UserIdentity.GetUserName();
+            ((ATVO.HPManager.HPLayoutVO) SelectedObject).Submitter = RPE::Providers.UserIdentity.GetUserName();
         }
 
         protected override void Dispose( bool disposing )

@@ -69,8 +69,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.HPManager
             base.toggleControls();
             // Detail and recipient editors stay read-only in Default mode and are editable only
             // while a record is being created or changed.
-            detailControl.Enabled = DetailMode != DetailModes.Default;
-            receiversControl.Enabled = DetailMode != DetailModes.Default;
+            detailControl.Enabled = DetailMode != ControlDetailMode.Detail;
+            receiversControl.Enabled = DetailMode != ControlDetailMode.Detail;
         }
 
         protected override BEVO LoadDetail(BEVO vo)

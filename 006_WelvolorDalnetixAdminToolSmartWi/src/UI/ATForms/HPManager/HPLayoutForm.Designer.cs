@@ -1,0 +1,58 @@
+namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.HPManager
+{
+    partial class HPLayoutForm
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.hPLayoutControl1 = new Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.HPManager.HPLayoutControl();
+            this.SuspendLayout();
+            // 
+            // hPLayoutControl1
+            // 
+            this.hPLayoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.hPLayoutControl1.Location = new System.Drawing.Point(0, 0);
+            this.hPLayoutControl1.Name = "hPLayoutControl1";
+            this.hPLayoutControl1.Size = new System.Drawing.Size(1094, 900);
+            this.hPLayoutControl1.TabIndex = 0;
+            // 
+            // HPLayoutForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1094, 900);
+            this.Controls.Add(this.hPLayoutControl1);
+            this.Name = "HPLayoutForm";
+            this.Text = "Homepage layouts";
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private ATControls.HPManager.HPLayoutControl hPLayoutControl1;
+    }
+}
