@@ -13,11 +13,9 @@ using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.BLProxy.Contract;
 using Welvolor.Dalnetix.AdminTool.BLProxy.Core;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Utils;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Modal;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.LocalizedResources;
 using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.VO.Budget;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
@@ -59,8 +57,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Budget
 
             // The "All" entries below are inserted into these same lists. InsertMissingAssignments
             // reads budgets and budgetPeriods later and skips Guid.Empty ids for that reason.
-            budgetPeriods = ProxyManager.ATProxyManager.GetFacade<IBudgetWS>().ListBudgetPeriods(true);
-            budgets = ProxyManager.ATProxyManager.GetFacade<IBudgetWS>().ListBudgets(true);
+            budgetPeriods = BLProxy.Core.ProxyManager.ATProxyManager.GetFacade<IBudgetWS>().ListBudgetPeriods(true);
+            budgets = BLProxy.Core.ProxyManager.ATProxyManager.GetFacade<IBudgetWS>().ListBudgets(true);
             users = ATCommonFacade.GetUsers();
             orgUnits = ATCommonFacade.ListOrgUnits(false, ATOrgUnitVO.OUType.AllOrgUnits);
             userTypes = CoreDataFacade.ListTypes(TypeGroupVO.TypeGroup.User, true);
@@ -117,7 +115,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Budget
                 return;
             }
 
-            List<BudgetAssignmentVO> list = ProxyManager.ATProxyManager.GetFacade<IBudgetWS>().ListBudgetAssignments(new ListBudgetAssignmentsQuery() {
+            List<BudgetAssignmentVO> list = BLProxy.Core.ProxyManager.ATProxyManager.GetFacade<IBudgetWS>().ListBudgetAssignments(new ListBudgetAssignmentsQuery() {
                 BudgetId = (Guid)cmbBudgets.Value,
                 BudgetPeriodId = (Guid)cmbBudgetPeriods.Value,
                 UserId = (Guid)cmbUsers.Value,

@@ -1,5 +1,4 @@
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers.ColorHelper;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers.UI;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Utils;

@@ -54,8 +54,8 @@ public class CarDetailControl : ATControl
     /// </summary>
     private void InitializeForm()
     {
-        txtName.Appearance.BackColor = ColorHelper.ATColors.Mandatory;
-        txtPlate.Appearance.BackColor = ColorHelper.ATColors.Mandatory;
+        txtName.Appearance.BackColor = Managers.ColorHelper.ATColors.Mandatory;
+        txtPlate.Appearance.BackColor = Managers.ColorHelper.ATColors.Mandatory;
     }
 
     public void ReBindLists()

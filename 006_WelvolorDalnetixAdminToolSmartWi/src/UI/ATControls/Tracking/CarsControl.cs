@@ -172,14 +172,14 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Tracking
         {
             base.toggleControls();
             // The detail panel is editable in every mode except Display.
-            this.carDetailControl.Enabled = this.DetailMode != DetailMode.Display;
+            this.carDetailControl.Enabled = this.DetailMode != ControlDetailMode.Detail;
             this.carDetailControl.toggleControls();
         }
 
         private void grdMain_InitializeRow(object sender, InitializeRowEventArgs e)
         {
             CarVO vo = (CarVO)e.Row.ListObject;
-            if (vo.Deactivated) e.Row.Appearance.BackColor = ColorHelper.ATColors.Disabled;
+            if (vo.Deactivated) e.Row.Appearance.BackColor = Managers.ColorHelper.ATColors.Disabled;
             // Drivers is a computed display column, filled in here for each row as it is
             // initialised.
             e.Row.Cells["Drivers"].SetValue(this.getDriverStrings(vo.DriverList), false);
@@ -212,7 +212,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Tracking
                             }
                             // The car is already managed in a request, so the new order goes into
                             // that request's modified object rather than into a fresh update.
-                            this.CurrentRequest = base.LoadRequest((Guid)roeiCar.ManagedRequestId);
+                            this.CurrentRequest = base.LoadRequest((int)roeiCar.ManagedRequestId);
                             DriverVO drOld = ((CarVO)this.CurrentRequest.ModifiedObject).DriverList.Find(delegate(DriverVO vo) { return vo.Id == dr.Id; });
                             if (drOld == null) continue;
                             drOld.Sorder = dr.Sorder;

@@ -6,15 +6,9 @@ using System.Windows.Forms;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.Cache;
 using Welvolor.Dalnetix.AdminTool.RPE;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.AppContent;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.Files;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers.Notification;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.SmartClient.Controls;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.Common.ListBoxHelper;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.Common.TreeViewHelper;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.Common.ViewPresBasics.UserInteraction;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Utils;
 using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
@@ -100,9 +94,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Tracking
             trPeriods = TrackingFacade.ListPeriods(true, DateTime.Today.AddMonths(-18), DateTime.Today.AddMonths(1));
             this.bindingSourcePeriods.DataSource = trPeriods;
 
-            cars = CacheManager.Instance.GetList<CarVO>(onlyVisible: false);
+            cars = CacheManager.Instance.GetList<CarVO>();
             this.bindingSourceCars.DataSource = cars;
-            users = CacheManager.Instance.GetList<User2VO>(onlyVisible: false);
+            users = CacheManager.Instance.GetList<User2VO>();
             bindingSourceDrivers.DataSource = users;
 
             statuses = ExpenseDiaryFacade.ListStatuses();
@@ -341,7 +335,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Tracking
                     ((TrackingDiaryVO)request.ModifiedObject).Reopen.Status = newStatus.Key;
 
 
-                SaveRequest(request, commitAll: true);
+                SaveRequest(request, true);
             }
 
             // Reloads the diaries from the facade so the grid shows the saved state.

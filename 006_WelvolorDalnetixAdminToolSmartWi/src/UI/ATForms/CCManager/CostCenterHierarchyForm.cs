@@ -373,9 +373,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.CCManager
             // tableLayoutPanelUpper
             // 
             this.tableLayoutPanelUpper.ColumnCount = 3;
-            this.tableLayoutPanelUpper.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 42.05496F));
-            this.tableLayoutPanelUpper.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 37.75388F));
-            this.tableLayoutPanelUpper.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 20F));
+            this.tableLayoutPanelUpper.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(SizeType.Percent, 42.05496F));
+            this.tableLayoutPanelUpper.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(SizeType.Percent, 37.75388F));
+            this.tableLayoutPanelUpper.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(SizeType.Percent, 20F));
             this.tableLayoutPanelUpper.Controls.Add(this.tvHierarchies, 1, 1);
             this.tableLayoutPanelUpper.Controls.Add(this.lblHierarchy, 1, 0);
             this.tableLayoutPanelUpper.Controls.Add(this.lblUnassignedCCS, 0, 0);
