@@ -90,7 +90,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.CoreData
         {
             base.toggleControls();
             // The detail editor accepts input in every mode except view.
-            this.detailControl.Enabled = this.DetailMode != EditMode.eView;
+            this.detailControl.Enabled = this.DetailMode != ControlDetailMode.Detail;
         }
 
         protected override void Save()

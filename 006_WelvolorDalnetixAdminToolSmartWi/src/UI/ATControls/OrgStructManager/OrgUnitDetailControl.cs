@@ -34,7 +34,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.OrgStructMana
                 return;
             }
 
-            tbxName.Appearance.BackColor = ColorHelper.ATColors.Mandatory;
+            tbxName.Appearance.BackColor = Managers.ColorHelper.ATColors.Mandatory;
         }
 
         /// <summary>

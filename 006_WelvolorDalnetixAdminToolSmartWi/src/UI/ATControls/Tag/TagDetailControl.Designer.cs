@@ -1286,7 +1286,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Tag
                     var record = new Welvolor.Dalnetix.AdminTool.VO.Tag.AddressTagVO();
                     record.TagId = currentTag.Id;
                     record.TagName = currentTag.Name;
-                    record.AddressId = institution.AddressId;
+                    record.AddressId = institution.AddressId.Value;
                     record.ChangeUser = Welvolor.Dalnetix.AdminTool.SmartWinClient.Core.ATContext.Current.CurrentUser.Login;
                     institutionBindingSource.Add(record);
                     institutionVOBindingSource.Add(Institutions.First(x => x.AddressId == record.AddressId));

@@ -80,8 +80,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Tag
             base.toggleControls();
 
             // Both detail tabs are editable only outside View mode.
-            this.detailControl.Enabled = (this.DetailMode != DetailModeEnum.View);
-            this.detailInfoControl.Enabled = (this.DetailMode != DetailModeEnum.View);
+            this.detailControl.Enabled = (this.DetailMode != ControlDetailMode.Detail);
+            this.detailInfoControl.Enabled = (this.DetailMode != ControlDetailMode.Detail);
         }
 
         /// <summary>

@@ -130,7 +130,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.CoreData
             if (b.Columns.Exists("Profile1Name")) b.Columns["Profile1Name"].Hidden = true;
             if (b.Columns.Exists("Profile2Name")) b.Columns["Profile2Name"].Hidden = true;
             if (b.Columns.Exists("Profile3Name")) b.Columns["Profile3Name"].Hidden = true;
-            UltraGridRowsCollection rows = grdMain.DisplayLayout.Rows;
+            RowsCollection rows = grdMain.DisplayLayout.Rows;
             if (rows.Count > 0)
             {
                 // Profile captions come from the first row only, so every row in a result set is
