@@ -4,5 +4,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO.MobileReport
 {
     public class MRCustomerVO : AtVO
     {
+        public string Name { get; set; }
     }
 }

@@ -4,5 +4,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO.MobileReport
 {
     public class MRTypeVO : AtVO
     {
+        public string Name { get; set; }
     }
 }

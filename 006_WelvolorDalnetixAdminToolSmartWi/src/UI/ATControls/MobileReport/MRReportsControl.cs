@@ -39,7 +39,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.MobileReport
             base.toggleControls();
             // The detail panel is editable in every mode except FormView, which makes plain
             // viewing read-only.
-            detailControl.Enabled = DetailMode != DetailModeEnum.FormView;
+            detailControl.Enabled = DetailMode != ControlDetailMode.Detail;
         }
 
         protected override void Save()

@@ -40,7 +40,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.MobileReport
             base.toggleControls();
             // The detail panel is editable only outside View mode, so fields stay locked until the
             // user starts an edit.
-            detailControl.Enabled = DetailMode != BEVOModes.View;
+            detailControl.Enabled = DetailMode != ControlDetailMode.Detail;
         }
 
         protected override void Save()

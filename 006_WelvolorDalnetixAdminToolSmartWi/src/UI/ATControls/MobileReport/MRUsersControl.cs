@@ -42,7 +42,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.MobileReport
         protected override void toggleControls()
         {
             base.toggleControls();
-            detailControl.Enabled = DetailMode != FormMode.Search;
+            detailControl.Enabled = DetailMode != ControlDetailMode.Detail;
         }
 
         /// <summary>
