@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Utils;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.Common;
 
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 
@@ -85,7 +84,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ExpenseDiary 
     protected override void toggleControls() {
       base.toggleControls();
 
-      if (this.DetailMode == ControlDetailMode.View) {
+      if (this.DetailMode == ControlDetailMode.Detail) {
         this.btnSave.Enabled = false;
 
         this.detailControl.SelectOrgUnitsEnabled = false;

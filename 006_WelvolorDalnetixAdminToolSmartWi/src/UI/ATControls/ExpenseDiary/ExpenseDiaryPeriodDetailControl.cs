@@ -1,5 +1,4 @@
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Dto;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -26,11 +25,11 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ExpenseDiary
             }
 
             //set field background colors
-            txtTitle.Appearance.BackColor = ColorHelper.ATColors.Mandatory;
-            dateTimePickerFrom.Appearance.BackColor = ColorHelper.ATColors.Mandatory;
-            dateTimePickerTo.Appearance.BackColor = ColorHelper.ATColors.Mandatory;
-            dateTimePickerClose.Appearance.BackColor = ColorHelper.ATColors.Mandatory;
-            dateTimePickerWarning.Appearance.BackColor = ColorHelper.ATColors.Mandatory;
+            txtTitle.Appearance.BackColor = Managers.ColorHelper.ATColors.Mandatory;
+            dateTimePickerFrom.Appearance.BackColor = Managers.ColorHelper.ATColors.Mandatory;
+            dateTimePickerTo.Appearance.BackColor = Managers.ColorHelper.ATColors.Mandatory;
+            dateTimePickerClose.Appearance.BackColor = Managers.ColorHelper.ATColors.Mandatory;
+            dateTimePickerWarning.Appearance.BackColor = Managers.ColorHelper.ATColors.Mandatory;
         }
 
         #endregion

@@ -90,7 +90,7 @@ public partial class ExpenseDiaryPeriodsControl : TopGridBottomDetailControlRPE
   protected override void toggleControls()
   {
     base.toggleControls();
-    detailControl.Enabled = DetailMode != CrudOperation.NON;
+    detailControl.Enabled = DetailMode != ControlDetailMode.Detail;
   }
   #endregion
 }

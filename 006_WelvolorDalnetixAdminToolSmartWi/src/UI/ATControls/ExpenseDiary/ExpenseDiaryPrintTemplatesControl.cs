@@ -95,7 +95,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ExpenseDiary
             base.toggleControls();
 
             // The editor accepts input in every mode except View.
-            detailControl.Enabled = this.DetailMode != DetailModeEnum.View;
+            detailControl.Enabled = this.DetailMode != ControlDetailMode.Detail;
         }
 
         protected override BEVO extractData(bool pOverrideValidation)

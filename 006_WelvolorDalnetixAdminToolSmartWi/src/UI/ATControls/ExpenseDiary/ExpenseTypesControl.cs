@@ -225,7 +225,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ExpenseDiary
             base.toggleControls();
 
             // Detail fields can be edited only outside View mode.
-            detailControl.Enabled = DetailMode != DetailModes.View;
+            detailControl.Enabled = DetailMode != ControlDetailMode.Detail;
         }
 
         /// <summary>

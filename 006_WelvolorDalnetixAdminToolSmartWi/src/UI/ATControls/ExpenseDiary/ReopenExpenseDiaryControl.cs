@@ -6,12 +6,9 @@ using System.Linq;
 using System.Windows.Forms;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.RPE;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.Forms.Common;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.Interfaces.ATViews.ExpenseDiary;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers.Notification;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.DataSources;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Modal;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Utils;
@@ -240,7 +237,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ExpenseDiary
                 // pending changes are kept.
                 if (editInfoNew.ManagedInRequest)
                 {
-                    request = LoadRequest((System.Guid)editInfoNew.ManagedRequestId);
+                    request = LoadRequest((int)editInfoNew.ManagedRequestId);
                 }
                 else
                 {
@@ -297,7 +294,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ExpenseDiary
                 Welvolor.Dalnetix.AdminTool.RPE.Request request;
                 if (editInfo.ManagedInRequest)
                 {
-                    request = RequestFacade.LoadRequest((System.Guid)editInfo.ManagedRequestId);
+                    request = RequestFacade.LoadRequest((int)editInfo.ManagedRequestId);
                 }
                 else
                 {
@@ -328,7 +325,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ExpenseDiary
                     editInfo = GetObjectEditInfo(nextDiary);
                     if (editInfo.ManagedInRequest)
                     {
-                        request = RequestFacade.LoadRequest((System.Guid)editInfo.ManagedRequestId);
+                        request = RequestFacade.LoadRequest((int)editInfo.ManagedRequestId);
                         nextDiaryClone = (ExpenseDiaryVO)request.ModifiedObject;
                     }
                     else
@@ -435,7 +432,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ExpenseDiary
             Welvolor.Dalnetix.AdminTool.RPE.Request request;
             if (editInfo.ManagedInRequest)
             {
-                request = RequestFacade.LoadRequest((System.Guid)editInfo.ManagedRequestId);
+                request = RequestFacade.LoadRequest((int)editInfo.ManagedRequestId);
             }
             else
             {
@@ -477,7 +474,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ExpenseDiary
                     // Detail
                     if (editInfo.ManagedInRequest)
                     {
-                        request = RequestFacade.LoadRequest((System.Guid)editInfo.ManagedRequestId);
+                        request = RequestFacade.LoadRequest((int)editInfo.ManagedRequestId);
                     }
                     else
                     {
