@@ -43,6 +43,9 @@ namespace Infragistics.Win.UltraWinGrid
             Grid.OnRowsChanged();
         }
 
+        /// <summary>Moves a row to another position among its siblings; the flag is taken as given (the row stays the one it was).</summary>
+        public void Move(UltraGridRow row, int newIndex, bool updateListObjectPosition) => Move(row, newIndex);
+
         public void Refresh(RefreshRow action)
         {
             if (action == RefreshRow.ReloadData) Sync();

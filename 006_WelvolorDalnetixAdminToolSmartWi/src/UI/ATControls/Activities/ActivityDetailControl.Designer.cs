@@ -1787,5 +1787,60 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Activities
         }
 
         #endregion
+
+        private Infragistics.Win.UltraWinGrid.UltraCombo cmbRoles;
+        private System.Windows.Forms.BindingSource bindingSourceRoles;
+        private Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.NullableDateTimeEditor dateTimePickerFrom;
+        private Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.NullableDateTimeEditor dateTimePickerTo;
+        private Infragistics.Win.UltraWinGrid.UltraCombo cmbLanguage;
+        private System.Windows.Forms.BindingSource bindingSourceActivityDetail;
+        private System.Windows.Forms.BindingSource bindingSourceCultures;
+        private Infragistics.Win.Misc.UltraGroupBox gbDetail;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanelMain;
+        private System.Windows.Forms.Panel panelUpper;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor checkBoxAllowMultiday;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor checkBoxIsSystemActivity;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor checkBoxAllowVirtualCall;
+        private Infragistics.Win.Misc.UltraButton btnClear;
+        private Infragistics.Win.Misc.UltraButton btnChoose;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor checkBoxCanHaveCLM;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor cbxShowPercentageDuration;
+        private Infragistics.Win.Misc.UltraLabel lblPercentages;
+        private Infragistics.Win.Misc.UltraLabel lblDefaultPercentage;
+        private Infragistics.Win.UltraWinGrid.UltraCombo ultraCombo1;
+        private System.Windows.Forms.BindingSource bindingSourcePercentages;
+        private Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.AddDelClrSmallPanel addDelClrSmallPanelPercentages;
+        private Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.ATGrid grdPercentages;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor checkBoxUseStateMachine;
+        private Infragistics.Win.Misc.UltraButton btnOpenLarge;
+        private Infragistics.Win.Misc.UltraButton btnOpenSmall;
+        private Infragistics.Win.Misc.UltraLabel lblName;
+        private Infragistics.Win.UltraWinEditors.UltraPictureBox picIconLarge;
+        private Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.ATTextBox txtName;
+        private System.Windows.Forms.BindingSource bindingSourceActivity;
+        private Infragistics.Win.UltraWinEditors.UltraPictureBox picIconSmall;
+        private Infragistics.Win.Misc.UltraLabel lblKey;
+        private Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.ATTextBox txtShortcut;
+        private Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.ATTextBox txtKey;
+        private Infragistics.Win.Misc.UltraLabel lblShortcut;
+        private Infragistics.Win.Misc.UltraLabel lblLargeIcon;
+        private Infragistics.Win.Misc.UltraLabel lblSmallIcon;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor checkBoxCanHaveCR;
+        private Infragistics.Win.Misc.UltraLabel lblGroupKey;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor checkBoxAllowMultipleCR;
+        private Infragistics.Win.UltraWinGrid.UltraCombo cmbGroupKeys;
+        private System.Windows.Forms.BindingSource bindingSourceGroupKeys;
+        private Infragistics.Win.Misc.UltraGroupBox gbAssignments;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanelRoles;
+        private Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.AddDelClrPanel buttonsPanelRoles;
+        private System.Windows.Forms.BindingSource bindingSourceRoleAssignments;
+        private Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.ATGrid grdRoleAssignments;
+        private System.Windows.Forms.OpenFileDialog iconOpenDialog;
+        private System.Windows.Forms.BindingSource bindingSourceTranslationAssignments;
+        private Infragistics.Win.Misc.UltraLabel lblUPVallues;
+        private Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.ATGrid grdUPValues;
+        private System.Windows.Forms.BindingSource bindingSourceUPValues;
+        private Infragistics.Win.UltraWinGrid.UltraCombo cmbProfile;
+        private System.Windows.Forms.BindingSource bindingSourceUPItems;
     }
 }

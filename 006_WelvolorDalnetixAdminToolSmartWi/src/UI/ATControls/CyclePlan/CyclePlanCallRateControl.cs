@@ -61,7 +61,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.CyclePlan
             base.toggleControls();
             // The panel stays disabled in view mode so it can only be edited after switching to an
             // edit mode.
-            detailControl.Enabled = DetailMode != DetailModes.View;
+            detailControl.Enabled = DetailMode != ControlDetailMode.Detail;
         }
 
         protected override void Dispose(bool disposing)

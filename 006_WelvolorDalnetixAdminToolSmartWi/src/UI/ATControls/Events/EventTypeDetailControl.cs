@@ -1,6 +1,7 @@
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UserProfiles;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Utils;
 using Welvolor.Dalnetix.AdminTool.VO;
@@ -28,8 +29,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Events
         private void InitializeForm()
         {
             if (IDEUtils.IsDesignMode) return;
-            txtName.Appearance.BackColor = ColorHelper.ATColors.Mandatory;
-            txtKey.Appearance.BackColor = ColorHelper.ATColors.Mandatory;
+            txtName.Appearance.BackColor = Managers.ColorHelper.ATColors.Mandatory;
+            txtKey.Appearance.BackColor = Managers.ColorHelper.ATColors.Mandatory;
             // Looked up once per control; extractData stamps it on every returned event type.
             eventTypeGroupId = CoreDataFacade.GetTypeGroupId(TypeGroupVO.TypeGroup.EventType);
         }

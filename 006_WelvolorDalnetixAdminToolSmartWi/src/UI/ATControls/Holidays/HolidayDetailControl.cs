@@ -33,8 +33,8 @@ public class HolidayDetailControl : ATControl
     // and date as required.
     if (IDEUtils.IsDesignMode)
       return;
-    ((TextEditorControlBase) this.txtName).Appearance.BackColor = ColorHelper.ATColors.Mandatory;
-    this.dateTimePickerFrom.Appearance.BackColor = ColorHelper.ATColors.Mandatory;
+    ((TextEditorControlBase) this.txtName).Appearance.BackColor = Managers.ColorHelper.ATColors.Mandatory;
+    this.dateTimePickerFrom.Appearance.BackColor = Managers.ColorHelper.ATColors.Mandatory;
   }
 
   /// <summary>

@@ -8,7 +8,6 @@ using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.VO.Periods;
 using Welvolor.Dalnetix.AdminTool.Cache;
 using Welvolor.Dalnetix.AdminTool.VO.OrgStructManager;
-using dalnetix.Common_WIN;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Welvolor.Dalnetix.AdminTool.RPE;
@@ -31,7 +30,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Periods
 
         protected override void InitializeForm()
         {
-            orgUnits = CacheManager.Instance.GetList<OrgUnitVO>(includePropertyChanges: false, predicate: null);
+            orgUnits = CacheManager.Instance.GetList<OrgUnitVO>(false, null);
         }
 
         protected override string ControlName
@@ -72,7 +71,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Periods
 		protected override void toggleControls()
 		{
 			// The detail panel accepts input only while a row is being viewed or edited.
-			detailControl.Enabled = DetailMode != DetailModes.None;
+			detailControl.Enabled = DetailMode != ControlDetailMode.Detail;
 			base.toggleControls();
 		}
 

@@ -63,8 +63,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Periods
             if (IDEUtils.IsDesignMode)
                 return;
 
-            txtName.Appearance.BackColor = ColorHelper.ATColors.Mandatory;
-            cmbPeriods.Appearance.BackColor = ColorHelper.ATColors.Mandatory;
+            txtName.Appearance.BackColor = Managers.ColorHelper.ATColors.Mandatory;
+            cmbPeriods.Appearance.BackColor = Managers.ColorHelper.ATColors.Mandatory;
         }
 
         #endregion Constructors

@@ -93,8 +93,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireC
         {
             toggleButtons(pDetailMode);
 
-            gbList.Enabled = pDetailMode != ControlDetailMode.VIEW;
-            gbListItem.Enabled = pDetailMode != ControlDetailMode.VIEW;
+            gbList.Enabled = pDetailMode != ControlDetailMode.Detail;
+            gbListItem.Enabled = pDetailMode != ControlDetailMode.Detail;
 
             // Stored after the toggles; toggleButtons receives the mode as a parameter, so the
             // order does not matter.
@@ -166,13 +166,13 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireC
        
         /// <summary>
         /// With an empty tree only Add list can be enabled, since the other buttons need a selected
-        /// node. In VIEW mode every button is disabled.
+        /// node. In Detail mode every button is disabled.
         /// </summary>
         private void toggleButtons(ControlDetailMode pDetailMode)
         {
             
 
-            this.btnAddList.Enabled = pDetailMode != ControlDetailMode.VIEW;
+            this.btnAddList.Enabled = pDetailMode != ControlDetailMode.Detail;
 
             if (treeViewLI.Nodes.Count == 0)
             {
@@ -183,9 +183,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireC
                 return;
             }
 
-            this.btnAddListItem.Enabled = pDetailMode != ControlDetailMode.VIEW;
-            btnDelete.Enabled = pDetailMode != ControlDetailMode.VIEW;
-            btnClear.Enabled = pDetailMode != ControlDetailMode.VIEW;
+            this.btnAddListItem.Enabled = pDetailMode != ControlDetailMode.Detail;
+            btnDelete.Enabled = pDetailMode != ControlDetailMode.Detail;
+            btnClear.Enabled = pDetailMode != ControlDetailMode.Detail;
         }
 
 

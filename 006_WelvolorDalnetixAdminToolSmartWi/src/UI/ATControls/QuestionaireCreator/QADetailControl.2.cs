@@ -142,7 +142,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireC
 
         private void btnAddAnswerTargetDynFields_Click(object sender, EventArgs e)
         {
-            ProfilePickerForm form = new ProfilePickerForm(currentAnswer.TargetDynFields, profiles, null, ProfilePickerForm.PickMode.SingleField);
+            ProfilePickerForm form = new ProfilePickerForm(currentAnswer.TargetDynFields, profiles, null, 1);
             if (form.ShowDialog() != DialogResult.OK) return;
 
             // The picker's selection replaces the whole list rather than adding to it.
@@ -177,7 +177,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireC
             }
 
             findFrm = new FindReplaceForm();
-            findFrm.ReplaceAllowed = (detailMode != ControlDetailMode.Readonly);
+            findFrm.ReplaceAllowed = (detailMode != ControlDetailMode.Detail);
             findFrm.ReplaceAllEnabled = true;
             findFrm.Find += new FindEventHandler(findFrm_Find);
             findFrm.Replace += new ReplaceEventHandler(findFrm_Replace);

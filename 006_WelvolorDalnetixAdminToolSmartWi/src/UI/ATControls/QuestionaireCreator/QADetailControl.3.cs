@@ -1,9 +1,5 @@
 using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.VO.QuestionaireCreator;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.Base;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireCreator.Rules;
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

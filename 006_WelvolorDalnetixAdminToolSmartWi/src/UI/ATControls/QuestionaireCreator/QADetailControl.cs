@@ -19,7 +19,207 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireC
 {
     public partial class QADetailControl : UserControl
     {
+        #region Fields
+
+        /// <summary>
+        /// Key and text of the tree's single root node, under which the questions hang.
+        /// </summary>
+        private const string QUESTIONAIRE = "Questionaire";
+
+        private System.ComponentModel.IContainer components;
+        private ControlDetailMode detailMode;
+        private int questionNumber;
+        private QuestionVO currentQuestion;
+        private AnswerVO currentAnswer;
+        private List<DFGroupVO> profiles = new List<DFGroupVO>();
+        /// <summary>
+        /// The node whose question or answer the editors show; save() writes the editors back
+        /// into it before another node is shown.
+        /// </summary>
+        private UltraTreeNode lastNode;
+        /// <summary>
+        /// Set while a question is being bound, so its type change keeps its profile fields.
+        /// </summary>
+        private bool loadingQuestion;
+        private FindReplaceForm findFrm;
+
+        #endregion
+
+        public QADetailControl()
+        {
+            InitializeComponent();
+            if (Utils.IDEUtils.IsDesignMode)
+            {
+                return;
+            }
+            ddlType.DataSource = QuestionaireCreatorFacade.ListTypes();
+            ddlSpecials.DataSource = QuestionaireCreatorFacade.ListSpecKeys();
+            bindingSourceBrands.DataSource = SalesDataFacade.ListBrands(true, true);
+            profiles = ProfilesEditorFacade.ListProfiles();
+            treeViewQA.Nodes.Add(new UltraTreeNode(QUESTIONAIRE, QUESTIONAIRE));
+            gbQuestion.Hide();
+            gbAnswer.Hide();
+        }
+
+        #region Public Members
+
+        /// <summary>
+        /// The number the last added question got; the next question gets the one after it.
+        /// </summary>
+        [System.ComponentModel.DefaultValue(0)]
+        public int QuestionNumber
+        {
+            get { return questionNumber; }
+            set { questionNumber = value; }
+        }
+
+        public UltraTree GetControltreeViewQA()
+        {
+            return treeViewQA;
+        }
+
+        /// <summary>
+        /// Shows the report's questions under the root node, each with its answers, numbered in
+        /// their order; the numbering goes on from the highest number.
+        /// </summary>
+        public void PopulateForm(QuestionaireVO pQuestionaire)
+        {
+            treeViewQA.Nodes.Clear();
+            lastNode = null;
+            currentQuestion = null;
+            currentAnswer = null;
+            UltraTreeNode root = new UltraTreeNode(QUESTIONAIRE, QUESTIONAIRE);
+            treeViewQA.Nodes.Add(root);
+            questionNumber = 0;
+            foreach (QuestionVO question in pQuestionaire.Questions ?? new List<QuestionVO>())
+            {
+                if (question.QuestionNumber <= 0)
+                {
+                    question.QuestionNumber = questionNumber + 1;
+                }
+                questionNumber = Math.Max(questionNumber, question.QuestionNumber);
+                UltraTreeNode questionNode = new UltraTreeNode(question.Id.ToString(), "(" + question.QuestionNumber + ") " + question.Name);
+                questionNode.Tag = question;
+                root.Nodes.Add(questionNode);
+                refreshNodeColor(questionNode);
+                foreach (AnswerVO answer in question.Answers)
+                {
+                    UltraTreeNode answerNode = new UltraTreeNode(answer.Id.ToString(), answer.Name);
+                    answerNode.Tag = answer;
+                    questionNode.Nodes.Add(answerNode);
+                    refreshNodeColor(answerNode, answer);
+                }
+            }
+            root.Expanded = true;
+            treeViewQA.ExpandAll(Infragistics.Win.UltraWinTree.ExpandAllType.Always);
+            treeViewQA.ActiveNode = root;
+            gbQuestion.Hide();
+            gbAnswer.Hide();
+        }
+
+        /// <summary>
+        /// Editors and tree buttons accept input only in Edit and New.
+        /// </summary>
+        public void toggleControls(ControlDetailMode pDetailMode)
+        {
+            detailMode = pDetailMode;
+            bool editable = pDetailMode != ControlDetailMode.Detail;
+            gbQuestion.Enabled = editable;
+            gbAnswer.Enabled = editable;
+            toggleButtons(pDetailMode);
+        }
+
+        /// <summary>
+        /// The questions in tree order, each with the answers under it. Unless pOverrideValidation
+        /// is set, next-question links that form a loop throw ArgumentException.
+        /// </summary>
+        public List<QuestionVO> extractQuestionsFromTree(bool pOverrideValidation)
+        {
+            save();
+            List<QuestionVO> questions = new List<QuestionVO>();
+            if (treeViewQA.Nodes.Count == 0)
+            {
+                return questions;
+            }
+            foreach (UltraTreeNode questionNode in treeViewQA.Nodes[0].Nodes)
+            {
+                QuestionVO question = questionNode.Tag as QuestionVO;
+                if (question == null)
+                {
+                    continue;
+                }
+                question.Answers = new List<AnswerVO>();
+                foreach (UltraTreeNode answerNode in questionNode.Nodes)
+                {
+                    if (answerNode.Tag is AnswerVO)
+                    {
+                        question.Answers.Add((AnswerVO)answerNode.Tag);
+                    }
+                }
+                questions.Add(question);
+            }
+            if (!pOverrideValidation && CycleDetector.detect(treeViewQA))
+            {
+                throw new ArgumentException("The next-question links form a loop");
+            }
+            return questions;
+        }
+
+        #endregion
+
         #region Private Members
+
+        /// <summary>
+        /// Binds the active node's question to the question editors.
+        /// </summary>
+        private void fillQuestionForm()
+        {
+            currentQuestion = treeViewQA.ActiveNode.Tag as QuestionVO;
+            if (currentQuestion == null)
+            {
+                return;
+            }
+            loadingQuestion = true;
+            try
+            {
+                questionBindingSource.DataSource = currentQuestion;
+                bindingSourceDynFields.DataSource = currentQuestion.TargetDynFields;
+                txtRelGroup.Text = currentQuestion.RelDFGroup == null ? string.Empty : currentQuestion.RelDFGroup.Name;
+                ddlType_ValueChanged(ddlType, EventArgs.Empty);
+            }
+            finally
+            {
+                loadingQuestion = false;
+            }
+            lastNode = treeViewQA.ActiveNode;
+        }
+
+        /// <summary>
+        /// Binds the active node's answer to the answer editors; the unique-group list holds the
+        /// other answers of the same question that have a group.
+        /// </summary>
+        private void fillAnswerForm()
+        {
+            currentAnswer = treeViewQA.ActiveNode.Tag as AnswerVO;
+            if (currentAnswer == null)
+            {
+                return;
+            }
+            List<AnswerVO> groups = new List<AnswerVO>();
+            foreach (UltraTreeNode sibling in treeViewQA.ActiveNode.Parent.Nodes)
+            {
+                AnswerVO answer = sibling.Tag as AnswerVO;
+                if (answer != null && answer != currentAnswer && answer.UniqueGroupId != Guid.Empty && !groups.Exists(a => a.UniqueGroupId == answer.UniqueGroupId))
+                {
+                    groups.Add(answer);
+                }
+            }
+            ddlUniqueGroup.DataSource = groups;
+            answerBindingSource.DataSource = currentAnswer;
+            bindingSourceAnswerDynFields.DataSource = currentAnswer.TargetDynFields;
+            ddlUniqueGroup.Enabled = currentAnswer.UniqueGroupId != Guid.Empty;
+            lastNode = treeViewQA.ActiveNode;
+        }
 
         private void saveQuestion(UltraTreeNode node, QuestionVO _QuestionVO)
         {

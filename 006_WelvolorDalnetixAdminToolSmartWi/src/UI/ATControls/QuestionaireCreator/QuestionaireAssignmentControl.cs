@@ -61,28 +61,28 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireC
         }
 
         /// <summary>
-        /// ViewOnly locks every grid, label, the org-unit tree and the visit boxes. Any other mode
+        /// Detail (browsing) locks every grid, label, the org-unit tree and the visit boxes. Any other mode
         /// makes the SELECTED column editable and NAME focusable but not editable.
         /// </summary>
         public void toggleControls(ControlDetailMode pDetailMode) {
             detailMode = pDetailMode;
 
-            lblActivityTypes.Enabled = detailMode != ControlDetailMode.ViewOnly;
-            lblActTypesCount.Enabled = detailMode != ControlDetailMode.ViewOnly;
-            lblOrgUnits.Enabled = detailMode != ControlDetailMode.ViewOnly;
-            lblOrgUnitsCount.Enabled = detailMode != ControlDetailMode.ViewOnly;
-            lblUserTypes.Enabled = detailMode != ControlDetailMode.ViewOnly;
-            lblUserTypesCount.Enabled = detailMode != ControlDetailMode.ViewOnly;
-            lblSpecializations.Enabled = detailMode != ControlDetailMode.ViewOnly;
-            lblSpecCount.Enabled = detailMode != ControlDetailMode.ViewOnly;
-            lblPersonTypes.Enabled = detailMode != ControlDetailMode.ViewOnly;
-            lblPersonTypesCount.Enabled = detailMode != ControlDetailMode.ViewOnly;
-            lblInstitutionTypes.Enabled = detailMode != ControlDetailMode.ViewOnly;
-            lblInstitutionTypesCount.Enabled = detailMode != ControlDetailMode.ViewOnly;
+            lblActivityTypes.Enabled = detailMode != ControlDetailMode.Detail;
+            lblActTypesCount.Enabled = detailMode != ControlDetailMode.Detail;
+            lblOrgUnits.Enabled = detailMode != ControlDetailMode.Detail;
+            lblOrgUnitsCount.Enabled = detailMode != ControlDetailMode.Detail;
+            lblUserTypes.Enabled = detailMode != ControlDetailMode.Detail;
+            lblUserTypesCount.Enabled = detailMode != ControlDetailMode.Detail;
+            lblSpecializations.Enabled = detailMode != ControlDetailMode.Detail;
+            lblSpecCount.Enabled = detailMode != ControlDetailMode.Detail;
+            lblPersonTypes.Enabled = detailMode != ControlDetailMode.Detail;
+            lblPersonTypesCount.Enabled = detailMode != ControlDetailMode.Detail;
+            lblInstitutionTypes.Enabled = detailMode != ControlDetailMode.Detail;
+            lblInstitutionTypesCount.Enabled = detailMode != ControlDetailMode.Detail;
 
-            orgUnitsControl.toggleControls(detailMode != ControlDetailMode.ViewOnly);
+            orgUnitsControl.toggleControls(detailMode != ControlDetailMode.Detail);
 
-            if (detailMode == ControlDetailMode.ViewOnly) {
+            if (detailMode == ControlDetailMode.Detail) {
                 grdUserTypes.DisplayLayout.Bands[0].Columns[SELECTED].CellActivation = Activation.Disabled;
                 grdSpecializations.DisplayLayout.Bands[0].Columns[SELECTED].CellActivation = Activation.Disabled;
                 grdActivities.DisplayLayout.Bands[0].Columns[SELECTED].CellActivation = Activation.Disabled;
@@ -110,7 +110,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireC
 
             // Applies to every child of the group box, including the trailing "+" box.
             foreach (var c in gbVisitFrequency.Controls) {
-                ((Control) c).Enabled = detailMode != ControlDetailMode.ViewOnly;
+                ((Control) c).Enabled = detailMode != ControlDetailMode.Detail;
             }
         }
 

@@ -14,7 +14,6 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Welvolor.Dalnetix.AdminTool.VO;
 using System.Drawing;
 using Infragistics.Win.UltraWinTabControl;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.Common;
 
 namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireCreator
 {
@@ -54,6 +53,11 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireC
         /// List of questionaires
         /// </summary>
         private List<QuestionaireVO> listQuestionaireVO;
+
+        /// <summary>
+        /// True while the report in New mode was made by Clone, false when it was made by New.
+        /// </summary>
+        private bool NewAsClone;
         #endregion
 
         #region Constructor
@@ -187,6 +191,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireC
         /// </summary>
         protected override void New()
         {
+            NewAsClone = false;
             base.New();
             //show default page
             tabQuestionaireCreator.Tabs[0].TabPage.Show();
@@ -347,6 +352,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireC
         {
             // Validation is overridden so a report with an incomplete question tree can still be
             // cloned; the clone reflects the unsaved edits on screen, not the stored version.
+            NewAsClone = true;
             BEVO pVO = extractData(true);
             pVO = (BEVO)pVO.Clone(false);
             var qVO = pVO as QuestionaireVO;

@@ -189,7 +189,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireC
             e.Layout.Bands[0].Columns[SELECTED].Header.VisiblePosition = 1;
             e.Layout.AutoFitStyle = AutoFitStyle.ResizeAllColumns;
 
-            e.Layout.Bands[0].Columns[NAME].CellClickAction = CellClickAction.RowSelect;
+            e.Layout.Bands[0].Columns[NAME].CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
         }
 
         private void QuestionaireDetailControl_Load(object sender, EventArgs e)

@@ -45,7 +45,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireC
         {
             base.toggleControls();
             // The detail panel accepts input only while a detail mode is active.
-            detailControl.Enabled = DetailMode != DetailModeEnum.None;
+            detailControl.Enabled = DetailMode != ControlDetailMode.Detail;
         }
     }
 }

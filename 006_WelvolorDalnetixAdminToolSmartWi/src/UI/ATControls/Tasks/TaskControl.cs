@@ -33,7 +33,7 @@ public class TaskControl : TopGridBottomDetailControlRPE
 
     protected override void rebindLists()
     {
-        var list = Proxy.TaskFacade.ListTasks();
+        var list = BLProxy.Proxy.TaskFacade.ListTasks();
 
         var types = CoreDataFacade.ListBeiTypes(Guid.Parse("1FDC021B-D4F5-435C-8A01-158B9F720954"), true);
 
@@ -58,7 +58,7 @@ public class TaskControl : TopGridBottomDetailControlRPE
     {
         base.toggleControls();
         // Runs after the base toggle so this setting decides whether the detail panel is editable.
-        control.Enabled = DetailMode != dalnetix.Shared.GenericApplicationMode.View;
+        control.Enabled = DetailMode != ControlDetailMode.Detail;
     }
 
     protected override void populateForm(BEVO vo)

@@ -82,12 +82,12 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Holidays
         /// </summary>
         private void ReBindLists_Left()
         {
-            this.bindingSourceFrom.DataSource = (object)HolidayFacade.ListHolidays(new int?((int)this.cmbYearFrom.Value), new bool?(true));
+            this.bindingSourceFrom.DataSource = (object)HolidayFacade.ListHolidays(new int?((int)this.cmbYearFrom.Value), true);
         }
 
         private void ReBindLists_Right()
         {
-            this.bindingSourceTo.DataSource = (object)HolidayFacade.ListHolidays(new int?((int)this.cmbYearTo.Value), new bool?(true));
+            this.bindingSourceTo.DataSource = (object)HolidayFacade.ListHolidays(new int?((int)this.cmbYearTo.Value), true);
         }
 
         private void btnRefreshLeft_Click(object sender, EventArgs e)

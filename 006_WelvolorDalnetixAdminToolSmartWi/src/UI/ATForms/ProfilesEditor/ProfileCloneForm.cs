@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Grids.Common;
 using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.VO.ProfilesEditor;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common;

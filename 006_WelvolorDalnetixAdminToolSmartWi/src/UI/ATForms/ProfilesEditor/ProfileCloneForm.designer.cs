@@ -116,9 +116,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.ProfilesEditor {
             this.btnPickTarget.Text = "Pick";
             this.btnPickTarget.Click += new System.EventHandler(this.btnPickTarget_Click);
             // 
-            // amj
+            // gridFilterPanel
             // 
-            this.amj.Visible = false;
+            this.gridFilterPanel.Visible = false;
             // 
             // ProfileCloneForm
             // 

@@ -296,9 +296,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.ProfilesEditor
             // tableLayoutPanelUpper
             // 
             this.tableLayoutPanelUpper.ColumnCount = 1;
-            this.tableLayoutPanelUpper.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
-            this.tableLayoutPanelUpper.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 20F));
-            this.tableLayoutPanelUpper.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 20F));
+            this.tableLayoutPanelUpper.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(SizeType.Percent, 100F));
+            this.tableLayoutPanelUpper.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(SizeType.Absolute, 20F));
+            this.tableLayoutPanelUpper.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(SizeType.Absolute, 20F));
             this.tableLayoutPanelUpper.Controls.Add(this.grdProfiles, 0, 0);
             this.tableLayoutPanelUpper.Controls.Add(this.lblWarning, 0, 1);
             this.tableLayoutPanelUpper.Dock = DockStyle.Fill;

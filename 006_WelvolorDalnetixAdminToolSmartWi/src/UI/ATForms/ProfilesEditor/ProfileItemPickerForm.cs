@@ -164,13 +164,13 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.ProfilesEditor
             if ((selItem != null) && (e.Row.ListObject is DFItemVO) &&
                 ((e.Row.ListObject as DFItemVO).Id == selItem.Id))
             {
-                e.Row.Appearance.BackColor = ColorHelper.ATColors.Target;
+                e.Row.Appearance.BackColor = Managers.ColorHelper.ATColors.Target;
             }
 
             if ((sourceItem != null) && (e.Row.ListObject is DFItemVO) &&
                 ((e.Row.ListObject as DFItemVO).Id == sourceItem.Id))
             {
-                e.Row.Appearance.BackColor = ColorHelper.ATColors.Source;
+                e.Row.Appearance.BackColor = Managers.ColorHelper.ATColors.Source;
             }
         }
 
