@@ -336,6 +336,13 @@ namespace Infragistics.Win.UltraWinEditors
         public EditorButtonsCollection ButtonsLeft { get; } = new EditorButtonsCollection();
         public EditorButtonsCollection ButtonsRight { get; } = new EditorButtonsCollection();
         public AppearanceBase Appearance { get; set; } = new Appearance();
+        /// <summary>Width of the drop-down list; -1 (or 0) fits it to the editor.</summary>
+        public int DropDownListWidth
+        {
+            get => dropDownListWidth;
+            set { dropDownListWidth = value; if (value > 0) DropDownWidth = value; }
+        }
+        private int dropDownListWidth;
         public string NullText { get; set; }
         public bool LimitToList { get; set; }
         public bool ReadOnly { get; set; }

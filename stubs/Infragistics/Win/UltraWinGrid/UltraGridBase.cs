@@ -94,6 +94,9 @@ namespace Infragistics.Win.UltraWinGrid
         protected bool EventsEnabled(GridEventIds id) => EventManager.IsEnabled(id);
 
         #region Binding
+        /// <summary>Reads the data source again and rebuilds the rows.</summary>
+        public void DataBind() => Bind(true);
+
         public void BeginInit() => initializing++;
 
         public void EndInit()
