@@ -29,8 +29,8 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Trials
         public Guid SectionId { get; set; }
         public Guid TrialQuestionnaireId { get; set; }
         public Guid TrialPeriodId { get; set; }
-        public decimal? MinValue { get; set; }
-        public decimal? MaxValue { get; set; }
+        public string MinValue { get; set; }
+        public string MaxValue { get; set; }
         public bool OutOfRangeAllowed { get; set; }
         public bool AnswerRequired { get; set; }
         public bool HasAttachment { get; set; }

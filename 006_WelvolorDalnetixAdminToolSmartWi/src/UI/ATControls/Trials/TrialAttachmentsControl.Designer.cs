@@ -83,7 +83,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Trials
             // tableLayoutPanelMain
             // 
             tableLayoutPanelMain.ColumnCount = 1;
-            tableLayoutPanelMain.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
+            tableLayoutPanelMain.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(SizeType.Percent, 100F));
             tableLayoutPanelMain.Controls.Add(grdMain, 0, 0);
             tableLayoutPanelMain.Controls.Add(buttonsPanel, 0, 1);
             tableLayoutPanelMain.Controls.Add(gbAttachment, 0, 2);

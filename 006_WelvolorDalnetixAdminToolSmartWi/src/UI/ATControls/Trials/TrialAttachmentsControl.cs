@@ -5,7 +5,6 @@ using System.ComponentModel;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Utils;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.Interfaces;
 using Welvolor.Dalnetix.AdminTool.VO.Trials;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Dalnetix.Core;
@@ -35,7 +34,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Trials
             if (IDEUtils.IsDesignMode)
                 return;
 
-            txtName.Appearance.BackColor = ColorHelper.ATColors.Mandatory;
+            txtName.Appearance.BackColor = Managers.ColorHelper.ATColors.Mandatory;
         }
 
         #endregion

@@ -61,13 +61,13 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Trials
                 return;
 
             // Set mandatory input colors
-            this.txtName.Appearance.BackColor = ColorHelper.ATColors.Mandatory;
-            this.txtCode.Appearance.BackColor = ColorHelper.ATColors.Mandatory;
-            this.txtDescription.Appearance.BackColor = ColorHelper.ATColors.Mandatory;
-            this.dateTimePickerFrom.Appearance.BackColor = ColorHelper.ATColors.Mandatory;
-            this.dateTimePickerTo.Appearance.BackColor = ColorHelper.ATColors.Mandatory;
-            this.dateTimeRecruitFrom.Appearance.BackColor = ColorHelper.ATColors.Mandatory;
-            this.dateTimeRecruitTo.Appearance.BackColor = ColorHelper.ATColors.Mandatory;
+            this.txtName.Appearance.BackColor = Managers.ColorHelper.ATColors.Mandatory;
+            this.txtCode.Appearance.BackColor = Managers.ColorHelper.ATColors.Mandatory;
+            this.txtDescription.Appearance.BackColor = Managers.ColorHelper.ATColors.Mandatory;
+            this.dateTimePickerFrom.Appearance.BackColor = Managers.ColorHelper.ATColors.Mandatory;
+            this.dateTimePickerTo.Appearance.BackColor = Managers.ColorHelper.ATColors.Mandatory;
+            this.dateTimeRecruitFrom.Appearance.BackColor = Managers.ColorHelper.ATColors.Mandatory;
+            this.dateTimeRecruitTo.Appearance.BackColor = Managers.ColorHelper.ATColors.Mandatory;
 
             // Run once at startup so the recruitment controls match the check box before any
             // change event fires.

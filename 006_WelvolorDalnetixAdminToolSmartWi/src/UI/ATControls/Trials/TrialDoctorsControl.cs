@@ -11,7 +11,6 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Trials;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Admin;
 using Infragistics.Win.UltraWinGrid;
 using Welvolor.Dalnetix.AdminTool.Common;
 using System.Xml.Serialization;
@@ -91,7 +90,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Trials
         {
             // Every mode except View allows editing. The grid rows, the add/delete panel and the
             // nominee button are switched together.
-            bool enabled = (pDetailMode != ControlDetailMode.View);
+            bool enabled = (pDetailMode != ControlDetailMode.Detail);
             grdMain.toggleRows(enabled);
             this.buttonsPanel.Enabled = enabled;
             this.btnAddNominated.Enabled = enabled;

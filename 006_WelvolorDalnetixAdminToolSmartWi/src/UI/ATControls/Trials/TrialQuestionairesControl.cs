@@ -417,7 +417,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Trials
 			return section ;
 		}
 
-		private UltraTreeNode AddNode (UltraTreeNode pParentNode, object pDataObject, int? pIndex)
+		private UltraTreeNode AddNode (UltraTreeNode pParentNode, object pDataObject, int? pIndex = null)
 		{
 			UltraTreeNode newNode = new UltraTreeNode ( ) ;
 			newNode . Tag= pDataObject ;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Welvolor.Dalnetix.AdminTool.Cache;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.VO.Trials;
@@ -80,12 +79,12 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Trials {
 
     protected override void toggleControls() {
       base.toggleControls();
-      detailControl.Enabled = (DetailMode != DetailModeType.View);
+      detailControl.Enabled = (DetailMode != ControlDetailMode.Detail);
       doctorsControl.toggleControls(DetailMode);
-      attachmentsControl.Enabled = (DetailMode != DetailModeType.View);
-      questionairesControl.Enabled = (DetailMode != DetailModeType.View);
-      periodsControl.Enabled = (DetailMode != DetailModeType.View);
-      groupsControl.Enabled = (DetailMode != DetailModeType.View);
+      attachmentsControl.Enabled = (DetailMode != ControlDetailMode.Detail);
+      questionairesControl.Enabled = (DetailMode != ControlDetailMode.Detail);
+      periodsControl.Enabled = (DetailMode != ControlDetailMode.Detail);
+      groupsControl.Enabled = (DetailMode != ControlDetailMode.Detail);
     }
 
     /// <summary>
