@@ -25,6 +25,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
             this.panelFilterPanel = new System.Windows.Forms.Panel();
             this.gridFilterPanel = new Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.GridFilterPanel();
             this.panelButtonsMiddle = new System.Windows.Forms.Panel();
+            this.panelMiddle = new System.Windows.Forms.Panel();
             this.btnExport = new Infragistics.Win.Misc.UltraButton();
             this.panelDetail = new System.Windows.Forms.Panel();
             this.pnlButtons = new System.Windows.Forms.Panel();
@@ -68,6 +69,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
             this.splitContainerMain.Panel1.Controls.Add(this.panelSearch);
             this.splitContainerMain.Panel1.Controls.Add(this.panelFilterPanel);
             this.splitContainerMain.Panel1.Controls.Add(this.panelButtonsMiddle);
+            this.splitContainerMain.Panel1.Controls.Add(this.panelMiddle);
             // 
             // splitContainerMain.Panel2
             // 
@@ -85,6 +87,13 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
             this.grdMain.Name = "grdMain";
             this.grdMain.Size = new System.Drawing.Size(840, 223);
             this.grdMain.TabIndex = 2;
+            // 
+            // panelMiddle: filters a screen puts above its grid; empty, it takes no room
+            // 
+            this.panelMiddle.AutoSize = true;
+            this.panelMiddle.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.panelMiddle.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelMiddle.Name = "panelMiddle";
             // 
             // panelSearch
             // 
@@ -253,6 +262,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
         protected System.Windows.Forms.Panel panelFilterPanel;
         protected GridFilterPanel gridFilterPanel;
         protected System.Windows.Forms.Panel panelButtonsMiddle;
+        protected System.Windows.Forms.Panel panelMiddle;
         protected System.Windows.Forms.Panel panelDetail;
         protected System.Windows.Forms.Panel pnlButtons;
         protected Infragistics.Win.Misc.UltraButton btnNew;

@@ -6,15 +6,11 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Sync
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using global::Prism.Events;
-    using Infragistics.Win.AppStyling.Definitions;
     using Infragistics.Win.AppStyling.Runtime;
     using Infragistics.Win.UltraWinDock;
     using Infragistics.Win.UltraWinSchedule.CalendarCombo;
     using Infragistics.Win.UltraWinTabControl;
     using Infragistics.Win.UltraWinToolbars;
-    using ATControlsResources = SR.ATControlsResources;
-    using SalesDataProcessorResources = SR.SalesDataProcessorResources;
 
     /// <summary>
     /// Designer code of the ClientDetailControl class.

@@ -10,12 +10,9 @@ using Welvolor.Dalnetix.AdminTool.Cache;
 using Welvolor.Dalnetix.AdminTool.Cache.Lists;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers.Notification;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.ColumnHelpers;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.ColumnHelpers.Infra.Providers;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.ColumnHelpers.Infra.Providers.Contracts;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.ColumnHelpers.Infra.Providers.Helpers;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Modal;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Utils;
+using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.VO.GeoUnits;
 using Welvolor.Dalnetix.AdminTool.VO.Sync;
 using Welvolor.Helper;
@@ -35,128 +32,6 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Sync
         #region private
 
         private System.ComponentModel.IContainer components;
-        private System.Windows.Forms.BindingSource bindingSourceClient;
-        private Infragistics.Win.UltraWinTabControl.UltraTabControl tabControlDetail;
-        private Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage ultraTabSharedControlsPage1;
-        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl1;
-        private ATGrid grdPackages;
-        private System.Windows.Forms.BindingSource bindingSourcePackages;
-        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl2;
-        private System.Windows.Forms.TableLayoutPanel tableLayoutPanelCustomPackage;
-        private Infragistics.Win.Misc.UltraButton btnSubmit;
-        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl3;
-        private ATGrid grdSDPackages;
-        private System.Windows.Forms.BindingSource bindingSourceSDPackages;
-        private System.Windows.Forms.TableLayoutPanel tableLayoutPanelSD;
-        private System.Windows.Forms.BindingSource bindingSourceSDPackageStatus;
-        private System.Windows.Forms.Panel panelButtons;
-        private System.Windows.Forms.Label lblStatus;
-        private Infragistics.Win.Misc.UltraButton btnSetStatus;
-        private Infragistics.Win.UltraWinGrid.UltraCombo cmbStatusMass;
-        private System.Windows.Forms.BindingSource bindingSourceGeoUnit;
-        private Infragistics.Win.UltraWinGrid.UltraCombo cmbGeoUnit;
-        private Infragistics.Win.Misc.UltraButton btnDeleteSD;
-        private Infragistics.Win.Misc.UltraButton btnResetSD;
-        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private System.Windows.Forms.Panel pnlPackagesButtons;
-        private System.Windows.Forms.Label lblPackagesStatus;
-        private Infragistics.Win.Misc.UltraButton btnSetPackagesStatus;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cmbChangePackageStatuses;
-        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl4;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel2;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel1;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor ultraCheckSalesDataSync;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor ultraCheckSalesDataDown;
-        private Infragistics.Win.UltraWinSchedule.UltraCalendarCombo ultraCalendarComboSyncFrom;
-        private Infragistics.Win.Misc.UltraLabel LabelClientId;
-        private Infragistics.Win.Misc.UltraLabel LabelUserId;
-        private Infragistics.Win.Misc.UltraLabel LabelMethod;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor ComboSyncMethod;
-        private Infragistics.Win.Misc.UltraLabel ultraLabelChunk;
-        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor ultraCheckEnableSync;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor ultraCheckSyncDown;
-        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl5;
-        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel6;
-        private Infragistics.Win.UltraWinGrid.UltraGrid ultraGridDownFromIP;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel7;
-        private Infragistics.Win.Misc.UltraGroupBox ultraGroupBoxSalesData;
-        private Infragistics.Win.Misc.UltraLabel ultraLabelLastConfirmed;
-        private Infragistics.Win.UltraWinGrid.UltraCombo ultraComboSyncMethod;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel3;
-        private Infragistics.Win.Misc.UltraPanel ultraPanel3;
-        private Infragistics.Win.Misc.UltraButton ultraRefreshIP;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel5Login;
-        private Infragistics.Win.Misc.UltraPanel ultraPanel1;
-        private Infragistics.Win.Misc.UltraButton ultraBtnBasicRefresh;
-        private ATTextBox TextEditorClientId;
-        private ATTextBox TextEditorUserId;
-        private Infragistics.Win.Misc.UltraLabel lblBrand;
-        private ATTextBox ultraEditLogin;
-        private ATTextBox ultraFullNameValue;
-        private ATTextBox ultraPositionValue;
-        private ATTextBox ultraOrgUnitValue;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel8;
-        private Infragistics.Win.UltraWinSchedule.UltraCalendarCombo PARAM_FROM_DATE;
-        private Infragistics.Win.UltraWinSchedule.UltraCalendarCombo ultraCalendarComboSyncTo;
-        private Infragistics.Win.UltraWinSchedule.UltraCalendarCombo ultraCalendarCmbSalesDataSyncFrom;
-        private Infragistics.Win.UltraWinSchedule.UltraCalendarCombo ultraCalendarCmbConfirmed;
-        private Infragistics.Win.UltraWinSchedule.UltraCalendarCombo ultraCalendarComboLastGenerated;
-        private Infragistics.Win.Misc.UltraButton ultraBtnDeletePackages;
-        private ATGrid ultraGridPackageDetail;
-        private Infragistics.Win.Misc.UltraPanel ultraPanel6;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditorPackageID;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel10;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor ultraComboListType;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel11;
-        private Infragistics.Win.Misc.UltraButton ultraBtnRefresh;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel12;
-        private System.Windows.Forms.SplitContainer splitContainer2;
-        private Infragistics.Win.Misc.UltraButton ultraBtnReset;
-        private Infragistics.Win.Misc.UltraButton ultraBtnExportItemsPackage;
-        private Infragistics.Win.Misc.UltraButton ultraBtnExportPackage;
-        private System.Windows.Forms.SaveFileDialog saveFileDlgExportPackage;
-        private Infragistics.Win.UltraWinGrid.ExcelExport.UltraGridExcelExporter ultraGridExcelExporterPackage;
-        public Infragistics.Win.Misc.UltraButton ultraBtnGeneratePackage;
-        private Infragistics.Win.UltraWinGrid.UltraCombo ultraSyncProfileValue;
-        private Infragistics.Win.Misc.UltraLabel ultraLabelFullName;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel4;
-        private Infragistics.Win.Misc.UltraLabel ultraLbPosition;
-        private Infragistics.Win.Misc.UltraPanel ultraPanel2;
-        private Infragistics.Win.Misc.UltraGroupBox ultraGroupBoxSyncValues;
-        private Infragistics.Win.Misc.UltraButton ultraBtnDeleteAllPackages;
-        private Infragistics.Win.Misc.UltraButton ultraBtnResetData;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel9;
-        private Infragistics.Win.UltraWinSchedule.UltraCalendarCombo ultraCalendarComboAddDate;
-        private Infragistics.Win.Misc.UltraLabel ultraLabelAddDate;
-        private Infragistics.Win.Misc.UltraButton ultraBtnDefault;
-        private System.Windows.Forms.BindingSource SyncProfileVObindingSource;
-        private System.Windows.Forms.ErrorProvider errorProvider1;
-        private System.Windows.Forms.NumericUpDown numericUpDownChunkSize;
-        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl6;
-        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel4;
-        private Infragistics.Win.FormattedLinkLabel.UltraFormattedTextEditor txbAdminPackageCnnString;
-        private Infragistics.Win.Misc.UltraButton ultraBtnSubmitScript;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chxbPutAdminCnnSettings;
-        private Infragistics.Win.Misc.UltraGroupBox ultraGroupBoxScriptText;
-        private Syncfusion.Windows.Forms.Edit.EditControl txtScriptText;
-        private Infragistics.Win.Misc.UltraPanel ultraPanel4;
-        private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox1;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor ckbInsertDependentItems;
-        private Infragistics.Win.Misc.UltraButton btnAddScript;
-        private Infragistics.Win.AppStyling.Runtime.AppStylistRuntime appStylistRuntime1;
-        private System.Windows.Forms.Panel pnlCustomScriptsArray;
-        private Infragistics.Win.Misc.UltraButton ultraBtnSavePackage;
-        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl7;
-        private System.Windows.Forms.SplitContainer splitContainer1;
-        private Infragistics.Win.Misc.UltraButton ultraBtnRepairWhole;
-        private Infragistics.Win.Misc.UltraButton ultraBtnExportErrorPackage;
-        private Infragistics.Win.Misc.UltraButton ultraBtnRepairFailed;
-        private ATGrid atGridErrorPackages;
-        private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor dtpFromDate;
-        private System.Windows.Forms.BindingSource bindingSourceErrorPackeges;
-        private Infragistics.Win.Misc.UltraPanel ultraPanelSplitterPanel2;
 
         #endregion
         public ClientDetailControl()
@@ -500,7 +375,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Sync
 
             packageBytes = ZipHelper.Decompress(packageBytes);
             var tempFile = Path.ChangeExtension(Path.GetTempFileName(), ".txt");
-            await File.WriteAllBytesAsync(tempFile, packageBytes);
+            File.WriteAllBytes(tempFile, packageBytes);
             ShellHelper.OpenFile(tempFile);
         }
 
@@ -511,7 +386,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Sync
         public void toggleControls(ControlDetailMode mode)
         {
             // View mode locks both settings group boxes; every other mode unlocks them.
-            if (mode == ControlDetailMode.View)
+            if (mode == ControlDetailMode.Detail)
             {
                 // Find returns an array, and [0] throws IndexOutOfRangeException if no control
                 // with that name exists, before the null-conditional can take effect. The

@@ -1,10 +1,7 @@
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.Cache;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.View;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.GridHelper;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.Model;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.Setting;
 using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
 using Welvolor.Dalnetix.AdminTool.VO.GeoUnits;
@@ -14,12 +11,10 @@ using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.ExcelExporter;
-using Infragistics.Windows.DataPresenter.Events;
 using Infragistics.Windows.Editors;
 using Microsoft.Win32;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Prism.Events;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
@@ -61,6 +56,24 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Sync
         private static Regex _regexUserId = new Regex("User[\\s]Id=(?<value>[^;]*)", RegexOptions.IgnoreCase | RegexOptions.Compiled);
         private static Regex _regexPassword = new Regex("Password=(?<value>[^;]*)", RegexOptions.IgnoreCase | RegexOptions.Compiled);
         private static Regex _regexServer = new Regex("Server=(?<value>[^;]*)", RegexOptions.IgnoreCase | RegexOptions.Compiled);
+
+        #endregion
+
+        #region WPF elements
+
+        // The order check box and the package and profile grids (WPF) that LoadSync and
+        // LoadSyncProfile fill; no designer piece places them on the control, whose Windows Forms
+        // grids show the same lists. They are held untyped and made on first use, so that the
+        // control still loads where WPF is missing.
+        private object chkChronological, grdSync, grdSD, grdSyncProfile;
+
+        private System.Windows.Controls.CheckBox ChkChronological => (System.Windows.Controls.CheckBox)(chkChronological ?? (chkChronological = new System.Windows.Controls.CheckBox { Content = "Chronological" }));
+        private XamDataGrid GrdSync => (XamDataGrid)(grdSync ?? (grdSync = new XamDataGrid()));
+        private XamDataGrid GrdSD => (XamDataGrid)(grdSD ?? (grdSD = new XamDataGrid()));
+        private XamDataGrid GrdSyncProfile => (XamDataGrid)(grdSyncProfile ?? (grdSyncProfile = new XamDataGrid()));
+
+        // The dispatcher of the control's thread, on which the grids are filled.
+        private Dispatcher Dispatcher => (Dispatcher)Invoke(new Func<Dispatcher>(() => Dispatcher.CurrentDispatcher));
 
         #endregion
 
@@ -129,14 +142,14 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Sync
                 // Pending names get one marker and Splitting names get two, so those states stand
                 // out in the Name column. The marker is written into the package object itself,
                 // not only into the table.
-                if (package.Status == SDStatus.Pending)
+                if (package.Status == SDStatus.Pending.ToString())
                     package.Name = string.Concat(" > ", package.Name);
-                if (package.Status == SDStatus.Splitting)
+                if (package.Status == SDStatus.Splitting.ToString())
                     package.Name = string.Concat(" > > ", package.Name);
                 // Values are positional and must match the column order declared above, including
                 // OperatorUserId being stored as short.
                 dtSdPackages.Rows.Add(package.Id, package.Name, package.TransactionType.ToString(), package.OperatorUserId, package.OperatorDescription,
-                    package.NumberOfTickets, package.DateCreated, package.DateUploaded, (package.Status == SDStatus.Uploaded? DateTime.MinValue : package.DateDownloaded), package.DateProcessed, package.Status.ToString());
+                    package.NumberOfTickets, package.DateCreated, package.DateUploaded, (package.Status == SDStatus.Uploaded.ToString()? DateTime.MinValue : package.DateDownloaded), package.DateProcessed, package.Status.ToString());
             }
             // DataTables are built off the UI thread; only binding to the grids happens on the
             // Dispatcher, since the grids belong to the UI thread.

@@ -1,4 +1,3 @@
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.Resource;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Syncfusion.Windows.Forms.Edit.Enums;
 using Syncfusion.Windows.Forms.Edit.Implementation.Config;

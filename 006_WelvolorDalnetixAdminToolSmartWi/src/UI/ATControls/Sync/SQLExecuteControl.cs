@@ -1,8 +1,7 @@
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.Resource;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using AdminTool.BLProxy;
+using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers.Notification;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
 using Welvolor.Dalnetix.AdminTool.VO.Sync;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common;
 using Welvolor.Dalnetix.AdminTool.VO.Sync;
 using Welvolor.Dalnetix.AdminTool.VO.UsrManager;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATResources;
 using Welvolor.Dalnetix.AdminTool.Cache;
 
 namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Sync
