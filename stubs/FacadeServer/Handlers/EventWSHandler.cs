@@ -1,4 +1,4 @@
-// Stand-in for the back-office server's event service (IEventWS): the stored event types.
+// Stand-in for the back-office server's event service (IEventWS): the stored event types (with the pending change requests laid over them when asked).
 using System.Collections.Generic;
 using System.Linq;
 using Welvolor.Dalnetix.AdminTool.BLProxy.Contract;
@@ -10,7 +10,8 @@ namespace FacadeServer.Handlers
     {
         public List<EventTypeVO> ListEventTypes(bool pApplyRPEData)
         {
-            return Store.All<EventTypeVO>().OrderBy(t => t.Name).ToList();
+            var types = pApplyRPEData ? RequestWSHandler.WithPending(Store, Store.All<EventTypeVO>()) : Store.All<EventTypeVO>();
+            return types.OrderBy(t => t.Name).ToList();
         }
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for the back-office server's holiday service (IHolidayWS): the stored holidays, of one
-// year when the query names it.
+// year when the query names it, with the pending change requests laid over them when it asks so.
 using System.Collections.Generic;
 using System.Linq;
 using Welvolor.Dalnetix.AdminTool.BLProxy.Contract;
@@ -11,7 +11,8 @@ namespace FacadeServer.Handlers
     {
         public List<HolidayVO> ListHolidays(ListHolidaysQuery listHolidaysQuery)
         {
-            return Store.All<HolidayVO>().Where(h => listHolidaysQuery?.Year == null || h.Date.Year == listHolidaysQuery.Year)
+            var holidays = listHolidaysQuery?.ApplyRpeData == true ? RequestWSHandler.WithPending(Store, Store.All<HolidayVO>()) : Store.All<HolidayVO>();
+            return holidays.Where(h => listHolidaysQuery?.Year == null || h.Date.Year == listHolidaysQuery.Year)
                         .OrderBy(h => h.Date).ToList();
         }
     }
