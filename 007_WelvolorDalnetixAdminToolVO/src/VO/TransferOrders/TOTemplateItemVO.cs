@@ -12,6 +12,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.TransferOrders
         public decimal? Price { get; set; }
         public Guid TemplateId { get; set; }
         public Guid? TypeId { get; set; }
+        public Guid? GroupId { get; set; }
         public int Sorder { get; set; }
         public int? DefaultValue { get; set; }
         public decimal? DefaultDiscount { get; set; }

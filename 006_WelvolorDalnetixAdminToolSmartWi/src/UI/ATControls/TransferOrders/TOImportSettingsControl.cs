@@ -61,7 +61,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TransferOrder
             // The discount list is fetched again only in browse mode and not right after a save,
             // so saving rebinds the list already held instead of reloading it from the filter
             // dates.
-            if (DetailMode == ControlDetailMode.None && !IsSave)
+            if (DetailMode == ControlDetailMode.Detail && !IsSave)
             {
                 importSettingsDetailControl.filter = gridFilterPanel;
                 salesDiscounts = SalesDataFacade.ListDiscountsWithProduct(gridFilterPanel.DateFrom, gridFilterPanel.DateTo,true);
@@ -103,7 +103,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TransferOrder
             base.toggleControls();
             // Import is blocked while a discount is being edited.
             ultraButtonImportAll.Enabled = DetailMode != ControlDetailMode.Edit;
-            importSettingsDetailControl.Enabled = DetailMode != ControlDetailMode.None;
+            importSettingsDetailControl.Enabled = DetailMode != ControlDetailMode.Detail;
         }
 
 

@@ -164,9 +164,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TransferOrder
         protected override void toggleControls()
         {
             base.toggleControls();
-            detailControl.Enabled = DetailMode != ControlDetailMode.View;
+            detailControl.Enabled = DetailMode != ControlDetailMode.Detail;
 
-            if (DetailMode == ControlDetailMode.View)
+            if (DetailMode == ControlDetailMode.Detail)
             {
                 // The View mode shows every template so that existing links always resolve to a
                 // name.
@@ -176,7 +176,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TransferOrder
 
         private void UpdateToTemplatesForCurrent()
         {
-            if (DetailMode == ControlDetailMode.View)
+            if (DetailMode == ControlDetailMode.Detail)
             {
                 detailControl.ToTemplates = ToTemplates;
             }

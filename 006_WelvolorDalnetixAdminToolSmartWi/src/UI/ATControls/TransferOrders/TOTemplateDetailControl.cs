@@ -213,7 +213,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TransferOrder
             cmbFSM.DataBindings.Add(new System.Windows.Forms.Binding("Value", bsTemplate, "FsmTypeId", true));
 
             // Marks the name field as mandatory, matching the name check done on extract.
-            txtName.Appearance.BackColor = ColorHelper.ATColors.Mandatory;
+            txtName.Appearance.BackColor = Managers.ColorHelper.ATColors.Mandatory;
 
             ReBindLists();
             bsProductGroups.DataSource = CacheManager.Instance.GetList<ProductGroupVO>(true, null, null);
