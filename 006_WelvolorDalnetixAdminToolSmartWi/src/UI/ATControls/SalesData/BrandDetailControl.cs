@@ -242,10 +242,10 @@ public class BrandDetailControl : ATControl
         this.btnPickManufacturer = new UltraButton();
         this.atTextBoxManufacturer = new ATTextBox();
         this.txtName.BeginInit();
-        this.bindingSourceBrand.BeginInit();
+        ((ISupportInitialize)this.bindingSourceBrand).BeginInit();
         this.numIdno2.BeginInit();
         this.cmbType.BeginInit();
-        this.bindingSourceBrandTypes.BeginInit();
+        ((ISupportInitialize)this.bindingSourceBrandTypes).BeginInit();
         this.gbDetail.BeginInit();
         this.gbDetail.SuspendLayout();
         this.chkMyBrand.BeginInit();
@@ -472,10 +472,10 @@ public class BrandDetailControl : ATControl
         this.Name = nameof (BrandDetailControl);
         this.Size = new Size(800, 226);
         this.txtName.EndInit();
-        this.bindingSourceBrand.EndInit();
+        ((ISupportInitialize)this.bindingSourceBrand).EndInit();
         this.numIdno2.EndInit();
         this.cmbType.EndInit();
-        this.bindingSourceBrandTypes.EndInit();
+        ((ISupportInitialize)this.bindingSourceBrandTypes).EndInit();
         this.gbDetail.EndInit();
         this.gbDetail.ResumeLayout(false);
         this.gbDetail.PerformLayout();

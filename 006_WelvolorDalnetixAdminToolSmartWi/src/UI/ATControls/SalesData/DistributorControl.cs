@@ -3,16 +3,13 @@ using System.Windows.Forms;
 using System.Data;
 using Infragistics.Win.UltraWinGrid;
 
-using Prism.Events;
 
 
 using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.VO.SalesData;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.Base;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
-using dalnetix.Core.Controls.Common;
 
 namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.SalesData
 {
@@ -47,7 +44,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.SalesData
 		{
 			base.toggleControls();
       // ALWAYS AFTER base.toggleControls() !!!!
-      detailControl.Enabled = DetailMode != DetailModes.NONE__nothing_open;
+      detailControl.Enabled = DetailMode != ControlDetailMode.Detail;
       gridFilterPanel.FilterDateVisible = true;
     }
 
@@ -66,7 +63,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.SalesData
       // Inactive distributors keep their row but are shaded with the disabled colour.
       if (!dist.Active)
       {
-        row.Appearance.BackColor = ColorHelper.ATColors.Disabled;
+        row.Appearance.BackColor = Managers.ColorHelper.ATColors.Disabled;
       }
     }    
 	}

@@ -355,7 +355,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.SalesData
             return Validate(obj, out msg);
         }
 
-        private bool Validate(AtVO obj, out string msg)
+        private bool Validate(BEVO obj, out string msg)
         {
             // Used for both created and updated rows. Any object other than a
             // DistributorInstCodeVO fails validation.

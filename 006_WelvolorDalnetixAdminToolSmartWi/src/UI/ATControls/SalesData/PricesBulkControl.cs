@@ -17,7 +17,7 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Modal;
 using Infragistics.Win.UltraWinGrid;
 using Cache.Helpers;
 using Cache.Helpers.ModuleSettings;
-using RPE.Providers;
+using Welvolor.Dalnetix.AdminTool.RPE.Providers;
 using Welvolor.Dalnetix.AdminTool.VO.ExpenseDiary;
 
 public partial class PricesBulkControl : ModificationSupportUserControl {
@@ -342,7 +342,7 @@ public partial class PricesBulkControl : ModificationSupportUserControl {
     }
 
     private void grdPrices_InitializeLayout(object sender, InitializeLayoutEventArgs e) {
-        e.Layout.Rows.Band.Columns["ProductCode"].Hidden = !ModuleSettingHelper<ModuleSettings.SalesDataMSHelper>.Instance.ShowProductCode;
-        e.Layout.Rows.Band.Columns["Idno2"].Hidden = !ModuleSettingHelper<ModuleSettings.SalesDataMSHelper>.Instance.ShowProductIdNo2;
+        e.Layout.Rows.Band.Columns["ProductCode"].Hidden = !ModuleSettingHelper<SalesDataMSHelper>.Instance.ShowProductCode;
+        e.Layout.Rows.Band.Columns["Idno2"].Hidden = !ModuleSettingHelper<SalesDataMSHelper>.Instance.ShowProductIdNo2;
     }
 }

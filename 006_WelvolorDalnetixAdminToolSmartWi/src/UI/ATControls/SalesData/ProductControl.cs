@@ -35,7 +35,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.SalesData
       protected override void InitializeForm()
       {
          // Types are sorted by Sorder, and FilterSort keeps the filter combo in that same order.
-         IList<TypeVO> types = CoreDataFacade.ListTypes(TypeGroupVO.TypeGroup.ProductType, true).OrderBy(type => type.Sorder).ToList();
+         var types = CoreDataFacade.ListTypes(TypeGroupVO.TypeGroup.ProductType, true).OrderBy(type => type.Sorder).ToList();
          gridFilterPanel.Filter3DataSource = types;
          gridFilterPanel.FilterSort["cmbFilter3"] = new string[1] { "Sorder" };
 

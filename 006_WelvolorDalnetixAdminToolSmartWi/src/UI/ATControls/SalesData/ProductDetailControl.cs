@@ -158,7 +158,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.SalesData
         public void Toggle()
         {
             // Only READ_ONLY disables the detail controls; every other mode enables them.
-            bool enabled = DetailMode != ControlDetailMode.READ_ONLY;
+            bool enabled = DetailMode != ControlDetailMode.Detail;
 
             foreach (Control cont in gbDetail.Controls)
             {

@@ -35,7 +35,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.SalesData
             base.toggleControls();
 
             // The detail panel is editable in every mode except VIEW.
-            productMoleculeDetailControl1.Enabled = DetailMode != DalnetixAdminConstants.DetailMode.VIEW;
+            productMoleculeDetailControl1.Enabled = DetailMode != ControlDetailMode.Detail;
         }
 
         protected override void Save()

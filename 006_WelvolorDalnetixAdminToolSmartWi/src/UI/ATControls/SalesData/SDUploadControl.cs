@@ -48,7 +48,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.SalesData
             return new List<VO.BEVO>() { 
                 new SDUploadVO() { 
                     UploadDate = DateTime.Now,
-                    UploadUser =  RPE.Providers.UserIdentity.GetModifiedUserName(), 
+                    UploadUser =  AdminTool.RPE.Providers.UserIdentity.GetModifiedUserName(), 
                     UploadStatus = "UPLOAD",
                     DateFrom = DateTime.Today,
                     DateTo = DateTime.Today
@@ -64,10 +64,10 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.SalesData
         {
             switch (op)
             {
-                case Operation.SEARCH: pRow.Activation = Activation.AllowEdit; break;
-                case Operation.NEW:
-                case Operation.EDIT:
-                case Operation.CANCEL: pRow.Activation = Activation.Disabled; break;
+                case Operation.None: pRow.Activation = Activation.AllowEdit; break;
+                case Operation.Create:
+                case Operation.Update:
+                case Operation.Delete: pRow.Activation = Activation.Disabled; break;
             }
         }
 
@@ -145,7 +145,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.SalesData
 
         public void ReBindLists()
         {
-            var gulist = CacheManager.Instance.GetList<GeoUnitVO>(isCSRSorting: false, predicate: null, sort: null);
+            var gulist = CacheManager.Instance.GetList<GeoUnitVO>();
             // The blank first entry lets a user pick no geo unit; its id is turned back into null
             // on save.
             gulist.Insert(0, GeoUnitVO.GetEmptyItem(string.Empty));

@@ -170,7 +170,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.SalesData
             base.toggleControls();
 
             //toggle for detail
-            detailControl.Enabled = DetailMode != ControlDetailMode.None;
+            detailControl.Enabled = DetailMode != ControlDetailMode.Detail;
             
             // Group edit is enabled only in plain Detail mode, not while a New or Edit is open.
             btnGroupEdit.Enabled = DetailMode == ControlDetailMode.Detail;

@@ -452,7 +452,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.SalesData
 
             pbxTooltip = new ToolTip();
 
-            txtProductGroup.Appearance.BackColor = ColorHelper.ATColors.Mandatory;
+            txtProductGroup.Appearance.BackColor = Managers.ColorHelper.ATColors.Mandatory;
 
             List<Guid> mandatoryProfileItems=new List<Guid>();
             // The first attribute's values from the CFG_SALESDISCOUNTS_AT settings are parsed as
@@ -764,7 +764,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.SalesData
         /// </summary>
         private void SalesDiscountDetailControl_Load(object sender, EventArgs e)
         {
-            pbxEditProductGroup.BackColor = ColorHelper.ATColors.DefaultBackground; 
+            pbxEditProductGroup.BackColor = Managers.ColorHelper.ATColors.DefaultBackground; 
         }
 
         private void pbxEditProductGroup_Click(object sender, EventArgs e)
