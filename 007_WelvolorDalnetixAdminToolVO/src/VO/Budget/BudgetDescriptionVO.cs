@@ -4,5 +4,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Budget
 {
     public class BudgetDescriptionVO : AtVO
     {
+        public string Name { get; set; }
     }
 }

@@ -5,6 +5,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.ExpenseDiary
 {
     public class EDEntryVO : AtVO
     {
+        public Guid DiaryId { get; set; }
         public Guid EntryTypeId { get; set; }
         public Guid PaymentTypeId { get; set; }
         public double Amount { get; set; }

@@ -4,5 +4,8 @@ namespace Welvolor.Dalnetix.AdminTool.VO.ExpenseDiary
 {
     public class IncomeTypeVO : AtVO
     {
+        public string Name { get; set; }
+        public string Key { get; set; }
+        public int Sorder { get; set; }
     }
 }

@@ -5,6 +5,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.Trials
 {
     public class TrialNomineeVO : AtVO
     {
+        public Guid TrialId { get; set; }
         public Guid DocPersonId { get; set; }
         public Guid NominatorPersonId { get; set; }
     }
