@@ -15,5 +15,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO.G2N
 
         public Guid TemplateId { get; set; }
         public Guid ProfileId { get; set; }
+        public string Chain { get; set; }
     }
 }

@@ -371,7 +371,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.GrossToNet
             // gross2NetDetailControl
             // 
             this.gross2NetDetailControl.CurrentRequest = null;
-            this.gross2NetDetailControl.DetailMode = Welvolor.Dalnetix.AdminTool.SmartWinClient.Utils.ControlDetailMode.Detail;
+            this.gross2NetDetailControl.DetailMode = Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ControlDetailMode.Detail;
             this.gross2NetDetailControl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gross2NetDetailControl.Location = new System.Drawing.Point(0, 0);
             this.gross2NetDetailControl.Size = new System.Drawing.Size(841, 383);

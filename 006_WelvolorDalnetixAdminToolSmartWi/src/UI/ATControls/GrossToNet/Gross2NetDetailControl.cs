@@ -10,14 +10,12 @@ using Welvolor.Dalnetix.AdminTool.VO.ProfilesEditor;
 using Welvolor.Dalnetix.AdminTool.VO.RoleManagement;
 using Welvolor.Dalnetix.AdminTool.VO.SalesData;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.RoleManagement;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers.ColorHelper;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.Common.PrintExcel;
 using Welvolor.Dalnetix.AdminTool.VO.G2N;
 using Welvolor.Dalnetix.AdminTool.VO.CoreData;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.GrossToNetForm;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.Common.ContextMenusDefines;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.LogManager;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Utils;
 using Infragistics.Win.UltraWinEditors;
 
@@ -150,7 +148,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.GrossToNet
             }
 
             // Marks the name as a required field.
-            txtName.Appearance.BackColor = ColorHelper.ATColors.Mandatory;
+            txtName.Appearance.BackColor = Managers.ColorHelper.ATColors.Mandatory;
 
             ReBindLists();
             
@@ -213,7 +211,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.GrossToNet
         
             // In this mode only the header (name and, for a template not yet saved, its type)
             // stays editable; every grid, the note and all button panels are locked.
-            if (DetailMode == ControlDetailMode.EnabledCancelMode)
+            if (DetailMode == ControlDetailMode.Detail)
             {
                 this.Enabled = true;
                 this.gbDetail.Enabled = true;

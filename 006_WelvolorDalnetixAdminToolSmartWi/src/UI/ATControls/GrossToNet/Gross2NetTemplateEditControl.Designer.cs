@@ -372,7 +372,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.GrossToNet
             // gross2NetTemplateEditDetailControl
             // 
             this.gross2NetTemplateEditDetailControl.CurrentRequest = null;
-            this.gross2NetTemplateEditDetailControl.DetailMode = Welvolor.Dalnetix.AdminTool.RPE.ControlDetailMode.Detail;
+            this.gross2NetTemplateEditDetailControl.DetailMode = Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ControlDetailMode.Detail;
             this.gross2NetTemplateEditDetailControl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gross2NetTemplateEditDetailControl.Location = new System.Drawing.Point(0, 0);
             this.gross2NetTemplateEditDetailControl.Size = new System.Drawing.Size(841, 383);
