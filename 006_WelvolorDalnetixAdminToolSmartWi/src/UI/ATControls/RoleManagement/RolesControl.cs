@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.Cache;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATBaseControls;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.RoleManagement;
 using Welvolor.Dalnetix.AdminTool.VO;
