@@ -64,7 +64,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ReportManagem
             base.toggleControls();
 
             // The detail editor can only be edited while an edit mode is active.
-            detailControl.Enabled = DetailMode != EditMode.None;
+            detailControl.Enabled = DetailMode != ControlDetailMode.Detail;
         }
 
         protected override void populateForm(BEVO vo)
