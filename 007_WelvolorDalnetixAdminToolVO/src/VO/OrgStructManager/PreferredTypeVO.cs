@@ -13,5 +13,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.OrgStructManager
         {
         }
 
+        public string Name { get; set; }
+        public string Key { get; set; }
     }
 }

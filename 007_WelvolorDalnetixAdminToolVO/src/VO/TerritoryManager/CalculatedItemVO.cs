@@ -14,5 +14,10 @@ namespace Welvolor.Dalnetix.AdminTool.VO.TerritoryManager
         {
             Type = ItemType.IT_CALCULATED;
         }
+
+        /// <summary>
+        /// The calculation over the keys of other columns, e.g. "[VISITS] / [TARGET] * 100".
+        /// </summary>
+        public string Formula { get; set; }
     }
 }

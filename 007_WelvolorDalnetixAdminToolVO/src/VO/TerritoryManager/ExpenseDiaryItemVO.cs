@@ -1,3 +1,7 @@
+using System.Collections.Generic;
+using Welvolor.Dalnetix.AdminTool.VO.CCManager;
+using Welvolor.Dalnetix.AdminTool.VO.ExpenseDiary;
+
 namespace Welvolor.Dalnetix.AdminTool.VO.TerritoryManager
 {
     /// <summary>
@@ -14,5 +18,8 @@ namespace Welvolor.Dalnetix.AdminTool.VO.TerritoryManager
         {
             Type = ItemType.IT_EXPENSE;
         }
+
+        public List<ExpenseTypeVO> ExpenseTypes { get; set; } = new List<ExpenseTypeVO>();
+        public List<CostCenterVO> CostCenters { get; set; } = new List<CostCenterVO>();
     }
 }

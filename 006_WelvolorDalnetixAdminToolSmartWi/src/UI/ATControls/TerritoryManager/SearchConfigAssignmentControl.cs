@@ -257,7 +257,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TerritoryMana
             List<Guid> assignedGroupIds = assignments.Select(ga => ga.GroupId).ToList();
 
             // select from available groups first
-            using (GroupPickerDialogForm gpForm = new GroupPickerDialogForm(Groups, assignedGroupIds))
+            using (ATForms.Common.GroupPickerDialogForm gpForm = new ATForms.Common.GroupPickerDialogForm(Groups, assignedGroupIds))
             {
                 if (gpForm.ShowDialog() != DialogResult.OK)
                     return;

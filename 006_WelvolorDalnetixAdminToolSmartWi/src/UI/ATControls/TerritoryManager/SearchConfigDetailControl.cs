@@ -212,27 +212,27 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TerritoryMana
         public void toggleControls(ControlDetailMode pDetailMode)
         {
             this.detailMode = pDetailMode;
-            this.txtDescription.Enabled = pDetailMode != ControlDetailMode.None;
-            this.txtName.Enabled = pDetailMode != ControlDetailMode.None;
-            this.cmbPeriod.Enabled = pDetailMode != ControlDetailMode.None;
-            this.checkBoxIsForPrint.Enabled = pDetailMode != ControlDetailMode.None;
-            this.checkBoxShowExpenses.Enabled = pDetailMode != ControlDetailMode.None;
-            this.checkBoxShowContracts.Enabled = pDetailMode != ControlDetailMode.None;
-            this.checkBoxTargetGroupOnly.Enabled = pDetailMode != ControlDetailMode.None;
-            this.checkBoxHideEmptyRows.Enabled = pDetailMode != ControlDetailMode.None;
-            this.ultraPictureBoxTooltipHelp.Visible = pDetailMode != ControlDetailMode.None;
-            this.lblPeriod.Enabled = pDetailMode != ControlDetailMode.None;
-            this.lblDescription.Enabled = pDetailMode != ControlDetailMode.None;
-            this.lblName.Enabled = pDetailMode != ControlDetailMode.None;
-            this.lblSCType.Enabled = pDetailMode != ControlDetailMode.None;
-            this.lblSpec.Enabled = pDetailMode != ControlDetailMode.None;
-            this.grdSpecializations.Enabled = pDetailMode != ControlDetailMode.None;
-            this.buttonsPanelSpecializations.Enabled = pDetailMode != ControlDetailMode.None;
-            this.cbxIncludeSpec2.Enabled = pDetailMode != ControlDetailMode.None;
-            this.cbxIncludeSpec3.Enabled = pDetailMode != ControlDetailMode.None;
-            this.cbxReadOnly.Enabled = pDetailMode != ControlDetailMode.None;
-            this.nePriority.Enabled = pDetailMode != ControlDetailMode.None;
-            this.btnSetDefault.Enabled = pDetailMode != ControlDetailMode.None;
+            this.txtDescription.Enabled = pDetailMode != ControlDetailMode.Detail;
+            this.txtName.Enabled = pDetailMode != ControlDetailMode.Detail;
+            this.cmbPeriod.Enabled = pDetailMode != ControlDetailMode.Detail;
+            this.checkBoxIsForPrint.Enabled = pDetailMode != ControlDetailMode.Detail;
+            this.checkBoxShowExpenses.Enabled = pDetailMode != ControlDetailMode.Detail;
+            this.checkBoxShowContracts.Enabled = pDetailMode != ControlDetailMode.Detail;
+            this.checkBoxTargetGroupOnly.Enabled = pDetailMode != ControlDetailMode.Detail;
+            this.checkBoxHideEmptyRows.Enabled = pDetailMode != ControlDetailMode.Detail;
+            this.ultraPictureBoxTooltipHelp.Visible = pDetailMode != ControlDetailMode.Detail;
+            this.lblPeriod.Enabled = pDetailMode != ControlDetailMode.Detail;
+            this.lblDescription.Enabled = pDetailMode != ControlDetailMode.Detail;
+            this.lblName.Enabled = pDetailMode != ControlDetailMode.Detail;
+            this.lblSCType.Enabled = pDetailMode != ControlDetailMode.Detail;
+            this.lblSpec.Enabled = pDetailMode != ControlDetailMode.Detail;
+            this.grdSpecializations.Enabled = pDetailMode != ControlDetailMode.Detail;
+            this.buttonsPanelSpecializations.Enabled = pDetailMode != ControlDetailMode.Detail;
+            this.cbxIncludeSpec2.Enabled = pDetailMode != ControlDetailMode.Detail;
+            this.cbxIncludeSpec3.Enabled = pDetailMode != ControlDetailMode.Detail;
+            this.cbxReadOnly.Enabled = pDetailMode != ControlDetailMode.Detail;
+            this.nePriority.Enabled = pDetailMode != ControlDetailMode.Detail;
+            this.btnSetDefault.Enabled = pDetailMode != ControlDetailMode.Detail;
             this.toggleCmbType();
             if ((this.CfgKind == ATConfigVO.CfgKind.Export))
             {
@@ -295,8 +295,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TerritoryMana
             {
                 return;
             }
-            this.txtName.Appearance.BackColor = ColorHelper.ATColors.Mandatory;
-            this.cmbPeriod.Appearance.BackColor = ColorHelper.ATColors.Mandatory;
+            this.txtName.Appearance.BackColor = Managers.ColorHelper.ATColors.Mandatory;
+            this.cmbPeriod.Appearance.BackColor = Managers.ColorHelper.ATColors.Mandatory;
             // This runs from the constructor, before a caller can set CfgKind or CfgType, so any
             // filtering here uses their initial values. Call ReBindLists again after setting them.
             this.ReBindLists();
@@ -350,7 +350,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TerritoryMana
             }
             else
             {
-                this.cmbType.Enabled = this.detailMode != ControlDetailMode.None;
+                this.cmbType.Enabled = this.detailMode != ControlDetailMode.Detail;
                 this.ultraPictureBoxTooltipHelp.Image = null;
             }
         }

@@ -229,7 +229,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TerritoryMana
             {
                 switch (detailMode)
                 {
-                    case ControlDetailMode.CREATE:
+                    case ControlDetailMode.New:
                         {
                             checkBoxAllowEdit.Enabled = false;
                             pnlAllowEdit.Enabled = checkBoxAllowEdit.Checked && false;
@@ -259,7 +259,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TerritoryMana
             {
                 switch(detailMode)
                 {
-                    case ControlDetailMode.CREATE: 
+                    case ControlDetailMode.New: 
                     {
                         lblType.Enabled = false;
                         cmbType.Enabled = false;
@@ -289,7 +289,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TerritoryMana
             {
                 switch (detailMode)
                 {
-                    case ControlDetailMode.CREATE:
+                    case ControlDetailMode.New:
                         {
                             txtDescription.Enabled = false;
                             lblDesc.Enabled = false;

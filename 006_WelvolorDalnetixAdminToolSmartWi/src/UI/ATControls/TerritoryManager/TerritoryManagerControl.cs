@@ -2,7 +2,6 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers.Notification;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Modal;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.TerritoryManager;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATFormsHelpers;
 using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.VO.TerritoryManager;
 using System;
@@ -250,7 +249,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TerritoryMana
         /// </summary>
         protected override void Edit()
         {
-            RPE.RequestObjectEditInfo editInfo = GetObjectEditInfoAndLoadManagedRequest(SelectedObject);
+            var editInfo = GetObjectEditInfoAndLoadManagedRequest(SelectedObject);
             if (editInfo.EditAllowed && !editInfo.ManagedInRequest)
             {
                 CreateUpdateRequest(SelectedObject, SelectedObjectClone);

@@ -38,6 +38,28 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common
             }
         }
 
+        /// <summary>
+        /// Picks one field of the given group boxes' fields; pSelected (if given) is the chosen row
+        /// when the dialog opens.
+        /// </summary>
+        public ContractFieldPickerDialogForm(List<COGroupBoxVO> pGroupBoxes, List<COFieldVO> pFields, COFieldVO pSelected)
+            : this(pFields ?? new List<COFieldVO>(), new List<Guid>(), true, null)
+        {
+            Load += (sender, e) =>
+            {
+                foreach (UltraGridRow row in grdMain.Rows)
+                {
+                    row.Selected = pSelected != null && ((COFieldVO)row.ListObject).Id == pSelected.Id;
+                }
+                toggleOKBtn();
+            };
+        }
+
+        public COFieldVO SelectedItem
+        {
+            get { return SelectedItems.FirstOrDefault(); }
+        }
+
         public List<COFieldVO> SelectedItems
         {
             get { return grdMain.GetSelectedObjects<COFieldVO>(); }

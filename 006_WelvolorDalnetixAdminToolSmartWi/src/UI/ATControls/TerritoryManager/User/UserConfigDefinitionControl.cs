@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Core;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.Interfaces;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Security;
 using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.VO.DataImport;
 using Welvolor.Dalnetix.AdminTool.VO.ModuleSettings;
@@ -82,19 +80,19 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TerritoryMana
       // View mode.
       detailMode = pDetailMode;
 
-      treeFields.Enabled = pDetailMode != ControlDetailMode.View;
-      treeProfiles.Enabled = pDetailMode != ControlDetailMode.View;
+      treeFields.Enabled = pDetailMode != ControlDetailMode.Detail;
+      treeProfiles.Enabled = pDetailMode != ControlDetailMode.Detail;
 
-      btnCopyItem.Enabled = pDetailMode != ControlDetailMode.View;
+      btnCopyItem.Enabled = pDetailMode != ControlDetailMode.Detail;
 
-      grdItems.Enabled = pDetailMode != ControlDetailMode.View;
+      grdItems.Enabled = pDetailMode != ControlDetailMode.Detail;
       // Turning off AllowDrop in View mode stops items from being dropped into the grid.
-      grdItems.AllowDrop = pDetailMode != ControlDetailMode.View;
+      grdItems.AllowDrop = pDetailMode != ControlDetailMode.Detail;
       toggleCopyBtn();
 
       searchConfigItemDetailControl1.toggleControls(pDetailMode);
 
-      searchConfigItemDetailControl1.Enabled = pDetailMode != ControlDetailMode.View;
+      searchConfigItemDetailControl1.Enabled = pDetailMode != ControlDetailMode.Detail;
     }
 
     #region Events mess
@@ -353,7 +351,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TerritoryMana
     private void toggleCopyBtn()
     {
       // This method only ever disables the button and never enables it.
-      if (detailMode == ControlDetailMode.View)
+      if (detailMode == ControlDetailMode.Detail)
         btnCopyItem.Enabled = false;
 
       if (DisplayedTree.ActiveNode == null)

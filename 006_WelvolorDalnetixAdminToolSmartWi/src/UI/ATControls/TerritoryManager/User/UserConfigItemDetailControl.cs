@@ -44,16 +44,16 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TerritoryMana
             // Allow edit is only ever enabled for CommonField items, and then only outside
             // ReadOnly mode; every other origin keeps it disabled.
             if (pOrigin == ATConfigItemVO.ItemOrigin.CommonField)
-                checkBoxAllowEdit.Enabled = detailMode != ControlDetailMode.ReadOnly;
+                checkBoxAllowEdit.Enabled = detailMode != ControlDetailMode.Detail;
             else
                 checkBoxAllowEdit.Enabled = false;
             
             if (pOrigin == ATConfigItemVO.ItemOrigin.ExtendedAttribute)
             {
-                lblType.Enabled = detailMode != ControlDetailMode.ReadOnly;
-                cmbType.Enabled = detailMode  != ControlDetailMode.ReadOnly;
-                lblName.Enabled = detailMode  != ControlDetailMode.ReadOnly;
-                txtName.Enabled = detailMode  != ControlDetailMode.ReadOnly;
+                lblType.Enabled = detailMode != ControlDetailMode.Detail;
+                cmbType.Enabled = detailMode  != ControlDetailMode.Detail;
+                lblName.Enabled = detailMode  != ControlDetailMode.Detail;
+                txtName.Enabled = detailMode  != ControlDetailMode.Detail;
             }
             else
             {
@@ -75,8 +75,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TerritoryMana
             }
             else
             {
-                txtDescription.Enabled = detailMode != ControlDetailMode.ReadOnly;
-                lblDesc.Enabled = detailMode != ControlDetailMode.ReadOnly;
+                txtDescription.Enabled = detailMode != ControlDetailMode.Detail;
+                lblDesc.Enabled = detailMode != ControlDetailMode.Detail;
             }
             return;
         }

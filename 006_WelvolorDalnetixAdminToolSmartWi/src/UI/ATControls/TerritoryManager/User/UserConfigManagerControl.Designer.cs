@@ -84,9 +84,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TerritoryMana
             this.cmbPeriods = new Infragistics.Win.UltraWinGrid.UltraCombo();
             this.bindingSourcePeriods = new ATControls.Common.ATBindingSource(this.components);
             this.ultraTabPageControl1 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
-            this.searchConfigDetailControl = new Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TerritoryManager.User.SearchConfigDetailControl();
+            this.searchConfigDetailControl = new Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TerritoryManager.SearchConfigDetailControl();
             this.ultraTabPageControl2 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
-            this.searchConfigDefinitionControl = new Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TerritoryManager.User.SearchConfigDefinitionControl();
+            this.searchConfigDefinitionControl = new Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TerritoryManager.SearchConfigDefinitionControl();
             this.tabControlDetail = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
             this.ultraTabSharedControlsPage1 = new Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage();
             this.btnSort = new Infragistics.Win.Misc.UltraButton();

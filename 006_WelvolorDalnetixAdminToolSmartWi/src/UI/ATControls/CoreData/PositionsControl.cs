@@ -1,0 +1,120 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Welvolor.Dalnetix.AdminTool.BLProxy;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
+using Welvolor.Dalnetix.AdminTool.VO;
+using Welvolor.Dalnetix.AdminTool.VO.CoreData;
+
+namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.CoreData
+{
+    /// <summary>
+    /// The positions, with the detail of the current one below; changes go through change requests.
+    /// </summary>
+    public class PositionsControl : TopGridBottomDetailControlRPE
+    {
+        private System.ComponentModel.IContainer components;
+        private PositionDetailControl detailControl;
+
+        public PositionsControl()
+        {
+            InitializeComponent();
+        }
+
+        protected override string ControlName
+        {
+            get { return "Positions"; }
+        }
+
+        protected override void rebindLists()
+        {
+            bindingSource.DataSource = CoreDataFacade.ListPositions(true).OrderBy(p => p.Name).ToList();
+        }
+
+        protected override void populateForm(BEVO vo)
+        {
+            detailControl.populateForm((PositionVO)vo);
+        }
+
+        protected override BEVO extractData(bool pOverrideValidation)
+        {
+            return detailControl.extractData(pOverrideValidation);
+        }
+
+        protected override void Validate()
+        {
+            PositionVO record = detailControl.extractData(false);
+        }
+
+        protected override void toggleControls()
+        {
+            base.toggleControls();
+            detailControl.Enabled = DetailMode != ControlDetailMode.Detail;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("PositionVO", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn1 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Name");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn2 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Key");
+            this.detailControl = new PositionDetailControl();
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSource)).BeginInit();
+            this.pnlButtons.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainerMain)).BeginInit();
+            this.splitContainerMain.SuspendLayout();
+            this.panelDetail.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.grdMain)).BeginInit();
+            this.panelButtonsMiddle.SuspendLayout();
+            this.panelFilterPanel.SuspendLayout();
+            this.panelContainer.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // bindingSource
+            // 
+            this.bindingSource.DataSource = typeof(PositionVO);
+            // 
+            // grdMain
+            // 
+            ultraGridColumn1.Header.VisiblePosition = 0;
+            ultraGridColumn2.Header.VisiblePosition = 1;
+            ultraGridBand1.Columns.AddRange(new object[] { ultraGridColumn1, ultraGridColumn2 });
+            this.grdMain.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
+            this.grdMain.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.False;
+            this.grdMain.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+            // 
+            // panelDetail
+            // 
+            this.panelDetail.Controls.Add(this.detailControl);
+            // 
+            // detailControl
+            // 
+            this.detailControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.detailControl.Name = "detailControl";
+            this.detailControl.TabIndex = 0;
+            // 
+            // PositionsControl
+            // 
+            this.Name = "PositionsControl";
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSource)).EndInit();
+            this.pnlButtons.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainerMain)).EndInit();
+            this.splitContainerMain.ResumeLayout(false);
+            this.panelDetail.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.grdMain)).EndInit();
+            this.panelButtonsMiddle.ResumeLayout(false);
+            this.panelFilterPanel.ResumeLayout(false);
+            this.panelContainer.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+    }
+}

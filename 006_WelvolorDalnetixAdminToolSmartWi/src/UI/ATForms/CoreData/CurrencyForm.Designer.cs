@@ -1,0 +1,58 @@
+namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.CoreData
+{
+    partial class CurrencyForm
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.currencyControl1 = new Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.CoreData.CurrencyControl();
+            this.SuspendLayout();
+            // 
+            // currencyControl1
+            // 
+            this.currencyControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.currencyControl1.Location = new System.Drawing.Point(0, 0);
+            this.currencyControl1.Name = "currencyControl1";
+            this.currencyControl1.Size = new System.Drawing.Size(900, 600);
+            this.currencyControl1.TabIndex = 0;
+            // 
+            // CurrencyForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(900, 600);
+            this.Controls.Add(this.currencyControl1);
+            this.Name = "CurrencyForm";
+            this.Text = "CurrencyForm";
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.CoreData.CurrencyControl currencyControl1;
+    }
+}
