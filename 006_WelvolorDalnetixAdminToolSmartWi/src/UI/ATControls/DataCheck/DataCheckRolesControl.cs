@@ -10,7 +10,6 @@ using Welvolor.Dalnetix.AdminTool.VO.DataCheck;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.VO.CoreData;
 using Welvolor.Dalnetix.AdminTool.VO.RoleManagement;
-using Welvolor.Dalnetix.AdminTool.SmartForm;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 
 namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataCheck
@@ -140,7 +139,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataCheck
 
         protected override void toggleControls()
         {
-            detailControl.Enabled = this.DetailMode != eSmartFormMode.Browsing;
+            detailControl.Enabled = this.DetailMode != ControlDetailMode.Detail;
             base.toggleControls();
         }
 

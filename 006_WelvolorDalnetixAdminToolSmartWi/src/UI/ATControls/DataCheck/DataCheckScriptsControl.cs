@@ -73,7 +73,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataCheck
     protected override void toggleControls()
     {
       base.toggleControls();
-      detailControl.Enabled = DetailMode != DetailModeType.None;
+      detailControl.Enabled = DetailMode != ControlDetailMode.Detail;
       
       // A script that is already inactive cannot be deactivated again, so the button is turned off
       // after the base class has set it.
