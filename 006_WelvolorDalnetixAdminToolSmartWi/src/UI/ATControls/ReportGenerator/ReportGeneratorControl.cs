@@ -1,10 +1,8 @@
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.BLProxy.Contract;
 using Welvolor.Dalnetix.AdminTool.BLProxy.Core.ProxyManager;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.Core.UI.ATForms;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataContrasts;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Modal;
 using Welvolor.Dalnetix.AdminTool.VO.Budget;
