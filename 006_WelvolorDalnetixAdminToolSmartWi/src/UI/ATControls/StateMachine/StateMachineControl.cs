@@ -9,7 +9,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.StateMachine
     using System.ComponentModel;
     using System.Windows.Forms;
     using System.Drawing;
-    using RPE;
+    using AdminTool.RPE;
     using UI.ATForms.Modal;
     using UI.ATForms.StateMachine;
     using VO.Common;
