@@ -9,25 +9,17 @@ using Welvolor.Dalnetix.AdminTool.RPE.Configuration;
 using Welvolor.Dalnetix.AdminTool.RPE.Data;
 using Welvolor.Dalnetix.AdminTool.RPE.Providers;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Core;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.Core.States;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.Helpers.UIHelpers;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers.Notification;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.ResourceLibrary;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Pkg;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.RPE;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.SyncAdmin;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATUtils;
 using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
 using Welvolor.Dalnetix.AdminTool.VO.Sync;
 using Welvolor.Dalnetix.AdminTool.VO.UsrManager;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
-using Infragistics.Win.UltraWinDataSource;
-using Infragistics.Win.UltraWinDataSource.Notifications;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinTabControl;
@@ -148,7 +140,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.RPE
 
         protected override void rebindLists()
         {
-            batchStatuses = ProxyManager.ATProxyManager.GetFacade<IBatchStatusWS>().List();
+            batchStatuses = BLProxy.Core.ProxyManager.ATProxyManager.GetFacade<IBatchStatusWS>().List();
             bindingSourceBatchStates.DataSource = batchStatuses;
             batchDetailTabControl.RebindLists(batchStatuses);
             // One day is added to the upper bound so batches created during the DateTo day are
@@ -177,17 +169,17 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.RPE
             bool hasAvailableRequests = batchDetailTabControl.AvailableRequests != null && batchDetailTabControl.AvailableRequests.Count > 0;
 
             // New is offered only outside editing and only when there are available requests.
-            if (DetailMode == ControlDetailMode.None)
+            if (DetailMode == ControlDetailMode.Detail)
                 btnNew.Enabled = hasAvailableRequests;
 
-            batchDetailTabControl.toggleControls(DetailMode != ControlDetailMode.None);
+            batchDetailTabControl.toggleControls(DetailMode != ControlDetailMode.Detail);
 
             btnExport.Enabled = DetailMode == ControlDetailMode.Detail;
             // Edit is allowed only for an unlocked current batch and never while a new batch is
             // being created.
             btnEdit.Enabled = DetailMode != ControlDetailMode.New && currentBatchStatus.Key == "UNLOCKED";
             // Delete needs a fully unlocked selection and at least one listed batch.
-            btnDelete.Enabled = DetailMode == ControlDetailMode.None && bindingSource.Count > 0 && notLocked;
+            btnDelete.Enabled = DetailMode == ControlDetailMode.Detail && bindingSource.Count > 0 && notLocked;
 
             if (DetailMode == ControlDetailMode.New)
             {
@@ -200,7 +192,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.RPE
 
             // The target status is the opposite of the current one: locked batches are checked for
             // going to UNLOCKED, unlocked ones for going to LOCKED.
-            bool statusChange = DetailMode == ControlDetailMode.None && currentBatchStates.All(
+            bool statusChange = DetailMode == ControlDetailMode.Detail && currentBatchStates.All(
                               status => WorkflowManager.CanChangeBatchStatus(status.Key, locked ? "UNLOCKED" : "LOCKED"));
 
             btnLock.Enabled = statusChange;
@@ -626,7 +618,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.RPE
         private void batchDetailTabControl_AssignedRequestsChanged(BatchDetailControl.RequestsEventArgs args)
         {
             // Outside New and Edit the assigned list does not affect the buttons.
-            if (DetailMode == ControlDetailMode.None)
+            if (DetailMode == ControlDetailMode.Detail)
             {
                 return;
             }
