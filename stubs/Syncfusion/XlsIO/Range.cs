@@ -28,6 +28,7 @@ namespace Syncfusion.XlsIO
         IDataValidation DataValidation { get; }
         void Clear();
         void FreezePanes();
+        void Merge();
     }
 
     public interface IDataValidation
@@ -218,6 +219,12 @@ namespace Syncfusion.XlsIO
         public void Clear()
         {
             XlRange.Clear();
+        }
+
+        /// <summary>Merges the block's cells into one (the first cell's value stays).</summary>
+        public void Merge()
+        {
+            XlRange.Merge();
         }
 
         public void FreezePanes()

@@ -17,6 +17,12 @@ namespace Infragistics.Win.UltraWinEditors
     {
         private AppearanceBase appearance = new Appearance();
 
+        public TextEditorControlBase()
+        {
+            // Like the editors it stands in for, it takes a transparent background.
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
         public AppearanceBase Appearance { get => appearance; set { appearance = value ?? new Appearance(); appearance.ApplyTo(this); } }
         public AppearanceBase NullTextAppearance { get; set; } = new Appearance();
         public string NullText { get; set; }
@@ -176,6 +182,8 @@ namespace Infragistics.Win.UltraWinEditors
             ButtonsRight.Attach(this, DockStyle.Right, b => OnEditorButtonClick(new EditorButtonEventArgs(b, this)), null);
             Format = DateTimePickerFormat.Short;
             value = base.Value;
+            // Like the editor it stands in for, it takes a transparent background.
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
         }
 
         public event EditorButtonEventHandler EditorButtonClick;
