@@ -110,8 +110,14 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.CoreData
 
         private void show(BackgroundPhotoVO pPhoto)
         {
+            bool same = current != null && current == pPhoto;
             current = pPhoto;
             bindingSourceDetail.DataSource = (object)current ?? typeof(BackgroundPhotoVO);
+            if (same)
+            {
+                // The same photo changed (its file was loaded): the editors show its new values.
+                bindingSourceDetail.ResetBindings(false);
+            }
             Image old = pictureBoxPhoto.Image;
             pictureBoxPhoto.Image = current == null || current.Image == null ? null : Image.FromStream(new MemoryStream(current.Image));
             if (old != null)
