@@ -11,7 +11,6 @@ using Seltevan.Memphis.Core.Values;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Modal;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers.Notification;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers.Security;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Core;
 using Infragistics.Win;
@@ -228,7 +227,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DBGen
             var selJob = this.selectedJob;
             selJob.SyncProfileId = (this.detailControl.SyncProfileID.HasValue) ? (long?)this.detailControl.SyncProfileID.GetValueOrDefault() : null;
 
-            JobStatusVO jobStatus = ProxyManager.ATProxyManager.GetFacade<IJobStatusWS>().FindByKey(Welvolor.Dalnetix.AdminTool.VO.JobStatusVO.StatusEnum.Waiting.ToString());
+            JobStatusVO jobStatus = BLProxy.Core.ProxyManager.ATProxyManager.GetFacade<IJobStatusWS>().FindByKey(Welvolor.Dalnetix.AdminTool.VO.JobStatusVO.StatusEnum.Waiting.ToString());
 
             //foreach person
             foreach (JobVO job in this.detailControl.SelectedJobs)

@@ -209,8 +209,8 @@ public class CharacterGroupsControl : TopGridBottomDetailControl
 		((Control)(object)characterGroupDetailControl).Name = "characterGroupDetailControl";
 		((Control)(object)characterGroupDetailControl).Size = new global::System.Drawing.Size(520, 324);
 		((Control)(object)characterGroupDetailControl).TabIndex = 1;
-		((Control)this).AutoScaleDimensions = new global::System.Drawing.SizeF(6f, 13f);
-		((Control)this).AutoScaleMode = AutoScaleMode.Font;
+		AutoScaleDimensions = new global::System.Drawing.SizeF(6f, 13f);
+		AutoScaleMode = AutoScaleMode.Font;
 		((Control)this).Name = "CharacterGroupsControl";
 		((Control)this).Size = new global::System.Drawing.Size(640, 571);
 		((ISupportInitialize)bindingSource).EndInit();

@@ -75,8 +75,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.LocalSecurity
         {
             base.toggleControls();
 
-            this.detailControl.Enabled = DetailMode != DetailModeEnum.View;
-            this.btnReset.Enabled = DetailMode == DetailModeEnum.View && this.grdMain.SelectedObjects.Any();
+            this.detailControl.Enabled = DetailMode != ControlDetailMode.Detail;
+            this.btnReset.Enabled = DetailMode == ControlDetailMode.Detail && this.grdMain.SelectedObjects.Any();
         }
 
         protected override void Edit()

@@ -18,7 +18,7 @@ public class ConfirmForm : ModalForm
         InitializeComponent();
     }
 
-    public void SetConfirmText(string text, string caption)
+    public void SetConfirmText(string text, string caption = "Confirm Question")
     {
         lblConfirmText.Text = text;
         Text = caption;
