@@ -220,7 +220,10 @@ namespace Infragistics.Win.UltraWinEditors
             get => value;
             set
             {
-                DateTime? date = value == null || value is DBNull ? (DateTime?)null : value is DateTime d ? d : System.Convert.ToDateTime(value, CultureInfo.CurrentCulture);
+                // Text that reads as no date (e.g. a designer's empty text) leaves the editor empty.
+                DateTime? date = value == null || value is DBNull ? (DateTime?)null : value is DateTime d ? d
+                    : value is string s ? (DateTime.TryParse(s, CultureInfo.CurrentCulture, DateTimeStyles.None, out DateTime parsed) ? parsed : (DateTime?)null)
+                    : System.Convert.ToDateTime(value, CultureInfo.CurrentCulture);
                 if (Equals(date, this.value as DateTime?)) return;
                 this.value = date;
                 settingValue = true;
@@ -370,7 +373,19 @@ namespace Infragistics.Win.UltraWinEditors
         public new object DataSource
         {
             get => dataSource;
-            set { dataSource = value; FillFromDataSource(); }
+            set
+            {
+                if (dataSource is IBindingList oldList) oldList.ListChanged -= DataSourceListChanged;
+                dataSource = value;
+                // A binding source given a new list later announces it; the items follow it.
+                if (dataSource is IBindingList newList) newList.ListChanged += DataSourceListChanged;
+                FillFromDataSource();
+            }
+        }
+
+        private void DataSourceListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (!filling) FillFromDataSource();
         }
 
         public new string DisplayMember

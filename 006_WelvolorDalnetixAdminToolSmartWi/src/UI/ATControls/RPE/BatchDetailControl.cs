@@ -46,10 +46,13 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.RPE
         /// <summary>Raised when the batches' list should be loaded again.</summary>
         public event EventHandler RequireRebind;
 
-        /// <summary>The signed-in user's requests that belong to no batch, less those of the batch shown.</summary>
+        /// <summary>
+        /// The signed-in user's requests that belong to no batch, less those of the batch shown;
+        /// null until the lists are loaded.
+        /// </summary>
         public List<RequestVO> AvailableRequests
         {
-            get { return (List<RequestVO>)bindingSourceAvailable.DataSource; }
+            get { return bindingSourceAvailable.DataSource as List<RequestVO>; }
         }
 
         /// <summary>The requests of the batch shown.</summary>
@@ -86,7 +89,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.RPE
         /// <summary>Puts every request that waits for a batch into the batch shown (a new one).</summary>
         public void copyOwnedRequestsIntoBatch()
         {
-            assign(AvailableRequests.ToList());
+            assign((AvailableRequests ?? new List<RequestVO>()).ToList());
         }
 
         /// <summary>

@@ -195,7 +195,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ReportGenerat
                     // The workbook is built from whichever report check boxes are ticked, then
                     // written to the chosen path.
                     var workbook = GetWorkSheets();
-                    workbook.SaveAs(File.OpenWrite(txtPathAndFile.Value.ToString()));
+                    workbook.SaveAs(inStream);
                 }
 
                 // Runs only after the using block has ended and the stream from PathValid has been

@@ -48,7 +48,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.StateMachine
                 SCROLLINFO scrollinfo = new SCROLLINFO();
                 scrollinfo.cbSize = (uint)Marshal.SizeOf(scrollinfo);
                 scrollinfo.fMask = 4U;
-                DiagramControl.GetScrollInfo(Handle, 0, ref scrollinfo);
+                // Where user32 has no GetScrollInfo (Mono), the control's own scroll position.
+                try { DiagramControl.GetScrollInfo(Handle, 0, ref scrollinfo); }
+                catch (EntryPointNotFoundException) { return HorizontalScroll.Value; }
                 return scrollinfo.nPos;
             }
             // Only 0 is acted on: the setter sends one scroll message toward the start. Any other
@@ -69,7 +71,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.StateMachine
                 SCROLLINFO scrollinfo = new SCROLLINFO();
                 scrollinfo.cbSize = (uint)Marshal.SizeOf(scrollinfo);
                 scrollinfo.fMask = 4U;
-                DiagramControl.GetScrollInfo(Handle, 1, ref scrollinfo);
+                // Where user32 has no GetScrollInfo (Mono), the control's own scroll position.
+                try { DiagramControl.GetScrollInfo(Handle, 1, ref scrollinfo); }
+                catch (EntryPointNotFoundException) { return VerticalScroll.Value; }
                 return scrollinfo.nPos;
             }
             set

@@ -1,0 +1,80 @@
+using System;
+using System.Linq;
+using Infragistics.Win.UltraWinGrid;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.DataCheck;
+using Welvolor.Dalnetix.AdminTool.VO.DataCheck;
+using System.Windows.Forms;
+using Infragistics.Win;
+using Infragistics.Win.UltraWinEditors;
+using Xunit;
+
+namespace Dalnetix.AdminTool.Tests.Screens.G3
+{
+    public class DataCheckScreenTests
+    {
+        /// <summary>
+        /// DataCheck.Roles: the user loads the assignments and adds one for the area manager
+        /// (section, schedule); the same role, section and schedule a second time is refused as a
+        /// duplicate; the first is saved as a new-object change request.
+        /// </summary>
+        [Fact]
+        public void NewRoleAssignmentIsSavedAndADuplicateRefused()
+        {
+            G3Ui.Run(ctx =>
+            {
+                var form = G3Ui.Open(new DataCheckRolesForm());
+                G3Ui.Click(form, "btnRefresh");
+                var grid = G3Ui.Find<ATGrid>(form, "grdMain");
+                Assert.Contains(grid.Rows.Cast<UltraGridRow>(), r => ((DataCheckRoleVO)r.ListObject).RoleName == "Data checker");
+
+                G3Ui.Click(form, "btnNew");
+                Choose(form, "cmbRole", "Data checker");
+                Choose(form, "cmbSection", "DataCheck");
+                Choose(form, "cmbSchedule", "Daily");
+                Assert.Contains("Role allready exists", string.Join(" ", G3Ui.ClickAnswering(form, "btnSave")));
+
+                Choose(form, "cmbRole", "Area manager");
+                Assert.Empty(G3Ui.ClickAnswering(form, "btnSave"));
+                form.Close();
+            });
+
+            var role = (DataCheckRoleVO)G3Ui.Requests<DataCheckRoleVO>().Single(r => ((DataCheckRoleVO)r.ModifiedObject).RoleName == "Area manager").ModifiedObject;
+            Assert.Equal("DataCheck", role.SectionName);
+            Assert.Equal("Daily", role.ScheduleName);
+        }
+
+        /// <summary>Picks the item with the name in the detail's combo, as a user does.</summary>
+        private static void Choose(Control form, string combo, string name)
+        {
+            var editor = G3Ui.Find<UltraComboEditor>(form, combo);
+            editor.SelectedItem = editor.Items.Cast<ValueListItem>().First(i => i.DisplayText == name);
+            System.Windows.Forms.Application.DoEvents();
+        }
+
+        /// <summary>
+        /// DataCheck.Runs: the user sets the date range and displays the runs in it (newest first,
+        /// with their finding counts); choosing a run shows its findings.
+        /// </summary>
+        [Fact]
+        public void RunsOfTheDateRangeAndTheChosenRunsFindingsAreShown()
+        {
+            G3Ui.Run(ctx =>
+            {
+                var form = G3Ui.Open(new DataCheckRunsForm());
+                G3Ui.Find<NullableDateTimeEditor>(form, "dateFrom").Value = new DateTime(2026, 12, 1);
+                G3Ui.Find<NullableDateTimeEditor>(form, "dateTo").Value = new DateTime(2026, 12, 14);
+                G3Ui.Click(form, "btnDisplay");
+
+                var runs = G3Ui.Find<ATGrid>(form, "grdRuns");
+                Assert.Equal(new[] { "Persons without e-mail (2)", "Institutions without address (1)" },
+                             runs.Rows.Cast<UltraGridRow>().Select(r => (DataCheckRunDto)r.ListObject).Select(r => r.DataCheckName + " (" + r.ItemCount + ")").ToArray());
+
+                G3Ui.Choose(runs, r => ((DataCheckRunDto)r.ListObject).DataCheckName == "Institutions without address");
+                var items = G3Ui.Find<ATGrid>(form, "grdItems");
+                Assert.Equal(new[] { "Hospital Brno" }, items.Rows.Cast<UltraGridRow>().Select(r => ((DataCheckRunItemDto)r.ListObject).ObjectName).ToArray());
+                form.Close();
+            });
+        }
+    }
+}

@@ -1,0 +1,95 @@
+using System;
+using System.Linq;
+using Infragistics.Win.UltraWinGrid;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.RPE;
+using Welvolor.Dalnetix.AdminTool.VO;
+using Welvolor.Dalnetix.AdminTool.VO.ReportManagement;
+using Xunit;
+
+namespace Dalnetix.AdminTool.Tests.Screens.G3
+{
+    public class RpeScreenTests
+    {
+        private static readonly Guid BrnoServer = new Guid("36000000-0000-0000-0000-000000000002");
+
+        /// <summary>
+        /// RequestProcessingEngine.Batches: the user loads the batches and makes a new batch, which
+        /// takes the waiting requests; keeps only the rename of the Brno report server in it and
+        /// saves (the batch is created and locked); then applies the locked batch to the test data,
+        /// which writes the request's change: the stored report server has its new name.
+        /// </summary>
+        [Fact]
+        public void NewBatchIsLockedAndItsRequestAppliedToTheData()
+        {
+            string batchName = null;
+            G3Ui.Run(ctx =>
+            {
+                var form = G3Ui.Open(new BatchesForm());
+                G3Ui.Click(form, "btnRefresh");
+                G3Ui.Click(form, "btnNew");
+                var assigned = G3Ui.Find<ATGrid>(form, "grdAssigned");
+                Assert.Contains(assigned.Rows.Cast<UltraGridRow>(), r => ((RequestVO)r.ListObject).DisplayName == "Report server Brno renamed");
+                foreach (UltraGridRow row in assigned.Rows.Cast<UltraGridRow>().ToList())
+                {
+                    row.Selected = ((RequestVO)row.ListObject).DisplayName != "Report server Brno renamed";
+                }
+                G3Ui.Click(form, "btnUnassign");
+                Assert.Equal(1, assigned.Rows.Count);
+                batchName = G3Ui.Find<ATTextBox>(form, "txtName").Text;
+                Assert.StartsWith("RPE_" + DateTime.Today.ToString("yyyyMMdd") + "_admin_", batchName);
+                Assert.Empty(G3Ui.ClickAnswering(form, "btnSave"));
+
+                var grid = G3Ui.Find<ATGrid>(form, "grdMain");
+                G3Ui.Choose(grid, r => ((BatchVO)r.ListObject).Name == batchName);
+                Assert.Equal("Unlock", G3Ui.Find<Infragistics.Win.Misc.UltraButton>(form, "btnLock").Text);
+                Assert.Empty(G3Ui.ClickAnswering(form, "btnApplyTest"));
+                form.Close();
+            });
+
+            var batch = G3Ui.Store.All<BatchVO>().Single(b => b.Name == batchName);
+            Assert.Equal("LOCKED", G3Ui.Store.Find<BatchStatusVO>(batch.BatchStatusId).Key);
+            Assert.NotNull(batch.ApplicationDate);
+            var request = G3Ui.Store.All<FacadeServer.StoredRequest>().Single(r => r.BatchId == batch.Id);
+            Assert.Equal("Report server Brno renamed", request.DisplayName);
+            Assert.NotNull(request.AppliedDate);
+            Assert.Equal("Report server Brno-Centre", G3Ui.Store.Find<RSSettingVO>(BrnoServer).Name);
+        }
+
+        /// <summary>
+        /// RequestProcessingEngine.History: the applied batches are listed; choosing one shows its
+        /// requests and the SQL script the server ran for it.
+        /// </summary>
+        [Fact]
+        public void AppliedBatchShowsItsRequestsAndScript()
+        {
+            G3Ui.Run(ctx =>
+            {
+                var form = G3Ui.Open(new BatchHistoryForm());
+                var grid = G3Ui.Find<ATGrid>(form, "batchGrid");
+                G3Ui.Choose(grid, r => ((BatchHistoryVO)r.ListObject).Name == "RPE_20261201_admin_01");
+                var requests = G3Ui.Find<ATGrid>(form, "grdRequests");
+                Assert.Equal(new[] { "Report server Prague renamed" }, requests.Rows.Cast<UltraGridRow>().Select(r => ((RequestHistoryVO)r.ListObject).Name).ToArray());
+                Assert.Contains("exec rpe_apply_request @RequestId = 1", G3Ui.Find<ATTextBox>(form, "tbxSqlScript").Text);
+                form.Close();
+            });
+        }
+
+        /// <summary>
+        /// RequestProcessingEngine.BatchStatusHistory: the steps of the batches through their
+        /// statuses are listed, the latest first.
+        /// </summary>
+        [Fact]
+        public void BatchStatusStepsAreListed()
+        {
+            G3Ui.Run(ctx =>
+            {
+                var form = G3Ui.Open(new BatchStatusHistoryForm());
+                var steps = G3Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => (BatchStatusHistoryVO)r.ListObject).ToList();
+                Assert.Contains(steps, s => s.BatchId == 1 && s.Note == "Applied to the test data");
+                Assert.Equal(steps.OrderByDescending(s => s.ChangeDate).Select(s => s.Id), steps.Select(s => s.Id));
+                form.Close();
+            });
+        }
+    }
+}

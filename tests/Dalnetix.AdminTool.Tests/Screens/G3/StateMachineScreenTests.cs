@@ -1,0 +1,47 @@
+using System.Linq;
+using Infragistics.Win.UltraWinGrid;
+using Welvolor.Dalnetix.AdminTool.RPE;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.StateMachine;
+using Welvolor.Dalnetix.AdminTool.VO.StateMachine;
+using Xunit;
+
+namespace Dalnetix.AdminTool.Tests.Screens.G3
+{
+    public class StateMachineScreenTests
+    {
+        /// <summary>
+        /// StateMachine.States: the user picks the contract state group, sees its states and
+        /// shifts, edits it, adds a state and saves; the server keeps an update request of the
+        /// group whose new version holds the added state (with the key made from its name).
+        /// </summary>
+        [Fact]
+        public void AddedStateIsSavedAsAnUpdateRequestOfTheGroup()
+        {
+            G3Ui.Run(ctx =>
+            {
+                var form = G3Ui.Open(new StateMachineForm());
+                var groups = G3Ui.Find<UltraCombo>(form, "cmbFilter3");
+                groups.SelectedRow = groups.Rows.Cast<UltraGridRow>().First(r => ((StateGroupVO)r.ListObject).Name == "Contract");
+                G3Ui.Click(form, "btnRefresh");
+
+                var states = G3Ui.Find<ATGrid>(form, "grdStates");
+                Assert.Equal(new[] { "Draft", "Approved", "Cancelled" }, states.Rows.Cast<UltraGridRow>().Select(r => ((StateVO)r.ListObject).Name).ToArray());
+                var shifts = G3Ui.Find<ATGrid>(form, "grdStateShifts");
+                Assert.Equal(new[] { "Approve", "Cancel" }, shifts.Rows.Cast<UltraGridRow>().Select(r => ((StateShiftVO)r.ListObject).Name).ToArray());
+
+                G3Ui.Click(form, "btnEdit");
+                G3Ui.Click(form, "btnAddItem");
+                Assert.Empty(G3Ui.ClickAnswering(form, "btnSave"));
+                form.Close();
+            });
+
+            var request = G3Ui.Requests<StateGroupVO>().Single(r => ((StateGroupVO)r.ModifiedObject).Name == "Contract");
+            Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
+            Assert.Equal(3, ((StateGroupVO)request.OriginalObject).States.Count);
+            var added = ((StateGroupVO)request.ModifiedObject).States.Single(s => s.Name == "New state");
+            Assert.Equal("NEW_STATE", added.Key);
+            Assert.StartsWith("Contract - States: New state", request.DisplayName);
+        }
+    }
+}
