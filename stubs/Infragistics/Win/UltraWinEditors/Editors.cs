@@ -534,7 +534,20 @@ namespace Infragistics.Win.UltraWinEditors
         public DefaultableBoolean UseFlatMode { get; set; }
         public bool UseAppStyling { get; set; } = true;
 
-        public object DataSource { get => dataSource; set { dataSource = value; FillFromDataSource(); } }
+        public object DataSource
+        {
+            get => dataSource;
+            set
+            {
+                if (dataSource is IBindingList oldList) oldList.ListChanged -= DataSourceListChanged;
+                dataSource = value;
+                // A binding source given a new list later announces it; the buttons follow it.
+                if (dataSource is IBindingList newList) newList.ListChanged += DataSourceListChanged;
+                FillFromDataSource();
+            }
+        }
+
+        private void DataSourceListChanged(object sender, ListChangedEventArgs e) => FillFromDataSource();
         public string DisplayMember { get => displayMember; set { displayMember = value ?? string.Empty; FillFromDataSource(); } }
         public string ValueMember { get => valueMember; set { valueMember = value ?? string.Empty; FillFromDataSource(); } }
 

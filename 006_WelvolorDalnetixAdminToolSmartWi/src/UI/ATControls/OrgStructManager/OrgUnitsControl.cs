@@ -27,20 +27,14 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.OrgStructMana
         }
 
         /// <summary>
-        /// The org unit type whose units are the company (the root of the structure).
-        /// </summary>
-        private const string CompanyTypeKey = "COMPANY";
-
-        /// <summary>
         /// Loads the units with their pending changes and hands the types, the possible parents
-        /// and the company type to the detail.
+        /// and the company type (the type of the root unit) to the detail.
         /// </summary>
         private List<OrgUnitVO> ListOrgUnits()
         {
             List<OrgUnitVO> orgUnits = OrgUnitFacade.ListOrgUnits(true);
-            List<OrgUnitTypeVO> types = OrgUnitFacade.ListOrgUnitTypes();
-            OrgUnitTypeVO company = types.FirstOrDefault(t => t.TypeKey == CompanyTypeKey);
-            detailControl.RebindLists(types, orgUnits, company == null ? Guid.Empty : company.TypeId);
+            OrgUnitVO root = OrgUnitFacade.FindRootOrgUnit(true);
+            detailControl.RebindLists(OrgUnitFacade.ListOrgUnitTypes(), orgUnits, root == null ? Guid.Empty : root.TypeId);
             return orgUnits.OrderBy(o => o.Name).ToList();
         }
 
@@ -52,8 +46,11 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.OrgStructMana
         protected override void New()
         {
             base.New();
-            // A new unit gets its own org unit id, which its relations and its children refer to.
-            ((OrgUnitVO)SelectedObjectClone).OrgUnitId = Guid.NewGuid();
+            // A new unit gets its id here, and it is its org unit id, which its relations and its
+            // children refer to.
+            OrgUnitVO orgUnit = (OrgUnitVO)SelectedObjectClone;
+            orgUnit.Id = Guid.NewGuid();
+            orgUnit.OrgUnitId = orgUnit.Id;
         }
 
         /// <summary>
