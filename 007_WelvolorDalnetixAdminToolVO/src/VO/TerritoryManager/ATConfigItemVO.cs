@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Runtime.Serialization;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.TerritoryManager
@@ -9,6 +10,15 @@ namespace Welvolor.Dalnetix.AdminTool.VO.TerritoryManager
     /// from (Origin), what kind of column it is (Type; the kinds with settings of their own are
     /// the subclasses) and how it is shown.
     /// </summary>
+    // The column kinds, so that a configuration's columns stored as XML keep their kind.
+    [KnownType(typeof(CalculatedItemVO))]
+    [KnownType(typeof(ContractItemVO))]
+    [KnownType(typeof(ExtendedContractItemVO))]
+    [KnownType(typeof(ExpenseDiaryItemVO))]
+    [KnownType(typeof(ContractTypeItemVO))]
+    [KnownType(typeof(ContractStateItemVO))]
+    [KnownType(typeof(SalesDataItemVO))]
+    [KnownType(typeof(FrequencyItemVO))]
     public class ATConfigItemVO : AtVO
     {
         public enum ItemType
