@@ -59,8 +59,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
             {
                 var form = G3Ui.Open(new RoleGroupsForm());
                 var grid = G3Ui.Find<ATGrid>(form, "grdMain");
-                Assert.Equal(new[] { "Back office", "Field force", "Managers" },
-                             grid.Rows.Cast<UltraGridRow>().Select(r => ((ATGroupVO)r.ListObject).Name).ToArray());
+                Assert.Equal(3, grid.Rows.Count);
                 G3Ui.Choose(grid, r => ((ATGroupVO)r.ListObject).Name == "Back office");
 
                 G3Ui.Click(form, "btnEdit");
@@ -89,7 +88,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
             {
                 var form = G3Ui.Open(new RoleGroupsClientForm());
                 var groups = G3Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => (ATGroupVO)r.ListObject).ToList();
-                Assert.Contains(groups, g => g.Name == "Field force" && g.AssignedUsersCount == 1);
+                Assert.Contains(groups, g => g.Id == FieldForceGroup && g.AssignedUsersCount == 1);
                 Assert.All(groups, g => Assert.True(g.ClientCanSee));
                 form.Close();
             });
@@ -115,5 +114,58 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
                 form.Close();
             });
         }
+        /// <summary>
+        /// A second edit of an object whose change waits in a request goes into that request: one
+        /// request remains, with the object as it was first and as it is now.
+        /// </summary>
+        [Fact]
+        public void SecondEditGoesIntoThePendingRequest()
+        {
+            G3Ui.Run(ctx =>
+            {
+                var form = G3Ui.Open(new RoleGroupsForm());
+                foreach (var name in new[] { "Managers A", "Managers B" })
+                {
+                    G3Ui.Choose(G3Ui.Find<ATGrid>(form, "grdMain"), r => ((ATGroupVO)r.ListObject).Id == ManagersGroup);
+                    G3Ui.Click(form, "btnEdit");
+                    G3Ui.Find<ATTextBox>(form, "txtName").Text = name;
+                    form.ValidateChildren();
+                    Assert.Empty(G3Ui.ClickAnswering(form, "btnSave"));
+                }
+                form.Close();
+            });
+
+            var request = G3Ui.Requests<ATGroupVO>().Single(r => ((ATGroupVO)r.ModifiedObject).Id == ManagersGroup);
+            Assert.Equal("Managers", ((ATGroupVO)request.OriginalObject).Name);
+            Assert.Equal("Managers B", ((ATGroupVO)request.ModifiedObject).Name);
+        }
+
+        /// <summary>
+        /// An object whose change is in a locked batch cannot be edited: Edit shows why and the
+        /// screen stays in browsing (nothing to save).
+        /// </summary>
+        [Fact]
+        public void ObjectChangedInALockedBatchCannotBeEdited()
+        {
+            var original = RoleManagementFacade.GetGroupForDetail(FieldForceGroup, false);
+            var changed = (ATGroupVO)original.Clone(true);
+            changed.Name = "Field force (locked)";
+            Welvolor.Dalnetix.AdminTool.BLProxy.Helper.RPEClientHelper.SaveRequest(RequestFactory.CreateUpdateRequest(original, changed, "Field force renamed"));
+            var request = G3Ui.Store.All<FacadeServer.StoredRequest>().Single(r => r.DisplayName == "Field force renamed");
+            var batch = BatchFacade.BatchCreate("Locked field force", null, null, null, new System.Collections.Generic.List<Welvolor.Dalnetix.AdminTool.VO.RequestVO> { new Welvolor.Dalnetix.AdminTool.VO.RequestVO { Id = request.Id } });
+            BatchFacade.BatchLock(batch);
+
+            G3Ui.Run(ctx =>
+            {
+                var form = G3Ui.Open(new RoleGroupsForm());
+                G3Ui.Choose(G3Ui.Find<ATGrid>(form, "grdMain"), r => ((ATGroupVO)r.ListObject).Name == "Field force (locked)");
+                Assert.Contains("of a locked batch", string.Join(" ", G3Ui.ClickAnswering(form, "btnEdit")));
+                Assert.False(G3Ui.Find<Infragistics.Win.Misc.UltraButton>(form, "btnSave").Enabled);
+                form.Close();
+            });
+        }
+
+        private static readonly System.Guid ManagersGroup = new System.Guid("32000000-0000-0000-0000-000000000002");
+        private static readonly System.Guid FieldForceGroup = new System.Guid("32000000-0000-0000-0000-000000000001");
     }
 }

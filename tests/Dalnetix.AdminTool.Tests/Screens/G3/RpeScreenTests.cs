@@ -5,6 +5,10 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.RPE;
 using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.VO.ReportManagement;
+using Welvolor.Dalnetix.AdminTool.BLProxy;
+using Welvolor.Dalnetix.AdminTool.BLProxy.Helper;
+using Welvolor.Dalnetix.AdminTool.RPE;
+using Welvolor.Dalnetix.AdminTool.VO.DataCheck;
 using Xunit;
 
 namespace Dalnetix.AdminTool.Tests.Screens.G3
@@ -88,6 +92,41 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
                 var steps = G3Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => (BatchStatusHistoryVO)r.ListObject).ToList();
                 Assert.Contains(steps, s => s.BatchId == 1 && s.Note == "Applied to the test data");
                 Assert.Equal(steps.OrderByDescending(s => s.ChangeDate).Select(s => s.Id), steps.Select(s => s.Id));
+                form.Close();
+            });
+        }
+        /// <summary>
+        /// A new batch cannot be saved without requests: once the user takes every request out of
+        /// it, Save is off, and on again when one is put back.
+        /// </summary>
+        [Fact]
+        public void BatchWithoutRequestsCannotBeSaved()
+        {
+            var weekly = DataCheckFacade.GetDataCheckSchedules().Single(s => s.Name == "Weekly");
+            var renamed = (DataCheckScheduleVO)weekly.Clone(true);
+            renamed.Name = "Every Monday";
+            RPEClientHelper.SaveRequest(RequestFactory.CreateUpdateRequest(weekly, renamed, "Weekly schedule renamed"));
+
+            G3Ui.Run(ctx =>
+            {
+                var form = G3Ui.Open(new BatchesForm());
+                G3Ui.Click(form, "btnRefresh");
+                G3Ui.Click(form, "btnNew");
+                var save = G3Ui.Find<Infragistics.Win.Misc.UltraButton>(form, "btnSave");
+                var assigned = G3Ui.Find<ATGrid>(form, "grdAssigned");
+                foreach (UltraGridRow row in assigned.Rows.Cast<UltraGridRow>().ToList())
+                {
+                    row.Selected = true;
+                }
+                G3Ui.Click(form, "btnUnassign");
+                Assert.Equal(0, assigned.Rows.Count);
+                Assert.False(save.Enabled);
+
+                var available = G3Ui.Find<ATGrid>(form, "grdAvailable");
+                available.Rows[0].Selected = true;
+                G3Ui.Click(form, "btnAssign");
+                Assert.True(save.Enabled);
+                G3Ui.Click(form, "btnNew");
                 form.Close();
             });
         }

@@ -43,5 +43,29 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
             Assert.Equal("NEW_STATE", added.Key);
             Assert.StartsWith("Contract - States: New state", request.DisplayName);
         }
+        /// <summary>
+        /// A state shift without a target state is refused when the group is saved; no request is
+        /// kept for the group.
+        /// </summary>
+        [Fact]
+        public void ShiftWithoutTargetStateIsRefused()
+        {
+            G3Ui.Run(ctx =>
+            {
+                var form = G3Ui.Open(new StateMachineForm());
+                var groups = G3Ui.Find<UltraCombo>(form, "cmbFilter3");
+                groups.SelectedRow = groups.Rows.Cast<UltraGridRow>().First(r => ((StateGroupVO)r.ListObject).Name == "Transfer order");
+                G3Ui.Click(form, "btnRefresh");
+                G3Ui.Click(form, "btnEdit");
+                var tabs = G3Ui.Find<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "ultraTabControl1");
+                tabs.SelectedTab = tabs.Tabs.Cast<Infragistics.Win.UltraWinTabControl.UltraTab>().First(t => t.Text == "State shift definitions");
+                System.Windows.Forms.Application.DoEvents();
+                G3Ui.Click(G3Ui.Find<System.Windows.Forms.TableLayoutPanel>(form, "tableLayoutPanelTab3"), "btnAdd");
+                Assert.Contains("State shift has to have set State To", string.Join(" ", G3Ui.ClickAnswering(form, "btnSave")));
+                form.Close();
+            });
+
+            Assert.DoesNotContain(G3Ui.Requests<StateGroupVO>(), r => ((StateGroupVO)r.ModifiedObject).Name == "Transfer order");
+        }
     }
 }
