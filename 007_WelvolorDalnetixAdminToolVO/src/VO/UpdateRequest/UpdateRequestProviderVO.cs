@@ -4,5 +4,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequest
 {
     public class UpdateRequestProviderVO : AtVO
     {
+        public Provider Provider { get; set; }
+        public string DisplayName { get; set; }
     }
 }
