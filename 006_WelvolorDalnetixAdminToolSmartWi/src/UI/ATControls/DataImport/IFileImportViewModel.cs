@@ -1,12 +1,8 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Windows.Input;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.WAL;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.Wpf.Dialogs;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.Wpf.ViewModel;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATServices;
 using Welvolor.Dalnetix.AdminTool.VO.DataProcess;
-using Infragistics.Windows.Controls;
 using Prism.Commands;
 using Prism.Mvvm;
 

@@ -1,10 +1,6 @@
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Grid;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TreeView;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.PublicClasses;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.VO;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.Helpers;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Welvolor.Dalnetix.AdminTool.VO.DataImport;

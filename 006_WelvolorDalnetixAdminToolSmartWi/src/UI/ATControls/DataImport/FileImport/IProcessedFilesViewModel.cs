@@ -1,7 +1,6 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Windows.Input;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.WAL;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.Wpf.ViewModel;
 using Welvolor.Dalnetix.AdminTool.VO.DataProcess;
 

@@ -3,7 +3,7 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.Wpf.View;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.DataImport;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms;
 using Welvolor.SalesDataProcessor.Client;
 using System.Threading.Tasks;
 

@@ -5,7 +5,7 @@ using System.Windows.Input;
 using System.Windows.Interop;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.Wpf.View;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.DataImport;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms;
 using Welvolor.Dalnetix.AdminTool.VO.CoreData;
 using Welvolor.Dalnetix.AdminTool.VO.DataProcess;
 using Welvolor.SalesDataProcessor.Client;
@@ -160,7 +160,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataImport.Wp
                 // awaited.
                 var bytes = DataImportFacade.DownloadImportFile(ViewModel.SelectedProcessFile!.Id);
 
-                await File.WriteAllBytesAsync(dlg.FileName, bytes);
+                File.WriteAllBytes(dlg.FileName, bytes);
 
                 // Opens the saved copy with its associated program once the write has finished.
                 ShellHelper.OpenFile(dlg.FileName);
