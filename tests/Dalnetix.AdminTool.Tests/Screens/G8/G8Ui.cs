@@ -37,5 +37,51 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
             }
             Application.DoEvents();
         }
+
+        /// <summary>
+        /// Answers the next file dialog the action opens as a user would: types the path into its
+        /// file name box and presses Open or Save.
+        /// </summary>
+        public static void AnswerFileDialog(string path, Action action)
+        {
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    var name = All(form).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    var ok = All(form).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Open" || b.Text.Replace("&", "") == "Save");
+                    if (name != null && ok != null)
+                    {
+                        timer.Stop();
+                        name.Text = path;
+                        ok.PerformClick();
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            Application.DoEvents();
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> All(Control root)
+        {
+            foreach (Control child in root.Controls)
+            {
+                yield return child;
+                foreach (var grandChild in All(child))
+                {
+                    yield return grandChild;
+                }
+            }
+        }
     }
 }

@@ -134,7 +134,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataImport
                     System.Collections.Generic.List<VO.DataImport.DataRow> duplicates;
                     string rowError;
                     RowStatus status = provider.ValidateRow(template, row, out duplicates, out rowError);
-                    gridRow[STATUS] = status.ToString();
+                    gridRow[STATUS] = Enum.GetNames(typeof(RowStatus)).First(n => (RowStatus)Enum.Parse(typeof(RowStatus), n) == status);
                     gridRow[MESSAGE] = rowError;
                     for (int i = 0; i < row.Cells.Count && i < loadedData.Columns.Count; i++)
                     {

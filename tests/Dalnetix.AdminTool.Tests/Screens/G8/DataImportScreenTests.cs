@@ -1,0 +1,116 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using ClosedXML.Excel;
+using Dalnetix.AdminTool.Tests.Server;
+using Infragistics.Win.UltraWinGrid;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.DataImport;
+using Welvolor.Dalnetix.AdminTool.VO.DataImport;
+using Xunit;
+
+namespace Dalnetix.AdminTool.Tests.Screens.G8
+{
+    public class DataImportScreenTests
+    {
+        private static string TempFile()
+        {
+            return Path.Combine(Path.GetTempPath(), "G8_import_" + Guid.NewGuid().ToString("N") + ".xlsx");
+        }
+
+        /// <summary>
+        /// CoreData.IMPORT (the holidays template): the user generates the Excel file, fills two
+        /// holidays in, loads it (both rows checked OK) and processes it; the server then holds a
+        /// request for each holiday.
+        /// </summary>
+        [Fact]
+        public void GeneratesLoadsAndImportsHolidays()
+        {
+            var file = TempFile();
+            var name = "G8 holiday " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            G8Ui.Run(ctx =>
+            {
+                var form = new SingleImportForm();
+                form.SectionKey = "CoreData.IMPORT";
+                ScreenTest.Show(form);
+
+                G8Ui.AnswerFileDialog(file, () => G8Ui.Click(form, "btnGenerate"));
+                Assert.True(File.Exists(file));
+
+                using (var workbook = new XLWorkbook(file))
+                {
+                    var sheet = workbook.Worksheet(1);
+                    Assert.Equal("Name", sheet.Cell(1, 1).GetString());
+                    sheet.Cell(2, 1).Value = name + " A";
+                    sheet.Cell(2, 2).Value = "2026-12-24";
+                    sheet.Cell(2, 3).Value = "false";
+                    sheet.Cell(2, 4).Value = "true";
+                    sheet.Cell(3, 1).Value = name + " B";
+                    sheet.Cell(3, 2).Value = "2026-12-31";
+                    sheet.Cell(3, 3).Value = "true";
+                    sheet.Cell(3, 4).Value = "false";
+                    workbook.Save();
+                }
+
+                G8Ui.AnswerFileDialog(file, () => G8Ui.Click(form, "btnLoad"));
+                var grid = G8Ui.Find<ATGrid>(form, "grdImport");
+                Assert.Equal(new[] { "OK", "OK" }, grid.Rows.Cast<UltraGridRow>().Select(r => (string)r.Cells["Status"].Value).ToArray());
+
+                G8Ui.Click(form, "btnProcess");
+                form.Close();
+            });
+            var requests = TestServer.Instance.Store.All<FacadeServer.StoredRequest>().Where(r => r.ObjectType.Contains("HolidayVO") && r.Xml.Contains(name)).ToList();
+            Assert.Equal(2, requests.Count);
+            File.Delete(file);
+        }
+
+        /// <summary>
+        /// SalesData.IMPORT (a template the server imports): the user schedules a file; the server
+        /// holds an import job of that template with the file.
+        /// </summary>
+        [Fact]
+        public void SchedulesAServerImportJob()
+        {
+            var file = TempFile();
+            using (var workbook = new XLWorkbook())
+            {
+                workbook.AddWorksheet("Data").Cell(1, 1).Value = "Product";
+                workbook.SaveAs(file);
+            }
+            G8Ui.Run(ctx =>
+            {
+                var form = new SingleImportForm();
+                form.SectionKey = "SalesData.IMPORT";
+                ScreenTest.Show(form);
+                Assert.False(G8Ui.Find<Control>(form, "btnLoad").Visible);
+                G8Ui.AnswerFileDialog(file, () => G8Ui.Click(form, "btnSchedule"));
+                form.Close();
+            });
+            var bytes = File.ReadAllBytes(file);
+            Assert.Contains(TestServer.Instance.Store.All<ImportJobVO>(), j => j.Template?.Key == "SALES_DATA" && j.File != null && j.File.SequenceEqual(bytes) && j.User?.Login == "admin");
+            File.Delete(file);
+        }
+
+        /// <summary>
+        /// CoreData.ImportJobs: the user lists the import jobs, picks the finished one and looks at
+        /// its script.
+        /// </summary>
+        [Fact]
+        public void ShowsAnImportJobAndItsScript()
+        {
+            G8Ui.Run(ctx =>
+            {
+                var form = ScreenTest.Show(new ImportJobForm());
+                var grid = G8Ui.Find<ATGrid>(form, "grdMain");
+                var row = grid.Rows.Cast<UltraGridRow>().First(r => ((ImportJobVO)r.ListObject).Id == 1);
+                grid.ActiveRow = row;
+                Application.DoEvents();
+                Assert.Equal("Sales data (server)", G8Ui.Find<TextBox>(form, "txtTemplate").Text);
+                G8Ui.Click(form, "btnScript");
+                Assert.StartsWith("INSERT INTO SALES", G8Ui.Find<TextBox>(form, "txtText").Text);
+                form.Close();
+            });
+        }
+    }
+}
