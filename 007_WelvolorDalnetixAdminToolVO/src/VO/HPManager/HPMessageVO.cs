@@ -5,6 +5,8 @@ namespace Welvolor.Dalnetix.AdminTool.VO.HPManager
 {
     public class HPMessageVO : AtVO
     {
+        public string Name { get; set; }
+        public string Text { get; set; }
         public List<HPMessageRelationVO> Users { get; set; } = new List<HPMessageRelationVO>();
         public List<HPMessageRelationVO> OrgUnits { get; set; } = new List<HPMessageRelationVO>();
         public List<HPMessageRelationVO> UserTypes { get; set; } = new List<HPMessageRelationVO>();

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Modal;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.LayoutHelpers;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.VO.Administration;
 using Welvolor.Dalnetix.AdminTool.VO;
@@ -44,8 +43,18 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Admin
 		{
 			// The detail pane accepts input only outside View mode. The base toggling runs after
 			// this line.
-			attachmentDetailControl1.Enabled = DetailMode != DetailMode.View;
+			attachmentDetailControl1.Enabled = DetailMode != ControlDetailMode.Detail;
 			base.toggleControls();
+		}
+
+		/// <summary>
+		/// Locks the grid and the buttons while the detail pane compresses a file; its toggle call
+		/// unlocks them when compression finishes.
+		/// </summary>
+		public void disableControls()
+		{
+			grdMain.Enabled = false;
+			btnNew.Enabled = btnEdit.Enabled = btnClone.Enabled = btnSave.Enabled = btnDelete.Enabled = btnExport.Enabled = false;
 		}
 		/// <summary>
 		/// Clean up any resources being used.

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.VO.UsrManager;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.Utils;
 using Infragistics.Win.UltraWinEditors;
 
 using Grid = Infragistics.Win.UltraWinGrid;

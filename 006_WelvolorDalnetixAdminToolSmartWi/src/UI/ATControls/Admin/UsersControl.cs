@@ -41,9 +41,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Admin
 
 		protected override void rebindLists()
 		{
-			// Keeps every user when the hide box is unchecked; when it is checked, a user whose
-			// Active is null counts as deactivated and is dropped.
-			this.bindingSource.DataSource = ProxyManager.ATProxyManager.GetFacade<IUserMgmtWS>().List().Where(u => u.Active.GetValueOrDefault() || !this.gridFilterPanel.CbxHideDeactivatedChecked);
+			// Keeps every user when the hide box is unchecked; when it is checked, deactivated
+			// users are dropped.
+			this.bindingSource.DataSource = BLProxy.Core.ProxyManager.ATProxyManager.GetFacade<IUserMgmtWS>().List().Where(u => u.Active || !this.gridFilterPanel.CbxHideDeactivatedChecked);
 			this.formatDetailControl1.CrmUsers = CacheManager.Instance.GetList<User2VO>(false, null, null);
 
 
@@ -55,9 +55,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Admin
 		{
 			base.toggleControls();
 
-			this.formatDetailControl1.Enabled = this.DetailMode != ControlDetailMode.View;
+			this.formatDetailControl1.Enabled = this.DetailMode != ControlDetailMode.Detail;
 			// Group assignment is offered only for an existing, active current row.
-			this.btnAssignToGroup.Enabled = this.bindingSource.Current != null && ((UserVO)this.bindingSource.Current).Active.GetValueOrDefault();
+			this.btnAssignToGroup.Enabled = this.bindingSource.Current != null && ((UserVO)this.bindingSource.Current).Active;
 			btnViewRights.Enabled = DetailMode == ControlDetailMode.Detail;
 		}
 
@@ -83,7 +83,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Admin
 			// sent, so this step must come first.
 			this.formatDetailControl1.extractData(false);
 
-			ProxyManager.ATProxyManager.GetFacade<IUserMgmtWS>().Save(this.selectedUser);
+			BLProxy.Core.ProxyManager.ATProxyManager.GetFacade<IUserMgmtWS>().Save(this.selectedUser);
 		}
 
 		protected override void Delete()
@@ -91,7 +91,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Admin
 			// Deleting only sets Active to false and saves, so the record stays and may still show
 			// when deactivated users are not hidden.
 			this.selectedUser.Active = false;
-			ProxyManager.ATProxyManager.GetFacade<IUserMgmtWS>().Save(this.selectedUser);
+			BLProxy.Core.ProxyManager.ATProxyManager.GetFacade<IUserMgmtWS>().Save(this.selectedUser);
 
 			// Rebinding reapplies the hide-deactivated filter to the changed record.
 			this.rebindLists();

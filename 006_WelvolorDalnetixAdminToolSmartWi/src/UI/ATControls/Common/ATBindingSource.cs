@@ -16,6 +16,21 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
         {
         }
 
+        /// <summary>
+        /// Adds a new item and makes it the current one, as the screens' New expects (Mono's
+        /// BindingSource leaves the position on the item that was current).
+        /// </summary>
+        public override object AddNew()
+        {
+            object item = base.AddNew();
+            int index = IndexOf(item);
+            if (index >= 0 && Position != index)
+            {
+                Position = index;
+            }
+            return item;
+        }
+
         public void BeginInit()
         {
             ((ISupportInitialize)this).BeginInit();

@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTree;
 
 using Welvolor.Dalnetix.AdminTool.VO;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.Dto.Admin;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Utils;
 
@@ -93,13 +92,13 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Admin
                 return;
             }
 
-            base.ucAdvancedFilter.Visible = true;
+            base.gridFilterPanel.Visible = true;
 
             // The caller's list is kept by reference, so the sort below reorders it for the caller
             // too.
             this.sections = pSections;
 
-            base.ucAdvancedFilter.RefreshButtonVisible = false;
+            base.gridFilterPanel.RefreshButtonVisible = false;
 
             // Roots (no parent Id) sort first, by Name; child sections follow, ordered by
             // SortOrder. AddNode needs a parent's node in the tree before its children, so roots

@@ -8,7 +8,6 @@ using System.ComponentModel;
 using Infragistics.Win.UltraWinGrid;
 
 using Welvolor.Dalnetix.AdminTool.VO;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.Dto.Admin;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common;
 
 namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Admin

@@ -10,7 +10,6 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Utils;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.Dto.Common;
 
 namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Admin
 {

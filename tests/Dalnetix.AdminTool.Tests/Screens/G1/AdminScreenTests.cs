@@ -1,0 +1,122 @@
+using System.Linq;
+using System.Windows.Forms;
+using Dalnetix.AdminTool.Tests.Server;
+using FacadeServer;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Admin;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Modal;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Personalization;
+using Welvolor.Dalnetix.AdminTool.VO;
+using Xunit;
+
+namespace Dalnetix.AdminTool.Tests.Screens.G1
+{
+    public class AdminScreenTests
+    {
+        private static Store Store => TestServer.Instance.Store;
+
+        /// <summary>
+        /// Admin.Settings: the screen shows the web service timeout; the user changes it, saves and
+        /// confirms; the server holds the new value as text.
+        /// </summary>
+        [Fact]
+        public void WebServiceTimeoutIsSavedAfterConfirmation()
+        {
+            G1Ui.Run(ctx =>
+            {
+                var form = ScreenTest.Show(new AdminSettingsForm());
+                var timeout = G1Ui.Find<UltraNumericEditor>(form, "neWsConnectionTimeout");
+                Assert.Equal("300", timeout.Value?.ToString());
+                timeout.Value = 120;
+                G1Ui.Answer<ConfirmForm>(c => c.DialogResult = DialogResult.Yes);
+                G1Ui.Click(form, "ultraButton1");
+                form.Close();
+            });
+            Assert.Equal("120", Store.All<SettingsVO>().Single(s => s.Key == "WS_TIMEOUT").Value);
+        }
+
+        /// <summary>
+        /// Admin.Groups: a new group is saved with its name and note; a group without a name is
+        /// refused with the detail's message.
+        /// </summary>
+        [Fact]
+        public void NewGroupIsSavedAndAGroupNeedsAName()
+        {
+            string refused = null;
+            G1Ui.Run(ctx =>
+            {
+                var form = ScreenTest.Show(new GroupsForm());
+                G1Ui.Click(form, "btnNew");
+                G1Ui.Answer<MessageForm>(m => { refused = G1Ui.Find<Label>(m, "lblConfirmText").Text; m.Close(); });
+                G1Ui.Click(form, "btnSave");
+
+                G1Ui.Type(form, "tbxGroupName", "Auditors");
+                G1Ui.Type(form, "tbxNote", "Read only");
+                G1Ui.Click(form, "btnSave");
+                form.Close();
+            });
+            Assert.Equal("Set the name", refused);
+            Assert.Equal("Read only", Store.All<GroupVO>().Single(g => g.Name == "Auditors").Note);
+        }
+
+        /// <summary>
+        /// Admin.UsersInGroups: the user picks a group, selects a user who is not in it and adds
+        /// him; the server holds the membership and the screen lists him among the members.
+        /// </summary>
+        [Fact]
+        public void UserIsAddedToTheChosenGroup()
+        {
+            var group = Store.All<GroupVO>().First(g => g.Name != "Administrators");
+            G1Ui.Run(ctx =>
+            {
+                var form = ScreenTest.Show(new UsersInGroupsForm());
+                var groups = G1Ui.Find<UltraComboEditor>(form, "cmbGroup");
+                groups.Value = group.Id;
+                Application.DoEvents();
+                var others = G1Ui.Find<ATGrid>(form, "grdUnassigned");
+                others.Rows.Cast<UltraGridRow>().First(r => ((UserVO)r.ListObject).Login == "admin").Selected = true;
+                G1Ui.Click(form, "btnAdd");
+                Assert.Contains(G1Ui.Find<ATGrid>(form, "grdAssigned").Rows.Cast<UltraGridRow>(), r => ((UserVO)r.ListObject).Login == "admin");
+                form.Close();
+            });
+            Assert.Contains(Store.All<GroupMember>(), m => m.GroupId == group.Id && m.UserId == 1);
+        }
+
+        /// <summary>
+        /// Admin.ChangePassword: the signed-in user changes his password (and back); a wrong old
+        /// password is refused with the server's message and changes nothing.
+        /// </summary>
+        [Fact]
+        public void PasswordIsChangedOnlyWithTheRightOldPassword()
+        {
+            string asked = null;
+            string error = null;
+            string changed = null;
+            G1Ui.Run(ctx =>
+            {
+                var form = ScreenTest.Show(new ChangePasswordForm());
+                void Change(string old, string now)
+                {
+                    G1Ui.Type(form, "tbxOldPassword", old);
+                    G1Ui.Type(form, "tbxNewPassword", now);
+                    G1Ui.Type(form, "tbxConfirmPassword", now);
+                    G1Ui.Click(form, "btnSave");
+                }
+                G1Ui.AnswerMessageBoxNo(text => asked = text);
+                G1Ui.Answer<ErrorForm>(e => { error = G1Ui.Find<TextBox>(e, "txtError").Text; e.Close(); });
+                Change("wrong", "admin3");
+                Change("admin", "admin2");
+                changed = Store.Find<UserVO>(1).Password;
+                Change("admin2", "admin");
+                form.Close();
+            });
+            Assert.Contains("Try again?", asked);
+            Assert.Contains("The old password is wrong.", error);
+            Assert.Equal("admin2", changed);
+            Assert.Equal("admin", Store.Find<UserVO>(1).Password);
+        }
+    }
+}
