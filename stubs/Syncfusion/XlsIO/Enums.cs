@@ -50,5 +50,6 @@ namespace Syncfusion.XlsIO
         None,
         Thin,
         Thick,
+        Double,
     }
 }

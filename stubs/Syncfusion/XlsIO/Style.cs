@@ -126,8 +126,8 @@ namespace Syncfusion.XlsIO
 
             public ExcelLineStyle LineStyle
             {
-                get { return Get() == XLBorderStyleValues.Thick ? ExcelLineStyle.Thick : Get() == XLBorderStyleValues.Thin ? ExcelLineStyle.Thin : ExcelLineStyle.None; }
-                set { Set(value == ExcelLineStyle.Thick ? XLBorderStyleValues.Thick : value == ExcelLineStyle.Thin ? XLBorderStyleValues.Thin : XLBorderStyleValues.None); }
+                get { return Get() == XLBorderStyleValues.Double ? ExcelLineStyle.Double : Get() == XLBorderStyleValues.Thick ? ExcelLineStyle.Thick : Get() == XLBorderStyleValues.Thin ? ExcelLineStyle.Thin : ExcelLineStyle.None; }
+                set { Set(value == ExcelLineStyle.Double ? XLBorderStyleValues.Double : value == ExcelLineStyle.Thick ? XLBorderStyleValues.Thick : value == ExcelLineStyle.Thin ? XLBorderStyleValues.Thin : XLBorderStyleValues.None); }
             }
 
             private XLBorderStyleValues Get()

@@ -156,6 +156,16 @@ namespace Infragistics.Win.UltraWinGrid
 
         public int Add(UltraGridBand band)
         {
+            // A band laid out in the designer takes the place of the one the grid made when a base
+            // control's designer code bound it first; the grid binds again onto the designer's band.
+            if (band.ParentIndex < 0 && bands.Count > 0 && bands[0].Generated)
+            {
+                bands.Clear();
+                bands.Add(band);
+                band.Layout = Layout;
+                Layout.Grid?.BindAgain();
+                return 0;
+            }
             band.Layout = Layout;
             if (band.ParentIndex >= 0 && band.ParentIndex < bands.Count) band.ParentBand = bands[band.ParentIndex];
             bands.Add(band);
@@ -185,6 +195,9 @@ namespace Infragistics.Win.UltraWinGrid
         internal PropertyDescriptor ListProperty { get; set; }
         internal Type ItemType { get; set; }
         internal bool Bound { get; set; }
+
+        /// <summary>Made by the grid when it was bound, not laid out in the designer.</summary>
+        internal bool Generated { get; set; }
 
         public string Key { get; set; }
         public UltraGridLayout Layout { get; internal set; }

@@ -97,6 +97,8 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Reads the data source again and rebuilds the rows.</summary>
         public void DataBind() => Bind(true);
 
+        internal void BindAgain() => Bind(true);
+
         public void BeginInit() => initializing++;
 
         public void EndInit()
@@ -154,7 +156,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void BindBands(PropertyDescriptorCollection properties, string listName)
         {
-            if (DisplayLayout.Bands.Count == 0) DisplayLayout.Bands.Add(new UltraGridBand(string.IsNullOrEmpty(listName) ? "Band 0" : listName, -1));
+            if (DisplayLayout.Bands.Count == 0) DisplayLayout.Bands.Add(new UltraGridBand(string.IsNullOrEmpty(listName) ? "Band 0" : listName, -1) { Generated = true });
             UltraGridBand top = DisplayLayout.Bands[0];
             BindBand(top, properties, 0, new HashSet<Type>());
         }

@@ -40,7 +40,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DBGen
 
         private JobVO SelectedJob
         {
-            get { return grdMain.GetSelectedObjects<JobVO>().FirstOrDefault() ?? bindingSource.Current as JobVO; }
+            // The grid's active row, not the binding source's Current: Mono's BindingSource throws
+            // on Current while it announces a new list.
+            get { return grdMain.GetSelectedObjects<JobVO>().FirstOrDefault() ?? (grdMain.ActiveRow != null ? grdMain.ActiveRow.ListObject as JobVO : null); }
         }
 
         protected override void OnLoad(EventArgs e)

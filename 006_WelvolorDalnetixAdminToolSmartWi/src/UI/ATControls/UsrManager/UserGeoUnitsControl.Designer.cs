@@ -8,7 +8,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Cache;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Modal;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Utils;

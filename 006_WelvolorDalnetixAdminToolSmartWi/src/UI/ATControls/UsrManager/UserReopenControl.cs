@@ -164,8 +164,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UsrManager
             // tableLayoutPanelMain
             // 
             tableLayoutPanelMain.ColumnCount = 2;
-            tableLayoutPanelMain.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
-            tableLayoutPanelMain.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 133F));
+            tableLayoutPanelMain.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(SizeType.Percent, 100F));
+            tableLayoutPanelMain.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(SizeType.Absolute, 133F));
             tableLayoutPanelMain.Controls.Add(panelButtons, 1, 1);
             tableLayoutPanelMain.Controls.Add(panelUpper, 0, 0);
             tableLayoutPanelMain.Controls.Add(grdMain, 0, 1);

@@ -106,7 +106,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UsrManager
             Infragistics.Win.UltraWinTabControl.UltraTab ultraTab11 = new Infragistics.Win.UltraWinTabControl.UltraTab();
             Infragistics.Win.UltraWinTabControl.UltraTab ultraTab12 = new Infragistics.Win.UltraWinTabControl.UltraTab();
             this.ultraCombo1 = new Infragistics.Win.UltraWinGrid.UltraCombo();
-            this.bindingSourcePersonType = new System.Windows.Forms.BindingSource(this.components);
+            this.bindingSourcePersonType = new Common.ATBindingSource(this.components);
             this.userBasicDataTabPage = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
             this.userBasicDataControl1 = new Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UsrManager.UserBasicDataControl();
             this.orgUnitsTabPage = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
@@ -874,7 +874,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UsrManager
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl7;
         private Infragistics.Win.Misc.UltraButton btnShowLayouts;
         private Infragistics.Win.Misc.UltraButton btnShowSearchConfigs;
-        private System.Windows.Forms.BindingSource bindingSourcePersonType;
+        private Common.ATBindingSource bindingSourcePersonType;
         private Infragistics.Win.UltraWinGrid.UltraCombo ultraCombo1;
         private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor dateFrom;
         private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor dateTo;

@@ -29,7 +29,6 @@ using Welvolor.Dalnetix.AdminTool.Cache.Helpers;
 using Welvolor.Dalnetix.AdminTool.VO.Sync;
 using System.Threading.Tasks;
 using Welvolor.Dalnetix.AdminTool.RPE;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Loading;
 
 namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UsrManager
 {
@@ -69,7 +68,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UsrManager
         protected override void InitializeForm()
         {
             tabControl.Tabs["Cars"].Visible = UsrManagerFacade.UsingTrackingSystem();
-            tabControl.Tabs["Note"].Visible = RPE.Providers.UserIdentity.CanUserSeeSQLTab();
+            tabControl.Tabs["Note"].Visible = AdminTool.RPE.Providers.UserIdentity.CanUserSeeSQLTab();
 
             bool result;
 
@@ -279,7 +278,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UsrManager
         {
             base.toggleControls();
 
-            bool enable = DetailMode != ControlDetailMode.View;
+            bool enable = DetailMode != ControlDetailMode.Detail;
 
             userBasicDataControl1.Enabled = enable;
             userOrgUnitsControl1.Enabled = enable;
@@ -320,14 +319,14 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UsrManager
             base.New();
             if (SettingHelper.Instance.UsingWH)
             {
-                SelectedObject.Warehouse = new WarehouseVO();
-                SelectedObject.Warehouse.OwnerId = SelectedObject.Id;
+                ((User2VO)SelectedObject).Warehouse = new WarehouseVO();
+                ((User2VO)SelectedObject).Warehouse.OwnerId = SelectedObject.Id;
             }
             if (SettingHelper.Instance.UsingPwdTokens)
             {
-                SelectedObject.Expiry = new PasswordExpiryVO();
-                SelectedObject.Expiry.UserId = SelectedObject.Id;
-                SelectedObject.Expiry.TokenId = Guid.NewGuid();
+                ((User2VO)SelectedObject).Expiry = new PasswordExpiryVO();
+                ((User2VO)SelectedObject).Expiry.UserId = SelectedObject.Id;
+                ((User2VO)SelectedObject).Expiry.TokenId = Guid.NewGuid();
             }
             SelectedObject.Exists = false;
             // TabPageKeys values are used as tab indexes here; Basic = 0 matches the first tab
