@@ -20,19 +20,25 @@ namespace FacadeServer.Handlers
                    .OrderBy(l => l.Name).ToList();
         }
 
+        /// <summary>The layout; one not stored yet (a new one the screen shows) is empty.</summary>
         public HPLayoutVO GetLayoutForDetail(GetLayoutForDetailQuery getLayoutForDetailQuery)
         {
-            return Records<HPLayoutVO>(getLayoutForDetailQuery.ApplyRpeData).FirstOrDefault(l => l.Id == getLayoutForDetailQuery.LayoutId);
+            return Records<HPLayoutVO>(getLayoutForDetailQuery.ApplyRpeData).FirstOrDefault(l => l.Id == getLayoutForDetailQuery.LayoutId)
+                   ?? new HPLayoutVO { Id = getLayoutForDetailQuery.LayoutId };
         }
 
+        /// <summary>The link; one not stored yet is empty.</summary>
         public HPLinkVO GetLinkForDetail(GetLinkForDetailQuery getLinkForDetailQuery)
         {
-            return Records<HPLinkVO>(getLinkForDetailQuery.ApplyRpeData).FirstOrDefault(l => l.Id == getLinkForDetailQuery.LinkId);
+            return Records<HPLinkVO>(getLinkForDetailQuery.ApplyRpeData).FirstOrDefault(l => l.Id == getLinkForDetailQuery.LinkId)
+                   ?? new HPLinkVO { Id = getLinkForDetailQuery.LinkId };
         }
 
+        /// <summary>The message; one not stored yet is empty.</summary>
         public HPMessageVO GetMessageForDetail(GetMessageForDetailQeury getMessageForDetailQeury)
         {
-            return Records<HPMessageVO>(getMessageForDetailQeury.ApplyRpeData).FirstOrDefault(m => m.Id == getMessageForDetailQeury.MessageId);
+            return Records<HPMessageVO>(getMessageForDetailQeury.ApplyRpeData).FirstOrDefault(m => m.Id == getMessageForDetailQeury.MessageId)
+                   ?? new HPMessageVO { Id = getMessageForDetailQeury.MessageId };
         }
 
         public List<HPLayoutVO> ListLayouts(bool pApplyRPEData)

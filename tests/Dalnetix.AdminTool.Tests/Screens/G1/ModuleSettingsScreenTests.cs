@@ -1,0 +1,100 @@
+using System.Linq;
+using System.Windows.Forms;
+using Dalnetix.AdminTool.Tests.Server;
+using FacadeServer;
+using Infragistics.Win.UltraWinGrid;
+using Welvolor.Dalnetix.AdminTool.RPE;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ModuleSettings;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.ModuleSettings;
+using Welvolor.Dalnetix.AdminTool.VO.ModuleSettings;
+using Xunit;
+
+namespace Dalnetix.AdminTool.Tests.Screens.G1
+{
+    public class ModuleSettingsScreenTests
+    {
+        private static StoredRequest PendingRequestOf(string key)
+        {
+            return TestServer.Instance.Store.All<StoredRequest>()
+                             .LastOrDefault(r => r.AppliedDate == null && r.ObjectType.StartsWith(typeof(ModuleSettingsVO).FullName) && r.Xml.Contains(key));
+        }
+
+        /// <summary>
+        /// Admin.ModuleSettings: the user picks a setting in the list, which shows one editor per
+        /// attribute (a check box for the Boolean one); he edits the interval and saves. The
+        /// change waits as an update request of the setting, the stored setting is unchanged.
+        /// </summary>
+        [Fact]
+        public void EditedAttributeIsSavedAsAnUpdateRequest()
+        {
+            G1Ui.Run(ctx =>
+            {
+                var form = ScreenTest.Show(new ModuleSettingsForm());
+                var list = G1Ui.Find<ATGrid>(form, "grdSearch");
+                list.ActiveRow = list.Rows.Cast<UltraGridRow>().First(r => (string)r.Cells["SectionKey"].Value == "MOBILE_SYNC");
+                Application.DoEvents();
+                Assert.IsType<BoolSettingControl>(G1Ui.Find<Control>(form, "enabled"));
+                var interval = G1Ui.Find<TextSettingControl>(form, "interval");
+                Assert.False(interval.Parent.Enabled);
+
+                G1Ui.Click(form, "btnEdit");
+                G1Ui.Type(interval, "txtValue", "45");
+                G1Ui.Click(form, "btnSave");
+                form.Close();
+            });
+            var request = PendingRequestOf("MOBILE_SYNC");
+            Assert.Equal(RequestChangeType.UPDATE, request.ChangeType);
+            var changed = (ModuleSettingsVO)RequestWSHandlerRead(request).ModifiedObject;
+            Assert.Equal("45", changed.Attributes.Single(a => a.ElementKey == "interval").Value);
+            Assert.Equal("30", TestServer.Instance.Store.All<ModuleSettingsVO>().Single(m => m.Key == "MOBILE_SYNC").Attributes.Single(a => a.ElementKey == "interval").Value);
+        }
+
+        private static Request RequestWSHandlerRead(StoredRequest stored)
+        {
+            var doc = new System.Xml.XmlDocument();
+            doc.LoadXml(stored.Xml);
+            return Welvolor.Dalnetix.AdminTool.RPE.Serialization.RequestObjectSerializer.DeserializeRequest(stored.Id ?? 0, doc.DocumentElement);
+        }
+
+        /// <summary>
+        /// Admin.ClientModuleSetting: only the settings that clients may administer are listed, and
+        /// the screen offers no combo of all settings.
+        /// </summary>
+        [Fact]
+        public void ClientScreenListsOnlyAdministrableSettings()
+        {
+            G1Ui.Run(ctx =>
+            {
+                var form = ScreenTest.Show(new ClientModuleSettingForm());
+                var keys = G1Ui.Find<ATGrid>(form, "grdSearch").Rows.Cast<UltraGridRow>().Select(r => (string)r.Cells["SectionKey"].Value).ToList();
+                Assert.Contains("MOBILE_SYNC", keys);
+                Assert.DoesNotContain("VISIT_SETTINGS", keys);
+                Assert.False(G1Ui.Find<Control>(form, "cbModuleSettings").Visible);
+                form.Close();
+            });
+        }
+
+        /// <summary>
+        /// Admin.XmlModuleSettings: the user picks a setting, edits its XML and saves; the new XML
+        /// waits in an update request.
+        /// </summary>
+        [Fact]
+        public void EditedXmlIsSavedAsAnUpdateRequest()
+        {
+            G1Ui.Run(ctx =>
+            {
+                var form = ScreenTest.Show(new XmlEditModuleSettingForm());
+                var grid = G1Ui.Find<ATGrid>(form, "grdMain");
+                grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().First(r => ((ModuleSettingsVO)r.ListObject).Key == "VISIT_SETTINGS");
+                Application.DoEvents();
+                G1Ui.Click(form, "btnEdit");
+                G1Ui.Find<Control>(form, "xmlMsEditor").Text = "<settings><max-visits>15</max-visits></settings>";
+                G1Ui.Click(form, "btnSave");
+                form.Close();
+            });
+            var changed = (ModuleSettingsVO)RequestWSHandlerRead(PendingRequestOf("VISIT_SETTINGS")).ModifiedObject;
+            Assert.Equal("<settings><max-visits>15</max-visits></settings>", changed.Data);
+        }
+    }
+}
