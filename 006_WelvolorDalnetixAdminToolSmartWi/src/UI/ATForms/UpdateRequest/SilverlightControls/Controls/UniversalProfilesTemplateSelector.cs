@@ -1,6 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
-using Seltevan.Memphis.Core.Values.DynFldItemVO;
+using static Seltevan.Memphis.Core.Values.DynFldItemVO;
 
 namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest.SilverlightControls.Controls
 {

@@ -4,13 +4,12 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Forms;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.FormBase.XamDataPresenter;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest.SilverlightControls.Controls;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest.SilverlightControls.PersonControls;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest.SilverlightControls.ViewModels;
 using Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService;
-using Seltevan.Memphis.Core.Values.DynFldItemVO;
+using static Seltevan.Memphis.Core.Values.DynFldItemVO;
 using Infragistics.Windows.Editors;
 using Binding = System.Windows.Data.Binding;
 using Button = System.Windows.Controls.Button;
@@ -181,7 +180,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest.Si
             ItemValue itemValue = cbx.DataContext as ItemValue;
 
             if (itemValue != null)
-                cbx.ItemsSource = itemValue.DynFldItem.ListValues.Split("|");
+                cbx.ItemsSource = itemValue.DynFldItem.ListValues.Split('|');
         }
 
         private void MultiValue_SelectionChanged(object sender, EventArgs e)

@@ -138,7 +138,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest.Si
             if (workplace.Address == null)
             {
                 // new Guid() is the all-zero Guid, unlike the Guid.NewGuid() used in NewWorkplace.
-                workplace.Address = new Address() { Id = new Guid() };
+                workplace.Address = new VO.UpdateRequestService.Address() { Id = new Guid() };
             }
             workplace.Institution = e.Institution;
             workplace.Address.City = e.Institution.Address.City;
@@ -181,7 +181,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest.Si
                 new Workplace
                 {
                     Id = Guid.NewGuid(),
-                    Address = new Address() { Id = Guid.NewGuid(), Active = true }
+                    Address = new VO.UpdateRequestService.Address() { Id = Guid.NewGuid(), Active = true }
                 };
             }
             // Runs after either branch, so the address view model always points at the current
@@ -254,7 +254,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest.Si
             Seltevan.Memphis.Core.Values.DynFldItemVO.ItemValue iv = cb.DataContext as Seltevan.Memphis.Core.Values.DynFldItemVO.ItemValue;
             if (iv != null)
             {
-                cb.ItemsSource = iv.DynFldItem.ListValues.Split("|");
+                cb.ItemsSource = iv.DynFldItem.ListValues.Split('|');
             }
         }
 

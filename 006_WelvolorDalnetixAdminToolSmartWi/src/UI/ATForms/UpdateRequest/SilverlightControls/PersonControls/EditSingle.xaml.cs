@@ -139,7 +139,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest.Si
                 new Workplace
                 {
                     Id = Guid.NewGuid(),
-                    Address = new Address() { Id = Guid.NewGuid(), Active = true }
+                    Address = new VO.UpdateRequestService.Address() { Id = Guid.NewGuid(), Active = true }
                 };
             }
             Model.AddressViewModel.Address = Model.Person.Workplace.Address;
@@ -210,7 +210,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest.Si
         /// street or city is present, it opens with that text. Otherwise it opens at an empty point
         /// with no label.
         /// </summary>
-        public static void SetLocation(Address address)
+        public static void SetLocation(VO.UpdateRequestService.Address address)
         {
             if (address == null)
                 return;
@@ -243,7 +243,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest.Si
             Seltevan.Memphis.Core.Values.DynFldItemVO.ItemValue iv = cb.DataContext as Seltevan.Memphis.Core.Values.DynFldItemVO.ItemValue;
             if (iv != null)
             {
-                cb.ItemsSource = iv.DynFldItem.ListValues.Split("|");
+                cb.ItemsSource = iv.DynFldItem.ListValues.Split('|');
             }
         }
 

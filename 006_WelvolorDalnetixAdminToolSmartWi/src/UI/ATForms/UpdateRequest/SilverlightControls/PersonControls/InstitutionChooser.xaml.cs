@@ -54,7 +54,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest.Si
                 // Address may be null on the data context; it must exist before its Id is
                 // replaced.
                 if (inst.Address == null)
-                    inst.Address = new Address();
+                    inst.Address = new VO.UpdateRequestService.Address();
                 inst.Address.Id = Guid.NewGuid();
             }
             iEdit.Institution = inst;
