@@ -87,8 +87,8 @@ namespace Welvolor.SalesDataProcessor.Client.Forms
 
             if (result.NotSucceededFiles != null && result.NotSucceededFiles.Any())
                 MessageBox.Show(
-                    "Not all files in exported period were processed successfully. Please check:" + Environment.NewLine +
-                        string.Join(Environment.NewLine, result.NotSucceededFiles.Select(f => $"{f.Key:d}: {f.Value}")),
+                    "Not all files in exported period were processed successfully. Please check:" + System.Environment.NewLine +
+                        string.Join(System.Environment.NewLine, result.NotSucceededFiles.Select(f => $"{f.Key:d}: {f.Value}")),
                     "Not all files processed successfully",
                     MessageBoxButton.OK,
                     MessageBoxImage.Warning);

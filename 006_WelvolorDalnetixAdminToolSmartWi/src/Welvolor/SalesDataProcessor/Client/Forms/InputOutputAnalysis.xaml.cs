@@ -40,6 +40,17 @@ public partial class InputOutputAnalysis : BaseControl
         if (e.Property.Name == nameof(AppViewModel)) model.AppViewModel = (ViewModel)e.NewValue;
     }
    
+    /// <summary>
+    /// Switches the thread to the English culture that the Excel export writes numbers and dates in,
+    /// and gives the culture it had, to be put back afterwards.
+    /// </summary>
+    private static System.Globalization.CultureInfo _ChangeCulture()
+    {
+        var active = Thread.CurrentThread.CurrentCulture;
+        Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en-US");
+        return active;
+    }
+
     public ViewModel AppViewModel
     {
         get => (ViewModel)GetValue(AppViewModelProperty);

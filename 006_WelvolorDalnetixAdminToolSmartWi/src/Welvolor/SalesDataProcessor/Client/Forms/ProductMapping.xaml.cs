@@ -166,7 +166,7 @@ namespace Welvolor.SalesDataProcessor.Client.Forms
 	            (Distributor) cbDistributor.SelectedItem,
 	            ViewModel.ProductSearchCode,
 	            ViewModel.ProductSearchName);
-	        await System.IO.File.WriteAllBytesAsync(dlg.FileName, bytes);
+	        System.IO.File.WriteAllBytes(dlg.FileName, bytes);
 	        // Opens the saved file with its associated program once the write has finished.
 	        ShellHelper.OpenFile(dlg.FileName);
 	    }

@@ -177,7 +177,7 @@ public partial class ResolveProducts : BaseControl
         };
         if (saveFileDialog.ShowDialog() == true)
         {
-            await using (Stream stream = saveFileDialog.OpenFile())
+            using (Stream stream = saveFileDialog.OpenFile())
             {
                 wb.Save(stream);
                 stream.Close();

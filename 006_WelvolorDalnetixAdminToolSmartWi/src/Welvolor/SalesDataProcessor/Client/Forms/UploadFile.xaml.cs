@@ -1,5 +1,6 @@
 namespace Welvolor.SalesDataProcessor.Client.Forms;
 
+using System.IO.Compression;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
