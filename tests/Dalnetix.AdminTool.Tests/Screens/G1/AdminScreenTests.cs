@@ -118,5 +118,31 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
             Assert.Equal("admin2", changed);
             Assert.Equal("admin", Store.Find<UserVO>(1).Password);
         }
+
+        /// <summary>
+        /// Admin.AdminToolMessages: a new message with its text, sent to the administrators'
+        /// group, is saved with that group as its only receiver.
+        /// </summary>
+        [Fact]
+        public void NewMessageIsSavedForTheChosenGroup()
+        {
+            G1Ui.Run(ctx =>
+            {
+                var form = ScreenTest.Show(new AdmintoolMessagesForm());
+                G1Ui.Click(form, "btnNew");
+                G1Ui.Find<Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.HtmlEditor>(form, "htmlContent").FormatedText = "Maintenance tonight";
+                var tabs = G1Ui.Find<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "tabControlReceivers");
+                tabs.SelectedTab = tabs.Tabs["Groups"];
+                Application.DoEvents();
+                var groups = G1Ui.Find<ATGrid>(form, "allGroupsGrid");
+                groups.Rows.Cast<UltraGridRow>().First(r => ((GroupVO)r.ListObject).Name == "Administrators").Selected = true;
+                G1Ui.Click(form, "btnOrgUnitAdd");
+                G1Ui.Click(form, "btnSave");
+                form.Close();
+            });
+            var message = Store.All<Welvolor.Dalnetix.AdminTool.VO.HomePageAT.MessageATVO>().Single(m => m.Content != null && m.Content.Contains("Maintenance tonight"));
+            Assert.Equal(new int?[] { 1 }, message.GroupReceivers.Select(g => g.Id).ToArray());
+            Assert.Empty(message.UserRecivers);
+        }
     }
 }
