@@ -1,0 +1,55 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinTabControl;
+using Welvolor.Dalnetix.AdminTool.RPE;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Tag;
+using Welvolor.Dalnetix.AdminTool.VO.Institutions;
+using Welvolor.Dalnetix.AdminTool.VO.Tag;
+using Xunit;
+
+namespace Dalnetix.AdminTool.Tests.Screens.G7
+{
+    public class TagScreenTests
+    {
+        /// <summary>
+        /// Address.Tags: a tag's address assignments are split into persons and institutions by
+        /// whose address they are; an institution picked for the tag is saved in the tag's update
+        /// request with the institution's address.
+        /// </summary>
+        [Fact]
+        public void InstitutionPickedForATagIsSavedWithItsAddress()
+        {
+            TagVO listed = null;
+            G7Ui.Run(ctx =>
+            {
+                var form = G7Ui.Open(new TagsForm());
+                var row = G7Ui.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().First(r => ((TagVO)r.ListObject).Name == "VIP");
+                row.Activate();
+                Application.DoEvents();
+                listed = (TagVO)row.ListObject;
+
+                G7Ui.Click(form, "btnEdit");
+                // The institutions' buttons (named as the designer names them) on the "Tagged
+                // objects" tab and its institutions tab.
+                var panel = G7Ui.Find<Control>(form, "panelButtonsPersonTypes");
+                foreach (var name in new[] { "tabControl", "tabControlReceivers" })
+                {
+                    G7Ui.Find<UltraTabControl>(form, name).Tabs.Cast<UltraTab>().First(t => t.TabPage.Contains(panel)).Selected = true;
+                    Application.DoEvents();
+                }
+                G7Ui.WithDialogs(() => G7Ui.Click(panel, "btnAdd"),
+                                 picker => G7Ui.Pick<InstitutionVO>(picker, i => i.Name == "Hospital Brno"));
+                Assert.Empty(G7Ui.Click(form, "btnSave"));
+                form.Close();
+            });
+
+            Assert.Equal(new[] { new Guid("7a100000-0000-0000-0000-000000000004") }, listed.PersonTags.Select(t => t.AddressId));
+            Assert.Equal(new[] { new Guid("7a100000-0000-0000-0000-000000000001") }, listed.InstitutionTags.Select(t => t.AddressId));
+            var tag = (TagVO)G7Ui.Requests<TagVO>().Single(r => ((TagVO)r.ModifiedObject).Name == "VIP").ModifiedObject;
+            Assert.Equal(new[] { "7a100000-0000-0000-0000-000000000001", "7a100000-0000-0000-0000-000000000002" },
+                         tag.InstitutionTags.Select(t => t.AddressId.ToString()).OrderBy(a => a));
+        }
+    }
+}
