@@ -33,7 +33,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
                 form.ValidateChildren();
                 G3Ui.Choose(G3Ui.Find<ATGrid>(form, "grdDefinitions"), r => ((ATRoleDefinitionVO)r.ListObject).Name == "CRM.Visits.Read");
                 var groups = G3Ui.Find<ATGrid>(form, "grdGroups");
-                ((ATRoleGroupAssignmentVO)groups.Rows.Cast<UltraGridRow>().First(r => ((ATRoleGroupAssignmentVO)r.ListObject).GroupName == "Managers").ListObject).IsGranted = true;
+                ((ATRoleGroupAssignmentVO)groups.Rows.Cast<UltraGridRow>().First(r => ((ATRoleGroupAssignmentVO)r.ListObject).Group.Id == ManagersGroup).ListObject).IsGranted = true;
                 Assert.Empty(G3Ui.ClickAnswering(form, "btnSave"));
                 form.Close();
             });
@@ -43,7 +43,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
             Assert.DoesNotContain(G3Ui.Store.All<ATRoleVO>(), r => r.Name == "Order reader");
             var pending = RoleManagementFacade.GetRolesForList(true).Single(r => r.Name == "Order reader");
             Assert.Equal("CRM.Visits.Read", pending.Definition.Name);
-            Assert.Equal(new[] { "Managers" }, pending.AssignedGroups.Select(a => a.GroupName).ToArray());
+            Assert.Equal(new[] { ManagersGroup }, pending.AssignedGroups.Select(a => a.Group.Id).ToArray());
             Assert.DoesNotContain(RoleManagementFacade.GetRolesForList(false), r => r.Name == "Order reader");
         }
 
