@@ -127,6 +127,12 @@ namespace FacadeServer.Handlers
             {
                 CheckBatchOpen(stored);
                 var earlier = Read(stored);
+                if (earlier.RequestChangeType == RequestChangeType.NEW && request.RequestChangeType == RequestChangeType.DELETE)
+                {
+                    // Deleting an object that only a request made: the request goes, nothing is left to change.
+                    Store.Delete<StoredRequest>(stored.Id);
+                    return;
+                }
                 request.OriginalObject = earlier.OriginalObject;
                 if (earlier.RequestChangeType == RequestChangeType.NEW && request.RequestChangeType == RequestChangeType.UPDATE)
                 {
