@@ -14,6 +14,7 @@ using Newtonsoft.Json;
 using Welvolor.Dalnetix.AdminTool.BLProxy.Contract;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
 using Welvolor.Dalnetix.AdminTool.VO.CoreData;
+using Welvolor.Dalnetix.AdminTool.VO.ExpenseDiary;
 using Welvolor.Dalnetix.AdminTool.VO.SalesData;
 using Welvolor.Dalnetix.AdminTool.VO.TransferOrders;
 using welvolor.dalnetix.Communication.Messages;
@@ -44,9 +45,12 @@ namespace FacadeServer.Handlers
             return Read<MoleculeVO>(applyChanges).OrderBy(m => m.Name).ToList();
         }
 
+        /// <summary>The primary currency's code at the date, or null.</summary>
         public string GetPrimaryCurrency(DateTime date)
         {
-            return new ATCommonWSHandler().GetPrimaryCurrency(date);
+            return Store.All<CurrencyVO>()
+                        .FirstOrDefault(c => c.PrimaryFrom.HasValue && c.PrimaryFrom.Value.Date <= date.Date &&
+                                             (!c.PrimaryTo.HasValue || date.Date <= c.PrimaryTo.Value.Date))?.Code;
         }
 
         public List<ProductCoTypeVO> GetProductCoTypes(bool applyChanges = true)

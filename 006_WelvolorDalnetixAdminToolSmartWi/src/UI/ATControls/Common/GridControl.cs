@@ -15,6 +15,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
         public GridControl()
         {
             InitializeComponent();
+            // Subscribed once the base is built: the end of its initialization resets the list,
+            // and the subclasses' toggleControls read their own controls, which do not exist yet.
+            this.bindingSource.ListChanged += new System.ComponentModel.ListChangedEventHandler(this.bindingSource_ListChanged);
         }
 
         protected virtual void rebindLists()
@@ -90,7 +93,6 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
             // 
             // bindingSource
             // 
-            this.bindingSource.ListChanged += new System.ComponentModel.ListChangedEventHandler(this.bindingSource_ListChanged);
             // 
             // grdMain
             // 

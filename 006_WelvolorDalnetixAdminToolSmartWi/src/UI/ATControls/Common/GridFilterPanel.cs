@@ -1042,18 +1042,14 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
             }
 
             /// <summary>
-            /// Yields only leaf controls: a control with children is descended into but not
-            /// returned itself. An UltraCombo that hosts child controls at lookup time would
-            /// therefore never be found by name.
+            /// Yields every control of the tree, a control with children too (an UltraCombo may
+            /// host its own editing controls), so a combo is found by name either way.
             /// </summary>
             private IEnumerable<Control> GetAllControls(Control control) {
                 foreach (Control contr in control.Controls) {
-                    if (contr.Controls.Count > 0) {
-                        foreach (Control innerContr in GetAllControls(contr)) {
-                            yield return innerContr;
-                        }
-                    } else {
-                        yield return contr;
+                    yield return contr;
+                    foreach (Control innerContr in GetAllControls(contr)) {
+                        yield return innerContr;
                     }
                 }
             }
