@@ -13,8 +13,11 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UsrManager
 {
     public class User2VO : AtVO
     {
+        /// <summary>A new user comes with its person and details to fill in.</summary>
         public User2VO()
         {
+            Person = new PersonVO();
+            Details = new UserDetailsVO();
         }
 
         public User2VO(Guid id) : base(id)

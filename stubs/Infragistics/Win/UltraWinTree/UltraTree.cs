@@ -199,16 +199,14 @@ namespace Infragistics.Win.UltraWinTree
         public AllowCellEdit AllowEdit { get; set; }
         public string Text => Convert.ToString(value);
 
-        /// <summary>The value; a change raises the tree's CellValueChanged.</summary>
+        /// <summary>
+        /// The value. Set by code it raises nothing; the tree's CellValueChanged is raised for a
+        /// change made in the cell's editor.
+        /// </summary>
         public object Value
         {
             get => value;
-            set
-            {
-                if (Equals(value, this.value)) return;
-                this.value = value;
-                Node.Control?.OnCellValueChanged(new CellValueChangedEventArgs(this, value));
-            }
+            set => this.value = value;
         }
 
         public void SetValue(object newValue) => Value = newValue;
@@ -470,7 +468,14 @@ namespace Infragistics.Win.UltraWinTree
         public UltraTreeNode ActiveNode
         {
             get => SelectedNode as UltraTreeNode;
-            set => ChangeSelection(value == null ? new List<UltraTreeNode>() : new List<UltraTreeNode> { value });
+            set
+            {
+                ChangeSelection(value == null ? new List<UltraTreeNode>() : new List<UltraTreeNode> { value });
+                if (value != null) return;
+                changingSelection = true;
+                try { SelectedNode = null; }
+                finally { changingSelection = false; }
+            }
         }
 
         public UltraTreeNode GetNodeByKey(string key) => AllNodes(Nodes).FirstOrDefault(n => n.Key == key);
@@ -530,8 +535,9 @@ namespace Infragistics.Win.UltraWinTree
             changingSelection = true;
             try
             {
+                // Clearing the selection leaves the active node as it was (only setting ActiveNode
+                // to null clears it).
                 if (nodes.Count > 0 && !nodes.Contains(SelectedNode)) SelectedNode = nodes[nodes.Count - 1];
-                else if (nodes.Count == 0) SelectedNode = null;
             }
             finally { changingSelection = false; }
             if (EventManager.AllEventsEnabled) AfterSelect?.Invoke(this, new SelectEventArgs(SelectedNodes));
@@ -587,10 +593,6 @@ namespace Infragistics.Win.UltraWinTree
             if (EventManager.AllEventsEnabled) AfterCheck?.Invoke(this, new NodeEventArgs(node));
         }
 
-        internal void OnCellValueChanged(CellValueChangedEventArgs e)
-        {
-            if (EventManager.AllEventsEnabled) CellValueChanged?.Invoke(this, e);
-        }
         #endregion
 
         protected override void OnKeyDown(KeyEventArgs e)

@@ -1,0 +1,90 @@
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Welvolor.Dalnetix.AdminTool.RPE;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Modal;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Reports;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UsrManager;
+using Welvolor.Dalnetix.AdminTool.VO.UsrManager;
+using Xunit;
+
+namespace Dalnetix.AdminTool.Tests.Screens.G2
+{
+    public class UsrManagerScreenTests
+    {
+        private static void Choose(Control form, string combo, string text)
+        {
+            var editor = G2Ui.Find<UltraComboEditor>(form, combo);
+            editor.SelectedItem = editor.Items.Cast<ValueListItem>().First(i => i.DisplayText == text);
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// UserManager.UsersEdit: the phone and e-mail of a user are changed and saved as a change
+        /// request of that user.
+        /// </summary>
+        [Fact]
+        public void ChangedContactsAreSavedAsAnUpdateRequest()
+        {
+            G2Ui.Run(ctx =>
+            {
+                var form = ScreenTest.Show(new UsersEditForm());
+                G2Ui.Select(form, "grdMain", r => (string)r.Cells["LoginName"].Value == "pdvorak");
+                G2Ui.Click(form, "btnEdit");
+                G2Ui.Type(form, "txtPhone", "+420 777 123 456");
+                G2Ui.Type(form, "txtEmail", "petr.dvorak@example.org");
+                G2Ui.Click(form, "btnSave");
+                form.Close();
+            });
+            var request = G2Ui.Requests<User2VO>().Single(r => ((User2VO)r.ModifiedObject).LoginName == "pdvorak");
+            Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
+            Assert.Equal("+420 777 123 456", ((User2VO)request.ModifiedObject).Phone);
+            Assert.Equal("petr.dvorak@example.org", ((User2VO)request.ModifiedObject).Email);
+        }
+
+        /// <summary>
+        /// UserManager.Users: a new user with names, login and person type is saved as a new user's
+        /// request; without a last name the save is refused with the detail's message.
+        /// </summary>
+        [Fact]
+        public void NewUserIsSavedAsANewRequestOnlyWithALastName()
+        {
+            string refusal = null;
+            G2Ui.Run(ctx =>
+            {
+                var form = ScreenTest.Show(new UsrsForm());
+                G2Ui.Click(form, "btnNew");
+                G2Ui.Type(form, "txtFirstName", "Alena");
+                G2Ui.Type(form, "txtLoginName", "akrasna");
+                Choose(form, "cmbPersonType", "Sales representative");
+                G2Ui.Answer<MessageForm>(m => { refusal = G2Ui.Texts(m); m.DialogResult = DialogResult.OK; });
+                G2Ui.Click(form, "btnSave");
+                G2Ui.Type(form, "txtLastName", "Krasna");
+                G2Ui.Click(form, "btnSave");
+                form.Close();
+            });
+            Assert.Contains("last name", refusal);
+            var request = G2Ui.Requests<User2VO>().Single(r => ((User2VO)r.ModifiedObject).LoginName == "akrasna");
+            Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
+            Assert.Equal("Krasna Alena", ((User2VO)request.ModifiedObject).PersonSortname);
+        }
+
+        /// <summary>Reports.UserInfoLog: the log filtered by a user shows only that user's reports, newest first.</summary>
+        [Fact]
+        public void UserInfoLogIsFilteredByUser()
+        {
+            string[] infos = null;
+            G2Ui.Run(ctx =>
+            {
+                var form = ScreenTest.Show(new UserInfoLogForm());
+                G2Ui.Type(form, "txtUser", "jnovak");
+                G2Ui.Click(form, "btnDisplay");
+                infos = G2Ui.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => (string)r.Cells["Info"].Value).ToArray();
+                form.Close();
+            });
+            Assert.Equal(new[] { "Database downloaded", "Synchronization finished" }, infos);
+        }
+    }
+}
