@@ -5,14 +5,12 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.Services;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Modal;
 using Welvolor.Dalnetix.AdminTool.VO.UserProfiles;
 using Welvolor.Dalnetix.AdminTool.VO.Tracking;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
 using Welvolor.Dalnetix.AdminTool.VO.CoreData;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.PlanningInstruments;
 using Welvolor.Dalnetix.AdminTool.VO;
 
 using Syncfusion.XlsIO;
@@ -177,7 +175,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UserProfiles
         /// </summary>
         private string getValue(UltraGridCell pCell, Guid pItemId)
         {
-            pCell.Appearance.BackColor = ColorHelper.ATColors.Edited;
+            pCell.Appearance.BackColor = Managers.ColorHelper.ATColors.Edited;
 
             UPItemVO item = selItems.Find(delegate (UPItemVO vo) { return vo.Id == pItemId; });
             // Throws if the item or its data type is not found in the loaded lists.
