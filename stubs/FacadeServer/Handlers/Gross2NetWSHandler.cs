@@ -15,10 +15,13 @@ namespace FacadeServer.Handlers
         /// <summary>The type group of the template states (CREATED, PROPOSAL, APPROVED, REJECTED).</summary>
         internal const string StateGroup = "G2N_STATE";
 
-        /// <summary>The template with its products, boundaries, privileges and chains, pending changes applied.</summary>
+        /// <summary>
+        /// The template with its products, boundaries, privileges and chains, pending changes
+        /// applied; a template not stored yet (a new one on the screen) has none of them.
+        /// </summary>
         public G2NTemplateVO GetTemplateForDetail(Guid TemplateId)
         {
-            return Templates(true).FirstOrDefault(t => t.Id == TemplateId);
+            return Templates(true).FirstOrDefault(t => t.Id == TemplateId) ?? new G2NTemplateVO(TemplateId);
         }
 
         /// <summary>The chain names the institution chains use, in order.</summary>

@@ -1,0 +1,92 @@
+using System;
+using System.Linq;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Welvolor.Dalnetix.AdminTool.RPE;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.GrossToNet;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.GrossToNetApprovalForm;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.GrossToNetForm;
+using Welvolor.Dalnetix.AdminTool.VO.G2N;
+using Xunit;
+
+namespace Dalnetix.AdminTool.Tests.Screens.G5
+{
+    public class GrossToNetScreenTests
+    {
+        private static readonly Guid Approved = new Guid("b5f00000-0000-0000-0000-000000000003");
+        private static readonly Guid Proposal = new Guid("b5f00000-0000-0000-0000-000000000002");
+        private static readonly Guid RebateType = new Guid("b5000000-0000-0000-0000-000000000011");
+
+        /// <summary>
+        /// GrossToNet.approval: the user selects the template that waits for approval and
+        /// approves it with a note; the template's new state and note go into a change request.
+        /// </summary>
+        [Fact]
+        public void ApprovedTemplateIsRequestedInStateApproved()
+        {
+            G5Ui.Run(ctx =>
+            {
+                var form = G5Ui.Open(() => new Gross2NetApprovalForm());
+                var grid = G5Ui.Grid(form);
+                grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => ((G2NTemplateVO)r.ListObject).ID_STATE == Proposal);
+                System.Windows.Forms.Application.DoEvents();
+                G5Ui.Find<System.Windows.Forms.Control>(form, "ultraFormattedTextEditorNote").Text = "Checked by finance";
+                Assert.Empty(G5Ui.Click(form, "ultraButtonApprove"));
+                G5Ui.Close(form);
+            });
+
+            var request = G5Ui.Requests<G2NTemplateVO>().Single();
+            Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
+            Assert.Equal(Proposal, ((G2NTemplateVO)request.OriginalObject).ID_STATE);
+            Assert.Equal(Approved, ((G2NTemplateVO)request.ModifiedObject).ID_STATE);
+            Assert.Equal("Checked by finance", ((G2NTemplateVO)request.ModifiedObject).Note);
+            G5Ui.ForgetRequests<G2NTemplateVO>();
+        }
+
+        /// <summary>
+        /// GrossToNet.Templates: a new template needs a name (the screen refuses it without one);
+        /// with a name and a type it is saved as a new-object change request.
+        /// </summary>
+        [Fact]
+        public void NewTemplateNeedsANameAndIsRequested()
+        {
+            G5Ui.Run(ctx =>
+            {
+                var form = G5Ui.Open(() => new Gross2NetForm());
+                G5Ui.Click(form, "btnNew");
+                G5Ui.Find<UltraComboEditor>(form, "cmbTemplateTypes").Value = RebateType;
+                G5Ui.Leave(G5Ui.Find<UltraComboEditor>(form, "cmbTemplateTypes"));
+                Assert.Contains(G5Ui.Click(form, "btnSave"), t => t.Contains("Set a name"));
+                Assert.Empty(G5Ui.Requests<G2NTemplateVO>());
+
+                G5Ui.Type(G5Ui.Find<UltraTextEditor>(form, "txtName"), "Generics rebate");
+                Assert.Empty(G5Ui.Click(form, "btnSave"));
+                G5Ui.Close(form);
+            });
+
+            var request = G5Ui.Requests<G2NTemplateVO>().Single();
+            Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
+            Assert.Equal("Generics rebate", ((G2NTemplateVO)request.ModifiedObject).Name);
+            Assert.Equal(RebateType, ((G2NTemplateVO)request.ModifiedObject).TypeId);
+            G5Ui.ForgetRequests<G2NTemplateVO>();
+        }
+
+        /// <summary>
+        /// GrossToNet.ChainView: Refresh lists the institutions' chain memberships valid in the
+        /// chosen range; one that starts after the range is left out.
+        /// </summary>
+        [Fact]
+        public void ChainsOfTheRangeAreListed()
+        {
+            G5Ui.Run(ctx =>
+            {
+                var form = G5Ui.Open(() => new ChainViewForm());
+                G5Ui.Find<UltraDateTimeEditor>(form, "dateFrom").Value = new DateTime(2025, 2, 1);
+                G5Ui.Find<UltraDateTimeEditor>(form, "dateTo").Value = new DateTime(2025, 3, 1);
+                Assert.Empty(G5Ui.Click(form, "btnDisplay"));
+                Assert.Equal(new[] { "Dr.Max" }, G5Ui.Rows<InstitutionChainVO>(G5Ui.Grid(form)).Select(c => c.Chain));
+                G5Ui.Close(form);
+            });
+        }
+    }
+}
