@@ -24,6 +24,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UserProfiles
         private List<UPGroupVO> groups = new List<UPGroupVO>();
         private UPItemDetailControl detailControl;
         private UltraComboEditor cmbGroup;
+        private Infragistics.Win.Misc.UltraButton btnSort;
 
         public UserProfilesControl()
         {
@@ -112,6 +113,36 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UserProfiles
             }
         }
 
+        /// <summary>
+        /// Reorders the groups and items (and moves items between groups) in the sort order
+        /// picker; each group and item whose order changed is saved as a change request.
+        /// </summary>
+        private void btnSort_Click(object sender, EventArgs e)
+        {
+            var picker = new SorderPickerControl { Dock = DockStyle.Fill, Name = "sorderPicker" };
+            using (var dialog = new Form { Text = "Sort order", Size = new Size(600, 600), StartPosition = FormStartPosition.CenterParent, Name = "sortDialog" })
+            {
+                var ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom, Name = "btnOK" };
+                dialog.Controls.Add(picker);
+                dialog.Controls.Add(ok);
+                dialog.AcceptButton = ok;
+                picker.InitializeForm();
+                if (dialog.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
+                foreach (var group in picker.ChangedGroups)
+                {
+                    Save(UserProfilesFacade.GetGroupForDetail(group.Id, true), group, true);
+                }
+                foreach (var item in picker.ChangedItems)
+                {
+                    Save(UserProfilesFacade.GetItemForDetail(item.Id, true), item, true);
+                }
+            }
+            rebindLists();
+        }
+
         private void InitializeComponent()
         {
             UltraGridBand band = new UltraGridBand("UPItemVO", -1);
@@ -123,6 +154,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UserProfiles
             UltraGridColumn colTo = new UltraGridColumn("DateValidTo");
             detailControl = new UPItemDetailControl();
             cmbGroup = new UltraComboEditor();
+            btnSort = new Infragistics.Win.Misc.UltraButton();
             ((ISupportInitialize)bindingSource).BeginInit();
             ((ISupportInitialize)grdMain).BeginInit();
             panelDetail.SuspendLayout();
@@ -145,6 +177,12 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UserProfiles
             grdMain.DisplayLayout.Override.CellClickAction = CellClickAction.RowSelect;
             grdMain.DisplayLayout.Override.SelectTypeRow = SelectType.Single;
             gridFilterPanel.CbxApplyRpeDataVisible = true;
+            btnSort.Location = new Point(14, 205);
+            btnSort.Name = "btnSort";
+            btnSort.Size = new Size(93, 23);
+            btnSort.Text = "Sort order...";
+            btnSort.Click += new EventHandler(btnSort_Click);
+            pnlButtons.Controls.Add(btnSort);
             cmbGroup.Dock = DockStyle.Top;
             cmbGroup.Name = "cmbGroup";
             cmbGroup.ValueChanged += new EventHandler(cmbGroup_ValueChanged);
