@@ -46,10 +46,27 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.SalesData
                 cmbType.Appearance.BackColor = ATColors.Mandatory;
 
             InitialLoad();
+            WriteEmptyAsNull(this);
 
             // The button shows only for users holding the CreateProductGroup right; a user without
             // an id is looked up as -1.
             btnCheckProductGroup.Visible = GroupRightFacade.GetAssignedRights(ATContext.Current.CurrentUser.Id ?? -1).Any(x => x.AppSection.Key == "SalesData.Products.CreateProductGroup");
+        }
+
+        /// <summary>
+        /// An empty editor writes null to its property (as .NET does for a nullable property);
+        /// Mono's bindings would write DBNull, which a nullable number refuses.
+        /// </summary>
+        private static void WriteEmptyAsNull(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                foreach (Binding binding in control.DataBindings)
+                {
+                    binding.DataSourceNullValue = null;
+                }
+                WriteEmptyAsNull(control);
+            }
         }
 
         /// <summary>

@@ -1,0 +1,59 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.SalesData;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Warehouse;
+using Xunit;
+using TemplateEditForm = Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.GrossToNetTeplateEditForm.GrossToNetTeplateEditForm;
+
+namespace Dalnetix.AdminTool.Tests.Screens.G5
+{
+    public class ScreensListTests
+    {
+        /// <summary>
+        /// The list screens of SalesData, Warehouse and GrossToNet that have no job of their own
+        /// here open from their navigation forms and list what the server holds.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(MoleculesForm), 2)]
+        [InlineData(typeof(ProductGroupsForm), 2)]
+        [InlineData(typeof(ProductCoTypeForm), 1)]
+        [InlineData(typeof(ProductMoleculeForm), 1)]
+        [InlineData(typeof(DistributorForm), 2)]
+        [InlineData(typeof(DistributorInstCodeForm), 2)]
+        [InlineData(typeof(SalesDiscountForm), 2)]
+        [InlineData(typeof(PromoGroupsForm), 2)]
+        [InlineData(typeof(ProductGroupsProductsForm), 1)]
+        [InlineData(typeof(TemplatesForm), 2)]
+        [InlineData(typeof(TemplateEditForm), 2)]
+        public void ListsWhatTheServerHolds(Type formType, int rows)
+        {
+            G5Ui.Run(ctx =>
+            {
+                var form = G5Ui.Open(() => (Form)Activator.CreateInstance(formType));
+                var shown = G5Ui.Grid(form).Rows.Count;
+                G5Ui.Close(form);
+                Assert.Equal(rows, shown);
+            });
+        }
+
+        /// <summary>
+        /// SalesData.Products: the screen opens with its type and brand filters and lists the
+        /// products once the user refreshes (no type or brand chosen: all of them).
+        /// </summary>
+        [Fact]
+        public void ProductsAreListedOnRefresh()
+        {
+            G5Ui.Run(ctx =>
+            {
+                var form = G5Ui.Open(() => new ProductsForm());
+                Assert.Equal(0, G5Ui.Grid(form).Rows.Count);
+                Assert.Empty(G5Ui.Click(form, "btnRefresh"));
+                var names = G5Ui.Rows<Welvolor.Dalnetix.AdminTool.VO.SalesData.ProductVO>(G5Ui.Grid(form)).Select(p => p.Name).ToList();
+                G5Ui.Close(form);
+                Assert.Contains("Cardiopril 5 mg", names);
+                Assert.Contains("Bronchair inhaler", names);
+            });
+        }
+    }
+}
