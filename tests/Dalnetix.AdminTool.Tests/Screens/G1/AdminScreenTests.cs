@@ -144,5 +144,37 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
             Assert.Equal(new int?[] { 1 }, message.GroupReceivers.Select(g => g.Id).ToArray());
             Assert.Empty(message.UserRecivers);
         }
+
+        /// <summary>
+        /// Admin.RedButton: the user writes the emergency script, confirms and picks a user; that
+        /// user's sync client gets an emergency package with the script, and the screen says to
+        /// how many clients it went.
+        /// </summary>
+        [Fact]
+        public void EmergencyScriptGoesToThePickedUsersClients()
+        {
+            string status = null;
+            G1Ui.Run(ctx =>
+            {
+                var form = ScreenTest.Show(new RedButtonForm());
+                G1Ui.Type(form, "txtScript", "DELETE FROM visits WHERE draft = 1");
+                G1Ui.Answer<ConfirmForm>(c =>
+                {
+                    c.DialogResult = DialogResult.Yes;
+                    G1Ui.Answer<Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common.UserPickerTreeForm>(picker =>
+                    {
+                        picker.Behavior = Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common.SelectedItemsBehavior.Check;
+                        picker.SelectedItems = Welvolor.Dalnetix.AdminTool.Cache.CacheManager.Instance.GetList<Welvolor.Dalnetix.AdminTool.VO.UsrManager.User2VO>().Where(u => u.LoginName == "jnovak").ToList();
+                        picker.DialogResult = DialogResult.OK;
+                    });
+                });
+                G1Ui.Click(form, "btnSend");
+                status = G1Ui.Find<Infragistics.Win.Misc.UltraLabel>(form, "lblStatus").Text;
+                form.Close();
+            });
+            Assert.Equal("The emergency script was sent to 1 clients.", status);
+            var package = Store.All<Welvolor.Dalnetix.AdminTool.VO.Sync.SyncPackageVO>().Single(p => p.Type == "EMERGENCY");
+            Assert.Equal(new System.Guid("18000000-0000-0000-0000-000000000001"), package.SyncClientId);
+        }
     }
 }
