@@ -279,7 +279,13 @@ namespace Infragistics.Win.UltraWinGrid
         #region Rows, cells and selection
         public UltraGridRow ActiveRow
         {
-            get => activeRow;
+            get
+            {
+                // A bound list that changed before the grid heard of it (the binding source tells
+                // its currency first): the rows are made anew, so the active row is the current one.
+                if (currencyManager != null && boundList != null && Rows.List == boundList && Rows.Count != boundList.Count) SyncRows();
+                return activeRow;
+            }
             set
             {
                 if (value == activeRow) return;

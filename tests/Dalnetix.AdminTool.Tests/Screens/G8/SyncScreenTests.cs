@@ -1,0 +1,74 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Seltevan.Memphis.Communication.Messages.Server.Web.Synchronizer;
+using Dalnetix.AdminTool.Tests.Server;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Sync;
+using Welvolor.Dalnetix.AdminTool.VO.Sync;
+using Xunit;
+
+namespace Dalnetix.AdminTool.Tests.Screens.G8
+{
+    public class SyncScreenTests
+    {
+        private static readonly Guid Novak = new Guid("18000000-0000-0000-0000-000000000001");
+
+        /// <summary>
+        /// Sync.Clients: the user lists the clients, picks one (its packages show below), edits its
+        /// chunk size and saves; the server holds the new setting.
+        /// </summary>
+        [Fact]
+        public void ListsClientsAndSavesAClientsSettings()
+        {
+            G8Ui.Run(ctx =>
+            {
+                var form = ScreenTest.Show(new SyncClientsForm());
+                G8Ui.Click(G8Ui.Find<GridFilterPanel>(form, "gridFilterPanel"), "btnRefresh");
+                var grid = G8Ui.Find<ATGrid>(form, "grdMain");
+                Assert.Contains("jnovak", grid.Rows.Cast<UltraGridRow>().Select(r => ((SyncClientVO)r.ListObject).Login));
+
+                var row = grid.Rows.Cast<UltraGridRow>().First(r => ((SyncClientVO)r.ListObject).Id == Novak);
+                grid.ActiveRow = row;
+                row.Selected = true;
+                Application.DoEvents();
+                Assert.Equal(2, G8Ui.Find<ATGrid>(form, "grdPackages").Rows.Count);
+
+                G8Ui.Click(form, "btnEdit");
+                G8Ui.Find<NumericUpDown>(form, "numericUpDownChunkSize").Value = 750;
+                G8Ui.Click(form, "btnSave");
+                form.Close();
+            });
+            Assert.Equal(750, TestServer.Instance.Store.Find<SyncClientVO>(Novak).ChunkSize);
+        }
+
+        /// <summary>
+        /// Sync.SQL then Sync.History: the user runs a script in test mode; the run is shown and
+        /// kept, and the history lists it with its text.
+        /// </summary>
+        [Fact]
+        public void RunsAScriptAndFindsItInTheHistory()
+        {
+            var text = "UPDATE SETTINGS SET VALUE = '1' WHERE KEY = 'G8_" + Guid.NewGuid().ToString("N") + "'";
+            G8Ui.Run(ctx =>
+            {
+                var form = ScreenTest.Show(new SQLExecuteForm());
+                form.Controls.Find("txtScript", true).First().Text = text;
+                G8Ui.Find<ATTextBox>(form, "txtDescription").Text = "G8 test";
+                G8Ui.Click(form, "btnTest");
+                Assert.Equal("Test", G8Ui.Find<UltraLabel>(form, "lblModeValue").Text);
+                form.Close();
+
+                var history = ScreenTest.Show(new SQLHistoryForm());
+                G8Ui.Click(G8Ui.Find<GridFilterPanel>(history, "gridFilterPanel"), "btnRefresh");
+                var scripts = G8Ui.Find<ATGrid>(history, "grdMain").Rows.Cast<UltraGridRow>().Select(r => (SqlScriptInfo)r.ListObject).ToList();
+                Assert.Contains(scripts, s => s.GetText() == text && s.TestOnly && s.Description == "G8 test");
+                history.Close();
+            });
+            Assert.Contains(TestServer.Instance.Store.All<SqlScriptInfo>(), s => s.GetText() == text && s.AddUser == "admin");
+        }
+    }
+}
