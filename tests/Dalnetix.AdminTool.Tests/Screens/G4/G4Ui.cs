@@ -36,6 +36,41 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
             return found;
         }
 
+        /// <summary>
+        /// Creates the screen and shows it as ScreenTest.Show does; a dialog it opens meanwhile
+        /// (e.g. an error the server answered) is closed and fails the test with its text.
+        /// </summary>
+        public static T Open<T>(Func<T> create) where T : Form
+        {
+            T form = null;
+            var texts = AnswerDialogs(DialogResult.OK, () => form = ScreenTest.Show(create()));
+            if (texts.Count > 0)
+            {
+                throw new InvalidOperationException("Opening " + typeof(T).Name + " showed: " + string.Join(" | ", texts));
+            }
+            return form;
+        }
+
+        /// <summary>Types the text into the editor and leaves it (see Leave).</summary>
+        public static void Type(Control editor, string text)
+        {
+            editor.Text = text;
+            Leave(editor);
+        }
+
+        /// <summary>
+        /// Leaves the editor: its data bindings write its value to the bound object, as validating
+        /// the editor on leaving does.
+        /// </summary>
+        public static void Leave(Control editor)
+        {
+            foreach (Binding binding in editor.DataBindings)
+            {
+                binding.WriteValue();
+            }
+            Application.DoEvents();
+        }
+
         /// <summary>Clicks the button; every modal dialog it opens is answered and closed. Gives the dialogs' texts.</summary>
         public static List<string> Click(Control root, string name, DialogResult answer = DialogResult.OK)
         {

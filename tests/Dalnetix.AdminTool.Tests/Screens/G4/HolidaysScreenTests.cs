@@ -21,16 +21,17 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
         {
             G4Ui.Run(ctx =>
             {
-                var form = ScreenTest.Show(new HolidaysForm());
+                var form = G4Ui.Open(() => new HolidaysForm());
                 var grid = G4Ui.Find<ATGrid>(form, "grdMain");
                 var names = grid.Rows.Cast<UltraGridRow>().Select(r => ((HolidayVO)r.ListObject).Name).ToList();
                 Assert.Contains("Christmas Eve", names);
                 Assert.DoesNotContain(grid.Rows.Cast<UltraGridRow>(), r => ((HolidayVO)r.ListObject).Date.Year != DateTime.Today.Year);
 
                 G4Ui.Click(form, "btnNew");
-                G4Ui.Find<ATTextBox>(form, "txtName").Text = "Founders' day";
-                G4Ui.Find<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(form, "cbxVacation").Checked = true;
-                form.ValidateChildren();
+                G4Ui.Type(G4Ui.Find<ATTextBox>(form, "txtName"), "Founders' day");
+                var vacation = G4Ui.Find<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(form, "cbxVacation");
+                vacation.Checked = true;
+                G4Ui.Leave(vacation);
                 Assert.Empty(G4Ui.Click(form, "btnSave"));
                 form.Close();
             });
