@@ -135,5 +135,40 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
             });
             Assert.Equal("Welvolor Czechia", TestServer.Instance.Store.Find<MRCustomerVO>(new Guid("61000000-0000-0000-0000-000000000001")).Name);
         }
+
+        /// <summary>
+        /// A new mobile user gets his password in the password dialog: entries that differ are
+        /// refused with a warning, equal ones give the server's hash, and the user is saved with
+        /// a password.
+        /// </summary>
+        [Fact]
+        public void NewUserIsSavedWithThePasswordHash()
+        {
+            string warning = null;
+            G1Ui.Run(ctx =>
+            {
+                var form = ScreenTest.Show(new MRUsersForm());
+                G1Ui.Click(form, "btnNew");
+                G1Ui.Type(form, "txtName", "pdvorak");
+                G1Ui.Type(form, "txtDisplayName", "Petr Dvorak");
+                G1Ui.Answer<MRPasswordForm>(dialog =>
+                {
+                    G1Ui.Find<UltraTextEditor>(dialog, "txtPassword").Text = "Secret-2026";
+                    G1Ui.Find<UltraTextEditor>(dialog, "txtConfirm").Text = "Secret-2025";
+                    G1Ui.Answer<MessageForm>(m => { warning = G1Ui.Find<Label>(m, "lblConfirmText").Text; m.Close(); });
+                    G1Ui.Click(dialog, "btnOK");
+                    G1Ui.Find<UltraTextEditor>(dialog, "txtConfirm").Text = "Secret-2026";
+                    G1Ui.Click(dialog, "btnOK");
+                });
+                G1Ui.Click(form, "btnSetPassword");
+                G1Ui.Click(form, "btnSave");
+                form.Close();
+            });
+            Assert.Equal("The password must not be empty and both entries must be equal.", warning);
+            var user = TestServer.Instance.Store.All<MRUserVO>().Single(u => u.Name == "pdvorak");
+            Assert.False(string.IsNullOrEmpty(user.PasswordHash));
+            Assert.NotEqual("Secret-2026", user.PasswordHash);
+            Assert.True(user.HasPassword);
+        }
     }
 }
