@@ -75,7 +75,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Contracts
 		protected override void toggleControls()
 		{
 			base.toggleControls();
-			this.detailControl.Enabled = this.DetailMode != DetailModeEnum.Search;
+			this.detailControl.Enabled = this.DetailMode != ControlDetailMode.Detail;
 		}
 		
 		protected override void Dispose(bool disposing)

@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.Common;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.Common.UserRights;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers.ColorHelper;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers.StateRight;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Contracts;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Utils;
@@ -98,7 +95,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Contracts
             {
                 return;
             }
-            this.txtName.Appearance.BackColor = ColorHelper.ATColors.Mandatory;
+            this.txtName.Appearance.BackColor = Managers.ColorHelper.ATColors.Mandatory;
         }
 
         /// <summary>

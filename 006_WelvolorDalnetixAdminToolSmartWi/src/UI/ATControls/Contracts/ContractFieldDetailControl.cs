@@ -114,8 +114,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Contracts
     public void InitControl()
     {
       // Name and placeholder are marked as mandatory, matching validate.
-      txtName.Appearance.BackColor = ColorHelper.ATColors.Mandatory;
-      txtPlaceHolder.Appearance.BackColor = ColorHelper.ATColors.Mandatory;
+      txtName.Appearance.BackColor = Managers.ColorHelper.ATColors.Mandatory;
+      txtPlaceHolder.Appearance.BackColor = Managers.ColorHelper.ATColors.Mandatory;
 
       RegisterDVEditorControlsInternal();
     }

@@ -164,7 +164,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Contracts
             base.toggleControls();
             // The detail editor is enabled only when the form is out of its default mode, that is,
             // while an item is being edited.
-            detailControl.Enabled = DetailMode != RpeFormModeEnum.EnumMode.Default;
+            detailControl.Enabled = DetailMode != ControlDetailMode.Detail;
         }
 
         private void btnSort_Click(object sender, EventArgs e)

@@ -308,8 +308,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Contracts
             // Adds one column and then resets every column to 100 percent, so all columns keep
             // equal width.
             this.tableLayoutPanelPosition.ColumnCount++;
-            this.tableLayoutPanelPosition.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100f));
-            foreach (ColumnStyle style in tableLayoutPanelPosition.ColumnStyles)
+            this.tableLayoutPanelPosition.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(SizeType.Percent, 100f));
+            foreach (System.Windows.Forms.ColumnStyle style in tableLayoutPanelPosition.ColumnStyles)
             {
                 style.SizeType = SizeType.Percent;
                 style.Width = 100f;
