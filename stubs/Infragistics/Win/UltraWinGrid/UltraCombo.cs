@@ -90,12 +90,15 @@ namespace Infragistics.Win.UltraWinGrid
             set { valueMember = value ?? string.Empty; ResolveValue(); }
         }
 
-        /// <summary>The ValueMember of the selected row (or the typed text when no row matches).</summary>
+        /// <summary>
+        /// The ValueMember of the selected row (or the typed text when no row matches); DBNull (what
+        /// a binding pushes for a null source value) is no value.
+        /// </summary>
         [Bindable(true)]
         public object Value
         {
             get => value;
-            set => SetValue(value, FindRowByValue(value), false);
+            set => SetValue(value is DBNull ? null : value, FindRowByValue(value is DBNull ? null : value), false);
         }
 
         public UltraGridRow SelectedRow

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms;
-using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Contracts;
 using Welvolor.Dalnetix.AdminTool.VO.Common;
 using Welvolor.Dalnetix.AdminTool.VO.OrgStructManager;
 using Welvolor.Dalnetix.AdminTool.VO.RoleManagement;

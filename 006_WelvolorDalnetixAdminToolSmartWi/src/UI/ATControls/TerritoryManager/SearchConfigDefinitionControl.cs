@@ -155,7 +155,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TerritoryMana
         private void rebindTree()
         {
             treeFields.Nodes.Clear();
-            if (IDEUtils.IsDesignMode || string.IsNullOrEmpty(currentType))
+            // The territory manager's own configurations have no type; other configurations
+            // offer nothing until their type is chosen.
+            if (IDEUtils.IsDesignMode || string.IsNullOrEmpty(currentType) && !IsTerritoryManagement)
             {
                 return;
             }
@@ -390,28 +392,28 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TerritoryMana
             // 
             // btnAdd
             // 
-            this.btnAdd.Name = "btnAdd";
+            this.btnAdd.Name = "btnAddColumn";
             this.btnAdd.Size = new System.Drawing.Size(75, 25);
             this.btnAdd.Text = "Add";
             this.btnAdd.Click += new EventHandler(this.btnAdd_Click);
             // 
             // btnRemove
             // 
-            this.btnRemove.Name = "btnRemove";
+            this.btnRemove.Name = "btnRemoveColumn";
             this.btnRemove.Size = new System.Drawing.Size(75, 25);
             this.btnRemove.Text = "Remove";
             this.btnRemove.Click += new EventHandler(this.btnRemove_Click);
             // 
             // btnUp
             // 
-            this.btnUp.Name = "btnUp";
+            this.btnUp.Name = "btnColumnUp";
             this.btnUp.Size = new System.Drawing.Size(75, 25);
             this.btnUp.Text = "Up";
             this.btnUp.Click += new EventHandler(this.btnUp_Click);
             // 
             // btnDown
             // 
-            this.btnDown.Name = "btnDown";
+            this.btnDown.Name = "btnColumnDown";
             this.btnDown.Size = new System.Drawing.Size(75, 25);
             this.btnDown.Text = "Down";
             this.btnDown.Click += new EventHandler(this.btnDown_Click);

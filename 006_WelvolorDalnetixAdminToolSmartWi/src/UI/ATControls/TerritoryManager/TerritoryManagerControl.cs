@@ -190,6 +190,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TerritoryMana
             searchConfigAssignmentControl1.Users = Users;
             searchConfigAssignmentControl1.Groups = Groups;
 
+            base.InitializeForm();
         }
 
         protected override void rebindLists()

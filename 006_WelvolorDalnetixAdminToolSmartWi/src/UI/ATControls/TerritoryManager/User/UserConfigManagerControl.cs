@@ -30,6 +30,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TerritoryMana
             // populated.
             this.searchConfigDetailControl.DefinitionControl = this.searchConfigDefinitionControl;
             this.gridFilterPanel.Filter3DataSource = CacheManager.Instance.GetList<OrgUnitVO>(true, null, null);
+            base.InitializeForm();
         }
 
         protected override void rebindLists()

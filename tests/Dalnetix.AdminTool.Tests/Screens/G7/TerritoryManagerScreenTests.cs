@@ -1,0 +1,165 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinTree;
+using Welvolor.Dalnetix.AdminTool.Common.Utils;
+using Welvolor.Dalnetix.AdminTool.RPE;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.TerritoryManager;
+using Welvolor.Dalnetix.AdminTool.VO.TerritoryManager;
+using Xunit;
+
+namespace Dalnetix.AdminTool.Tests.Screens.G7
+{
+    public class TerritoryManagerScreenTests
+    {
+        private static TerritoryManagerForm Open(string sectionKey)
+        {
+            return G7Ui.Open(new TerritoryManagerForm { SectionKey = sectionKey });
+        }
+
+        private static List<string> Names(Form form)
+        {
+            return G7Ui.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => ((ATConfigVO)r.ListObject).Name).OrderBy(n => n).ToList();
+        }
+
+        private static void Choose(Form form, string configName)
+        {
+            G7Ui.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().First(r => ((ATConfigVO)r.ListObject).Name == configName).Activate();
+            Application.DoEvents();
+        }
+
+        /// <summary>Adds the tree's field of that key as a column, as the user does with Add.</summary>
+        private static void AddField(Form form, string key)
+        {
+            var design = G7Ui.Find<Control>(form, "searchConfigDefinitionControl");
+            // The design is on the "Config" tab.
+            var tabs = G7Ui.Find<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "tabControlDetail");
+            tabs.Tabs.Cast<Infragistics.Win.UltraWinTabControl.UltraTab>().First(t => t.TabPage.Contains(design)).Selected = true;
+            Application.DoEvents();
+            var tree = G7Ui.Find<UltraTree>(design, "treeFields");
+            var node = tree.Nodes.Cast<UltraTreeNode>().SelectMany(g => g.Nodes.Cast<UltraTreeNode>()).First(n => ((ATConfigItemVO)n.Tag).Key == key);
+            tree.SelectedNodes.Clear();
+            tree.SelectedNodes.Add(node);
+            G7Ui.Click(design, "btnAddColumn");
+        }
+
+        private static List<ATConfigItemVO> Columns(ATConfigVO config)
+        {
+            return XmlHelper.Deserialize<List<ATConfigItemVO>>(config.XmlData);
+        }
+
+        /// <summary>
+        /// The navigation key tells the screen which configurations it edits: Configs.Search lists
+        /// the person and institution searches, TerritoryManager.TerritoryManager the territory
+        /// manager's own configurations.
+        /// </summary>
+        [Fact]
+        public void SectionKeyChoosesTheKindOfConfigurations()
+        {
+            List<string> searches = null, territory = null;
+            G7Ui.Run(ctx =>
+            {
+                var form = Open("Configs.Search");
+                searches = Names(form);
+                form.Close();
+                form = Open("TerritoryManager.TerritoryManager");
+                territory = Names(form);
+                form.Close();
+            });
+
+            Assert.Equal(new[] { "Doctors in Prague", "Pharmacies" }, searches);
+            Assert.Equal(new[] { "Territory of the field force" }, territory);
+        }
+
+        /// <summary>
+        /// TerritoryManager.TerritoryManager: a field of the design tree added as a column and
+        /// saved makes an update request whose XML holds the old and the new column.
+        /// </summary>
+        [Fact]
+        public void ColumnAddedInTheDesignIsSavedInTheConfigurationsXml()
+        {
+            G7Ui.Run(ctx =>
+            {
+                var form = Open("TerritoryManager.TerritoryManager");
+                Choose(form, "Territory of the field force");
+                G7Ui.Click(form, "btnEdit");
+                AddField(form, "TM_TARGET");
+                Assert.Empty(G7Ui.Click(form, "btnSave"));
+                form.Close();
+            });
+
+            var request = G7Ui.Requests<ATConfigVO>().Single(r => ((ATConfigVO)r.ModifiedObject).Name == "Territory of the field force");
+            Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
+            Assert.Equal(new[] { "TM_NAME", "TM_TARGET" }, Columns((ATConfigVO)request.ModifiedObject).Select(c => c.Key));
+        }
+
+        /// <summary>
+        /// A calculated column's formula may only name other columns of the configuration: one
+        /// naming an unknown column is refused; a valid one is saved and the column keeps its kind
+        /// in the configuration's XML.
+        /// </summary>
+        [Fact]
+        public void CalculatedColumnMayOnlyUseOtherColumns()
+        {
+            List<string> refused = null;
+            G7Ui.Run(ctx =>
+            {
+                var form = Open("Configs.Search");
+                Choose(form, "Pharmacies");
+                G7Ui.Click(form, "btnEdit");
+                var design = G7Ui.Find<Control>(form, "searchConfigDefinitionControl");
+                AddField(form, "INST_CITY");
+                var columns = G7Ui.Find<UltraGrid>(design, "grdItems");
+                var row = columns.Rows.Cast<UltraGridRow>().Single(r => ((ATConfigItemVO)r.ListObject).Key == "INST_CITY");
+                ((ATConfigItemVO)row.ListObject).Origin = ATConfigItemVO.ItemOrigin.MD_FROM_RR_CC_CONTRACT;
+                columns.Rows[0].Activate();
+                row.Activate();
+                Application.DoEvents();
+                var item = G7Ui.Find<Control>(design, "searchConfigItemDetailControl1");
+                G7Ui.Find<UltraCombo>(item, "cmbType").Value = ATConfigItemVO.ItemType.IT_CALCULATED;
+                Application.DoEvents();
+                var formula = G7Ui.Find<Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.ATTextBox>(item, "txtFormula");
+                formula.Text = "[NOPE] * 2";
+                form.ValidateChildren();
+                refused = G7Ui.Click(form, "btnSave");
+                formula.Text = "[INST_NAME] + 1";
+                form.ValidateChildren();
+                Assert.Empty(G7Ui.Click(form, "btnSave"));
+                form.Close();
+            });
+
+            Assert.Contains(refused, m => m.Contains("uses NOPE, which is no other column"));
+            var columns = Columns((ATConfigVO)G7Ui.Requests<ATConfigVO>().Single(r => ((ATConfigVO)r.ModifiedObject).Name == "Pharmacies").ModifiedObject);
+            var calculated = Assert.IsType<CalculatedItemVO>(columns.Single(c => c.Key == "INST_CITY"));
+            Assert.Equal("[INST_NAME] + 1", calculated.Formula);
+        }
+
+        /// <summary>
+        /// Configs.Search, Sort: the configurations of an org unit are put in a new order; each
+        /// moved one gets an update request with its new position.
+        /// </summary>
+        [Fact]
+        public void SortPutsTheOrgUnitsConfigurationsInANewOrder()
+        {
+            G7Ui.Run(ctx =>
+            {
+                var form = Open("Configs.Search");
+                G7Ui.WithDialogs(() => G7Ui.Find<Infragistics.Win.Misc.UltraButton>(form, "btnSort").PerformClick(),
+                    dialog =>
+                    {
+                        var grid = G7Ui.Find<UltraGrid>(dialog, "grdAssignments");
+                        grid.Rows.Cast<UltraGridRow>().First(r => ((TMSortDialog.SortRow)r.ListObject).Config == "Pharmacies").Activate();
+                        G7Ui.Find<Infragistics.Win.Misc.UltraButton>(dialog, "btnUp").PerformClick();
+                        dialog.DialogResult = DialogResult.OK;
+                    });
+                form.Close();
+            });
+
+            Func<string, int> position = name => ((ATConfigVO)G7Ui.Requests<ATConfigVO>().Single(r => ((ATConfigVO)r.ModifiedObject).Name == name).ModifiedObject).OrgUnits.Single().Sorder;
+            Assert.Equal(1, position("Pharmacies"));
+            Assert.Equal(2, position("Doctors in Prague"));
+        }
+    }
+}
