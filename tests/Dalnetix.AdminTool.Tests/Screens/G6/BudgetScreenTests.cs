@@ -1,0 +1,78 @@
+using System;
+using System.Linq;
+using Dalnetix.AdminTool.Tests.Screens.G5;
+using Welvolor.Dalnetix.AdminTool.RPE;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Budget;
+using Welvolor.Dalnetix.AdminTool.VO.Budget;
+using Xunit;
+
+namespace Dalnetix.AdminTool.Tests.Screens.G6
+{
+    public class BudgetScreenTests
+    {
+        /// <summary>
+        /// Budget.BudgetTemplates: the budgets are listed with their assignment counts; a new
+        /// budget named like an existing one is refused, with its own name it is saved as a
+        /// new-object change request.
+        /// </summary>
+        [Fact]
+        public void NewBudgetTemplateNeedsItsOwnNameAndIsRequested()
+        {
+            G5Ui.Run(ctx =>
+            {
+                var form = G5Ui.Open(() => new BudgetTemplateForm());
+                var grid = G5Ui.Grid(form);
+                var budgets = G5Ui.Rows<BudgetVO>(grid);
+                Assert.Equal(new[] { "Events budget", "Field budget" }, budgets.Select(b => b.Name));
+                Assert.Equal(2, budgets.Single(b => b.Name == "Field budget").AssignmentCount);
+                G5Ui.Click(form, "btnEdit");
+                G5Ui.Click(form, "btnNew");
+                grid.ActiveRow.Cells["Name"].Value = "Field budget";
+                Assert.Contains(G5Ui.Click(form, "btnSave"), t => t.Contains("already exists"));
+
+                grid.ActiveRow.Cells["Name"].Value = "Congress budget";
+                Assert.Empty(G5Ui.Click(form, "btnSave"));
+                G5Ui.Close(form);
+            });
+
+            var request = G5Ui.Requests<BudgetVO>().Single();
+            Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
+            Assert.Equal("Congress budget", ((BudgetVO)request.ModifiedObject).Name);
+            G5Ui.ForgetRequests<BudgetVO>();
+        }
+
+        /// <summary>
+        /// Budget.BudgetPeriods: a new period starts the day after the last one ends; a period
+        /// overlapping another is refused, one with its own validity is saved as a new-object
+        /// change request.
+        /// </summary>
+        [Fact]
+        public void NewBudgetPeriodFollowsTheLastAndMayNotOverlap()
+        {
+            G5Ui.Run(ctx =>
+            {
+                var form = G5Ui.Open(() => new BudgetPeriodForm());
+                var grid = G5Ui.Grid(form);
+                Assert.Equal(new[] { "Budget 2026 H1", "Budget 2026 H2" }, G5Ui.Rows<BudgetPeriodVO>(grid).Select(p => p.Name));
+                G5Ui.Click(form, "btnEdit");
+                G5Ui.Click(form, "btnNew");
+                Assert.Equal(new DateTime(2027, 1, 1), ((BudgetPeriodVO)grid.ActiveRow.ListObject).DateValidFrom);
+                grid.ActiveRow.Cells["Name"].Value = "Budget 2027 H1";
+                grid.ActiveRow.Cells["DateValidFrom"].Value = new DateTime(2026, 12, 1);
+                grid.ActiveRow.Cells["DateValidTo"].Value = new DateTime(2027, 6, 30);
+                Assert.Contains(G5Ui.Click(form, "btnSave"), t => t.Contains("overlaps the period Budget 2026 H2"));
+
+                grid.ActiveRow.Cells["DateValidFrom"].Value = new DateTime(2027, 1, 1);
+                Assert.Empty(G5Ui.Click(form, "btnSave"));
+                G5Ui.Close(form);
+            });
+
+            var request = G5Ui.Requests<BudgetPeriodVO>().Single();
+            Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
+            var created = (BudgetPeriodVO)request.ModifiedObject;
+            Assert.Equal("Budget 2027 H1", created.Name);
+            Assert.Equal(new DateTime(2027, 6, 30), created.DateValidTo);
+            G5Ui.ForgetRequests<BudgetPeriodVO>();
+        }
+    }
+}
