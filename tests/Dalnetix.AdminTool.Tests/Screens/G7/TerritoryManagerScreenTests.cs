@@ -51,18 +51,24 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
         }
 
         /// <summary>
-        /// The navigation key tells the screen which configurations it edits: Configs.Search lists
-        /// the person and institution searches, TerritoryManager.TerritoryManager the territory
-        /// manager's own configurations.
+        /// The navigation key tells the screen which configurations it edits: Configs.Search and
+        /// Configs.Person list the person and institution searches, Configs.Export the exports,
+        /// TerritoryManager.TerritoryManager the territory manager's own configurations.
         /// </summary>
         [Fact]
         public void SectionKeyChoosesTheKindOfConfigurations()
         {
-            List<string> searches = null, territory = null;
+            List<string> searches = null, persons = null, exports = null, territory = null;
             G7Ui.Run(ctx =>
             {
                 var form = Open("Configs.Search");
                 searches = Names(form);
+                form.Close();
+                form = Open("Configs.Person");
+                persons = Names(form);
+                form.Close();
+                form = Open("Configs.Export");
+                exports = Names(form);
                 form.Close();
                 form = Open("TerritoryManager.TerritoryManager");
                 territory = Names(form);
@@ -70,6 +76,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
             });
 
             Assert.Equal(new[] { "Doctors in Prague", "Pharmacies" }, searches);
+            Assert.Equal(searches, persons);
+            Assert.Equal(new[] { "Visits of the month" }, exports);
             Assert.Equal(new[] { "Territory of the field force" }, territory);
         }
 
@@ -93,6 +101,28 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
             var request = G7Ui.Requests<ATConfigVO>().Single(r => ((ATConfigVO)r.ModifiedObject).Name == "Territory of the field force");
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
             Assert.Equal(new[] { "TM_NAME", "TM_TARGET" }, Columns((ATConfigVO)request.ModifiedObject).Select(c => c.Key));
+        }
+
+        /// <summary>
+        /// Configs.Export: the export's design offers its own type's fields; one added and saved
+        /// makes an update request that keeps the export's type and holds the new column.
+        /// </summary>
+        [Fact]
+        public void ExportsColumnIsSavedUnderItsType()
+        {
+            G7Ui.Run(ctx =>
+            {
+                var form = Open("Configs.Export");
+                Choose(form, "Visits of the month");
+                G7Ui.Click(form, "btnEdit");
+                AddField(form, "VISIT_NOTE");
+                Assert.Empty(G7Ui.Click(form, "btnSave"));
+                form.Close();
+            });
+
+            var export = (ATConfigVO)G7Ui.Requests<ATConfigVO>().Single(r => ((ATConfigVO)r.ModifiedObject).Name == "Visits of the month").ModifiedObject;
+            Assert.Equal("EXP_VISITS", export.Type);
+            Assert.Equal(new[] { "VISIT_DATE", "VISIT_PERSON", "VISIT_NOTE" }, Columns(export).Select(c => c.Key));
         }
 
         /// <summary>
