@@ -51,5 +51,27 @@ namespace Syncfusion.XlsIO
         Thin,
         Thick,
         Double,
+        Medium,
+    }
+
+    public enum ExcelHAlign
+    {
+        HAlignGeneral,
+        HAlignLeft,
+        HAlignCenter,
+        HAlignRight,
+    }
+
+    public enum ExcelChartType
+    {
+        Line,
+    }
+
+    public enum ExcelTickMark
+    {
+        TickMark_None,
+        TickMark_Inside,
+        TickMark_Outside,
+        TickMark_Cross,
     }
 }

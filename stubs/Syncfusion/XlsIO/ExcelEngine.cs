@@ -22,6 +22,11 @@ namespace Syncfusion.XlsIO
         IWorkbook Create();
 
         IWorkbook Create(int worksheetCount);
+
+        /// <summary>
+        /// A new workbook with one worksheet for each name (cut to Excel's 31 characters).
+        /// </summary>
+        IWorkbook Create(string[] names);
     }
 
     public class ExcelEngine : IDisposable
@@ -63,6 +68,16 @@ namespace Syncfusion.XlsIO
                 for (int i = 0; i < worksheetCount; i++)
                 {
                     book.Worksheets.Create();
+                }
+                return book;
+            }
+
+            public IWorkbook Create(string[] names)
+            {
+                var book = new Workbook(new XLWorkbook());
+                foreach (var name in names)
+                {
+                    book.Worksheets.Create(name.Length > 31 ? name.Substring(0, 31) : name);
                 }
                 return book;
             }

@@ -25,7 +25,11 @@ namespace Syncfusion.XlsIO
         string AddressGlobal { get; }
         double ColumnWidth { get; set; }
         IStyle CellStyle { get; }
+        IBorders Borders { get; }
+        string NumberFormat { get; set; }
+        bool HasNumber { get; }
         IDataValidation DataValidation { get; }
+        void BorderAround(ExcelLineStyle lineStyle);
         void Clear();
         void FreezePanes();
         void Merge();
@@ -203,7 +207,7 @@ namespace Syncfusion.XlsIO
         public double ColumnWidth
         {
             get { return sheet.Sheet.Column(Column).Width; }
-            set { sheet.Sheet.Column(Column).Width = value; }
+            set { sheet.Sheet.Columns(Column, XlRange.RangeAddress.LastAddress.ColumnNumber).Width = value; }
         }
 
         public IStyle CellStyle
@@ -211,9 +215,32 @@ namespace Syncfusion.XlsIO
             get { return new Style(XlRange.Style); }
         }
 
+        /// <summary>The borders of every cell of the block.</summary>
+        public IBorders Borders
+        {
+            get { return CellStyle.Borders; }
+        }
+
+        public string NumberFormat
+        {
+            get { return CellStyle.NumberFormat; }
+            set { CellStyle.NumberFormat = value; }
+        }
+
+        public bool HasNumber
+        {
+            get { return First.Value.IsNumber; }
+        }
+
         public IDataValidation DataValidation
         {
             get { return this; }
+        }
+
+        /// <summary>Draws the outline of the block (its inner cell borders stay).</summary>
+        public void BorderAround(ExcelLineStyle lineStyle)
+        {
+            XlRange.Style.Border.OutsideBorder = Style.ToXl(lineStyle);
         }
 
         public void Clear()

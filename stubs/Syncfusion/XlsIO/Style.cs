@@ -13,6 +13,7 @@ namespace Syncfusion.XlsIO
         System.Drawing.Color Color { get; set; }
         ExcelPattern FillPattern { get; set; }
         IBorders Borders { get; }
+        ExcelHAlign HorizontalAlignment { get; set; }
     }
 
     public interface IFont
@@ -20,6 +21,8 @@ namespace Syncfusion.XlsIO
         bool Bold { get; set; }
         ExcelKnownColors Color { get; set; }
         Syncfusion.Drawing.Color RGBColor { get; set; }
+        string FontName { get; set; }
+        double Size { get; set; }
     }
 
     public interface IBorders
@@ -40,6 +43,11 @@ namespace Syncfusion.XlsIO
         public Style(IXLStyle style)
         {
             this.style = style;
+        }
+
+        internal static XLBorderStyleValues ToXl(ExcelLineStyle lineStyle)
+        {
+            return lineStyle == ExcelLineStyle.Medium ? XLBorderStyleValues.Medium : lineStyle == ExcelLineStyle.Double ? XLBorderStyleValues.Double : lineStyle == ExcelLineStyle.Thick ? XLBorderStyleValues.Thick : lineStyle == ExcelLineStyle.Thin ? XLBorderStyleValues.Thin : XLBorderStyleValues.None;
         }
 
         public IFont Font
@@ -87,6 +95,24 @@ namespace Syncfusion.XlsIO
             get { return new Border(style.Border, index); }
         }
 
+        public ExcelHAlign HorizontalAlignment
+        {
+            get { return style.Alignment.Horizontal == XLAlignmentHorizontalValues.Center ? ExcelHAlign.HAlignCenter : style.Alignment.Horizontal == XLAlignmentHorizontalValues.Left ? ExcelHAlign.HAlignLeft : style.Alignment.Horizontal == XLAlignmentHorizontalValues.Right ? ExcelHAlign.HAlignRight : ExcelHAlign.HAlignGeneral; }
+            set { style.Alignment.Horizontal = value == ExcelHAlign.HAlignCenter ? XLAlignmentHorizontalValues.Center : value == ExcelHAlign.HAlignLeft ? XLAlignmentHorizontalValues.Left : value == ExcelHAlign.HAlignRight ? XLAlignmentHorizontalValues.Right : XLAlignmentHorizontalValues.General; }
+        }
+
+        string IFont.FontName
+        {
+            get { return style.Font.FontName; }
+            set { style.Font.FontName = value; }
+        }
+
+        double IFont.Size
+        {
+            get { return style.Font.FontSize; }
+            set { style.Font.FontSize = value; }
+        }
+
         bool IFont.Bold
         {
             get { return style.Font.Bold; }
@@ -126,8 +152,8 @@ namespace Syncfusion.XlsIO
 
             public ExcelLineStyle LineStyle
             {
-                get { return Get() == XLBorderStyleValues.Double ? ExcelLineStyle.Double : Get() == XLBorderStyleValues.Thick ? ExcelLineStyle.Thick : Get() == XLBorderStyleValues.Thin ? ExcelLineStyle.Thin : ExcelLineStyle.None; }
-                set { Set(value == ExcelLineStyle.Double ? XLBorderStyleValues.Double : value == ExcelLineStyle.Thick ? XLBorderStyleValues.Thick : value == ExcelLineStyle.Thin ? XLBorderStyleValues.Thin : XLBorderStyleValues.None); }
+                get { return Get() == XLBorderStyleValues.Medium ? ExcelLineStyle.Medium : Get() == XLBorderStyleValues.Double ? ExcelLineStyle.Double : Get() == XLBorderStyleValues.Thick ? ExcelLineStyle.Thick : Get() == XLBorderStyleValues.Thin ? ExcelLineStyle.Thin : ExcelLineStyle.None; }
+                set { Set(ToXl(value)); }
             }
 
             private XLBorderStyleValues Get()

@@ -25,6 +25,13 @@ namespace Syncfusion.XlsIO
         /// </summary>
         Color[] Palette { get; }
 
+        /// <summary>
+        /// The font of cells that set none.
+        /// </summary>
+        string StandardFont { get; set; }
+
+        double StandardFontSize { get; set; }
+
         void SaveAs(Stream stream);
         void SaveAs(string fileName);
         void Close();
@@ -72,14 +79,41 @@ namespace Syncfusion.XlsIO
 
         public Color[] Palette { get; } = Enumerable.Repeat(Color.Black, 56).ToArray();
 
+        public string StandardFont
+        {
+            get { return book.Style.Font.FontName; }
+            set { book.Style.Font.FontName = value; }
+        }
+
+        public double StandardFontSize
+        {
+            get { return book.Style.Font.FontSize; }
+            set { book.Style.Font.FontSize = value; }
+        }
+
         public void SaveAs(Stream stream)
         {
-            book.SaveAs(stream);
+            if (!book.Worksheets.Any(ws => Chart.Of(ws).Count > 0))
+            {
+                book.SaveAs(stream);
+                return;
+            }
+            // ClosedXML writes no charts: they are added to the saved package.
+            using (var saved = new MemoryStream())
+            {
+                book.SaveAs(saved);
+                Chart.Write(saved, book);
+                saved.Position = 0;
+                saved.CopyTo(stream);
+            }
         }
 
         public void SaveAs(string fileName)
         {
-            book.SaveAs(fileName);
+            using (var stream = File.Create(fileName))
+            {
+                SaveAs(stream);
+            }
         }
 
         public void Close()

@@ -20,6 +20,7 @@ namespace Syncfusion.XlsIO
         IRange[] Rows { get; }
         IRange[] Columns { get; }
         IAutoFilters AutoFilters { get; }
+        IChartShapes Charts { get; }
         void AutofitColumn(int column);
         void DeleteRow(int index, int count);
         void DeleteColumn(int index, int count);
@@ -91,6 +92,11 @@ namespace Syncfusion.XlsIO
         {
             get { return Sheet.AutoFilter.IsEnabled ? new Range(this, Sheet.AutoFilter.Range) : null; }
             set { ((Range)value).XlRange.SetAutoFilter(); }
+        }
+
+        public IChartShapes Charts
+        {
+            get { return new ChartShapes(Sheet); }
         }
 
         public void AutofitColumn(int column)
