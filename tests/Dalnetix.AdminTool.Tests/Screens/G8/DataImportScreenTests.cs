@@ -112,5 +112,42 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
                 form.Close();
             });
         }
+
+        /// <summary>
+        /// UpdateRequest.IMPORT: the operators' decisions come as a workbook with a sheet a week;
+        /// loading it shows the rows of every sheet (the multi-sheet reader), their Turkish status
+        /// words read as states.
+        /// </summary>
+        [Fact]
+        public void LoadsTheRowsOfEverySheet()
+        {
+            var file = TempFile();
+            using (var workbook = new XLWorkbook())
+            {
+                foreach (var week in new[] { new[] { "Week 1", "1a300000-0000-0000-0000-000000000001", "ONAYLANDI" }, new[] { "Week 2", "1a300000-0000-0000-0000-000000000002", "REDDEDİLDİ" } })
+                {
+                    var sheet = workbook.AddWorksheet(week[0]);
+                    sheet.Cell(1, 1).Value = "Id";
+                    sheet.Cell(1, 2).Value = "Status";
+                    sheet.Cell(1, 3).Value = "OperatorNote";
+                    sheet.Cell(2, 1).Value = week[1];
+                    sheet.Cell(2, 2).Value = week[2];
+                    sheet.Cell(2, 3).Value = "checked by " + week[0];
+                }
+                workbook.SaveAs(file);
+            }
+            G8Ui.Run(ctx =>
+            {
+                var form = new SingleImportForm();
+                form.SectionKey = "UpdateRequest.IMPORT";
+                ScreenTest.Show(form);
+                G8Ui.AnswerFileDialog(file, () => G8Ui.Click(form, "btnLoad"));
+                var rows = G8Ui.Find<ATGrid>(form, "grdImport").Rows.Cast<UltraGridRow>().ToList();
+                Assert.Equal(new[] { "checked by Week 1", "checked by Week 2" }, rows.Select(r => (string)r.Cells["OperatorNote"].Value).ToArray());
+                Assert.Equal(new[] { "Approved", "Cancel" }, rows.Select(r => (string)r.Cells["Status"].Value).ToArray());
+                form.Close();
+            });
+            File.Delete(file);
+        }
     }
 }
