@@ -6,8 +6,10 @@ using ClosedXML.Excel;
 using Dalnetix.AdminTool.Tests.Server;
 using Infragistics.Win.UltraWinGrid;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataImport;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.DataImport;
 using Welvolor.Dalnetix.AdminTool.VO.DataImport;
+using Welvolor.Dalnetix.AdminTool.VO.DataProcess;
 using Xunit;
 
 namespace Dalnetix.AdminTool.Tests.Screens.G8
@@ -146,6 +148,40 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
                 Assert.Equal(new[] { "checked by Week 1", "checked by Week 2" }, rows.Select(r => (string)r.Cells["OperatorNote"].Value).ToArray());
                 Assert.Equal(new[] { "Approved", "Cancel" }, rows.Select(r => (string)r.Cells["Status"].Value).ToArray());
                 form.Close();
+            });
+            File.Delete(file);
+        }
+
+        /// <summary>
+        /// CoreData.NewImport (the WPF FileImportView, followed through its view model as WPF does
+        /// not run under Mono): a file of the chosen import type is uploaded and listed among the
+        /// processed files; the selected file is deleted from the server and the list.
+        /// </summary>
+        [Fact]
+        public void UploadsListsAndDeletesAProcessFile()
+        {
+            var file = TempFile();
+            File.WriteAllBytes(file, new byte[] { 1, 2, 3 });
+            G8Ui.Run(ctx =>
+            {
+                var model = new FileImportViewModel();
+                model.Initialize();
+                G8Ui.WaitFor(() => model.ImportTypes.Count > 0 && model.ProcessFiles.Count > 0);
+
+                model.SelectedFileType = model.ImportTypes.First(t => t.Key == "HOLIDAYS");
+                model.SelectedFilename = file;
+                model.UploadImportFileCommand.Execute(null);
+                G8Ui.WaitFor(() => model.ProcessFiles.Any(f => f.Filename == file));
+                Assert.Equal("Upload successful", model.UploadResultStatus);
+                var uploaded = model.ProcessFiles.First(f => f.Filename == file);
+                var record = TestServer.Instance.Store.All<FacadeServer.ProcessFileRecord>().Single(r => r.ProcessFileId == uploaded.Id);
+                Assert.Equal("HOLIDAYS", record.ImportKey);
+                Assert.Equal(new byte[] { 1, 2, 3 }, record.Data);
+
+                model.SelectedProcessFile = uploaded;
+                model.DeleteProcessFileCommand.Execute(null);
+                G8Ui.WaitFor(() => !model.ProcessFiles.Contains(uploaded));
+                Assert.DoesNotContain(TestServer.Instance.Store.All<ProcessFile>(), f => f.Id == uploaded.Id);
             });
             File.Delete(file);
         }

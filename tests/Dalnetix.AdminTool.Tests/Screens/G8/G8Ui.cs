@@ -72,6 +72,21 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
             Application.DoEvents();
         }
 
+        /// <summary>Keeps the UI thread pumping until the condition holds (background work of a view model).</summary>
+        public static void WaitFor(Func<bool> condition)
+        {
+            var until = DateTime.Now.AddSeconds(20);
+            while (!condition())
+            {
+                if (DateTime.Now > until)
+                {
+                    throw new TimeoutException("The screen did not finish its work in time.");
+                }
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
         private static System.Collections.Generic.IEnumerable<Control> All(Control root)
         {
             foreach (Control child in root.Controls)
