@@ -110,6 +110,42 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
             return texts;
         }
 
+        /// <summary>
+        /// Clicks the button; each modal dialog it opens is handed once to the handler, which acts
+        /// on it as a user would and closes it.
+        /// </summary>
+        public static void Click(Control root, string name, params Action<Form>[] handlers)
+        {
+            var button = (IButtonControl)root.Controls.Find(name, true).First();
+            var seen = new List<Form>();
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !seen.Contains(f)).ToList())
+                    {
+                        seen.Add(dialog);
+                        handlers[Math.Min(seen.Count, handlers.Length) - 1](dialog);
+                    }
+                };
+                timer.Start();
+                button.PerformClick();
+                Application.DoEvents();
+                timer.Stop();
+            }
+        }
+
+        /// <summary>Selects the picker's rows whose object matches and confirms the dialog.</summary>
+        public static void Pick<T>(Form dialog, Func<T, bool> which)
+        {
+            var grid = dialog.Controls.Find("grdMain", true).OfType<Infragistics.Win.UltraWinGrid.UltraGrid>().First();
+            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in grid.Rows)
+            {
+                row.Selected = row.ListObject is T item && which(item);
+            }
+            dialog.DialogResult = DialogResult.OK;
+        }
+
         /// <summary>The pending change requests of objects of T, read back as requests.</summary>
         public static List<Request> Requests<T>()
         {

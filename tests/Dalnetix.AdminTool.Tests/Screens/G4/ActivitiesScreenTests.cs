@@ -1,0 +1,60 @@
+using System;
+using System.Linq;
+using Infragistics.Win.UltraWinGrid;
+using Welvolor.Dalnetix.AdminTool.RPE;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Activities;
+using Welvolor.Dalnetix.AdminTool.VO.Activities;
+using Welvolor.Dalnetix.AdminTool.VO.RoleManagement;
+using Xunit;
+
+namespace Dalnetix.AdminTool.Tests.Screens.G4
+{
+    public class ActivitiesScreenTests
+    {
+        private static readonly Guid Training = new Guid("27000000-0000-0000-0000-000000000002");
+        private static readonly Guid SalesRepresentative = new Guid("10000000-0000-0000-0000-000000000001");
+
+        /// <summary>
+        /// CampaignManagement.Activities: the user edits an activity, renames its abbreviation and
+        /// assigns it to one more role picked from the roles it lacks; saving keeps an update
+        /// request of the activity and a new-object request of the role assignment, numbered
+        /// after the activity's own role.
+        /// </summary>
+        [Fact]
+        public void ActivityEditedWithANewRoleIsSavedAsChangeRequests()
+        {
+            G4Ui.Run(ctx =>
+            {
+                var form = G4Ui.Open(() => new ActivitiesForm());
+                var grid = G4Ui.Find<ATGrid>(form, "grdMain");
+                Assert.Equal(new[] { "Doctor visit", "Training" },
+                             grid.Rows.Cast<UltraGridRow>().Select(r => ((ActivityVO)r.ListObject).Name).ToArray());
+                var row = grid.Rows.Cast<UltraGridRow>().Single(r => ((ActivityVO)r.ListObject).Id == Training);
+                grid.ActiveRow = row;
+                row.Selected = true;
+                System.Windows.Forms.Application.DoEvents();
+                Assert.Equal(1, G4Ui.Find<ATGrid>(form, "grdRoleAssignments").Rows.Count);
+
+                Assert.Empty(G4Ui.Click(form, "btnEdit"));
+                G4Ui.Type(G4Ui.Find<ATTextBox>(form, "txtShortcut"), "TRN");
+                var roles = G4Ui.Find<AddDelClrPanel>(form, "buttonsPanelRoles");
+                G4Ui.Click(roles, "btnAdd", d => G4Ui.Pick<ATRoleVO>(d, r => r.Id == SalesRepresentative));
+                Assert.Equal(2, G4Ui.Find<ATGrid>(form, "grdRoleAssignments").Rows.Count);
+                Assert.Empty(G4Ui.Click(form, "btnSave"));
+                form.Close();
+            });
+
+            var activity = G4Ui.Requests<ActivityVO>().Single(r => ((ActivityVO)r.ModifiedObject).Id == Training);
+            Assert.Equal(RequestChangeType.UPDATE, activity.RequestChangeType);
+            Assert.Equal("TRN", ((ActivityVO)activity.ModifiedObject).Detail.Shortcut);
+            Assert.Equal("TRN", ((ActivityVO)activity.ModifiedObject).Shortcut);
+            var assignment = G4Ui.Requests<ActivityRoleAssignmentVO>().Single();
+            Assert.Equal(RequestChangeType.NEW, assignment.RequestChangeType);
+            var added = (ActivityRoleAssignmentVO)assignment.ModifiedObject;
+            Assert.Equal(Training, added.ActivityId);
+            Assert.Equal(SalesRepresentative, added.RoleId);
+            Assert.Equal(1, added.Sorder);
+        }
+    }
+}
