@@ -1,0 +1,31 @@
+// Stand-in for the back-office server's sales data processor: what it keeps beside the report
+// files that no value object holds (a file's content and error rows, requests to regenerate sales
+// data).
+using System;
+
+namespace FacadeServer
+{
+    /// <summary>The uploaded content of a report file (Id = the report file's id).</summary>
+    public class SdpFileContent
+    {
+        public int? Id { get; set; }
+        public byte[] Content { get; set; }
+    }
+
+    /// <summary>A row of a report file that processing refused.</summary>
+    public class SdpFileError
+    {
+        public int? Id { get; set; }
+        public int ReportFileId { get; set; }
+        public int RowNumber { get; set; }
+        public string Message { get; set; }
+    }
+
+    /// <summary>A range of sales data to regenerate (e.g. after a distributor's mapping changed).</summary>
+    public class SdpRegenerationRequest
+    {
+        public int? Id { get; set; }
+        public DateTime? From { get; set; }
+        public DateTime? To { get; set; }
+    }
+}
