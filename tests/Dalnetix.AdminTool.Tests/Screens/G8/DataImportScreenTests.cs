@@ -118,7 +118,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
         /// <summary>
         /// UpdateRequest.IMPORT: the operators' decisions come as a workbook with a sheet a week;
         /// loading it shows the rows of every sheet (the multi-sheet reader), their Turkish status
-        /// words read as states.
+        /// words read as states; processing it requests each request's new state.
         /// </summary>
         [Fact]
         public void LoadsTheRowsOfEverySheet()
@@ -147,8 +147,12 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
                 var rows = G8Ui.Find<ATGrid>(form, "grdImport").Rows.Cast<UltraGridRow>().ToList();
                 Assert.Equal(new[] { "checked by Week 1", "checked by Week 2" }, rows.Select(r => (string)r.Cells["OperatorNote"].Value).ToArray());
                 Assert.Equal(new[] { "Approved", "Cancel" }, rows.Select(r => (string)r.Cells["Status"].Value).ToArray());
+
+                G8Ui.Click(form, "btnProcess");
                 form.Close();
             });
+            var requests = TestServer.Instance.Store.All<FacadeServer.StoredRequest>().Where(r => r.ObjectType.Contains("UpdateRequestVO") && r.Xml.Contains("checked by Week")).ToList();
+            Assert.Equal(2, requests.Count);
             File.Delete(file);
         }
 
