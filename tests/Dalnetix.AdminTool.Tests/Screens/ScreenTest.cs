@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Dalnetix.AdminTool.Tests.Server;
@@ -35,6 +37,8 @@ namespace Dalnetix.AdminTool.Tests.Screens
         public static void Run(Action<IATContext> body)
         {
             var ctx = Context;
+            // Other test classes set their own interceptor and sign-in hooks: take ours back.
+            Attach((TestContext)ctx);
             Exception failure = null;
             using (var done = new ManualResetEventSlim())
             {
@@ -44,12 +48,36 @@ namespace Dalnetix.AdminTool.Tests.Screens
                     catch (Exception e) { failure = e; }
                     finally { done.Set(); }
                 });
-                done.Wait();
+                if (!done.Wait(Timeout))
+                {
+                    // A dialog left open (a message box the test did not expect) would hold the UI
+                    // thread for ever: close it from inside its modal loop and fail with its text.
+                    var open = CloseDialogs();
+                    done.Wait(Timeout);
+                    throw new TimeoutException("The screen did not return; dialogs still open: " + open);
+                }
             }
             if (failure != null)
             {
                 throw new Exception(failure.Message, failure);
             }
+        }
+
+        private static readonly TimeSpan Timeout = TimeSpan.FromSeconds(60);
+
+        private static string CloseDialogs()
+        {
+            var texts = new List<string>();
+            Context.MainForm.BeginInvoke((Action)(() =>
+            {
+                foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    texts.Add(dialog.Text + ": " + string.Join(" ", dialog.Controls.Cast<Control>().Select(c => c.Text)));
+                    dialog.Close();
+                }
+            }));
+            Thread.Sleep(2000);
+            return texts.Count == 0 ? "(none)" : string.Join(" | ", texts);
         }
 
         /// <summary>Shows the form as a child of the main form and lets it load.</summary>
@@ -64,19 +92,26 @@ namespace Dalnetix.AdminTool.Tests.Screens
         private static TestContext SignIn()
         {
             Assert(TestServer.Url != null);
-            ATProxyManager.ProxyInterceptor = new RemotingProxyInterceptor();
             var ctx = new TestContext();
             Work.Invoke(() =>
             {
                 ctx.MainForm = new Form { IsMdiContainer = true, Text = "Main", Width = 1200, Height = 800 };
                 ctx.MainForm.Show();
             });
+            Attach(ctx);
+            ATProxyManager.Login();
+            return ctx;
+        }
+
+        private static readonly Lazy<RemotingProxyInterceptor> Interceptor = new Lazy<RemotingProxyInterceptor>(() => new RemotingProxyInterceptor());
+
+        private static void Attach(TestContext ctx)
+        {
+            ATProxyManager.ProxyInterceptor = Interceptor.Value;
             ATProxyManager.GetUser = () => ATProxyManager.DoLogin(new UserVO { Login = "admin", Password = "admin" }).Result;
             ATProxyManager.SetCurrentUser = u => ctx.CurrentUser = u;
             ATProxyManager.SetStyle = s => ctx.Style = s;
             ATContext.Current = ctx;
-            ATProxyManager.Login();
-            return ctx;
         }
 
         private static void Assert(bool condition)
