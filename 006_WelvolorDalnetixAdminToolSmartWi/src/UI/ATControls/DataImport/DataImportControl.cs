@@ -163,6 +163,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataImport
         protected void ProcessData()
         {
             ImportProvider provider = ImportProviderBroker.GetProvider(loadedTemplate.Key);
+            // Names in the rows that match no record are resolved by the user in the client's pickers.
+            provider.MappingManager = new ClientMappingManager();
             string message;
             switch (provider.ValidateData(loadedData, out message))
             {
