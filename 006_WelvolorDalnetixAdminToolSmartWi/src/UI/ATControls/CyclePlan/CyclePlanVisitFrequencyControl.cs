@@ -74,7 +74,14 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.CyclePlan
 
         private void grdMain_InitializeLayout(object sender, InitializeLayoutEventArgs e)
         {
-            UltraGridBand band = e.Layout.Bands[0];
+            ShowColumns(e.Layout.Bands[0]);
+        }
+
+        /// <summary>
+        /// Shows the screen's columns only, with the unbound ones the rows fill in.
+        /// </summary>
+        private static void ShowColumns(UltraGridBand band)
+        {
             foreach (UltraGridColumn column in band.Columns)
             {
                 column.Hidden = true;
@@ -95,6 +102,11 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.CyclePlan
 
         private void grdMain_InitializeRow(object sender, InitializeRowEventArgs e)
         {
+            // A row can be initialized before the layout is.
+            if (!e.Row.Band.Columns.Exists("RatingName"))
+            {
+                ShowColumns(e.Row.Band);
+            }
             e.Row.Cells["RatingName"].Value = (e.Row.ListObject as VisitFrequencyVO)?.Rating?.Name;
         }
 
