@@ -25,9 +25,11 @@ namespace FacadeServer.Handlers
                 .FirstOrDefault(g => g.Id == getGroupForDetailQuery.Id);
         }
 
+        /// <summary>The field of the group; an empty group id (the sort dialog's call) finds it in any group.</summary>
         public DFItemVO GetItemForDetail(GetItemForDetailQuery getItemForDetailQuery)
         {
-            var item = Items(getItemForDetailQuery.ApplyRpeData).FirstOrDefault(i => i.Id == getItemForDetailQuery.Id && i.GroupId == getItemForDetailQuery.GroupId);
+            var query = getItemForDetailQuery;
+            var item = Items(query.ApplyRpeData).FirstOrDefault(i => i.Id == query.Id && (query.GroupId == Guid.Empty || i.GroupId == query.GroupId));
             return item == null ? null : WithValues(item);
         }
 

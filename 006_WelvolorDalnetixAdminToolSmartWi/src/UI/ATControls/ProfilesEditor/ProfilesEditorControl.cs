@@ -49,13 +49,15 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ProfilesEdito
             // "INSTITUTION".
             gridFilterPanel.Filter3DataSource = types;
             gridFilterPanel.Filter4DataSource = ATCommonFacade.ListOrgUnits(true, ATOrgUnitVO.OUType.All);
+            // The group detail reads ParentRPE when the first row is shown, during the base's
+            // InitializeForm.
+            groupDetailControl.ParentRPE = this;
             base.InitializeForm();
             gridFilterPanel.RefreshButtonVisible = true;
             gridFilterPanel.FilterDateVisible = true;
             gridFilterPanel.Filter3Visible = true;
             gridFilterPanel.Filter3PanelWidth = 180;
             gridFilterPanel.Filter4Visible = true;
-            groupDetailControl.ParentRPE = this;
         }
 
         protected override void rebindLists()
