@@ -100,6 +100,36 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8a
         }
 
         /// <summary>
+        /// Without the IMS export map setting nothing is processed: the processing stops with the
+        /// message the screen shows, and no report is written.
+        /// </summary>
+        [Fact]
+        public void ProcessRefusesWithoutTheExportMap()
+        {
+            var dir = Path.Combine(Path.GetTempPath(), "g8a_ims_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            var source = Path.Combine(dir, "ims.xlsx");
+            WriteSource(source);
+            try
+            {
+                Exception failure = null;
+                ScreenTest.Run(ctx =>
+                {
+                    var model = new GlenSkImsProcessViewModel();
+                    ((List<string>)typeof(GlenSkImsProcessViewModel).GetField("_selectedFiles", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(model)).Add(source);
+                    failure = Record.Exception(() => typeof(GlenSkImsProcessViewModel).GetMethod("ExportFiles", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(model, new object[] { dir }));
+                });
+                var refused = Assert.IsType<ApplicationException>(Assert.IsType<TargetInvocationException>(failure).InnerException);
+                Assert.Equal("Export map module settings doesn't exist!", refused.Message);
+                Assert.Equal(new[] { source }, Directory.GetFiles(dir));
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
+
+        /// <summary>
         /// An IMS file as the agency sends it: regional, rep and national sheets of market shares
         /// (row above the header: the periods; last row: the source note).
         /// </summary>
