@@ -30,6 +30,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ExpenseDiary 
         return;
 
       gridFilterPanel.Filter3DataSource = ATFacade.ATCommonFacade.getYearsForFilter();
+      // The list starts on this year, as the year filter must hold one (see rebindLists).
+      gridFilterPanel.Filter3Selected = DateTime.Today.Year;
       detailControl.OrgUnits = ATFacade.OrgUnitFacade.ListOrgUnits(true);
     }
     

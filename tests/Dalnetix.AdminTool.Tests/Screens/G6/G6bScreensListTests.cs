@@ -1,0 +1,113 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Dalnetix.AdminTool.Tests.Screens.G5;
+using Infragistics.Win.UltraWinGrid;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Budget;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.ExpenseDiary;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Tracking;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.TransferOrders;
+using Welvolor.Dalnetix.AdminTool.VO.Budget;
+using Welvolor.Dalnetix.AdminTool.VO.Tracking;
+using Xunit;
+
+namespace Dalnetix.AdminTool.Tests.Screens.G6
+{
+    public class G6bScreensListTests
+    {
+        private static readonly Guid FieldBudget = new Guid("a1200000-0000-0000-0000-000000000001");
+        private static readonly Guid BudgetH1 = new Guid("a1000000-0000-0000-0000-000000000001");
+        private static readonly Guid Novak = new Guid("0c000000-0000-0000-0000-000000000001");
+
+        /// <summary>
+        /// The list screens of ExpenseDiary, TransferOrders and Tracking that have no job of their
+        /// own here open from their navigation forms and list what the server holds (the org
+        /// unit assignment of diary periods: the periods of this year).
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(ExpenseDiaryForm), 2)]
+        [InlineData(typeof(ExpenseDiaryPeriodsForm), 2)]
+        [InlineData(typeof(ExpenseTypesForm), 2)]
+        [InlineData(typeof(ExpenseDiaryPrintTemplatesForm), 1)]
+        [InlineData(typeof(EDOrgUnitPeriodsForm), 2)]
+        [InlineData(typeof(TOTemplatesForm), 2)]
+        [InlineData(typeof(TOPrintTemplatesForm), 1)]
+        [InlineData(typeof(TOImportSettingsForm), 2)]
+        [InlineData(typeof(ReopenBalanceForm), 1)]
+        public void ListsWhatTheServerHolds(Type formType, int rows)
+        {
+            G5Ui.Run(ctx =>
+            {
+                var form = G5Ui.Open(() => (Form)Activator.CreateInstance(formType));
+                var shown = G5Ui.Grid(form).Rows.Count;
+                G5Ui.Close(form);
+                Assert.Equal(rows, shown);
+            });
+        }
+
+        /// <summary>
+        /// ExpenseDiary.Reopen: the screen opens (reading the expense diary settings without an
+        /// error box).
+        /// </summary>
+        [Fact]
+        public void ReopenExpenseDiaryOpens()
+        {
+            G5Ui.Run(ctx =>
+            {
+                var form = G5Ui.Open(() => new ReopenExpenseDiaryForm());
+                G5Ui.Close(form);
+            });
+        }
+
+        /// <summary>
+        /// Tracking.Cars: the cars are listed once the user refreshes (by default those with
+        /// drivers: not the spare car); a car given the plate of another car is refused.
+        /// </summary>
+        [Fact]
+        public void CarWithAnotherCarsPlateIsRefused()
+        {
+            G5Ui.Run(ctx =>
+            {
+                var form = G5Ui.Open(() => new CarsForm());
+                Assert.Empty(G5Ui.Click(form, "btnRefresh"));
+                var grid = G5Ui.Grid(form);
+                Assert.Equal(new[] { "1AB 2345" }, G5Ui.Rows<CarVO>(grid).Select(c => c.Plate));
+                grid.ActiveRow = grid.Rows[0];
+                Application.DoEvents();
+                G5Ui.Click(form, "btnEdit");
+                G5Ui.Type(G5Ui.Find<Control>(form, "txtPlate"), "2CD 6789");
+                Assert.Contains(G5Ui.Click(form, "btnSave"), t => t.Contains("plate allready exists"));
+                G5Ui.Close(form);
+            });
+            Assert.Empty(G5Ui.Requests<CarVO>());
+        }
+
+        /// <summary>
+        /// Budget.BudgetAssignments: the assignments of a budget in a period are listed once both
+        /// are chosen; a user's changed amount is saved as a request.
+        /// </summary>
+        [Fact]
+        public void ChangedAssignmentAmountIsRequested()
+        {
+            G5Ui.Run(ctx =>
+            {
+                var form = G5Ui.Open(() => new BudgetAssignmentForm());
+                G5Ui.Find<Control>(form, "cmbBudgets").GetType().GetProperty("Value").SetValue(G5Ui.Find<Control>(form, "cmbBudgets"), FieldBudget);
+                G5Ui.Find<Control>(form, "cmbBudgetPeriods").GetType().GetProperty("Value").SetValue(G5Ui.Find<Control>(form, "cmbBudgetPeriods"), BudgetH1);
+                Assert.Empty(G5Ui.Click(form, "btnDisplay"));
+                var grid = G5Ui.Grid(form);
+                var novak = grid.Rows.Cast<UltraGridRow>().Single(r => ((BudgetAssignmentVO)r.ListObject).UserId == Novak);
+                Assert.Equal(12000m, ((BudgetAssignmentVO)novak.ListObject).Amount);
+                G5Ui.Click(form, "btnEdit");
+                grid.ActiveRow = novak;
+                novak.Cells["Amount"].Value = 14000m;
+                Assert.Empty(G5Ui.Click(form, "btnSave"));
+                G5Ui.Close(form);
+            });
+
+            var request = G5Ui.Requests<BudgetAssignmentVO>().Single();
+            Assert.Equal(14000m, ((BudgetAssignmentVO)request.ModifiedObject).Amount);
+            G5Ui.ForgetRequests<BudgetAssignmentVO>();
+        }
+    }
+}
