@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
 using Dalnetix.AdminTool.Tests.Screens.G5;
 using Welvolor.Dalnetix.AdminTool.RPE;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Budget;
@@ -39,6 +41,31 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
             Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
             Assert.Equal("Congress budget", ((BudgetVO)request.ModifiedObject).Name);
             G5Ui.ForgetRequests<BudgetVO>();
+        }
+
+        /// <summary>
+        /// Budget.BudgetTemplates: a budget that users are assigned to cannot be deleted, and its
+        /// items are shown, not edited here.
+        /// </summary>
+        [Fact]
+        public void AssignedBudgetIsNotDeletedNorItsItemsEdited()
+        {
+            G5Ui.Run(ctx =>
+            {
+                var form = G5Ui.Open(() => new BudgetTemplateForm());
+                var grid = G5Ui.Grid(form);
+                G5Ui.Click(form, "btnEdit");
+                var field = grid.Rows.Cast<UltraGridRow>().Single(r => ((BudgetVO)r.ListObject).Name == "Field budget");
+                grid.ActiveRow = field;
+                Application.DoEvents();
+                Assert.Contains(G5Ui.Click(form, "btnDelete"), t => t.Contains("assigned to users, cannot delete"));
+                var item = field.ChildBands["Items"].Rows[0];
+                item.Cells["BudgetItem"].Value = "Petrol";
+                Assert.Equal("Fuel", ((BudgetItemVO)item.ListObject).BudgetItem);
+                G5Ui.Click(form, "btnSave");
+                G5Ui.Close(form);
+            });
+            Assert.Empty(G5Ui.Requests<BudgetVO>());
         }
 
         /// <summary>

@@ -13,7 +13,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Budget
     /// <summary>
     /// The budget templates (budgets with the tabs they show in), edited in the grid: Edit opens
     /// the rows, New adds one, Save sends each new, changed or deleted one as a request. A budget
-    /// that users are assigned to cannot be deleted; its assignment count is shown only.
+    /// that users are assigned to cannot be deleted; its assignment count and items are shown
+    /// only.
     /// </summary>
     public class BudgetTemplatesControl : EditableGridControl
     {
@@ -69,8 +70,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Budget
 
         protected override bool canUpdate(BEVO obj, BeforeCellUpdateEventArgs e)
         {
-            // The assignment count is the server's, not an editable value.
-            return e.Cell.Column.Key != "AssignmentCount" && base.canUpdate(obj, e);
+            // The assignment count is the server's, not an editable value; the budget's items
+            // (its child rows) are shown only.
+            return e.Cell.Row.ListObject is BudgetVO && e.Cell.Column.Key != "AssignmentCount" && base.canUpdate(obj, e);
         }
 
         protected override bool canDelete(BEVO obj, out string msg)
