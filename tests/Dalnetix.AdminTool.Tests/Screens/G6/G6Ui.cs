@@ -26,6 +26,52 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
             ScreenTest.Run(body);
         }
 
+        /// <summary>Shows the screen in the main form; a dialog shown while it loads fails the test.</summary>
+        public static T Open<T>(Func<T> create) where T : Form
+        {
+            T form = null;
+            var texts = AnswerDialogs(DialogResult.OK, () => form = ScreenTest.Show(create()));
+            if (texts.Count > 0)
+            {
+                throw new InvalidOperationException("Opening " + typeof(T).Name + " showed: " + string.Join(" | ", texts));
+            }
+            return form;
+        }
+
+        public static void Close(Form form)
+        {
+            form.Dispose();
+            Application.DoEvents();
+        }
+
+        /// <summary>Types the text into the editor and leaves it, so its bindings write the value.</summary>
+        public static void Type(Control editor, string text)
+        {
+            editor.Text = text;
+            Leave(editor);
+        }
+
+        public static void Leave(Control editor)
+        {
+            foreach (Binding binding in editor.DataBindings)
+            {
+                binding.WriteValue();
+            }
+            Application.DoEvents();
+        }
+
+        /// <summary>The objects of the grid's shown rows.</summary>
+        public static List<T> Rows<T>(Infragistics.Win.UltraWinGrid.UltraGrid grid)
+        {
+            return grid.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Where(r => !r.Hidden).Select(r => r.ListObject).OfType<T>().ToList();
+        }
+
+        /// <summary>Drops the pending change requests of objects of T, so that other tests see none.</summary>
+        public static void ForgetRequests<T>()
+        {
+            Store.DeleteWhere<StoredRequest>(r => r.AppliedDate == null && r.ObjectType.StartsWith(typeof(T).FullName + ","));
+        }
+
         public static T Find<T>(Control root, string name) where T : Control
         {
             var found = root.Controls.Find(name, true).OfType<T>().FirstOrDefault();
