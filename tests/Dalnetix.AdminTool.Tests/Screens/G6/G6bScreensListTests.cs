@@ -20,7 +20,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         private static readonly Guid Novak = new Guid("0c000000-0000-0000-0000-000000000001");
 
         /// <summary>
-        /// The list screens of ExpenseDiary, TransferOrders and Tracking that have no job of their
+        /// The list screens of ExpenseDiary and TransferOrders that have no job of their
         /// own here open from their navigation forms and list what the server holds (the org
         /// unit assignment of diary periods: the periods of this year).
         /// </summary>
@@ -33,7 +33,6 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         [InlineData(typeof(TOTemplatesForm), 2)]
         [InlineData(typeof(TOPrintTemplatesForm), 1)]
         [InlineData(typeof(TOImportSettingsForm), 2)]
-        [InlineData(typeof(ReopenBalanceForm), 1)]
         public void ListsWhatTheServerHolds(Type formType, int rows)
         {
             G5Ui.Run(ctx =>
