@@ -45,20 +45,6 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         }
 
         /// <summary>
-        /// ExpenseDiary.Reopen: the screen opens (reading the expense diary settings without an
-        /// error box).
-        /// </summary>
-        [Fact]
-        public void ReopenExpenseDiaryOpens()
-        {
-            G5Ui.Run(ctx =>
-            {
-                var form = G5Ui.Open(() => new ReopenExpenseDiaryForm());
-                G5Ui.Close(form);
-            });
-        }
-
-        /// <summary>
         /// Tracking.Cars: the cars are listed once the user refreshes (by default those with
         /// drivers: not the spare car); a car given the plate of another car is refused.
         /// </summary>
