@@ -35,6 +35,10 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
             {
                 throw new InvalidOperationException("Opening " + typeof(T).Name + " showed: " + string.Join(" | ", texts));
             }
+            if (form.IsDisposed || !form.IsHandleCreated)
+            {
+                throw new InvalidOperationException(typeof(T).Name + " did not load");
+            }
             return form;
         }
 

@@ -62,5 +62,52 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
                 G6Ui.Close(form);
             });
         }
+
+        /// <summary>
+        /// Trials.Trials: the active trials open in the filter's range (from today) are listed; the
+        /// registry closed last year is not.
+        /// </summary>
+        [Fact]
+        public void TrialsOfTheRangeAreListed()
+        {
+            G6Ui.Run(ctx =>
+            {
+                var form = G6Ui.Open(() => new TrialsForm());
+                // The detail's tabs hold grids of the same name: the list is the one of trials.
+                var trials = form.Controls.Find("grdMain", true).OfType<UltraGrid>().SelectMany(G6Ui.Rows<TrialVO>);
+                Assert.Equal(new[] { "Hypertension study" }, trials.Select(t => t.Name));
+                G6Ui.Close(form);
+            });
+        }
+
+        /// <summary>
+        /// Trials.Reopen: a finished questionnaire result of the chosen trial, period and doctor is
+        /// reopened as an update request: being filled again, with the trial's end as its new
+        /// deadline, as its old one has passed.
+        /// </summary>
+        [Fact]
+        public void FinishedResultIsReopenedUntilTheTrialEnds()
+        {
+            G6Ui.Run(ctx =>
+            {
+                var form = G6Ui.Open(() => new TrialReopenForm());
+                G6Ui.Find<UltraCombo>(form, "cmbTrial").Value = HypertensionStudy;
+                G6Ui.Find<UltraCombo>(form, "cmbQuestionnaire").Value = new Guid("a4110000-0000-0000-0000-000000000001");
+                G6Ui.Find<UltraCombo>(form, "cmbDoctors").Value = new Guid("0d000000-0000-0000-0000-000000000001");
+                Assert.Empty(G6Ui.Click(form, "btnDisplay"));
+                var grid = G6Ui.Find<UltraGrid>(form, "grdMain");
+                Assert.Equal(new[] { "HT-001" }, G6Ui.Rows<ResultVO>(grid).Select(r => r.PatientInTrialCode));
+                grid.Rows[0].Selected = true;
+                Assert.Empty(G6Ui.Click(form, "btnReopen"));
+                G6Ui.Close(form);
+            });
+
+            var request = G6Ui.Requests<ResultVO>().Single();
+            Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
+            Assert.Equal("F", ((ResultVO)request.OriginalObject).State);
+            Assert.Equal("S", ((ResultVO)request.ModifiedObject).State);
+            Assert.Equal(new DateTime(2027, 6, 30), ((ResultVO)request.ModifiedObject).FillDeadline);
+            G6Ui.ForgetRequests<ResultVO>();
+        }
     }
 }

@@ -25,9 +25,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Trials {
     protected override String ControlName => "Trials";
 
     protected override void rebindLists() {
-      var grouList = CacheManager.Instance.GetList<ProductGroupVO>();
+      var grouList = CacheManager.Instance.GetList<ProductGroupVO>(true);
       // Renames the entry with an empty Id to an empty string, so the "no product group" row shows
-      // blank. Find returns null when there is no such entry, and the assignment would then throw.
+      // blank.
       grouList.Find(grp => grp.Id == Guid.Empty).Name = String.Empty;
       bindingSourceProductGroups.DataSource = grouList;
 
