@@ -1,0 +1,141 @@
+using System;
+using System.Linq;
+using Infragistics.Win.UltraWinGrid;
+using Welvolor.Dalnetix.AdminTool.RPE;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Contracts;
+using Welvolor.Dalnetix.AdminTool.VO.Contracts;
+using Xunit;
+
+namespace Dalnetix.AdminTool.Tests.Screens.G6
+{
+    public class ContractsScreenTests
+    {
+        private static readonly Guid LectureType = new Guid("a3100000-0000-0000-0000-000000000001");
+
+        /// <summary>
+        /// Contracts.Types: the seeded types are listed; a new type is refused without its key and
+        /// saved as a new-object change request once it has one.
+        /// </summary>
+        [Fact]
+        public void NewContractTypeNeedsAKeyAndIsRequested()
+        {
+            G6Ui.Run(ctx =>
+            {
+                var form = G6Ui.Open(() => new ContractTypesForm());
+                Assert.Equal(new[] { "Lecture contract", "Sponsoring contract" }, G6Ui.Rows<COTypeVO>(G6Ui.Find<UltraGrid>(form, "grdMain")).Select(t => t.Name));
+                G6Ui.Click(form, "btnNew");
+                G6Ui.Type(G6Ui.Find<ATTextBox>(form, "txtName"), "Advisory contract");
+                Assert.Contains(G6Ui.Click(form, "btnSave"), t => t.Contains("Set the key"));
+                Assert.Empty(G6Ui.Requests<COTypeVO>());
+
+                G6Ui.Type(G6Ui.Find<ATTextBox>(form, "txtKey"), "ADVISORY");
+                Assert.Empty(G6Ui.Click(form, "btnSave"));
+                G6Ui.Close(form);
+            });
+
+            var request = G6Ui.Requests<COTypeVO>().Single();
+            Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
+            Assert.Equal("Advisory contract", ((COTypeVO)request.ModifiedObject).Name);
+            Assert.Equal("ADVISORY", ((COTypeVO)request.ModifiedObject).Key);
+            G6Ui.ForgetRequests<COTypeVO>();
+        }
+
+        /// <summary>
+        /// Contracts.ChangeState: Display lists the contracts whose number contains the text typed.
+        /// </summary>
+        [Fact]
+        public void ContractsAreFoundByPartOfTheirNumber()
+        {
+            G6Ui.Run(ctx =>
+            {
+                var form = G6Ui.Open(() => new ChangeStateForm());
+                G6Ui.Find<ATTextBox>(form, "txtNumber").Text = "2026-2";
+                Assert.Empty(G6Ui.Click(form, "btnDisplay"));
+                Assert.Equal(new[] { "LC2026-2" }, G6Ui.Rows<ContractVO>(G6Ui.Find<UltraGrid>(form, "grdMain")).Select(c => c.ContractNumber));
+                G6Ui.Close(form);
+            });
+        }
+
+        /// <summary>
+        /// Contracts.Budgets: the screen lists the budget items, each of its contract type.
+        /// </summary>
+        [Fact]
+        public void ContractBudgetItemsAreListed()
+        {
+            G6Ui.Run(ctx =>
+            {
+                var form = G6Ui.Open(() => new ContractBudgetForm());
+                var item = G6Ui.Rows<CoBudgetItemVO>(G6Ui.Find<UltraGrid>(form, "grdMain")).Single();
+                Assert.Equal(LectureType, item.COTypeID);
+                Assert.Equal(250000m, (decimal)item.Amount);
+                G6Ui.Close(form);
+            });
+        }
+
+        /// <summary>
+        /// Contracts.GroupBoxes: a group box renamed in its detail is saved as an update request
+        /// that keeps its key and its position for the state right.
+        /// </summary>
+        [Fact]
+        public void RenamedGroupBoxIsRequested()
+        {
+            G6Ui.Run(ctx =>
+            {
+                var form = G6Ui.Open(() => new ContractGroupBoxesForm());
+                var grid = G6Ui.Find<UltraGrid>(form, "grdMain");
+                Assert.Equal(new[] { "Payment", "Subject" }, G6Ui.Rows<COGroupBoxVO>(grid).Select(b => b.Name));
+                grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => ((COGroupBoxVO)r.ListObject).Key == "PAYMENT");
+                G6Ui.Click(form, "btnEdit");
+                G6Ui.Type(G6Ui.Find<ATTextBox>(form, "txtName"), "Payment terms");
+                Assert.Empty(G6Ui.Click(form, "btnSave"));
+                G6Ui.Close(form);
+            });
+
+            var request = G6Ui.Requests<COGroupBoxVO>().Single();
+            Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
+            Assert.Equal("Payment", ((COGroupBoxVO)request.OriginalObject).Name);
+            var modified = (COGroupBoxVO)request.ModifiedObject;
+            Assert.Equal("Payment terms", modified.Name);
+            Assert.Equal("PAYMENT", modified.Key);
+            Assert.Single(modified.Assignments);
+            G6Ui.ForgetRequests<COGroupBoxVO>();
+        }
+
+        /// <summary>
+        /// Contracts.Templates: the seeded template is listed; a new template without a name is
+        /// refused and nothing is requested.
+        /// </summary>
+        [Fact]
+        public void NewTemplateWithoutANameIsRefused()
+        {
+            G6Ui.Run(ctx =>
+            {
+                var form = G6Ui.Open(() => new COTemplatesForm());
+                Assert.Equal(new[] { "Lecture contract form" }, G6Ui.Rows<COTemplateVO>(G6Ui.Find<UltraGrid>(form, "grdMain")).Select(t => t.Name));
+                G6Ui.Click(form, "btnNew");
+                Assert.Contains(G6Ui.Click(form, "btnSave"), t => t.Contains("Set a name"));
+                G6Ui.Close(form);
+            });
+            Assert.Empty(G6Ui.Requests<COTemplateVO>());
+        }
+
+        /// <summary>
+        /// Contracts.Fields: the fields of all group boxes are listed in their order; a new field
+        /// without a name is refused and nothing is requested.
+        /// </summary>
+        [Fact]
+        public void NewFieldWithoutANameIsRefused()
+        {
+            G6Ui.Run(ctx =>
+            {
+                var form = G6Ui.Open(() => new ContractFieldsForm());
+                Assert.Equal(new[] { "Fee", "Topic", "Payment form" }, G6Ui.Rows<COFieldVO>(G6Ui.Find<UltraGrid>(form, "grdMain")).Select(f => f.DisplayName));
+                G6Ui.Click(form, "btnNew");
+                Assert.Contains(G6Ui.Click(form, "btnSave"), t => t.Contains("Set a name for the field"));
+                G6Ui.Close(form);
+            });
+            Assert.Empty(G6Ui.Requests<COFieldVO>());
+        }
+    }
+}
