@@ -180,7 +180,10 @@ namespace Infragistics.Win.UltraWinEditors
         {
             ButtonsLeft.Attach(this, DockStyle.Left, b => OnEditorButtonClick(new EditorButtonEventArgs(b, this)), null);
             ButtonsRight.Attach(this, DockStyle.Right, b => OnEditorButtonClick(new EditorButtonEventArgs(b, this)), null);
-            Format = DateTimePickerFormat.Short;
+            // Always a custom format: Mono makes the window anew on each change of Format, and a
+            // paint already queued for the old window then fails; the pattern alone changes.
+            Format = DateTimePickerFormat.Custom;
+            CustomFormat = DatePattern;
             value = base.Value;
             // Like the editor it stands in for, it takes a transparent background.
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
@@ -207,7 +210,6 @@ namespace Infragistics.Win.UltraWinEditors
                 formatString = value;
                 if (this.value != null && !string.IsNullOrEmpty(value))
                 {
-                    Format = DateTimePickerFormat.Custom;
                     CustomFormat = value;
                 }
             }
@@ -232,13 +234,11 @@ namespace Infragistics.Win.UltraWinEditors
                     if (date.HasValue)
                     {
                         DateTime shown = date.Value < MinDate ? MinDate : date.Value > MaxDate ? MaxDate : date.Value;
-                        Format = string.IsNullOrEmpty(formatString) ? DateTimePickerFormat.Short : DateTimePickerFormat.Custom;
-                        if (!string.IsNullOrEmpty(formatString)) CustomFormat = formatString;
+                        CustomFormat = DatePattern;
                         base.Value = shown;
                     }
                     else
                     {
-                        Format = DateTimePickerFormat.Custom;
                         CustomFormat = " ";
                     }
                 }
@@ -246,6 +246,9 @@ namespace Infragistics.Win.UltraWinEditors
                 base.OnValueChanged(EventArgs.Empty);
             }
         }
+
+        /// <summary>The pattern a date is shown in: the format string, else the short date.</summary>
+        private string DatePattern => string.IsNullOrEmpty(formatString) ? CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern : formatString;
 
         /// <summary>The shown text; empty when there is no date.</summary>
         public override string Text
@@ -266,8 +269,7 @@ namespace Infragistics.Win.UltraWinEditors
             if (settingValue) return;
             if (value == null)
             {
-                Format = string.IsNullOrEmpty(formatString) ? DateTimePickerFormat.Short : DateTimePickerFormat.Custom;
-                if (!string.IsNullOrEmpty(formatString)) CustomFormat = formatString;
+                CustomFormat = DatePattern;
             }
             value = base.Value;
             base.OnValueChanged(eventargs);

@@ -230,6 +230,8 @@ namespace Infragistics.Win.UltraWinGrid
                 if (value == Selected) return;
                 if (value) Grid.Selected.Rows.Add(this);
                 else Grid.Selected.Rows.Remove(this);
+                // A combo's row chosen by code becomes the combo's value, as when the user picks it.
+                if (value && Grid is UltraCombo combo) combo.SelectedRow = this;
             }
         }
 

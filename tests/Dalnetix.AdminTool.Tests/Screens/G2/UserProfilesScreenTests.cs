@@ -1,8 +1,11 @@
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
+using Welvolor.Dalnetix.AdminTool.RPE;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Modal;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UserProfiles;
 using Welvolor.Dalnetix.AdminTool.VO;
+using Welvolor.Dalnetix.AdminTool.VO.CoreData;
 using Welvolor.Dalnetix.AdminTool.VO.UserProfiles;
 using Xunit;
 
@@ -52,6 +55,57 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
                 form.Close();
             });
             Assert.True(groups > 0);
+        }
+
+        /// <summary>
+        /// UserManager.UP: a new item is refused without a type; with its name and the text type
+        /// it is saved as a change request for a new item of the chosen group.
+        /// </summary>
+        [Fact]
+        public void NewItemIsRequestedWithItsType()
+        {
+            string refusal = null;
+            G2Ui.Run(ctx =>
+            {
+                var form = ScreenTest.Show(new UserProfilesForm());
+                G2Ui.Click(form, "btnNew");
+                G2Ui.Type(form, "txtName", "Car size");
+                G2Ui.Answer<MessageForm>(m => { refusal = G2Ui.Texts(m); m.DialogResult = DialogResult.OK; });
+                G2Ui.Click(form, "btnSave");
+                G2Ui.ForgetAnswers();
+                var types = G2Ui.Find<UltraCombo>(form, "cmbType");
+                types.SelectedRow = types.Rows.Cast<UltraGridRow>().First(r => ((TypeVO)r.ListObject).Name == "Text");
+                Application.DoEvents();
+                G2Ui.Click(form, "btnSave");
+                form.Close();
+            });
+            Assert.Contains("Set a type for the item", refusal);
+            var request = G2Ui.Requests<UPItemVO>().Single(r => ((UPItemVO)r.ModifiedObject).Name == "Car size");
+            Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
+            Assert.Equal("Text", ((UPItemVO)request.ModifiedObject).DataType.Name);
+        }
+
+        /// <summary>
+        /// UserManager.UPRights: a role's read right on a profile group is made a write right; the
+        /// change is saved as an update request of that right.
+        /// </summary>
+        [Fact]
+        public void ReadRightIsRequestedAsAWriteRight()
+        {
+            var right = G2Ui.Store.All<UPRightVO>().First(r => r.Right == UPReadWrite.READ);
+            G2Ui.Run(ctx =>
+            {
+                var form = ScreenTest.Show(new UserProfilesRightsForm());
+                G2Ui.Select(form, "grdMain", r => ((UPRightVO)r.ListObject).Id == right.Id);
+                G2Ui.Click(form, "btnEdit");
+                G2Ui.Find<UltraCombo>(form, "cmbReadWrite").Value = UPReadWrite.WRITE;
+                Application.DoEvents();
+                G2Ui.Click(form, "btnSave");
+                form.Close();
+            });
+            var request = G2Ui.Requests<UPRightVO>().Single(r => ((UPRightVO)r.ModifiedObject).Id == right.Id);
+            Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
+            Assert.Equal(UPReadWrite.WRITE, ((UPRightVO)request.ModifiedObject).Right);
         }
     }
 }
