@@ -137,5 +137,25 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
             });
             Assert.Empty(G6Ui.Requests<COFieldVO>());
         }
+
+        /// <summary>
+        /// Contracts.GroupBoxes, Positions: the table shows the boxes laid out for the state
+        /// rights; closed without a change, nothing is requested.
+        /// </summary>
+        [Fact]
+        public void PositionsTableShowsTheBoxesAndAnUnchangedTableRequestsNothing()
+        {
+            G6Ui.Run(ctx =>
+            {
+                var form = G6Ui.Open(() => new ContractGroupBoxesForm());
+                var texts = G6Ui.Click(form, "btnPositions");
+                var table = texts.Single();
+                Assert.Contains("Payment", table);
+                Assert.Contains("Subject", table);
+                Assert.DoesNotContain("unable to display", table);
+                G6Ui.Close(form);
+            });
+            Assert.Empty(G6Ui.Requests<COGroupBoxVO>());
+        }
     }
 }
