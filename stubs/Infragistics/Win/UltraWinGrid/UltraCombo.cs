@@ -303,6 +303,12 @@ namespace Infragistics.Win.UltraWinGrid
         protected virtual void OnValueChanged(EventArgs e) => ValueChanged?.Invoke(this, e);
         protected virtual void OnRowSelected(RowSelectedEventArgs e) => RowSelected?.Invoke(this, e);
 
+        /// <summary>A row selected in the combo's rows (Row.Selected) becomes the chosen row.</summary>
+        protected override void OnSelectionChanged()
+        {
+            if (Selected.Rows.Count > 0 && Selected.Rows[0] != selectedRow) SelectedRow = Selected.Rows[0];
+        }
+
         private sealed class RowItem
         {
             internal RowItem(UltraGridRow row, string text)

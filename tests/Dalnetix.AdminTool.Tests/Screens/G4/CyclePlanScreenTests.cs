@@ -1,0 +1,72 @@
+using System.Linq;
+using System.Windows.Forms;
+using Welvolor.Dalnetix.AdminTool.RPE;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.CyclePlan;
+using Welvolor.Dalnetix.AdminTool.VO.CyclePlan;
+using Welvolor.Dalnetix.AdminTool.VO.Library;
+using Welvolor.Dalnetix.AdminTool.VO.Periods;
+using Xunit;
+
+namespace Dalnetix.AdminTool.Tests.Screens.G4
+{
+    public class CyclePlanScreenTests
+    {
+        /// <summary>
+        /// CyclePlan.Periods: the screen lists the cycle plan templates by their period; a new
+        /// template for a period that has none is saved as a new-object change request, one for a
+        /// period that already has a template is refused.
+        /// </summary>
+        [Fact]
+        public void NewCyclePlanIsSavedForAPeriodWithoutOne()
+        {
+            G4Ui.Run(ctx =>
+            {
+                var form = G4bUi.Open(() => new CyclePlanPeriodsForm());
+                Assert.Equal(new[] { "Cycle 1/2026" }, G4bUi.Rows<CyclePlanVO>(form).Select(c => c.Period.Name).ToArray());
+
+                G4Ui.Click(form, "btnNew");
+                G4bUi.Choose<PeriodVO>(form, "cmbPeriod", p => p.Name == "Cycle 1/2026");
+                Assert.Contains(G4Ui.Click(form, "btnSave"), t => t.Contains("already has a cycle plan"));
+
+                G4bUi.Choose<PeriodVO>(form, "cmbPeriod", p => p.Name == "Cycle 2/2026");
+                Assert.Empty(G4Ui.Click(form, "btnSave"));
+                form.Close();
+            });
+
+            var requests = G4Ui.Requests<CyclePlanVO>();
+            var request = Assert.Single(requests);
+            Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
+            Assert.Equal("Cycle 2/2026", ((CyclePlanVO)request.ModifiedObject).Period.Name);
+        }
+
+        /// <summary>
+        /// CyclePlan.VisitFrequency: the rating value offered are the chosen rating's values; a new
+        /// frequency for institutions of a rating value is saved as a new-object change request.
+        /// </summary>
+        [Fact]
+        public void NewVisitFrequencyIsSavedAsAChangeRequest()
+        {
+            G4Ui.Run(ctx =>
+            {
+                var form = G4bUi.Open(() => new CyclePlanVisitFrequencyForm());
+                Assert.Equal(2, G4bUi.Rows<VisitFrequencyVO>(form).Length);
+
+                G4Ui.Click(form, "btnNew");
+                G4bUi.Choose<TargetType>(form, "cmbCustomerType", t => t == TargetType.institution);
+                G4bUi.Choose<RatingVO>(form, "cmbRating", r => r.Name == "Potential");
+                var values = G4Ui.Find<ComboBox>(form, "cmbTargetRating");
+                Assert.Equal(new[] { "A", "B", "C" }, values.Items.Cast<string>().ToArray());
+                values.SelectedItem = "B";
+                G4Ui.Find<NumericUpDown>(form, "nudTargetFrequency").Value = 4;
+                Assert.Empty(G4Ui.Click(form, "btnSave"));
+                form.Close();
+            });
+
+            var frequency = (VisitFrequencyVO)G4Ui.Requests<VisitFrequencyVO>().Single().ModifiedObject;
+            Assert.Equal(TargetType.institution, frequency.CustomerType);
+            Assert.Equal("Potential", frequency.Rating.Name);
+            Assert.Equal("B", frequency.TargetRating);
+            Assert.Equal(4, frequency.TargetFrequency);
+        }
+    }
+}
