@@ -43,6 +43,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
             tree.SelectedNodes.Clear();
             tree.SelectedNodes.Add(node);
             G7Ui.Click(design, "btnAddColumn");
+            Application.DoEvents();
         }
 
         private static List<ATConfigItemVO> Columns(ATConfigVO config)
@@ -75,7 +76,10 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
                 form.Close();
             });
 
-            Assert.Equal(new[] { "Doctors in Prague", "Pharmacies" }, searches);
+            // Other tests may have added searches (as pending requests, which the list shows).
+            Assert.Subset(new HashSet<string>(searches), new HashSet<string> { "Doctors in Prague", "Pharmacies" });
+            Assert.DoesNotContain("Visits of the month", searches);
+            Assert.DoesNotContain("Territory of the field force", searches);
             Assert.Equal(searches, persons);
             Assert.Equal(new[] { "Visits of the month" }, exports);
             Assert.Equal(new[] { "Territory of the field force" }, territory);
@@ -124,6 +128,42 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
             Assert.Equal("EXP_VISITS", export.Type);
             Assert.Equal(new[] { "VISIT_DATE", "VISIT_PERSON", "VISIT_NOTE" }, Columns(export).Select(c => c.Key));
         }
+
+        /// <summary>
+        /// Configs.Search, New: a search without a type is refused; with its type, period and a
+        /// column of that type it is saved as a create request.
+        /// </summary>
+        [Fact]
+        public void NewSearchNeedsItsTypeAndIsSavedWithItsColumn()
+        {
+            List<string> refused = null;
+            G7Ui.Run(ctx =>
+            {
+                var form = Open("Configs.Search");
+                G7Ui.Click(form, "btnNew");
+                var detail = G7Ui.Find<Control>(form, "searchConfigDetailControl");
+                G7Ui.Find<Control>(detail, "txtName").Text = "Nurses";
+                G7Ui.Find<UltraCombo>(detail, "cmbPeriod").Value = Period;
+                form.ValidateChildren();
+                refused = G7Ui.Click(form, "btnSave");
+                G7Ui.Find<UltraCombo>(detail, "cmbType").Value = "CFG_PERSON";
+                Application.DoEvents();
+                AddField(form, "FIRST_NAME");
+                form.ValidateChildren();
+                Assert.Empty(G7Ui.Click(form, "btnSave"));
+                form.Close();
+            });
+
+            Assert.Contains(refused, m => m.Contains("Select a config type"));
+            var request = G7Ui.Requests<ATConfigVO>().Single(r => ((ATConfigVO)r.ModifiedObject).Name == "Nurses");
+            var created = (ATConfigVO)request.ModifiedObject;
+            Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
+            Assert.Equal("CFG_PERSON", created.Type);
+            Assert.Equal(Period, created.PeriodId);
+            Assert.Equal(new[] { "FIRST_NAME" }, Columns(created).Select(c => c.Key));
+        }
+
+        private static readonly Guid Period = new Guid("a3500000-0000-0000-0000-000000000001");
 
         /// <summary>
         /// A calculated column's formula may only name other columns of the configuration: one

@@ -297,6 +297,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TerritoryMana
             }
             this.txtName.Appearance.BackColor = Managers.ColorHelper.ATColors.Mandatory;
             this.cmbPeriod.Appearance.BackColor = Managers.ColorHelper.ATColors.Mandatory;
+            // No type chosen writes null to the type, as .NET does (Mono's binding writes DBNull,
+            // which the string refuses: a new configuration could neither be checked nor closed).
+            this.cmbType.DataBindings["Value"].DataSourceNullValue = null;
             // This runs from the constructor, before a caller can set CfgKind or CfgType, so any
             // filtering here uses their initial values. Call ReBindLists again after setting them.
             this.ReBindLists();

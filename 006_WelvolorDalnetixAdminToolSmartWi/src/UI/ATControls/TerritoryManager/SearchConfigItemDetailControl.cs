@@ -97,12 +97,13 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TerritoryMana
                 this.Visible = false;
                 return;
             }
-            this.Visible = true;
             // Turn off the type combo's events while the item is rebound, so that loading an item
             // does not raise RowSelected. If it did, the handler would replace the item in
             // CurrentConfig.Items just for being displayed. The events must be turned back on
-            // before toggleForOrigin runs below.
+            // before toggleForOrigin runs below. Showing the control is inside too: Mono binds a
+            // control only once its window is made, and then shows the previous item's type.
             this.cmbType.EventManager.AllEventsEnabled = false;
+            this.Visible = true;
             bindingSourceItem.DataSource = pVO;
             this.cmbType.EventManager.AllEventsEnabled = true;
 
