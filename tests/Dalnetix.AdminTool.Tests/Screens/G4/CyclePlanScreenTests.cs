@@ -22,7 +22,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
             G4Ui.Run(ctx =>
             {
                 var form = G4bUi.Open(() => new CyclePlanPeriodsForm());
-                Assert.Equal(new[] { "Cycle 1/2026" }, G4bUi.Rows<CyclePlanVO>(form).Select(c => c.Period.Name).ToArray());
+                Assert.Equal(new[] { "Cycle 1/2026", "Rolling cycle" }, G4bUi.Rows<CyclePlanVO>(form).Select(c => c.Period.Name).ToArray());
 
                 G4Ui.Click(form, "btnNew");
                 G4bUi.Choose<PeriodVO>(form, "cmbPeriod", p => p.Name == "Cycle 1/2026");
