@@ -106,8 +106,42 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
             Assert.Equal("F", ((ResultVO)request.OriginalObject).State);
             Assert.Equal("S", ((ResultVO)request.ModifiedObject).State);
-            Assert.Equal(new DateTime(2027, 6, 30), ((ResultVO)request.ModifiedObject).FillDeadline);
+            // The trial's end as the client holds it (a trial edited in an earlier test keeps its edit there).
+            Assert.Equal(Welvolor.Dalnetix.AdminTool.Cache.CacheManager.Instance.GetItem<TrialVO>(HypertensionStudy).OpenTo, ((ResultVO)request.ModifiedObject).FillDeadline);
+            Assert.NotNull(((ResultVO)request.ModifiedObject).FillDeadline);
             G6Ui.ForgetRequests<ResultVO>();
+        }
+
+        /// <summary>
+        /// Trials.Trials: recruitment may not go on after the trial closes: a trial shortened to
+        /// end before its recruitment is refused; ending after it, it is saved as an update request.
+        /// </summary>
+        [Fact]
+        public void TrialMayNotCloseBeforeItsRecruitmentEnds()
+        {
+            G6Ui.Run(ctx =>
+            {
+                var form = G6Ui.Open(() => new TrialsForm());
+                var grid = form.Controls.Find("grdMain", true).OfType<UltraGrid>().First(g => G6Ui.Rows<TrialVO>(g).Any());
+                grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => ((TrialVO)r.ListObject).Id == HypertensionStudy);
+                Assert.Empty(G6Ui.Click(form, "btnEdit"));
+                var openTo = G6Ui.Find<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(form, "dateTimePickerTo");
+                openTo.Value = new DateTime(2026, 9, 30);
+                G6Ui.Leave(openTo);
+                Assert.Contains(G6Ui.Click(form, "btnSave"), t => t.Contains("Invalid recruitment date range"));
+                Assert.Empty(G6Ui.Requests<TrialVO>());
+
+                openTo.Value = new DateTime(2027, 3, 31);
+                G6Ui.Leave(openTo);
+                Assert.Empty(G6Ui.Click(form, "btnSave"));
+                G6Ui.Close(form);
+            });
+
+            var request = G6Ui.Requests<TrialVO>().Single();
+            Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
+            Assert.Equal(new DateTime(2027, 6, 30), ((TrialVO)request.OriginalObject).OpenTo);
+            Assert.Equal(new DateTime(2027, 3, 31), ((TrialVO)request.ModifiedObject).OpenTo);
+            G6Ui.ForgetRequests<TrialVO>();
         }
     }
 }
