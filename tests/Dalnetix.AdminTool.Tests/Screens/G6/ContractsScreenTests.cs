@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Welvolor.Dalnetix.AdminTool.RPE;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
@@ -156,6 +157,37 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
                 G6Ui.Close(form);
             });
             Assert.Empty(G6Ui.Requests<COGroupBoxVO>());
+        }
+
+        /// <summary>
+        /// Contracts.Fields: a new field may not take another field's placeholder; with its own
+        /// it is saved as a new-object change request of its value type.
+        /// </summary>
+        [Fact]
+        public void NewFieldNeedsItsOwnPlaceholder()
+        {
+            G6Ui.Run(ctx =>
+            {
+                var form = G6Ui.Open(() => new ContractFieldsForm());
+                G6Ui.Click(form, "btnNew");
+                G6Ui.Type(G6Ui.Find<ATTextBox>(form, "txtName"), "Honorarium");
+                G6Ui.Type(G6Ui.Find<ATTextBox>(form, "txtPlaceHolder"), "{FEE}");
+                var type = G6Ui.Find<Control>(form, "cmbType");
+                type.GetType().GetProperty("Value").SetValue(type, "double");
+                G6Ui.Leave(type);
+                Assert.Contains(G6Ui.Click(form, "btnSave"), t => t.Contains("This placeholder already exists"));
+                Assert.Empty(G6Ui.Requests<COFieldVO>());
+
+                G6Ui.Type(G6Ui.Find<ATTextBox>(form, "txtPlaceHolder"), "{HONORARIUM}");
+                Assert.Empty(G6Ui.Click(form, "btnSave"));
+                G6Ui.Close(form);
+            });
+
+            var field = (COFieldVO)G6Ui.Requests<COFieldVO>().Single().ModifiedObject;
+            Assert.Equal("Honorarium", field.DisplayName);
+            Assert.Equal("{HONORARIUM}", field.PlaceHolder);
+            Assert.Equal("double", field.Type);
+            G6Ui.ForgetRequests<COFieldVO>();
         }
     }
 }
