@@ -166,6 +166,33 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
         private static readonly Guid Period = new Guid("a3500000-0000-0000-0000-000000000001");
 
         /// <summary>
+        /// Configs.Export, Org units tab: an org unit checked in the tree is assigned to the
+        /// configuration beside the one it had; the update request holds both.
+        /// </summary>
+        [Fact]
+        public void OrgUnitCheckedInTheTreeIsAssigned()
+        {
+            var added = new Guid("0a000000-0000-0000-0000-000000000002");
+            G7Ui.Run(ctx =>
+            {
+                var form = Open("Configs.Export");
+                Choose(form, "Visits of the month");
+                G7Ui.Click(form, "btnEdit");
+                var tree = G7Ui.Find<UltraTree>(G7Ui.Find<Control>(form, "orgUnitTreeControl1"), "tvOrgUnits");
+                Func<IEnumerable<UltraTreeNode>, IEnumerable<UltraTreeNode>> all = null;
+                all = nodes => nodes.SelectMany(n => new[] { n }.Concat(all(n.Nodes.Cast<UltraTreeNode>())));
+                all(tree.Nodes.Cast<UltraTreeNode>()).Single(n => new Guid(n.Key) == added).CheckedState = CheckState.Checked;
+                Application.DoEvents();
+                Assert.Empty(G7Ui.Click(form, "btnSave"));
+                form.Close();
+            });
+
+            var export = (ATConfigVO)G7Ui.Requests<ATConfigVO>().Single(r => ((ATConfigVO)r.ModifiedObject).Name == "Visits of the month").ModifiedObject;
+            Assert.Contains(export.OrgUnits, o => o.OrgUnitId == added);
+            Assert.Contains(export.OrgUnits, o => o.OrgUnitId == new Guid("0a000000-0000-0000-0000-000000000004"));
+        }
+
+        /// <summary>
         /// A calculated column's formula may only name other columns of the configuration: one
         /// naming an unknown column is refused; a valid one is saved and the column keeps its kind
         /// in the configuration's XML.
