@@ -15,7 +15,7 @@ namespace Dalnetix.AdminTool.Tests.BLProxy
         int Add(int first, int second);
     }
 
-    public class ATProxyManagerTests
+    public class ATProxyManagerTests : IDisposable
     {
         /// <summary>
         /// Answers every call with the method name and its first argument, and records the calls.
@@ -41,6 +41,12 @@ namespace Dalnetix.AdminTool.Tests.BLProxy
         {
             Interceptor.Calls.Clear();
             ATProxyManager.ProxyInterceptor = Interceptor;
+        }
+
+        public void Dispose()
+        {
+            // The other tests call the server stand-in through the proxies.
+            Dalnetix.AdminTool.Tests.Screens.ScreenTest.Attach();
         }
 
         [Fact]

@@ -44,7 +44,7 @@ namespace Dalnetix.AdminTool.Tests.Screens
             {
                 Work.Add(() =>
                 {
-                    try { body(ctx); }
+                    try { Recover((TestContext)ctx); body(ctx); }
                     catch (Exception e) { failure = e; }
                     finally { done.Set(); }
                 });
@@ -89,14 +89,36 @@ namespace Dalnetix.AdminTool.Tests.Screens
             return form;
         }
 
+        /// <summary>
+        /// Mono drops an MDI child whose Load throws and leaves the main form's MDI client
+        /// detached, so every later child is refused: such a main form is replaced.
+        /// </summary>
+        private static void Recover(TestContext ctx)
+        {
+            var client = ctx.MainForm.Controls.OfType<MdiClient>().FirstOrDefault();
+            if (!ctx.MainForm.IsDisposed && client != null && client.Parent == ctx.MainForm)
+            {
+                return;
+            }
+            var broken = ctx.MainForm;
+            ctx.MainForm = NewMainForm();
+            try { broken.Dispose(); } catch (Exception) { }
+        }
+
+        private static Form NewMainForm()
+        {
+            var main = new Form { IsMdiContainer = true, Text = "Main", Width = 1200, Height = 800 };
+            main.Show();
+            return main;
+        }
+
         private static TestContext SignIn()
         {
             Assert(TestServer.Url != null);
             var ctx = new TestContext();
             Work.Invoke(() =>
             {
-                ctx.MainForm = new Form { IsMdiContainer = true, Text = "Main", Width = 1200, Height = 800 };
-                ctx.MainForm.Show();
+                ctx.MainForm = NewMainForm();
             });
             Attach(ctx);
             ATProxyManager.Login();
@@ -104,6 +126,9 @@ namespace Dalnetix.AdminTool.Tests.Screens
         }
 
         private static readonly Lazy<RemotingProxyInterceptor> Interceptor = new Lazy<RemotingProxyInterceptor>(() => new RemotingProxyInterceptor());
+
+        /// <summary>Gives the proxies back the harness's interceptor and sign-in hooks, after a test that set its own.</summary>
+        public static void Attach() => Attach((TestContext)Context);
 
         private static void Attach(TestContext ctx)
         {
