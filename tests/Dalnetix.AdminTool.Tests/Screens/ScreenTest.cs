@@ -83,7 +83,16 @@ namespace Dalnetix.AdminTool.Tests.Screens
         /// <summary>Shows the form as a child of the main form and lets it load.</summary>
         public static T Show<T>(T form) where T : Form
         {
-            form.MdiParent = Context.MainForm;
+            try
+            {
+                form.MdiParent = Context.MainForm;
+            }
+            catch (ArgumentException)
+            {
+                // The main form's MDI client refuses children after a failed load (see Recover).
+                Replace((TestContext)Context);
+                form.MdiParent = Context.MainForm;
+            }
             form.Show();
             Application.DoEvents();
             return form;
@@ -100,6 +109,11 @@ namespace Dalnetix.AdminTool.Tests.Screens
             {
                 return;
             }
+            Replace(ctx);
+        }
+
+        private static void Replace(TestContext ctx)
+        {
             var broken = ctx.MainForm;
             ctx.MainForm = NewMainForm();
             try { broken.Dispose(); } catch (Exception) { }
