@@ -47,5 +47,40 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
             Assert.Single(stored, v => v.GroupId == 1 && v.VisibleGroupId == 2);
             Assert.Equal("The batch visibility was not saved: the group already sees that group's batches.", refused);
         }
+
+        /// <summary>
+        /// A visibility is deleted after confirmation; one another user deleted meanwhile is
+        /// answered false by the service, which the screen shows as not deleted.
+        /// </summary>
+        [Fact]
+        public void VisibilityIsDeletedAndAGoneOneIsReportedNotDeleted()
+        {
+            var store = TestServer.Instance.Store;
+            var first = store.Save(new BatchVisibilityVO { GroupId = 2, VisibleGroupId = 2 });
+            var gone = store.Save(new BatchVisibilityVO { GroupId = 1, VisibleGroupId = 1 });
+            string refused = null;
+            G1Ui.Run(ctx =>
+            {
+                var form = ScreenTest.Show(new BatchVisibilityForm());
+                var grid = G1Ui.Find<ATGrid>(form, "grdMain");
+                grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().First(r => ((BatchVisibilityVO)r.ListObject).Id == first.Id);
+                Application.DoEvents();
+                G1Ui.Answer<ConfirmForm>(c => c.DialogResult = DialogResult.Yes);
+                G1Ui.Click(form, "btnDelete");
+
+                store.Delete<BatchVisibilityVO>(gone.Id);
+                grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().First(r => ((BatchVisibilityVO)r.ListObject).Id == gone.Id);
+                Application.DoEvents();
+                G1Ui.Answer<ConfirmForm>(c =>
+                {
+                    G1Ui.Answer<MessageForm>(m => { refused = G1Ui.Find<Label>(m, "lblConfirmText").Text; m.Close(); });
+                    c.DialogResult = DialogResult.Yes;
+                });
+                G1Ui.Click(form, "btnDelete");
+                form.Close();
+            });
+            Assert.Null(store.Find<BatchVisibilityVO>(first.Id));
+            Assert.Equal("The batch visibility was not deleted.", refused);
+        }
     }
 }
