@@ -51,22 +51,43 @@ namespace Syncfusion.XlsIO
         private IRange dataRange;
         private string firstFormula;
 
+        private readonly Func<IXLRange> makeRange;
+        private readonly IXLCell cell;
+        private IXLRange xlRange;
+
         public Range(Worksheet sheet, IXLRange range)
         {
             this.sheet = sheet;
-            XlRange = range;
+            xlRange = range;
         }
 
-        public IXLRange XlRange { get; }
+        /// <summary>A block made when it is first used (the used range, whose bounds take a scan).</summary>
+        public Range(Worksheet sheet, Func<IXLRange> range)
+        {
+            this.sheet = sheet;
+            makeRange = range;
+        }
+
+        /// <summary>One cell, read without making a ClosedXML range (each range made is tracked by its sheet).</summary>
+        public Range(Worksheet sheet, IXLCell cell)
+        {
+            this.sheet = sheet;
+            this.cell = cell;
+        }
+
+        public IXLRange XlRange
+        {
+            get { return xlRange ?? (xlRange = cell != null ? cell.AsRange() : makeRange()); }
+        }
 
         private IXLCell First
         {
-            get { return XlRange.FirstCell(); }
+            get { return cell ?? XlRange.FirstCell(); }
         }
 
         public IRange this[int row, int column]
         {
-            get { return new Range(sheet, sheet.Sheet.Range(row, column, row, column)); }
+            get { return new Range(sheet, sheet.Sheet.Cell(row, column)); }
         }
 
         public IRange this[int row, int column, int lastRow, int lastColumn]

@@ -60,7 +60,7 @@ namespace Syncfusion.XlsIO
 
         public IRange Range
         {
-            get { return new Range(this, Sheet.Range(1, 1, System.Math.Max(1, LastRow), System.Math.Max(1, LastColumn))); }
+            get { return new Range(this, () => Sheet.Range(1, 1, System.Math.Max(1, LastRow), System.Math.Max(1, LastColumn))); }
         }
 
         private int LastRow
