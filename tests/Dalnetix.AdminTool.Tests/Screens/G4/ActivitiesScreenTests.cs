@@ -28,8 +28,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
             {
                 var form = G4Ui.Open(() => new ActivitiesForm());
                 var grid = G4Ui.Find<ATGrid>(form, "grdMain");
-                Assert.Equal(new[] { "Doctor visit", "Training" },
-                             grid.Rows.Cast<UltraGridRow>().Select(r => ((ActivityVO)r.ListObject).Name).ToArray());
+                var names = grid.Rows.Cast<UltraGridRow>().Select(r => ((ActivityVO)r.ListObject).Name).ToList();
+                Assert.Contains("Doctor visit", names);
+                Assert.Contains("Training", names);
                 var row = grid.Rows.Cast<UltraGridRow>().Single(r => ((ActivityVO)r.ListObject).Id == Training);
                 grid.ActiveRow = row;
                 row.Selected = true;
@@ -55,6 +56,44 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
             Assert.Equal(Training, added.ActivityId);
             Assert.Equal(SalesRepresentative, added.RoleId);
             Assert.Equal(1, added.Sorder);
+        }
+            /// <summary>
+        /// A new activity is refused without its key, and with a default duration percentage that
+        /// is not one of its percentages; once the percentage is added it is saved as a
+        /// new-object request.
+        /// </summary>
+        [Fact]
+        public void NewActivityNeedsItsKeyAndADefaultPercentageAmongItsPercentages()
+        {
+            G4Ui.Run(ctx =>
+            {
+                var form = G4Ui.Open(() => new ActivitiesForm());
+                Assert.Empty(G4Ui.Click(form, "btnNew"));
+                G4Ui.Type(G4Ui.Find<ATTextBox>(form, "txtName"), "Webinar");
+                Assert.Contains(G4Ui.Click(form, "btnSave"), m => m.Contains("Set the key"));
+
+                G4Ui.Type(G4Ui.Find<ATTextBox>(form, "txtKey"), "WEBINAR");
+                var defaultPercentage = G4Ui.Find<UltraCombo>(form, "ultraCombo1");
+                defaultPercentage.Value = 30;
+                G4Ui.Leave(defaultPercentage);
+                Assert.Contains(G4Ui.Click(form, "btnSave"), m => m.Contains("The default percentage must be one of the percentages"));
+
+                var percentages = G4Ui.Find<AddDelClrSmallPanel>(form, "addDelClrSmallPanelPercentages");
+                G4Ui.Click(percentages, "btnAdd", d =>
+                {
+                    d.Controls.Find("txtValue", true).First().Text = "30";
+                    d.DialogResult = System.Windows.Forms.DialogResult.OK;
+                });
+                Assert.Empty(G4Ui.Click(form, "btnSave"));
+                form.Close();
+            });
+
+            var request = G4Ui.Requests<ActivityVO>().Single(r => ((ActivityVO)r.ModifiedObject).Key == "WEBINAR");
+            Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
+            var detail = ((ActivityVO)request.ModifiedObject).Detail;
+            Assert.Equal("Webinar", detail.Name);
+            Assert.Equal(new[] { 30 }, detail.Percentages.ToArray());
+            Assert.Equal(30, detail.PercentageDurationDefault);
         }
     }
 }

@@ -111,13 +111,17 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
         }
 
         /// <summary>
-        /// Clicks the button; each modal dialog it opens is handed once to the handler, which acts
-        /// on it as a user would and closes it.
+        /// Clicks the button; the modal dialogs it opens are handed in turn to the handlers, which
+        /// act on them as a user would and close them. Dialogs beyond the handlers (e.g. a message
+        /// the last one led to) are answered OK; their texts are given back. A handler that fails
+        /// cancels its dialog and fails the test.
         /// </summary>
-        public static void Click(Control root, string name, params Action<Form>[] handlers)
+        public static List<string> Click(Control root, string name, params Action<Form>[] handlers)
         {
             var button = (IButtonControl)root.Controls.Find(name, true).First();
             var seen = new List<Form>();
+            var texts = new List<string>();
+            Exception failure = null;
             using (var timer = new Timer { Interval = 50 })
             {
                 timer.Tick += (s, e) =>
@@ -125,7 +129,21 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
                     foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !seen.Contains(f)).ToList())
                     {
                         seen.Add(dialog);
-                        handlers[Math.Min(seen.Count, handlers.Length) - 1](dialog);
+                        if (seen.Count > handlers.Length)
+                        {
+                            texts.Add(string.Join(" ", AllControls(dialog).Select(c => c.Text).Where(t => !string.IsNullOrWhiteSpace(t))));
+                            dialog.DialogResult = DialogResult.OK;
+                            continue;
+                        }
+                        try
+                        {
+                            handlers[seen.Count - 1](dialog);
+                        }
+                        catch (Exception ex)
+                        {
+                            failure = failure ?? ex;
+                            dialog.DialogResult = DialogResult.Cancel;
+                        }
                     }
                 };
                 timer.Start();
@@ -133,6 +151,11 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
                 Application.DoEvents();
                 timer.Stop();
             }
+            if (failure != null)
+            {
+                throw new InvalidOperationException("A dialog of " + name + " could not be answered", failure);
+            }
+            return texts;
         }
 
         /// <summary>Selects the picker's rows whose object matches and confirms the dialog.</summary>

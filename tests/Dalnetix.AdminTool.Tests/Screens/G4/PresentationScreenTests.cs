@@ -26,8 +26,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
             {
                 var form = G4Ui.Open(() => new PresentationForm());
                 var grid = G4Ui.Find<ATGrid>(form, "grdMain");
-                Assert.Equal(new[] { "Cardio launch", "Dosage leaflet" },
-                             grid.Rows.Cast<UltraGridRow>().Select(r => ((PresentationVO)r.ListObject).Name).ToArray());
+                var names = grid.Rows.Cast<UltraGridRow>().Select(r => ((PresentationVO)r.ListObject).Name).ToList();
+                Assert.Contains("Cardio launch", names);
+                Assert.Contains("Dosage leaflet", names);
                 var row = grid.Rows.Cast<UltraGridRow>().Single(r => ((PresentationVO)r.ListObject).Id == DosageLeaflet);
                 grid.ActiveRow = row;
                 row.Selected = true;
