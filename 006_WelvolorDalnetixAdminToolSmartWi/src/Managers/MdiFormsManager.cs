@@ -111,7 +111,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers
             mdiFormsNavigation
                   .Groups
                   .SelectMany(x => x.Items)
-                  .Where(x => (x.Title.ToLowerInvariant()).Contains(input) || new string(x.Title.ToLowerInvariant().Split(' ', StringSplitOptions.RemoveEmptyEntries).Select(y => y[0]).ToArray()).Contains(input))
+                  .Where(x => (x.Title.ToLowerInvariant()).Contains(input) || new string(x.Title.ToLowerInvariant().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Select(y => y[0]).ToArray()).Contains(input))
                   .OrderBy(x => ATCommonHelper.CalcLevenshteinDistance(input, x.Title))
                   .ThenBy(x => x.IsFavoriteForUser)
                   .ThenBy(x => x.IsDefaultForUser)

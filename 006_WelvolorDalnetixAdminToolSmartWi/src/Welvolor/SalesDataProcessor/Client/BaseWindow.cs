@@ -15,6 +15,9 @@ namespace Welvolor.SalesDataProcessor.Client
 
         protected ViewModel Model => ViewModel.Instance;
 
+        /// <summary>The screen's title, which its XAML sets.</summary>
+        public string Title { get; set; }
+
         #endregion
 
         #region Constructors
