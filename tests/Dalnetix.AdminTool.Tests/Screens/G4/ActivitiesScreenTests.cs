@@ -50,8 +50,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
             Assert.Equal(RequestChangeType.UPDATE, activity.RequestChangeType);
             Assert.Equal("TRN", ((ActivityVO)activity.ModifiedObject).Detail.Shortcut);
             Assert.Equal("TRN", ((ActivityVO)activity.ModifiedObject).Shortcut);
-            var assignment = G4Ui.Requests<ActivityRoleAssignmentVO>().Single();
-            Assert.Equal(RequestChangeType.NEW, assignment.RequestChangeType);
+            var assignment = G4Ui.Requests<ActivityRoleAssignmentVO>().Single(r => r.RequestChangeType == RequestChangeType.NEW);
             var added = (ActivityRoleAssignmentVO)assignment.ModifiedObject;
             Assert.Equal(Training, added.ActivityId);
             Assert.Equal(SalesRepresentative, added.RoleId);
@@ -94,6 +93,40 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
             Assert.Equal("Webinar", detail.Name);
             Assert.Equal(new[] { 30 }, detail.Percentages.ToArray());
             Assert.Equal(30, detail.PercentageDurationDefault);
+        }
+            /// <summary>
+        /// A role assignment the user removes from an activity is deleted through a delete
+        /// request when the activity is saved; the stored assignment stays until it is applied.
+        /// </summary>
+        [Fact]
+        public void RemovedRoleAssignmentIsSavedAsADeleteRequest()
+        {
+            var doctorVisit = new Guid("27000000-0000-0000-0000-000000000001");
+            var assignmentId = new Guid("27200000-0000-0000-0000-000000000001");
+            G4Ui.Run(ctx =>
+            {
+                var form = G4Ui.Open(() => new ActivitiesForm());
+                var grid = G4Ui.Find<ATGrid>(form, "grdMain");
+                var row = grid.Rows.Cast<UltraGridRow>().Single(r => ((ActivityVO)r.ListObject).Id == doctorVisit);
+                grid.ActiveRow = row;
+                row.Selected = true;
+                System.Windows.Forms.Application.DoEvents();
+
+                Assert.Empty(G4Ui.Click(form, "btnEdit"));
+                var roles = G4Ui.Find<ATGrid>(form, "grdRoleAssignments");
+                var panel = G4Ui.Find<AddDelClrPanel>(form, "buttonsPanelRoles");
+                roles.ActiveRow = roles.Rows[0];
+                roles.Rows[0].Selected = true;
+                System.Windows.Forms.Application.DoEvents();
+                Assert.Single(G4Ui.Click(panel, "btnDel", System.Windows.Forms.DialogResult.Yes));
+                Assert.Equal(0, roles.Rows.Count);
+                Assert.Empty(G4Ui.Click(form, "btnSave"));
+                form.Close();
+            });
+
+            var request = G4Ui.Requests<ActivityRoleAssignmentVO>().Single(r => r.RequestChangeType == RequestChangeType.DELETE);
+            Assert.Equal(assignmentId, ((ActivityRoleAssignmentVO)request.OriginalObject).Id);
+            Assert.Contains(G4Ui.Store.All<ActivityRoleAssignmentVO>(), a => a.Id == assignmentId);
         }
     }
 }
