@@ -1,4 +1,7 @@
 using System.Linq;
+using Infragistics.Win.UltraWinGrid;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
+using Welvolor.Dalnetix.AdminTool.VO;
 using System.Windows.Forms;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.ProfilesEditor;
 using Welvolor.Dalnetix.AdminTool.VO.ProfilesEditor;
@@ -36,6 +39,58 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
 
             var doctor = G4Ui.Requests<DFGroupVO>().Select(r => (DFGroupVO)r.ModifiedObject).Single(g => g.Name == "Doctor profile");
             Assert.Equal(0, doctor.SortOrder);
+        }
+
+        /// <summary>
+        /// A select field's choices: the user edits the shelf placement field, adds a choice in
+        /// the values dialog and saves; the update request holds the field with the new choice
+        /// after the old ones.
+        /// </summary>
+        [Fact]
+        public void ChoiceAddedInTheValuesDialogIsSavedWithTheField()
+        {
+            G4Ui.Run(ctx =>
+            {
+                var form = G4bUi.Open(() => new ProfilesEditorForm());
+                var grid = G4Ui.Find<ATGrid>(form, "grdMain");
+                var itemRow = AllRows(grid.Rows).Single(r => (r.ListObject as DFItemVO)?.Name == "Shelf placement");
+                // A click activates and selects the row; the selection shows its detail.
+                grid.ActiveRow = itemRow;
+                itemRow.Selected = true;
+                Application.DoEvents();
+                Assert.Empty(G4Ui.Click(form, "btnEdit"));
+
+                var shown = false;
+                G4Ui.Click(form, "btnEditValues", dialog =>
+                {
+                    shown = true;
+                    ((IButtonControl)dialog.Controls.Find("btnAdd", true).Single()).PerformClick();
+                    var values = G4Ui.Find<ATGrid>(dialog, "grdItems");
+                    ((Pair<int, string>)values.Rows[values.Rows.Count - 1].ListObject).Item2 = "Window";
+                    dialog.DialogResult = DialogResult.OK;
+                });
+                Assert.True(shown);
+                Assert.Empty(G4Ui.Click(form, "btnSave"));
+                form.Close();
+            });
+
+            var field = G4Ui.Requests<DFItemVO>().Select(r => (DFItemVO)r.ModifiedObject).Single(i => i.Name == "Shelf placement");
+            Assert.Equal(new[] { "Eye level", "Bottom", "Counter", "Window" }, field.ListData.ToArray());
+        }
+
+        private static System.Collections.Generic.IEnumerable<UltraGridRow> AllRows(RowsCollection rows)
+        {
+            foreach (UltraGridRow row in rows)
+            {
+                yield return row;
+                foreach (UltraGridChildBand band in row.ChildBands)
+                {
+                    foreach (UltraGridRow child in AllRows(band.Rows))
+                    {
+                        yield return child;
+                    }
+                }
+            }
         }
     }
 }
