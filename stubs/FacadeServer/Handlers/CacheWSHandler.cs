@@ -15,11 +15,13 @@ namespace FacadeServer.Handlers
             return Store.TimeStamp;
         }
 
-        /// <summary>The changed records with a Guid id: type (as Type.GetType reads it), id, whether it still exists.</summary>
+        /// <summary>The changed records with a Guid id, each once: type (as Type.GetType reads it), id, whether it still exists.</summary>
         public List<CacheItemVO> GetUpdates(GetUpdatesQuery getUpdatesQuery)
         {
             return Store.ChangesBetween(getUpdatesQuery.StartingClientTimeStamp, getUpdatesQuery.EndingClientTimeStamp)
                         .Where(c => c.Id is Guid)
+                        // A record saved and deleted in the range is reported once, as it is now.
+                        .GroupBy(c => new { c.Type, c.Id }).Select(g => g.Last())
                         .Select(c => new CacheItemVO
                         {
                             Id = (Guid)c.Id,

@@ -45,11 +45,11 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
                     var sheet = workbook.Worksheet(1);
                     Assert.Equal("Name", sheet.Cell(1, 1).GetString());
                     sheet.Cell(2, 1).Value = name + " A";
-                    sheet.Cell(2, 2).Value = "2026-12-24";
+                    sheet.Cell(2, 2).Value = "2026-12-28";
                     sheet.Cell(2, 3).Value = "false";
                     sheet.Cell(2, 4).Value = "true";
                     sheet.Cell(3, 1).Value = name + " B";
-                    sheet.Cell(3, 2).Value = "2026-12-31";
+                    sheet.Cell(3, 2).Value = "2026-12-30";
                     sheet.Cell(3, 3).Value = "true";
                     sheet.Cell(3, 4).Value = "false";
                     workbook.Save();

@@ -35,7 +35,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
                 grid.ActiveRow = row;
                 row.Selected = true;
                 Application.DoEvents();
-                Assert.Equal(2, G8Ui.Find<ATGrid>(form, "grdPackages").Rows.Count);
+                Assert.Equal(TestServer.Instance.Store.All<SyncPackageVO>().Count(p => p.SyncClientId == Novak), G8Ui.Find<ATGrid>(form, "grdPackages").Rows.Count);
 
                 G8Ui.Click(form, "btnEdit");
                 G8Ui.Find<NumericUpDown>(form, "numericUpDownChunkSize").Value = 750;
