@@ -29,6 +29,20 @@ namespace Dalnetix.AdminTool.Tests.Screens
             uiThread = new Thread(() => Work.Run()) { IsBackground = true };
             uiThread.SetApartmentState(ApartmentState.STA);
             uiThread.Start();
+            // Mono cannot abort the thread while it waits in the windowing system, and would wait
+            // for ever to unload the tests: the thread closes its forms and ends first.
+            AppDomain.CurrentDomain.DomainUnload += (s, e) =>
+            {
+                Work.Add(() =>
+                {
+                    foreach (var form in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        form.Dispose();
+                    }
+                    Work.Stop();
+                });
+                uiThread.Join(TimeSpan.FromSeconds(10));
+            };
         }
 
         public static IATContext Context => context.Value;
@@ -185,9 +199,13 @@ namespace Dalnetix.AdminTool.Tests.Screens
                 }
             }
 
+            private bool stopped;
+
+            public void Stop() => stopped = true;
+
             public void Run()
             {
-                while (true)
+                while (!stopped)
                 {
                     if (items.TryTake(out var action, 20))
                     {
