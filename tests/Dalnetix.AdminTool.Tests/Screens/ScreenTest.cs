@@ -58,7 +58,7 @@ namespace Dalnetix.AdminTool.Tests.Screens
             {
                 Work.Add(() =>
                 {
-                    try { Recover((TestContext)ctx); body(ctx); }
+                    try { body(ctx); }
                     catch (Exception e) { failure = e; }
                     finally { done.Set(); }
                 });
@@ -103,7 +103,7 @@ namespace Dalnetix.AdminTool.Tests.Screens
             }
             catch (ArgumentException)
             {
-                // The main form's MDI client refuses children after a failed load (see Recover).
+                // The main form's MDI client refuses children after a failed load (see Replace).
                 Replace((TestContext)Context);
                 form.MdiParent = Context.MainForm;
             }
@@ -114,18 +114,8 @@ namespace Dalnetix.AdminTool.Tests.Screens
 
         /// <summary>
         /// Mono drops an MDI child whose Load throws and leaves the main form's MDI client
-        /// detached, so every later child is refused: such a main form is replaced.
+        /// refusing every later child: such a main form is replaced.
         /// </summary>
-        private static void Recover(TestContext ctx)
-        {
-            var client = ctx.MainForm.Controls.OfType<MdiClient>().FirstOrDefault();
-            if (!ctx.MainForm.IsDisposed && client != null && client.Parent == ctx.MainForm)
-            {
-                return;
-            }
-            Replace(ctx);
-        }
-
         private static void Replace(TestContext ctx)
         {
             var broken = ctx.MainForm;
