@@ -1,32 +1,44 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Dalnetix.AdminTool.Tests.Server;
 using Welvolor.Dalnetix.AdminTool.BLProxy.Core.ProxyManager;
+using Welvolor.Dalnetix.AdminTool.RPE.Configuration;
+using Welvolor.Dalnetix.AdminTool.RPE.Providers;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Core;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms;
 using Welvolor.Dalnetix.AdminTool.VO;
 
 namespace Dalnetix.AdminTool.Tests.Screens
 {
     /// <summary>
-    /// What a screen test needs: the server stand-in, the admin signed in the way the login window
-    /// does (ATProxyManager.DoLogin), ATContext.Current holding that user and an MDI main form, and
-    /// one UI thread on which every screen is created and used.
+    /// What a screen test needs: the server stand-in, the program's GeneralATContext and MainForm
+    /// with the admin signed in the way the login window does (ATProxyManager.DoLogin), and one UI
+    /// thread on which every screen is opened as its navigation item opens it, and used.
     /// </summary>
     public static class ScreenTest
     {
-        private static readonly Lazy<TestContext> context = new Lazy<TestContext>(SignIn);
+        private static readonly Lazy<GeneralATContext> context = new Lazy<GeneralATContext>(SignIn);
         private static readonly Thread uiThread;
         private static readonly BlockingQueue Work = new BlockingQueue();
+        private static readonly List<Exception> Thrown = new List<Exception>();
 
         static ScreenTest()
         {
             // Windows Forms keeps a control on the thread that made it, so all screens share one
             // STA thread with a message loop.
-            uiThread = new Thread(() => Work.Run()) { IsBackground = true };
+            uiThread = new Thread(() =>
+            {
+                // As the program's start does: what a screen's event handler throws comes to
+                // Application.ThreadException (the program shows it); here it fails the test.
+                Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
+                Application.ThreadException += (s, e) => Thrown.Add(e.Exception);
+                Work.Run();
+            }) { IsBackground = true };
             uiThread.SetApartmentState(ApartmentState.STA);
             uiThread.Start();
             // Mono cannot abort the thread while it waits in the windowing system, and would wait
@@ -35,6 +47,12 @@ namespace Dalnetix.AdminTool.Tests.Screens
             {
                 Work.Add(() =>
                 {
+                    // As the program's end: the context signs out (left to its finalizer, its
+                    // sign-out would hold the process at exit).
+                    if (context.IsValueCreated)
+                    {
+                        context.Value.Dispose();
+                    }
                     foreach (var form in Application.OpenForms.Cast<Form>().ToList())
                     {
                         form.Dispose();
@@ -45,20 +63,30 @@ namespace Dalnetix.AdminTool.Tests.Screens
             };
         }
 
-        public static IATContext Context => context.Value;
+        public static GeneralATContext Context => context.Value;
 
         /// <summary>Runs the body on the UI thread, signed in, and rethrows what it throws.</summary>
         public static void Run(Action<IATContext> body)
         {
             var ctx = Context;
             // Other test classes set their own interceptor and sign-in hooks: take ours back.
-            Attach((TestContext)ctx);
+            Attach(ctx);
             Exception failure = null;
             using (var done = new ManualResetEventSlim())
             {
                 Work.Add(() =>
                 {
-                    try { body(ctx); }
+                    try
+                    {
+                        CloseScreens(ctx);
+                        Thrown.Clear();
+                        body(ctx);
+                        Application.DoEvents();
+                        if (Thrown.Count > 0)
+                        {
+                            throw new InvalidOperationException("The screen threw: " + Thrown[0].Message, Thrown[0]);
+                        }
+                    }
                     catch (Exception e) { failure = e; }
                     finally { done.Set(); }
                 });
@@ -94,7 +122,35 @@ namespace Dalnetix.AdminTool.Tests.Screens
             return texts.Count == 0 ? "(none)" : string.Join(" | ", texts);
         }
 
-        /// <summary>Shows the form as a child of the main form and lets it load.</summary>
+        /// <summary>
+        /// Opens the screen as its navigation item does: MdiFormsManager.LoadFormByType with the
+        /// form type and navigation key that MdiFormsNavigationGroupItemFactory gives it, and the
+        /// section's name as its title.
+        /// </summary>
+        public static T Open<T>(string key) where T : Form => (T)Open(typeof(T), key);
+
+        public static Form Open(Type type, string key)
+        {
+            var title = TestServer.Instance.Store.All<AppSectionVO>().Single(s => s.Key == key).Name;
+            Form form;
+            try
+            {
+                form = MdiFormsManager.LoadFormByType(type, key, title);
+            }
+            catch (ArgumentException)
+            {
+                // The main form's MDI client refuses children after a failed load (see Replace);
+                // the form was registered before it was refused, so the second call hands it back.
+                Replace(Context);
+                form = MdiFormsManager.LoadFormByType(type, key, title);
+                form.MdiParent = Context.MainForm;
+                form.Show();
+            }
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>Shows a form that no navigation item opens (a dialog's screen) as a child of the main form.</summary>
         public static T Show<T>(T form) where T : Form
         {
             try
@@ -103,8 +159,7 @@ namespace Dalnetix.AdminTool.Tests.Screens
             }
             catch (ArgumentException)
             {
-                // The main form's MDI client refuses children after a failed load (see Replace).
-                Replace((TestContext)Context);
+                Replace(Context);
                 form.MdiParent = Context.MainForm;
             }
             form.Show();
@@ -114,41 +169,78 @@ namespace Dalnetix.AdminTool.Tests.Screens
 
         /// <summary>
         /// Mono drops an MDI child whose Load throws and leaves the main form's MDI client
-        /// refusing every later child: such a main form is replaced.
+        /// refusing every later child: such a main form is replaced by a new MainForm.
         /// </summary>
-        private static void Replace(TestContext ctx)
+        private static void Replace(GeneralATContext ctx)
         {
             var broken = ctx.MainForm;
-            ctx.MainForm = NewMainForm();
+            ctx.MainForm = ShowMainForm(new MainForm());
             try { broken.Dispose(); } catch (Exception) { }
         }
 
-        private static Form NewMainForm()
+        /// <summary>
+        /// Shows the main form. Its Load builds the navigation bar, whose item factory names the
+        /// WPF views, which Mono cannot load: that step fails here (the program's
+        /// Application.ThreadException would show it), the rest of the form works.
+        /// </summary>
+        private static MainForm ShowMainForm(MainForm main)
         {
-            var main = new Form { IsMdiContainer = true, Text = "Main", Width = 1200, Height = 800 };
             main.Show();
+            Application.DoEvents();
+            Thrown.RemoveAll(e => e is System.IO.FileNotFoundException && e.Message.Contains("PresentationFramework"));
             return main;
         }
 
-        private static TestContext SignIn()
+        /// <summary>
+        /// Disposes the screens left open (a screen may refuse to close, e.g. with a field left
+        /// invalid), so that the next test opens its own: MdiFormsManager keeps one window a key,
+        /// and forgets here the ones disposed or never shown (a failed load) as their Closed event
+        /// would.
+        /// </summary>
+        private static void CloseScreens(GeneralATContext ctx)
+        {
+            foreach (var child in ctx.MainForm.MdiChildren)
+            {
+                child.Dispose();
+            }
+            var open = (IDictionary<string, Form>)typeof(MdiFormsManager).GetField("singleInstanceForms", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            foreach (var key in open.Where(f => f.Value.IsDisposed || f.Value.MdiParent == null).Select(f => f.Key).ToList())
+            {
+                open.Remove(key);
+            }
+        }
+
+        /// <summary>
+        /// Signs in as Program.MainInternal does, but for its WPF steps: the real MainForm and
+        /// GeneralATContext (which comes back unauthenticated from the WPF login window), then
+        /// what the login window calls (ATProxyManager.DoLogin), the sign-in and the startup
+        /// actions.
+        /// </summary>
+        private static GeneralATContext SignIn()
         {
             Assert(TestServer.Url != null);
-            var ctx = new TestContext();
+            GeneralATContext ctx = null;
             Work.Invoke(() =>
             {
-                ctx.MainForm = NewMainForm();
+                UserIdentity.Initialize(new RpeUserIdentityProvider());
+                ATProxyManager.ProxyInterceptor = Interceptor.Value;
+                ctx = GeneralATContext.Create(new MainForm());
+                // The context read FacadeUrl from the configuration, which has none for the tests.
+                RuntimeConfig.InitExternally(TestServer.Url, ApplicationRunModes.Test);
+                Attach(ctx);
+                ATProxyManager.Login();
+                StartupActionManager.OnClientStartup();
+                ShowMainForm((MainForm)ctx.MainForm);
             });
-            Attach(ctx);
-            ATProxyManager.Login();
             return ctx;
         }
 
         private static readonly Lazy<RemotingProxyInterceptor> Interceptor = new Lazy<RemotingProxyInterceptor>(() => new RemotingProxyInterceptor());
 
         /// <summary>Gives the proxies back the harness's interceptor and sign-in hooks, after a test that set its own.</summary>
-        public static void Attach() => Attach((TestContext)Context);
+        public static void Attach() => Attach(Context);
 
-        private static void Attach(TestContext ctx)
+        private static void Attach(GeneralATContext ctx)
         {
             ATProxyManager.ProxyInterceptor = Interceptor.Value;
             ATProxyManager.GetUser = () => ATProxyManager.DoLogin(new UserVO { Login = "admin", Password = "admin" }).Result;
@@ -160,17 +252,6 @@ namespace Dalnetix.AdminTool.Tests.Screens
         private static void Assert(bool condition)
         {
             if (!condition) throw new InvalidOperationException("The server stand-in did not start");
-        }
-
-        private class TestContext : IATContext
-        {
-            public string FacadeUrl => TestServer.Url;
-            public UserVO CurrentUser { get; set; }
-            public string EnvironmentName { get; set; }
-            public string Country { get; set; }
-            public string Company => "Test";
-            public string Style { get; set; }
-            public Form MainForm { get; set; }
         }
 
         /// <summary>The UI thread's work: runs queued actions and pumps messages in between.</summary>

@@ -25,9 +25,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
         [Fact]
         public void WebServiceTimeoutIsSavedAfterConfirmation()
         {
-            G1Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = ScreenTest.Show(new AdminSettingsForm());
+                var form = ScreenTest.Open<AdminSettingsForm>("Admin.Settings");
                 var timeout = G1Ui.Find<UltraNumericEditor>(form, "neWsConnectionTimeout");
                 Assert.Equal("300", timeout.Value?.ToString());
                 timeout.Value = 120;
@@ -46,9 +46,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
         public void NewGroupIsSavedAndAGroupNeedsAName()
         {
             string refused = null;
-            G1Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = ScreenTest.Show(new GroupsForm());
+                var form = ScreenTest.Open<GroupsForm>("Admin.Groups");
                 G1Ui.Click(form, "btnNew");
                 G1Ui.Answer<MessageForm>(m => { refused = G1Ui.Find<Label>(m, "lblConfirmText").Text; m.Close(); });
                 G1Ui.Click(form, "btnSave");
@@ -70,9 +70,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
         public void UserIsAddedToTheChosenGroup()
         {
             var group = Store.All<GroupVO>().First(g => g.Name != "Administrators");
-            G1Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = ScreenTest.Show(new UsersInGroupsForm());
+                var form = ScreenTest.Open<UsersInGroupsForm>("Admin.UsersInGroups");
                 var groups = G1Ui.Find<UltraComboEditor>(form, "cmbGroup");
                 groups.Value = group.Id;
                 Application.DoEvents();
@@ -95,9 +95,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
             string asked = null;
             string error = null;
             string changed = null;
-            G1Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = ScreenTest.Show(new ChangePasswordForm());
+                var form = ScreenTest.Open<ChangePasswordForm>("Admin.ChangePassword");
                 void Change(string old, string now)
                 {
                     G1Ui.Type(form, "tbxOldPassword", old);
@@ -126,9 +126,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
         [Fact]
         public void NewMessageIsSavedForTheChosenGroup()
         {
-            G1Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = ScreenTest.Show(new AdmintoolMessagesForm());
+                var form = ScreenTest.Open<AdmintoolMessagesForm>("Admin.AdminToolMessages");
                 G1Ui.Click(form, "btnNew");
                 G1Ui.Find<Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.HtmlEditor>(form, "htmlContent").FormatedText = "Maintenance tonight";
                 var tabs = G1Ui.Find<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "tabControlReceivers");
@@ -154,9 +154,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
         public void EmergencyScriptGoesToThePickedUsersClients()
         {
             string status = null;
-            G1Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = ScreenTest.Show(new RedButtonForm());
+                var form = ScreenTest.Open<RedButtonForm>("Admin.RedButton");
                 G1Ui.Type(form, "txtScript", "DELETE FROM visits WHERE draft = 1");
                 G1Ui.Answer<ConfirmForm>(c =>
                 {

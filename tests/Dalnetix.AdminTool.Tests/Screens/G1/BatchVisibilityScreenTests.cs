@@ -23,9 +23,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
         {
             string refused = null;
             string[] listed = null;
-            G1Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = ScreenTest.Show(new BatchVisibilityForm());
+                var form = ScreenTest.Open<BatchVisibilityForm>("Admin.BatchVisibility");
                 listed = G1Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>()
                              .Select(r => ((BatchVisibilityVO)r.ListObject).GroupName + ">" + ((BatchVisibilityVO)r.ListObject).VisibleGroupName).ToArray();
 
@@ -59,9 +59,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
             var first = store.Save(new BatchVisibilityVO { GroupId = 2, VisibleGroupId = 2 });
             var gone = store.Save(new BatchVisibilityVO { GroupId = 1, VisibleGroupId = 1 });
             string refused = null;
-            G1Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = ScreenTest.Show(new BatchVisibilityForm());
+                var form = ScreenTest.Open<BatchVisibilityForm>("Admin.BatchVisibility");
                 var grid = G1Ui.Find<ATGrid>(form, "grdMain");
                 grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().First(r => ((BatchVisibilityVO)r.ListObject).Id == first.Id);
                 Application.DoEvents();

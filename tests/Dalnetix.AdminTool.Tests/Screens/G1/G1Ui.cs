@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Welvolor.Dalnetix.AdminTool.RPE.Providers;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Core;
 
 namespace Dalnetix.AdminTool.Tests.Screens.G1
@@ -12,16 +11,6 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
     /// </summary>
     internal static class G1Ui
     {
-        /// <summary>
-        /// ScreenTest.Run with the user identity the program's start hands to UserIdentity
-        /// (screens ask it for the user's name).
-        /// </summary>
-        public static void Run(Action<IATContext> body)
-        {
-            UserIdentity.Initialize(new RpeUserIdentityProvider());
-            ScreenTest.Run(body);
-        }
-
         public static T Find<T>(Control root, string name) where T : Control
         {
             var found = root.Controls.Find(name, true).OfType<T>().FirstOrDefault();

@@ -22,9 +22,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
         [Fact]
         public void NewLayoutIsSavedAsAChangeRequest()
         {
-            G1Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = ScreenTest.Show(new HPLayoutForm());
+                var form = ScreenTest.Open<HPLayoutForm>("HPManager.Layout");
                 Assert.Contains(G1Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>(), r => ((HPLayoutVO)r.ListObject).Name == "Field force");
                 G1Ui.Click(form, "btnNew");
                 G1Ui.Type(form, "tbxName", "Pharmacists");
@@ -46,9 +46,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
         public void LayoutWithoutAuthorIsRefused()
         {
             string shown = null;
-            G1Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = ScreenTest.Show(new HPLayoutForm());
+                var form = ScreenTest.Open<HPLayoutForm>("HPManager.Layout");
                 G1Ui.Click(form, "btnNew");
                 G1Ui.Type(form, "tbxName", "Nobody's");
                 G1Ui.Answer<MessageForm>(m => { shown = G1Ui.Find<Label>(m, "lblConfirmText").Text; m.Close(); });
@@ -66,9 +66,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
         [Fact]
         public void EditedLinkIsSavedAsAnUpdateRequest()
         {
-            G1Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = ScreenTest.Show(new HPLinksForm());
+                var form = ScreenTest.Open<HPLinksForm>("HPManager.Links");
                 var grid = G1Ui.Find<ATGrid>(form, "grdMain");
                 grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().First(r => ((HPLinkVO)r.ListObject).Name == "Intranet");
                 Application.DoEvents();
@@ -90,9 +90,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
         [Fact]
         public void EditedMessageIsSavedAsAnUpdateRequest()
         {
-            G1Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = ScreenTest.Show(new HPMessagesForm());
+                var form = ScreenTest.Open<HPMessagesForm>("HPManager.Messages");
                 var grid = G1Ui.Find<ATGrid>(form, "grdMain");
                 grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().First(r => ((HPMessageVO)r.ListObject).Name == "New price list");
                 Application.DoEvents();

@@ -28,9 +28,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
         [Fact]
         public void UserDisplayNameIsSaved()
         {
-            G1Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = ScreenTest.Show(new MRUsersForm());
+                var form = ScreenTest.Open<MRUsersForm>("MobileReport.Users");
                 Activate(form, r => (string)r.Cells["Name"].Value == "esvobodova");
                 G1Ui.Click(form, "btnEdit");
                 G1Ui.Type(form, "txtDisplayName", "Eva Svobodova-Mala");
@@ -48,9 +48,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
         public void NewUserWithoutPasswordIsRefused()
         {
             string shown = null;
-            G1Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = ScreenTest.Show(new MRUsersForm());
+                var form = ScreenTest.Open<MRUsersForm>("MobileReport.Users");
                 G1Ui.Click(form, "btnNew");
                 G1Ui.Type(form, "txtName", "nopassword");
                 G1Ui.Type(form, "txtDisplayName", "No Password");
@@ -69,9 +69,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
         [Fact]
         public void NewRoleIsSavedWithItsCustomer()
         {
-            G1Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = ScreenTest.Show(new MRRolesForm());
+                var form = ScreenTest.Open<MRRolesForm>("MobileReport.Roles");
                 G1Ui.Click(form, "btnNew");
                 G1Ui.Type(form, "txtName", "Auditors");
                 var customers = G1Ui.Find<UltraComboEditor>(form, "cmbCustomer");
@@ -93,9 +93,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
         [Fact]
         public void ReportIsDeletedAfterConfirmation()
         {
-            G1Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = ScreenTest.Show(new MRReportsForm());
+                var form = ScreenTest.Open<MRReportsForm>("MobileReport.Reports");
                 Activate(form, r => (string)r.Cells["Key"].Value == "VISITS_WEEK");
                 G1Ui.Answer<ConfirmForm>(c => { c.DialogResult = DialogResult.Yes; G1Ui.Answer<ConfirmForm>(c2 => c2.DialogResult = DialogResult.Yes); });
                 G1Ui.Click(form, "btnDelete");
@@ -108,9 +108,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
         [Fact]
         public void NewCategoryIsSaved()
         {
-            G1Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = ScreenTest.Show(new MRCategoryForm());
+                var form = ScreenTest.Open<MRCategoryForm>("MobileReport.Categories");
                 G1Ui.Click(form, "btnNew");
                 G1Ui.Type(form, "txtName", "Stock");
                 G1Ui.Click(form, "btnSave");
@@ -124,9 +124,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
         [Fact]
         public void CustomerIsRenamed()
         {
-            G1Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = ScreenTest.Show(new MRCustomerForm());
+                var form = ScreenTest.Open<MRCustomerForm>("MobileReport.Customer");
                 Activate(form, r => (string)r.Cells["Name"].Value == "Welvolor CZ");
                 G1Ui.Click(form, "btnEdit");
                 G1Ui.Type(form, "txtName", "Welvolor Czechia");
@@ -145,9 +145,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
         public void NewUserIsSavedWithThePasswordHash()
         {
             string warning = null;
-            G1Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = ScreenTest.Show(new MRUsersForm());
+                var form = ScreenTest.Open<MRUsersForm>("MobileReport.Users");
                 G1Ui.Click(form, "btnNew");
                 G1Ui.Type(form, "txtName", "pdvorak");
                 G1Ui.Type(form, "txtDisplayName", "Petr Dvorak");

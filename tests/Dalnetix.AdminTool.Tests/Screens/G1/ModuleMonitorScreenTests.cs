@@ -19,11 +19,11 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
         {
             string[] listed = null, after = null;
             bool closed = false;
-            G1Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var settings = ScreenTest.Show(new AdminSettingsForm { Text = "Settings", SectionKey = "Admin.Settings" });
-                var speed = ScreenTest.Show(new SpeedTestForm { Text = "Speed test", SectionKey = "Admin.SpeedTest" });
-                var form = ScreenTest.Show(new ModuleMonitorForm());
+                var settings = ScreenTest.Open<AdminSettingsForm>("Admin.Settings");
+                var speed = ScreenTest.Open<SpeedTestForm>("Admin.SpeedTest");
+                var form = ScreenTest.Open<ModuleMonitorForm>("Admin.ModuleMonitor");
                 var grid = G1Ui.Find<ATGrid>(form, "grdModules");
                 listed = grid.Rows.Cast<UltraGridRow>().Select(r => ((ModuleMonitorControl.OpenModule)r.ListObject).Title + "|" + ((ModuleMonitorControl.OpenModule)r.ListObject).SectionKey).ToArray();
                 var row = grid.Rows.Cast<UltraGridRow>().First(r => ((ModuleMonitorControl.OpenModule)r.ListObject).SectionKey == "Admin.SpeedTest");

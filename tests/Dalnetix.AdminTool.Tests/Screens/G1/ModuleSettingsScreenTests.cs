@@ -28,9 +28,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
         [Fact]
         public void EditedAttributeIsSavedAsAnUpdateRequest()
         {
-            G1Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = ScreenTest.Show(new ModuleSettingsForm());
+                var form = ScreenTest.Open<ModuleSettingsForm>("Admin.ModuleSettings");
                 var list = G1Ui.Find<ATGrid>(form, "grdSearch");
                 list.ActiveRow = list.Rows.Cast<UltraGridRow>().First(r => (string)r.Cells["SectionKey"].Value == "MOBILE_SYNC");
                 Application.DoEvents();
@@ -64,9 +64,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
         [Fact]
         public void ClientScreenListsOnlyAdministrableSettings()
         {
-            G1Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = ScreenTest.Show(new ClientModuleSettingForm());
+                var form = ScreenTest.Open<ClientModuleSettingForm>("Admin.ClientModuleSetting");
                 var keys = G1Ui.Find<ATGrid>(form, "grdSearch").Rows.Cast<UltraGridRow>().Select(r => (string)r.Cells["SectionKey"].Value).ToList();
                 Assert.Contains("MOBILE_SYNC", keys);
                 Assert.DoesNotContain("VISIT_SETTINGS", keys);
@@ -82,9 +82,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
         [Fact]
         public void EditedXmlIsSavedAsAnUpdateRequest()
         {
-            G1Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = ScreenTest.Show(new XmlEditModuleSettingForm());
+                var form = ScreenTest.Open<XmlEditModuleSettingForm>("Admin.XmlModuleSettings");
                 var grid = G1Ui.Find<ATGrid>(form, "grdMain");
                 grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().First(r => ((ModuleSettingsVO)r.ListObject).Key == "VISIT_SETTINGS");
                 Application.DoEvents();

@@ -20,9 +20,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
         [Fact]
         public void NewTemplateIsSavedAsAChangeRequest()
         {
-            G1Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = ScreenTest.Show(new NotificationTemplatesForm());
+                var form = ScreenTest.Open<NotificationTemplatesForm>("Notifications.Templates");
                 Assert.Contains(G1Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>(), r => ((NotificationTemplateVO)r.ListObject).Key == "TRIAL_STARTED");
                 G1Ui.Click(form, "btnNew");
                 G1Ui.Type(form, "tbxKey", "TRIAL_REOPENED");
@@ -41,9 +41,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
         [Fact]
         public void MarkedJobIsDeletedOnSave()
         {
-            G1Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = ScreenTest.Show(new Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Admin.NotificationJobForm());
+                var form = ScreenTest.Open<Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Admin.NotificationJobForm>("Admin.NotificationJobs");
                 var grid = G1Ui.Find<ATGrid>(form, "grdMain");
                 Assert.Equal(2, grid.Rows.Count);
                 G1Ui.Click(form, "btnEdit");

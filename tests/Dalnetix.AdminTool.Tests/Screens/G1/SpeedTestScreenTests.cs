@@ -20,9 +20,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
         {
             string result = null;
             int before = 0, after = 0;
-            G1Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = ScreenTest.Show(new SpeedTestForm());
+                var form = ScreenTest.Open<SpeedTestForm>("Admin.SpeedTest");
                 var history = G1Ui.Find<ATGrid>(form, "grdHistory");
                 before = history.Rows.Count;
                 G1Ui.Find<NumericUpDown>(form, "numCalls").Value = 3;

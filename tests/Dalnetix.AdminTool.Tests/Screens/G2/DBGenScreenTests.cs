@@ -41,7 +41,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
             int before = G2Ui.Store.Count<JobVO>(j => j.PersonForID_0090 == Dvorak);
             G2Ui.Run(ctx =>
             {
-                var form = ScreenTest.Show(new DBGenForm());
+                var form = ScreenTest.Open<DBGenForm>("UserManager.DBGen");
                 G2Ui.Click(form, "btnNew");
                 G2Ui.Find<UltraNumericEditor>(form, "numPriority").Value = 1;
                 G2Ui.Answer<UserDBGenPickerTreeForm>(picker =>
@@ -76,7 +76,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
             bool releaseBefore = true;
             G2Ui.Run(ctx =>
             {
-                var form = ScreenTest.Show(new DBGenForm());
+                var form = ScreenTest.Open<DBGenForm>("UserManager.DBGen");
                 G2Ui.Select(form, "grdMain", r => (int?)r.Cells["Id"].Value == id);
                 releaseBefore = G2Ui.Find<Control>(form, "btnRelease").Enabled;
                 G2Ui.Answer<ConfirmForm>(DialogResult.Yes);
@@ -104,7 +104,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
             string warning = null;
             G2Ui.Run(ctx =>
             {
-                var form = ScreenTest.Show(new DBGenForm());
+                var form = ScreenTest.Open<DBGenForm>("UserManager.DBGen");
                 G2Ui.Select(form, "grdMain", r => (int?)r.Cells["Id"].Value == job.Id);
                 job.JobStatus = G2Ui.Store.All<JobStatusVO>().Single(s => s.TypeKey == "Failed");
                 G2Ui.Store.Save(job);
@@ -123,7 +123,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
             List<string> states = null;
             G2Ui.Run(ctx =>
             {
-                var form = ScreenTest.Show(new DBGenStatusHistoryForm());
+                var form = ScreenTest.Open<DBGenStatusHistoryForm>("UserManager.DBGenStatusHistory");
                 G2Ui.Select(form, "grdMain", r => (int?)r.Cells["Id"].Value == 4);
                 states = G2Ui.Find<UltraGrid>(form, "grdHistory").Rows.Cast<UltraGridRow>().Select(r => (string)r.Cells["StatusName"].Value).ToList();
                 form.Close();
@@ -138,7 +138,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
             var old = Job(4).DownloadCode;
             G2Ui.Run(ctx =>
             {
-                var form = ScreenTest.Show(new DBGenDownloadForm());
+                var form = ScreenTest.Open<DBGenDownloadForm>("UserManager.DBGenDownload");
                 G2Ui.Select(form, "grdMain", r => (int?)r.Cells["Id"].Value == 4);
                 G2Ui.Answer<ConfirmForm>(DialogResult.Yes);
                 G2Ui.Click(form, "btnNewCode");

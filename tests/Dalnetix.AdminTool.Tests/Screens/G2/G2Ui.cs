@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Dalnetix.AdminTool.Tests.Server;
 using FacadeServer;
 using Infragistics.Win.UltraWinGrid;
-using Welvolor.Dalnetix.AdminTool.RPE.Providers;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Core;
 
 namespace Dalnetix.AdminTool.Tests.Screens.G2
@@ -30,7 +29,6 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
 
         public static void Run(Action<IATContext> body)
         {
-            UserIdentity.Initialize(new RpeUserIdentityProvider());
             var unexpected = new List<string>();
             var thrown = new List<Exception>();
             System.Threading.ThreadExceptionEventHandler onThrown = (s, e) => thrown.Add(e.Exception);

@@ -38,7 +38,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
             string shown = "not run";
             G2Ui.Run(ctx =>
             {
-                var form = ScreenTest.Show(new UserAccountsForm());
+                var form = ScreenTest.Open<UserAccountsForm>("UserManager.UserAccounts");
                 shown = SetPassword(form, "esvobodova", "0", "Spring26pw");
                 form.Close();
             });
@@ -60,7 +60,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
             string weak = null, reused = null, first = "not run";
             G2Ui.Run(ctx =>
             {
-                var form = ScreenTest.Show(new UserAccountsForm());
+                var form = ScreenTest.Open<UserAccountsForm>("UserManager.UserAccounts");
                 weak = SetPassword(form, "pdvorak", "0", "Summer1pw");
                 first = SetPassword(form, "pdvorak", "0", "Summer12pw");
                 reused = SetPassword(form, "pdvorak", "0", "Summer12pw");
@@ -81,7 +81,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
         {
             G2Ui.Run(ctx =>
             {
-                var form = ScreenTest.Show(new PasswordPolicyForm());
+                var form = ScreenTest.Open<PasswordPolicyForm>("UserManager.PasswordPolicy");
                 G2Ui.Click(form, "btnEdit");
                 G2Ui.Find<UltraNumericEditor>(form, "numMaxLoginAttempts").Value = 5;
                 var groups = G2Ui.Find<CheckedListBox>(form, "lstCharacterGroups");
@@ -101,7 +101,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
         {
             G2Ui.Run(ctx =>
             {
-                var form = ScreenTest.Show(new PasswordComplexityForm());
+                var form = ScreenTest.Open<PasswordComplexityForm>("UserManager.PasswordComplexity");
                 G2Ui.Click(form, "btnNew");
                 G2Ui.Type(form, "txtName", "Brackets");
                 G2Ui.Type(form, "txtCharacters", "()[]{}");

@@ -28,13 +28,13 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
             string[] items = null, rights = null, templates = null;
             G2Ui.Run(ctx =>
             {
-                Form form = ScreenTest.Show(new UserProfilesForm());
+                Form form = ScreenTest.Open<UserProfilesForm>("UserManager.UP");
                 items = Rows<UPItemVO>(form, "grdMain", i => i.Name);
                 form.Close();
-                form = ScreenTest.Show(new UserProfilesRightsForm());
+                form = ScreenTest.Open<UserProfilesRightsForm>("UserManager.UPRights");
                 rights = Rows<UPRightVO>(form, "grdMain", r => r.Id.ToString());
                 form.Close();
-                form = ScreenTest.Show(new TemplatesForm());
+                form = ScreenTest.Open<TemplatesForm>("UserManager.UPTemplates");
                 templates = Rows<BinaryDataVO>(form, "grdMain", t => t.Name);
                 form.Close();
             });
@@ -50,7 +50,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
             int groups = 0;
             G2Ui.Run(ctx =>
             {
-                var form = ScreenTest.Show(new UserProfilesValuesForm());
+                var form = ScreenTest.Open<UserProfilesValuesForm>("UserManager.UPValues");
                 groups = G2Ui.Find<UltraGrid>(form, "grdProfiles").Rows.Count;
                 form.Close();
             });
@@ -67,7 +67,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
             string refusal = null;
             G2Ui.Run(ctx =>
             {
-                var form = ScreenTest.Show(new UserProfilesForm());
+                var form = ScreenTest.Open<UserProfilesForm>("UserManager.UP");
                 G2Ui.Click(form, "btnNew");
                 G2Ui.Type(form, "txtName", "Car size");
                 G2Ui.Answer<MessageForm>(m => { refusal = G2Ui.Texts(m); m.DialogResult = DialogResult.OK; });
@@ -95,7 +95,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
             var right = G2Ui.Store.All<UPRightVO>().First(r => r.Right == UPReadWrite.READ);
             G2Ui.Run(ctx =>
             {
-                var form = ScreenTest.Show(new UserProfilesRightsForm());
+                var form = ScreenTest.Open<UserProfilesRightsForm>("UserManager.UPRights");
                 G2Ui.Select(form, "grdMain", r => ((UPRightVO)r.ListObject).Id == right.Id);
                 G2Ui.Click(form, "btnEdit");
                 G2Ui.Find<UltraCombo>(form, "cmbReadWrite").Value = UPReadWrite.WRITE;

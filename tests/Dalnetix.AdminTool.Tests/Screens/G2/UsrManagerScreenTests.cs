@@ -30,7 +30,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
         {
             G2Ui.Run(ctx =>
             {
-                var form = ScreenTest.Show(new UsersEditForm());
+                var form = ScreenTest.Open<UsersEditForm>("UserManager.UsersEdit");
                 G2Ui.Select(form, "grdMain", r => (string)r.Cells["LoginName"].Value == "pdvorak");
                 G2Ui.Click(form, "btnEdit");
                 G2Ui.Type(form, "txtPhone", "+420 777 123 456");
@@ -54,7 +54,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
             string refusal = null;
             G2Ui.Run(ctx =>
             {
-                var form = ScreenTest.Show(new UsrsForm());
+                var form = ScreenTest.Open<UsrsForm>("UserManager.Users");
                 G2Ui.Click(form, "btnNew");
                 G2Ui.Type(form, "txtFirstName", "Alena");
                 G2Ui.Type(form, "txtLoginName", "akrasna");
@@ -78,7 +78,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
             string[] infos = null;
             G2Ui.Run(ctx =>
             {
-                var form = ScreenTest.Show(new UserInfoLogForm());
+                var form = ScreenTest.Open<UserInfoLogForm>("Reports.UserInfoLog");
                 G2Ui.Type(form, "txtUser", "jnovak");
                 G2Ui.Click(form, "btnDisplay");
                 infos = G2Ui.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => (string)r.Cells["Info"].Value).ToArray();

@@ -23,7 +23,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
         {
             G3Ui.Run(ctx =>
             {
-                var form = G3Ui.Open(new DataCheckRolesForm());
+                var form = G3Ui.Open<DataCheckRolesForm>("DataCheck.Roles");
                 G3Ui.Click(form, "btnRefresh");
                 var grid = G3Ui.Find<ATGrid>(form, "grdMain");
                 Assert.Contains(grid.Rows.Cast<UltraGridRow>(), r => ((DataCheckRoleVO)r.ListObject).RoleName == "Data checker");
@@ -61,7 +61,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
         {
             G3Ui.Run(ctx =>
             {
-                var form = G3Ui.Open(new DataCheckRunsForm());
+                var form = G3Ui.Open<DataCheckRunsForm>("DataCheck.Runs");
                 G3Ui.Find<NullableDateTimeEditor>(form, "dateFrom").Value = new DateTime(2026, 12, 1);
                 G3Ui.Find<NullableDateTimeEditor>(form, "dateTo").Value = new DateTime(2026, 12, 14);
                 G3Ui.Click(form, "btnDisplay");

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Dalnetix.AdminTool.Tests.Server;
 using FacadeServer;
-using Welvolor.Dalnetix.AdminTool.RPE.Providers;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Core;
 
 namespace Dalnetix.AdminTool.Tests.Screens.G3
@@ -19,13 +18,11 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
         public static Store Store => TestServer.Instance.Store;
 
         /// <summary>
-        /// ScreenTest.Run with the user identity the program's start hands to UserIdentity. A
-        /// modal dialog that opens outside AnswerDialogs is closed with OK and, once the body is
-        /// done, fails the test with its text.
+        /// ScreenTest.Run; a modal dialog that opens outside AnswerDialogs is closed with OK and,
+        /// once the body is done, fails the test with its text.
         /// </summary>
         public static void Run(Action<IATContext> body)
         {
-            UserIdentity.Initialize(new RpeUserIdentityProvider());
             var unexpected = new List<string>();
             ScreenTest.Run(ctx =>
             {
@@ -72,9 +69,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
         private static List<string> current;
 
         /// <summary>Shows the screen and pushes its editors' text into their bindings after each action.</summary>
-        public static T Open<T>(T form) where T : Form
+        public static T Open<T>(string key) where T : Form
         {
-            return ScreenTest.Show(form);
+            return ScreenTest.Open<T>(key);
         }
 
         /// <summary>Makes the row the grid's current (active and selected) row, as a click does.</summary>

@@ -25,7 +25,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
             var file = Path.Combine(Path.GetTempPath(), "G3_report_" + Guid.NewGuid().ToString("N") + ".xlsx");
             G3Ui.Run(ctx =>
             {
-                var form = G3Ui.Open(new ReportGeneratorForm());
+                var form = G3Ui.Open<ReportGeneratorForm>("Reports.ReportGenerator");
                 G3Ui.Find<UltraCheckEditor>(form, "checkBoxGroupsToBUReport").Checked = true;
                 var businessUnits = G3Ui.Find<UltraCombo>(form, "cmbBUGroupsForOrgUnits");
                 businessUnits.SelectedRow = businessUnits.Rows.Cast<UltraGridRow>().First();

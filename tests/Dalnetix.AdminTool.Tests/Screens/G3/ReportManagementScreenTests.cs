@@ -21,7 +21,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
         {
             G3Ui.Run(ctx =>
             {
-                var form = G3Ui.Open(new ReportsForm());
+                var form = G3Ui.Open<ReportsForm>("ReportManagement.Reports");
                 G3Ui.Click(form, "btnRefresh");
                 Assert.Contains(G3Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>(), r => ((ReportVO)r.ListObject).Name == "Visits per rep");
                 G3Ui.WithDialog(dialog => G3Ui.Pick<TypeVO>(dialog, t => t.Key == "RT_LOCAL_RS"), () => G3Ui.Click(form, "btnNew"));
@@ -52,7 +52,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
         {
             G3Ui.Run(ctx =>
             {
-                var form = G3Ui.Open(new ReportGroupsForm());
+                var form = G3Ui.Open<ReportGroupsForm>("ReportManagement.ReportGroups");
                 G3Ui.Choose(G3Ui.Find<ATGrid>(form, "grdMain"), r => ((ReportGroupVO)r.ListObject).Name == "Field force reports");
                 G3Ui.Click(form, "btnEdit");
                 var items = G3Ui.Find<ATGrid>(form, "grdItems");
@@ -79,7 +79,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
         {
             G3Ui.Run(ctx =>
             {
-                var form = G3Ui.Open(new ReportListsForm());
+                var form = G3Ui.Open<ReportListsForm>("ReportManagement.ReportLists");
                 G3Ui.Click(form, "btnNew");
                 G3Ui.Find<ATTextBox>(form, "txtName").Text = "Manager menu";
                 form.ValidateChildren();

@@ -22,7 +22,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
         {
             G3Ui.Run(ctx =>
             {
-                var form = G3Ui.Open(new RolesForm());
+                var form = G3Ui.Open<RolesForm>("RoleManagement.Roles");
                 G3Ui.Click(form, "btnRefresh");
                 var grid = G3Ui.Find<ATGrid>(form, "grdMain");
                 Assert.Contains(grid.Rows.Cast<UltraGridRow>(), r => ((ATRoleVO)r.ListObject).Name == "Visit editor");
@@ -57,7 +57,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
         {
             G3Ui.Run(ctx =>
             {
-                var form = G3Ui.Open(new RoleGroupsForm());
+                var form = G3Ui.Open<RoleGroupsForm>("RoleManagement.Groups");
                 var grid = G3Ui.Find<ATGrid>(form, "grdMain");
                 Assert.Equal(3, grid.Rows.Count);
                 G3Ui.Choose(grid, r => ((ATGroupVO)r.ListObject).Name == "Back office");
@@ -86,7 +86,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
         {
             G3Ui.Run(ctx =>
             {
-                var form = G3Ui.Open(new RoleGroupsClientForm());
+                var form = G3Ui.Open<RoleGroupsClientForm>("RoleManagement.GroupsClient");
                 var groups = G3Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => (ATGroupVO)r.ListObject).ToList();
                 Assert.Contains(groups, g => g.Id == FieldForceGroup && g.AssignedUsersCount == 1);
                 Assert.All(groups, g => Assert.True(g.ClientCanSee));
@@ -103,7 +103,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
         {
             G3Ui.Run(ctx =>
             {
-                var form = G3Ui.Open(new DataOwnersForm());
+                var form = G3Ui.Open<DataOwnersForm>("RoleManagement.DataOwners");
                 var grid = G3Ui.Find<ATGrid>(form, "grdMain");
                 Assert.Contains(grid.Rows.Cast<UltraGridRow>(), r => ((DataOwnersVO)r.ListObject).Name == "Managers' orders");
 
@@ -123,7 +123,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
         {
             G3Ui.Run(ctx =>
             {
-                var form = G3Ui.Open(new RoleGroupsForm());
+                var form = G3Ui.Open<RoleGroupsForm>("RoleManagement.Groups");
                 foreach (var name in new[] { "Managers A", "Managers B" })
                 {
                     G3Ui.Choose(G3Ui.Find<ATGrid>(form, "grdMain"), r => ((ATGroupVO)r.ListObject).Id == ManagersGroup);
@@ -147,6 +147,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
         [Fact]
         public void ObjectChangedInALockedBatchCannotBeEdited()
         {
+            // Signed in, whichever test ran before.
+            ScreenTest.Attach();
             var original = RoleManagementFacade.GetGroupForDetail(FieldForceGroup, false);
             var changed = (ATGroupVO)original.Clone(true);
             changed.Name = "Field force (locked)";
@@ -157,7 +159,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
 
             G3Ui.Run(ctx =>
             {
-                var form = G3Ui.Open(new RoleGroupsForm());
+                var form = G3Ui.Open<RoleGroupsForm>("RoleManagement.Groups");
                 G3Ui.Choose(G3Ui.Find<ATGrid>(form, "grdMain"), r => ((ATGroupVO)r.ListObject).Name == "Field force (locked)");
                 Assert.Contains("of a locked batch", string.Join(" ", G3Ui.ClickAnswering(form, "btnEdit")));
                 Assert.False(G3Ui.Find<Infragistics.Win.Misc.UltraButton>(form, "btnSave").Enabled);

@@ -29,7 +29,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
             string batchName = null;
             G3Ui.Run(ctx =>
             {
-                var form = G3Ui.Open(new BatchesForm());
+                var form = G3Ui.Open<BatchesForm>("RequestProcessingEngine.Batches");
                 G3Ui.Click(form, "btnRefresh");
                 G3Ui.Click(form, "btnNew");
                 var assigned = G3Ui.Find<ATGrid>(form, "grdAssigned");
@@ -69,7 +69,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
         {
             G3Ui.Run(ctx =>
             {
-                var form = G3Ui.Open(new BatchHistoryForm());
+                var form = G3Ui.Open<BatchHistoryForm>("RequestProcessingEngine.History");
                 var grid = G3Ui.Find<ATGrid>(form, "batchGrid");
                 G3Ui.Choose(grid, r => ((BatchHistoryVO)r.ListObject).Name == "RPE_20261201_admin_01");
                 var requests = G3Ui.Find<ATGrid>(form, "grdRequests");
@@ -88,7 +88,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
         {
             G3Ui.Run(ctx =>
             {
-                var form = G3Ui.Open(new BatchStatusHistoryForm());
+                var form = G3Ui.Open<BatchStatusHistoryForm>("RequestProcessingEngine.BatchStatusHistory");
                 var steps = G3Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => (BatchStatusHistoryVO)r.ListObject).ToList();
                 Assert.Contains(steps, s => s.BatchId == 1 && s.Note == "Applied to the test data");
                 Assert.Equal(steps.OrderByDescending(s => s.ChangeDate).Select(s => s.Id), steps.Select(s => s.Id));
@@ -102,6 +102,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
         [Fact]
         public void BatchWithoutRequestsCannotBeSaved()
         {
+            // Signed in, whichever test ran before.
+            ScreenTest.Attach();
             var weekly = DataCheckFacade.GetDataCheckSchedules().Single(s => s.Name == "Weekly");
             var renamed = (DataCheckScheduleVO)weekly.Clone(true);
             renamed.Name = "Every Monday";
@@ -109,7 +111,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
 
             G3Ui.Run(ctx =>
             {
-                var form = G3Ui.Open(new BatchesForm());
+                var form = G3Ui.Open<BatchesForm>("RequestProcessingEngine.Batches");
                 G3Ui.Click(form, "btnRefresh");
                 G3Ui.Click(form, "btnNew");
                 var save = G3Ui.Find<Infragistics.Win.Misc.UltraButton>(form, "btnSave");

@@ -20,7 +20,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
         {
             G3Ui.Run(ctx =>
             {
-                var form = G3Ui.Open(new StateMachineForm());
+                var form = G3Ui.Open<StateMachineForm>("StateMachine.States");
                 var groups = G3Ui.Find<UltraCombo>(form, "cmbFilter3");
                 groups.SelectedRow = groups.Rows.Cast<UltraGridRow>().First(r => ((StateGroupVO)r.ListObject).Name == "Contract");
                 G3Ui.Click(form, "btnRefresh");
@@ -52,7 +52,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
         {
             G3Ui.Run(ctx =>
             {
-                var form = G3Ui.Open(new StateMachineForm());
+                var form = G3Ui.Open<StateMachineForm>("StateMachine.States");
                 var groups = G3Ui.Find<UltraCombo>(form, "cmbFilter3");
                 groups.SelectedRow = groups.Rows.Cast<UltraGridRow>().First(r => ((StateGroupVO)r.ListObject).Name == "Transfer order");
                 G3Ui.Click(form, "btnRefresh");

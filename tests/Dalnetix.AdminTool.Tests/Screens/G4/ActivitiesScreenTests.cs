@@ -24,9 +24,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
         [Fact]
         public void ActivityEditedWithANewRoleIsSavedAsChangeRequests()
         {
-            G4Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G4Ui.Open(() => new ActivitiesForm());
+                var form = G4Ui.Open<ActivitiesForm>("CampaignManagement.Activities");
                 var grid = G4Ui.Find<ATGrid>(form, "grdMain");
                 var names = grid.Rows.Cast<UltraGridRow>().Select(r => ((ActivityVO)r.ListObject).Name).ToList();
                 Assert.Contains("Doctor visit", names);
@@ -64,9 +64,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
         [Fact]
         public void NewActivityNeedsItsKeyAndADefaultPercentageAmongItsPercentages()
         {
-            G4Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G4Ui.Open(() => new ActivitiesForm());
+                var form = G4Ui.Open<ActivitiesForm>("CampaignManagement.Activities");
                 Assert.Empty(G4Ui.Click(form, "btnNew"));
                 G4Ui.Type(G4Ui.Find<ATTextBox>(form, "txtName"), "Webinar");
                 Assert.Contains(G4Ui.Click(form, "btnSave"), m => m.Contains("Set the key"));
@@ -103,9 +103,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
         {
             var doctorVisit = new Guid("27000000-0000-0000-0000-000000000001");
             var assignmentId = new Guid("27200000-0000-0000-0000-000000000001");
-            G4Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G4Ui.Open(() => new ActivitiesForm());
+                var form = G4Ui.Open<ActivitiesForm>("CampaignManagement.Activities");
                 var grid = G4Ui.Find<ATGrid>(form, "grdMain");
                 var row = grid.Rows.Cast<UltraGridRow>().Single(r => ((ActivityVO)r.ListObject).Id == doctorVisit);
                 grid.ActiveRow = row;

@@ -19,9 +19,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
         [Fact]
         public void NewCyclePlanIsSavedForAPeriodWithoutOne()
         {
-            G4Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G4bUi.Open(() => new CyclePlanPeriodsForm());
+                var form = G4bUi.Open<CyclePlanPeriodsForm>("CyclePlan.Periods");
                 Assert.Equal(new[] { "Cycle 1/2026", "Rolling cycle" }, G4bUi.Rows<CyclePlanVO>(form).Select(c => c.Period.Name).ToArray());
 
                 G4Ui.Click(form, "btnNew");
@@ -46,9 +46,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
         [Fact]
         public void NewVisitFrequencyIsSavedAsAChangeRequest()
         {
-            G4Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G4bUi.Open(() => new CyclePlanVisitFrequencyForm());
+                var form = G4bUi.Open<CyclePlanVisitFrequencyForm>("CyclePlan.VisitFrequency");
                 Assert.Equal(2, G4bUi.Rows<VisitFrequencyVO>(form).Length);
 
                 G4Ui.Click(form, "btnNew");

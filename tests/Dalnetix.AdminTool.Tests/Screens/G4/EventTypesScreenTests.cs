@@ -20,9 +20,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
         [Fact]
         public void NewEventTypeIsSavedAsAChangeRequestOfTheEventTypeGroup()
         {
-            G4Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G4Ui.Open(() => new EventTypesForm());
+                var form = G4Ui.Open<EventTypesForm>("CampaignManagement.EventTypes");
                 var grid = G4Ui.Find<ATGrid>(form, "grdMain");
                 var names = grid.Rows.Cast<UltraGridRow>().Select(r => ((EventTypeVO)r.ListObject).Name).ToList();
                 Assert.Contains("Congress", names);
@@ -50,9 +50,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
         {
             var congress = new Guid("26000000-0000-0000-0000-000000000001");
             var targets = new Guid("17100000-0000-0000-0000-000000000002");
-            G4Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G4Ui.Open(() => new EventTypesForm());
+                var form = G4Ui.Open<EventTypesForm>("CampaignManagement.EventTypes");
                 var grid = G4Ui.Find<ATGrid>(form, "grdMain");
                 var row = grid.Rows.Cast<UltraGridRow>().Single(r => ((EventTypeVO)r.ListObject).Id == congress);
                 grid.ActiveRow = row;

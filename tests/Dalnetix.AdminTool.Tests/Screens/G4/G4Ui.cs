@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Dalnetix.AdminTool.Tests.Server;
 using FacadeServer;
 using Welvolor.Dalnetix.AdminTool.RPE;
-using Welvolor.Dalnetix.AdminTool.RPE.Providers;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Core;
 
 namespace Dalnetix.AdminTool.Tests.Screens.G4
@@ -19,13 +18,6 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
     {
         public static Store Store => TestServer.Instance.Store;
 
-        /// <summary>ScreenTest.Run with the user identity the program's start hands to UserIdentity.</summary>
-        public static void Run(Action<IATContext> body)
-        {
-            UserIdentity.Initialize(new RpeUserIdentityProvider());
-            ScreenTest.Run(body);
-        }
-
         public static T Find<T>(Control root, string name) where T : Control
         {
             var found = root.Controls.Find(name, true).OfType<T>().FirstOrDefault();
@@ -37,13 +29,13 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
         }
 
         /// <summary>
-        /// Creates the screen and shows it as ScreenTest.Show does; a dialog it opens meanwhile
+        /// Opens the screen as ScreenTest.Open does; a dialog it opens meanwhile
         /// (e.g. an error the server answered) is closed and fails the test with its text.
         /// </summary>
-        public static T Open<T>(Func<T> create) where T : Form
+        public static T Open<T>(string key) where T : Form
         {
             T form = null;
-            var texts = AnswerDialogs(DialogResult.OK, () => form = ScreenTest.Show(create()));
+            var texts = AnswerDialogs(DialogResult.OK, () => form = ScreenTest.Open<T>(key));
             if (texts.Count > 0)
             {
                 throw new InvalidOperationException("Opening " + typeof(T).Name + " showed: " + string.Join(" | ", texts));

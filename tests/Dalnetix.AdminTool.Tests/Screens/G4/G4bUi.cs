@@ -16,14 +16,14 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
         /// G4Ui.Open, failing with the exception the screen throws while it loads (Mono would
         /// otherwise end the application's message loop and close the main form).
         /// </summary>
-        public static T Open<T>(Func<T> create) where T : Form
+        public static T Open<T>(string key) where T : Form
         {
             Exception thrown = null;
             System.Threading.ThreadExceptionEventHandler handler = (s, e) => thrown = thrown ?? e.Exception;
             Application.ThreadException += handler;
             try
             {
-                T form = G4Ui.Open(create);
+                T form = G4Ui.Open<T>(key);
                 if (thrown != null)
                 {
                     form.Close();

@@ -19,9 +19,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
         [Fact]
         public void NewHolidayIsSavedAsAChangeRequest()
         {
-            G4Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G4Ui.Open(() => new HolidaysForm());
+                var form = G4Ui.Open<HolidaysForm>("CampaignManagement.Holidays");
                 var grid = G4Ui.Find<ATGrid>(form, "grdMain");
                 var names = grid.Rows.Cast<UltraGridRow>().Select(r => ((HolidayVO)r.ListObject).Name).ToList();
                 Assert.Contains("Christmas Eve", names);

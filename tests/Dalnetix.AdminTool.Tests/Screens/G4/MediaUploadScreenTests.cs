@@ -26,9 +26,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
             File.WriteAllBytes(file, content);
             try
             {
-                G4Ui.Run(ctx =>
+                ScreenTest.Run(ctx =>
                 {
-                    var form = G4Ui.Open(() => new MediaUploadForm());
+                    var form = G4Ui.Open<MediaUploadForm>("CampaignManagement.MediaUpload");
                     Assert.False(G4Ui.Find<Infragistics.Win.Misc.UltraButton>(form, "btnUpload").Enabled);
                     G4Ui.Find<ATTextBox>(form, "txtFile").Text = file;
                     G4Ui.Find<ATTextBox>(form, "txtGroup").Text = "Leaflets";

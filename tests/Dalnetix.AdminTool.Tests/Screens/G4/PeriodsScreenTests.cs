@@ -19,9 +19,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
         [Fact]
         public void NewPeriodIsSavedAsAChangeRequest()
         {
-            G4Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G4bUi.Open(() => new PeriodsDefinitionForm());
+                var form = G4bUi.Open<PeriodsDefinitionForm>("CampaignManagement.PeriodsDefinition");
                 Assert.Contains(G4bUi.Rows<PeriodVO>(form), p => p.Name == "Cycle 1/2026");
 
                 G4Ui.Click(form, "btnNew");
@@ -45,9 +45,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
         [Fact]
         public void PeriodEndingBeforeItStartsIsRefused()
         {
-            G4Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G4bUi.Open(() => new PeriodsDefinitionForm());
+                var form = G4bUi.Open<PeriodsDefinitionForm>("CampaignManagement.PeriodsDefinition");
                 G4Ui.Click(form, "btnNew");
                 G4Ui.Find<TextBox>(form, "txtName").Text = "Backwards";
                 SetDate(form, "dtDateFrom", new DateTime(2026, 6, 1));
@@ -65,9 +65,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
         [Fact]
         public void PeriodsShowHowManyTargetGroupsUseThem()
         {
-            G4Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G4bUi.Open(() => new GeneralPeriodsForm());
+                var form = G4bUi.Open<GeneralPeriodsForm>("CampaignManagement.PeriodsAssignment");
                 var periods = G4bUi.Rows<PeriodVO>(form);
                 Assert.Equal(1, periods.Single(p => p.Name == "Cycle 1/2026").AssignmentsCount);
                 Assert.Equal(0, periods.Single(p => p.Name == "Q1 2026").AssignmentsCount);
@@ -79,9 +79,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
         [Fact]
         public void PeriodTypesAreListed()
         {
-            G4Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G4bUi.Open(() => new PeriodTypesDefinitionForm());
+                var form = G4bUi.Open<PeriodTypesDefinitionForm>("CampaignManagement.PeriodTypesDefinition");
                 Assert.Equal(new[] { "Month", "Quarter", "Cycle" }, G4bUi.Rows<TypeVO>(form).Select(t => t.Name).ToArray());
                 form.Close();
             });

@@ -22,9 +22,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
         [Fact]
         public void EditedPresentationIsSavedAsAnUpdateRequest()
         {
-            G4Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G4Ui.Open(() => new PresentationForm());
+                var form = G4Ui.Open<PresentationForm>("CampaignManagement.Presentations");
                 var grid = G4Ui.Find<ATGrid>(form, "grdMain");
                 var names = grid.Rows.Cast<UltraGridRow>().Select(r => ((PresentationVO)r.ListObject).Name).ToList();
                 Assert.Contains("Cardio launch", names);
@@ -58,7 +58,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
             File.WriteAllBytes(file, content);
             try
             {
-                G4Ui.Run(ctx =>
+                ScreenTest.Run(ctx =>
                 {
                     int size = CLMFacade.UploadBinaryData(DosageLeaflet, file, (p, s) => { }, (t, n) => { });
                     Assert.Equal(content.Length, size);

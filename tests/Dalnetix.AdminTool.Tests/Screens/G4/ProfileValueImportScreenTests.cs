@@ -13,9 +13,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
         [Fact]
         public void OpensOnTheProfileValueTemplate()
         {
-            G4Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G4bUi.Open(() => new ProfileValueImportForm());
+                var form = G4bUi.Open<ProfileValueImportForm>("CampaignManagement.ProfilesValueImport");
                 Assert.True(G4Ui.Find<UltraButton>(form, "btnGenerate").Enabled);
                 form.Close();
             });

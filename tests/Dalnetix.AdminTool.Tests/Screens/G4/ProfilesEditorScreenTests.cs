@@ -19,9 +19,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
         [Fact]
         public void MovingAProfileGroupUpSavesItsNewSortOrder()
         {
-            G4Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G4bUi.Open(() => new ProfilesEditorForm());
+                var form = G4bUi.Open<ProfilesEditorForm>("CampaignManagement.Profiles");
                 var names = G4bUi.Rows<DFGroupVO>(form).Select(g => g.Name).ToList();
                 Assert.Contains("Pharmacy profile", names);
                 Assert.DoesNotContain("Old survey", names);
@@ -49,9 +49,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
         [Fact]
         public void ChoiceAddedInTheValuesDialogIsSavedWithTheField()
         {
-            G4Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G4bUi.Open(() => new ProfilesEditorForm());
+                var form = G4bUi.Open<ProfilesEditorForm>("CampaignManagement.Profiles");
                 var grid = G4Ui.Find<ATGrid>(form, "grdMain");
                 var itemRow = AllRows(grid.Rows).Single(r => (r.ListObject as DFItemVO)?.Name == "Shelf placement");
                 // A click activates and selects the row; the selection shows its detail.

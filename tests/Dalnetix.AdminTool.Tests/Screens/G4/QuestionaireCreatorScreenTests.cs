@@ -22,9 +22,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
         [Fact]
         public void QuestionAddedToACallReportIsSavedInItsXml()
         {
-            G4Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G4Ui.Open(() => new QuestionaireCreatorForm());
+                var form = G4Ui.Open<QuestionaireCreatorForm>("CampaignManagement.CallReports");
                 var grid = G4Ui.Find<ATGrid>(form, "grdMain");
                 var row = grid.Rows.Cast<UltraGridRow>().Single(r => ((QuestionaireVO)r.ListObject).Key == "PHARMACY_VISIT");
                 grid.ActiveRow = row;

@@ -16,9 +16,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
         [Fact]
         public void CallReportsAreListedAsTheirQuestionsAndAnswers()
         {
-            G4Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G4Ui.Open(() => new QuestionaireReportForm());
+                var form = G4Ui.Open<QuestionaireReportForm>("CampaignManagement.CallReportExport");
                 Assert.Empty(G4Ui.Click(form, "btnDisplay"));
                 var lines = G4Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>()
                                 .Select(r => (QuestionaireReportLine)r.ListObject).ToList();

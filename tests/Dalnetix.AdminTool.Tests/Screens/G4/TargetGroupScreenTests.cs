@@ -17,9 +17,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
         [Fact]
         public void ListsTheTargetGroupsValidNow()
         {
-            G4Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G4bUi.Open(() => new TargetGroupForm());
+                var form = G4bUi.Open<TargetGroupForm>("CampaignManagement.TargetGroup");
                 G4Ui.Find<DateTimePicker>(form, "dateTimePickerFrom").Value = new DateTime(2026, 7, 1);
                 G4Ui.Find<DateTimePicker>(form, "dateTimePickerTo").Value = new DateTime(2026, 7, 31);
                 G4Ui.Click(form, "btnRefresh");

@@ -6,7 +6,6 @@ using Dalnetix.AdminTool.Tests.Server;
 using FacadeServer;
 using Infragistics.Win.UltraWinGrid;
 using Welvolor.Dalnetix.AdminTool.RPE;
-using Welvolor.Dalnetix.AdminTool.RPE.Providers;
 using Welvolor.Dalnetix.AdminTool.RPE.Serialization;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Core;
 
@@ -21,29 +20,24 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
     {
         public static Store Store => TestServer.Instance.Store;
 
-        /// <summary>ScreenTest.Run with the user identity the program's start hands to UserIdentity.</summary>
-        public static void Run(Action<IATContext> body)
-        {
-            UserIdentity.Initialize(new RpeUserIdentityProvider());
-            ScreenTest.Run(body);
-        }
-
         /// <summary>
         /// Creates and shows the screen as a child of the main form; a dialog it opens while
         /// loading fails the test with its text, and so does a screen whose loading failed
         /// (Mono drops an MDI child whose Load throws, without a message).
         /// </summary>
-        public static T Open<T>(Func<T> create) where T : Form
+        public static T Open<T>(string key) where T : Form => (T)Open(typeof(T), key);
+
+        public static Form Open(Type type, string key)
         {
-            T form = null;
-            var texts = AnswerDialogs(DialogResult.OK, () => form = ScreenTest.Show(create()));
+            Form form = null;
+            var texts = AnswerDialogs(DialogResult.OK, () => form = ScreenTest.Open(type, key));
             if (texts.Count > 0)
             {
-                throw new InvalidOperationException("Opening " + typeof(T).Name + " showed: " + string.Join(" | ", texts));
+                throw new InvalidOperationException("Opening " + type.Name + " showed: " + string.Join(" | ", texts));
             }
             if (form.Parent == null || !form.IsHandleCreated)
             {
-                throw new InvalidOperationException(typeof(T).Name + " did not load");
+                throw new InvalidOperationException(type.Name + " did not load");
             }
             return form;
         }

@@ -24,9 +24,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
         [Fact]
         public void ApprovedTemplateIsRequestedInStateApproved()
         {
-            G5Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(() => new Gross2NetApprovalForm());
+                var form = G5Ui.Open<Gross2NetApprovalForm>("GrossToNet.approval");
                 var grid = G5Ui.Grid(form);
                 grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => ((G2NTemplateVO)r.ListObject).ID_STATE == Proposal);
                 System.Windows.Forms.Application.DoEvents();
@@ -50,9 +50,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
         [Fact]
         public void NewTemplateNeedsANameAndIsRequested()
         {
-            G5Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(() => new Gross2NetForm());
+                var form = G5Ui.Open<Gross2NetForm>("GrossToNet.Templates");
                 G5Ui.Click(form, "btnNew");
                 G5Ui.Find<UltraComboEditor>(form, "cmbTemplateTypes").Value = RebateType;
                 G5Ui.Leave(G5Ui.Find<UltraComboEditor>(form, "cmbTemplateTypes"));
@@ -78,9 +78,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
         [Fact]
         public void ChainsOfTheRangeAreListed()
         {
-            G5Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(() => new ChainViewForm());
+                var form = G5Ui.Open<ChainViewForm>("GrossToNet.ChainView");
                 G5Ui.Find<UltraDateTimeEditor>(form, "dateFrom").Value = new DateTime(2025, 2, 1);
                 G5Ui.Find<UltraDateTimeEditor>(form, "dateTo").Value = new DateTime(2025, 3, 1);
                 Assert.Empty(G5Ui.Click(form, "btnDisplay"));

@@ -23,9 +23,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
         [Fact]
         public void PlansFollowTheChosenProductGroup()
         {
-            G5Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(() => new SalesPlanForm());
+                var form = G5Ui.Open<SalesPlanForm>("SalesData.SalesPlan");
                 var grid = G5Ui.Grid(form);
                 G5Ui.Find<UltraDateTimeEditor>(form, "dteFrom").Value = new DateTime(2026, 1, 1);
                 G5Ui.Find<UltraDateTimeEditor>(form, "dteTo").Value = new DateTime(2026, 12, 31);
@@ -47,9 +47,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
         [Fact]
         public void NewSpecializationIsRequestedUnderItsNames()
         {
-            G5Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(() => new ProductGroupSpecializationForm());
+                var form = G5Ui.Open<ProductGroupSpecializationForm>("SalesData.ProductGroupSpecializations");
                 G5Ui.Click(form, "btnNew");
                 var group = G5Ui.Find<UltraComboEditor>(form, "cmbProductGroups");
                 group.Value = Cardiology;
@@ -78,9 +78,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
         public void DistributorCannotBeItsOwnParent()
         {
             var alliance = new Guid("b5040000-0000-0000-0000-000000000002");
-            G5Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(() => new DistributorForm());
+                var form = G5Ui.Open<DistributorForm>("SalesData.Distributors");
                 var grid = G5Ui.Grid(form);
                 grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => ((DistributorVO)r.ListObject).Id == Pharmos);
                 System.Windows.Forms.Application.DoEvents();

@@ -21,9 +21,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
         [Fact]
         public void NewBrandNeedsATypeAndIsRequested()
         {
-            G5Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(() => new BrandsForm());
+                var form = G5Ui.Open<BrandsForm>("SalesData.Brands");
                 Assert.Contains("Cardiopril", G5Ui.Rows<ProductBrandVO>(G5Ui.Grid(form)).Select(b => b.Name));
                 G5Ui.Click(form, "btnNew");
                 G5Ui.Type(G5Ui.Find<ATTextBox>(form, "txtName"), "Glucofit");
@@ -51,9 +51,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
         [Fact]
         public void NewManufacturerRowIsRequested()
         {
-            G5Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(() => new ManufacturersForm());
+                var form = G5Ui.Open<ManufacturersForm>("SalesData.Manufacturer");
                 var grid = G5Ui.Grid(form);
                 Assert.Equal(new[] { "Cardia Pharma", "Pulmo Labs" }, G5Ui.Rows<ManufacturerVO>(grid).Select(m => m.Name));
                 G5Ui.Click(form, "btnEdit");
@@ -80,9 +80,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
         public void ChangedMinimumStartsANewRevision()
         {
             DateTime date = DateTime.MinValue;
-            G5Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(() => new StockForm());
+                var form = G5Ui.Open<StockForm>("SalesData.Stock");
                 date = G5Ui.Find<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(form, "dateTimePicker").DateTime;
                 var grid = G5Ui.Grid(form);
                 G5Ui.Click(form, "btnEdit");
@@ -111,9 +111,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
         [Fact]
         public void EditedPriceIsRequestedFromTheChosenDate()
         {
-            G5Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(() => new PricesForm());
+                var form = G5Ui.Open<PricesForm>("SalesData.Prices");
                 var grid = G5Ui.Grid(form, "grdPrices");
                 G5Ui.Click(form, "btnEdit");
                 var row = grid.Rows.Cast<UltraGridRow>().Single(r => ((ProductPriceVO)r.ListObject).ProductId == Cardiopril5);
@@ -141,9 +141,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
         public void NewUploadIsStored()
         {
             int before = G5Ui.Store.Count<SDUploadVO>();
-            G5Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(() => new SalesDataUploadForm());
+                var form = G5Ui.Open<SalesDataUploadForm>("SalesData.DataUpload");
                 Assert.Equal(before, G5Ui.Rows<SDUploadVO>(G5Ui.Grid(form)).Count);
                 G5Ui.Click(form, "btnEdit");
                 G5Ui.Click(form, "btnNew");

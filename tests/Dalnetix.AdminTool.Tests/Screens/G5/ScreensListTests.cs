@@ -15,22 +15,22 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
         /// here open from their navigation forms and list what the server holds.
         /// </summary>
         [Theory]
-        [InlineData(typeof(MoleculesForm), 2)]
-        [InlineData(typeof(ProductGroupsForm), 2)]
-        [InlineData(typeof(ProductCoTypeForm), 1)]
-        [InlineData(typeof(ProductMoleculeForm), 1)]
-        [InlineData(typeof(DistributorForm), 2)]
-        [InlineData(typeof(DistributorInstCodeForm), 2)]
-        [InlineData(typeof(SalesDiscountForm), 2)]
-        [InlineData(typeof(PromoGroupsForm), 2)]
-        [InlineData(typeof(ProductGroupsProductsForm), 1)]
-        [InlineData(typeof(TemplatesForm), 2)]
-        [InlineData(typeof(TemplateEditForm), 2)]
-        public void ListsWhatTheServerHolds(Type formType, int rows)
+        [InlineData(typeof(MoleculesForm), "SalesData.Molecule", 2)]
+        [InlineData(typeof(ProductGroupsForm), "SalesData.ProductGroups", 2)]
+        [InlineData(typeof(ProductCoTypeForm), "SalesData.ProductCoType", 1)]
+        [InlineData(typeof(ProductMoleculeForm), "SalesData.ProductMolecule", 1)]
+        [InlineData(typeof(DistributorForm), "SalesData.Distributors", 2)]
+        [InlineData(typeof(DistributorInstCodeForm), "SalesData.DistributorInstCode", 2)]
+        [InlineData(typeof(SalesDiscountForm), "SalesData.SalesDiscounts", 2)]
+        [InlineData(typeof(PromoGroupsForm), "SalesData.PromoGroups", 2)]
+        [InlineData(typeof(ProductGroupsProductsForm), "SalesData.ProductGroupsProducts", 1)]
+        [InlineData(typeof(TemplatesForm), "Warehouse.Templates", 2)]
+        [InlineData(typeof(TemplateEditForm), "GrossToNet.edit", 2)]
+        public void ListsWhatTheServerHolds(Type formType, string key, int rows)
         {
-            G5Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(() => (Form)Activator.CreateInstance(formType));
+                var form = G5Ui.Open(formType, key);
                 var shown = G5Ui.Grid(form).Rows.Count;
                 G5Ui.Close(form);
                 Assert.Equal(rows, shown);
@@ -44,9 +44,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
         [Fact]
         public void ProductsAreListedOnRefresh()
         {
-            G5Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(() => new ProductsForm());
+                var form = G5Ui.Open<ProductsForm>("SalesData.Products");
                 Assert.Equal(0, G5Ui.Grid(form).Rows.Count);
                 Assert.Empty(G5Ui.Click(form, "btnRefresh"));
                 var names = G5Ui.Rows<Welvolor.Dalnetix.AdminTool.VO.SalesData.ProductVO>(G5Ui.Grid(form)).Select(p => p.Name).ToList();

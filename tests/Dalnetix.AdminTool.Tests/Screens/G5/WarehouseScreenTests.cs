@@ -24,9 +24,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
         [Fact]
         public void OnlyActiveHidesTheClosedWarehouse()
         {
-            G5Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(() => new WarehousesForm());
+                var form = G5Ui.Open<WarehousesForm>("Warehouse.Warehouses");
                 var grid = G5Ui.Grid(form);
                 G5Ui.Find<UltraCheckEditor>(form, "cbOnlyActiveUsers").Checked = false;
                 Assert.Equal(new[] { ActiveWarehouse }, G5Ui.Rows<WarehouseDetailVO>(grid).Select(w => w.Id));
@@ -45,9 +45,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
         [Fact]
         public void ReopenedTransactionIsRequestedAsNew()
         {
-            G5Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(() => new TransactionReopenForm());
+                var form = G5Ui.Open<TransactionReopenForm>("Warehouse.ReopenTransactions");
                 G5Ui.Find<UltraCombo>(form, "cmbUsers").Value = Novak;
                 G5Ui.Find<UltraDateTimeEditor>(form, "dateTimeFromPicker").Value = new DateTime(2026, 2, 1);
                 G5Ui.Find<UltraDateTimeEditor>(form, "dateTimeToPicker").Value = new DateTime(2026, 2, 15);
@@ -74,9 +74,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
         [Fact]
         public void StockMinimumsOfTheRangeAreListed()
         {
-            G5Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(() => new StockMinimumForm());
+                var form = G5Ui.Open<StockMinimumForm>("SalesData.DistributorStockMinimum");
                 G5Ui.Find<UltraDateTimeEditor>(form, "dteFrom").Value = new DateTime(2026, 1, 1);
                 Assert.Empty(G5Ui.Click(form, "btnDisplay"));
                 var minimums = G5Ui.Rows<WholeSalerStockMinVO>(G5Ui.Grid(form));
@@ -92,9 +92,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
         [Fact]
         public void StockOfTheChosenDistributorIsListed()
         {
-            G5Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(() => new StockOverviewForm());
+                var form = G5Ui.Open<StockOverviewForm>("SalesData.DistributorStock");
                 G5Ui.Find<UltraCombo>(form, "cmbDistributors").Value = new Guid("b5040000-0000-0000-0000-000000000001");
                 G5Ui.Find<UltraDateTimeEditor>(form, "dteFrom").Value = new DateTime(2026, 1, 1);
                 G5Ui.Find<UltraDateTimeEditor>(form, "dteTo").Value = new DateTime(2026, 3, 31);

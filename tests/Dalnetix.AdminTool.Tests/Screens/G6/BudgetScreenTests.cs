@@ -20,9 +20,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         [Fact]
         public void NewBudgetTemplateNeedsItsOwnNameAndIsRequested()
         {
-            G5Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(() => new BudgetTemplateForm());
+                var form = G5Ui.Open<BudgetTemplateForm>("Budget.BudgetTemplates");
                 var grid = G5Ui.Grid(form);
                 var budgets = G5Ui.Rows<BudgetVO>(grid);
                 Assert.Equal(new[] { "Events budget", "Field budget" }, budgets.Select(b => b.Name));
@@ -50,9 +50,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         [Fact]
         public void AssignedBudgetIsNotDeletedNorItsItemsEdited()
         {
-            G5Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(() => new BudgetTemplateForm());
+                var form = G5Ui.Open<BudgetTemplateForm>("Budget.BudgetTemplates");
                 var grid = G5Ui.Grid(form);
                 G5Ui.Click(form, "btnEdit");
                 var field = grid.Rows.Cast<UltraGridRow>().Single(r => ((BudgetVO)r.ListObject).Name == "Field budget");
@@ -76,9 +76,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         [Fact]
         public void NewBudgetPeriodFollowsTheLastAndMayNotOverlap()
         {
-            G5Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(() => new BudgetPeriodForm());
+                var form = G5Ui.Open<BudgetPeriodForm>("Budget.BudgetPeriods");
                 var grid = G5Ui.Grid(form);
                 Assert.Equal(new[] { "Budget 2026 H1", "Budget 2026 H2" }, G5Ui.Rows<BudgetPeriodVO>(grid).Select(p => p.Name));
                 G5Ui.Click(form, "btnEdit");

@@ -17,9 +17,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         [Fact]
         public void RenamedCostCenterIsRequested()
         {
-            G5Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(() => new CostCentersForm());
+                var form = G5Ui.Open<CostCentersForm>("CCManager.CostCenters");
                 var grid = G5Ui.Grid(form);
                 Assert.Equal(new[] { "1001", "1002", "2001" }, G5Ui.Rows<CostCenterVO>(grid).Select(c => c.Number));
                 grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => ((CostCenterVO)r.ListObject).Number == "2001");

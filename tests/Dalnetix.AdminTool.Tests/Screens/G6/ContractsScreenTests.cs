@@ -21,9 +21,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         [Fact]
         public void NewContractTypeNeedsAKeyAndIsRequested()
         {
-            G6Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G6Ui.Open(() => new ContractTypesForm());
+                var form = G6Ui.Open<ContractTypesForm>("Contracts.Types");
                 Assert.Equal(new[] { "Lecture contract", "Sponsoring contract" }, G6Ui.Rows<COTypeVO>(G6Ui.Find<UltraGrid>(form, "grdMain")).Select(t => t.Name));
                 G6Ui.Click(form, "btnNew");
                 G6Ui.Type(G6Ui.Find<ATTextBox>(form, "txtName"), "Advisory contract");
@@ -48,9 +48,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         [Fact]
         public void ContractsAreFoundByPartOfTheirNumber()
         {
-            G6Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G6Ui.Open(() => new ChangeStateForm());
+                var form = G6Ui.Open<ChangeStateForm>("Contracts.ChangeState");
                 G6Ui.Find<ATTextBox>(form, "txtNumber").Text = "2026-2";
                 Assert.Empty(G6Ui.Click(form, "btnDisplay"));
                 Assert.Equal(new[] { "LC2026-2" }, G6Ui.Rows<ContractVO>(G6Ui.Find<UltraGrid>(form, "grdMain")).Select(c => c.ContractNumber));
@@ -64,9 +64,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         [Fact]
         public void ContractBudgetItemsAreListed()
         {
-            G6Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G6Ui.Open(() => new ContractBudgetForm());
+                var form = G6Ui.Open<ContractBudgetForm>("Contracts.Budgets");
                 var item = G6Ui.Rows<CoBudgetItemVO>(G6Ui.Find<UltraGrid>(form, "grdMain")).Single();
                 Assert.Equal(LectureType, item.COTypeID);
                 Assert.Equal(250000m, (decimal)item.Amount);
@@ -81,9 +81,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         [Fact]
         public void RenamedGroupBoxIsRequested()
         {
-            G6Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G6Ui.Open(() => new ContractGroupBoxesForm());
+                var form = G6Ui.Open<ContractGroupBoxesForm>("Contracts.GroupBoxes");
                 var grid = G6Ui.Find<UltraGrid>(form, "grdMain");
                 Assert.Equal(new[] { "Payment", "Subject" }, G6Ui.Rows<COGroupBoxVO>(grid).Select(b => b.Name));
                 grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => ((COGroupBoxVO)r.ListObject).Key == "PAYMENT");
@@ -110,9 +110,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         [Fact]
         public void NewTemplateWithoutANameIsRefused()
         {
-            G6Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G6Ui.Open(() => new COTemplatesForm());
+                var form = G6Ui.Open<COTemplatesForm>("Contracts.Templates");
                 Assert.Equal(new[] { "Lecture contract form" }, G6Ui.Rows<COTemplateVO>(G6Ui.Find<UltraGrid>(form, "grdMain")).Select(t => t.Name));
                 G6Ui.Click(form, "btnNew");
                 Assert.Contains(G6Ui.Click(form, "btnSave"), t => t.Contains("Set a name"));
@@ -128,9 +128,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         [Fact]
         public void NewFieldWithoutANameIsRefused()
         {
-            G6Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G6Ui.Open(() => new ContractFieldsForm());
+                var form = G6Ui.Open<ContractFieldsForm>("Contracts.Fields");
                 Assert.Equal(new[] { "Fee", "Topic", "Payment form" }, G6Ui.Rows<COFieldVO>(G6Ui.Find<UltraGrid>(form, "grdMain")).Select(f => f.DisplayName));
                 G6Ui.Click(form, "btnNew");
                 Assert.Contains(G6Ui.Click(form, "btnSave"), t => t.Contains("Set a name for the field"));
@@ -146,9 +146,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         [Fact]
         public void PositionsTableShowsTheBoxesAndAnUnchangedTableRequestsNothing()
         {
-            G6Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G6Ui.Open(() => new ContractGroupBoxesForm());
+                var form = G6Ui.Open<ContractGroupBoxesForm>("Contracts.GroupBoxes");
                 var texts = G6Ui.Click(form, "btnPositions");
                 var table = texts.Single();
                 Assert.Contains("Payment", table);
@@ -166,9 +166,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         [Fact]
         public void NewFieldNeedsItsOwnPlaceholder()
         {
-            G6Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G6Ui.Open(() => new ContractFieldsForm());
+                var form = G6Ui.Open<ContractFieldsForm>("Contracts.Fields");
                 G6Ui.Click(form, "btnNew");
                 G6Ui.Type(G6Ui.Find<ATTextBox>(form, "txtName"), "Honorarium");
                 G6Ui.Type(G6Ui.Find<ATTextBox>(form, "txtPlaceHolder"), "{FEE}");

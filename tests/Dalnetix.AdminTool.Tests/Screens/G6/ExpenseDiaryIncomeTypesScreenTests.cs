@@ -17,9 +17,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         [Fact]
         public void NewIncomeTypeNeedsItsOwnKeyAndIsRequested()
         {
-            G5Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(() => new IncomeTypesForm());
+                var form = G5Ui.Open<IncomeTypesForm>("ExpenseDiary.IncomeTypes");
                 var grid = G5Ui.Grid(form);
                 Assert.Equal(new[] { "Cash advance", "Refund" }, G5Ui.Rows<IncomeTypeVO>(grid).Select(t => t.Name));
                 G5Ui.Click(form, "btnEdit");

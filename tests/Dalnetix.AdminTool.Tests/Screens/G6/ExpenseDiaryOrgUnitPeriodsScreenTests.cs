@@ -22,9 +22,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         public void OrgUnitCheckedForAPeriodIsRequested()
         {
             string orgUnit = null;
-            G5Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(() => new EDOrgUnitPeriodsForm());
+                var form = G5Ui.Open<EDOrgUnitPeriodsForm>("CampaignManagement.OrgUnitPeriods");
                 var grid = G5Ui.Grid(form);
                 grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => ((EDPeriodVO)r.ListObject).Id == December);
                 Application.DoEvents();

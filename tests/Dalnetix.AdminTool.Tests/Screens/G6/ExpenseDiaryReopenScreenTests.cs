@@ -25,9 +25,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         [Fact]
         public void CompletedDiaryIsReopenedUntilTheDayAfterTheChosenDate()
         {
-            G5Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(() => new ReopenExpenseDiaryForm());
+                var form = G5Ui.Open<ReopenExpenseDiaryForm>("ExpenseDiary.Reopen");
                 G5Ui.Find<UltraCombo>(form, "cmbPeriods").Value = November;
                 Assert.Empty(G5Ui.Click(form, "btnDisplay"));
                 var grid = G5Ui.Grid(form);

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Dalnetix.AdminTool.Tests.Server;
 using FacadeServer;
 using Welvolor.Dalnetix.AdminTool.RPE;
-using Welvolor.Dalnetix.AdminTool.RPE.Providers;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Core;
 
 namespace Dalnetix.AdminTool.Tests.Screens.G6
@@ -19,25 +18,20 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
     {
         public static Store Store => TestServer.Instance.Store;
 
-        /// <summary>ScreenTest.Run with the user identity the program's start hands to UserIdentity.</summary>
-        public static void Run(Action<IATContext> body)
-        {
-            UserIdentity.Initialize(new RpeUserIdentityProvider());
-            ScreenTest.Run(body);
-        }
-
         /// <summary>Shows the screen in the main form; a dialog shown while it loads fails the test.</summary>
-        public static T Open<T>(Func<T> create) where T : Form
+        public static T Open<T>(string key) where T : Form => (T)Open(typeof(T), key);
+
+        public static Form Open(Type type, string key)
         {
-            T form = null;
-            var texts = AnswerDialogs(DialogResult.OK, () => form = ScreenTest.Show(create()));
+            Form form = null;
+            var texts = AnswerDialogs(DialogResult.OK, () => form = ScreenTest.Open(type, key));
             if (texts.Count > 0)
             {
-                throw new InvalidOperationException("Opening " + typeof(T).Name + " showed: " + string.Join(" | ", texts));
+                throw new InvalidOperationException("Opening " + type.Name + " showed: " + string.Join(" | ", texts));
             }
             if (form.IsDisposed || !form.IsHandleCreated)
             {
-                throw new InvalidOperationException(typeof(T).Name + " did not load");
+                throw new InvalidOperationException(type.Name + " did not load");
             }
             return form;
         }

@@ -25,19 +25,19 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         /// unit assignment of diary periods: the periods of this year).
         /// </summary>
         [Theory]
-        [InlineData(typeof(ExpenseDiaryForm), 2)]
-        [InlineData(typeof(ExpenseDiaryPeriodsForm), 2)]
-        [InlineData(typeof(ExpenseTypesForm), 2)]
-        [InlineData(typeof(ExpenseDiaryPrintTemplatesForm), 1)]
-        [InlineData(typeof(EDOrgUnitPeriodsForm), 2)]
-        [InlineData(typeof(TOTemplatesForm), 2)]
-        [InlineData(typeof(TOPrintTemplatesForm), 1)]
-        [InlineData(typeof(TOImportSettingsForm), 2)]
-        public void ListsWhatTheServerHolds(Type formType, int rows)
+        [InlineData(typeof(ExpenseDiaryForm), "ExpenseDiary.AnnualPeriods", 2)]
+        [InlineData(typeof(ExpenseDiaryPeriodsForm), "ExpenseDiary.ExpenseDiaryPeriods", 2)]
+        [InlineData(typeof(ExpenseTypesForm), "ExpenseDiary.ExpenseTypes", 2)]
+        [InlineData(typeof(ExpenseDiaryPrintTemplatesForm), "ExpenseDiary.ExpenseTemplateTypes", 1)]
+        [InlineData(typeof(EDOrgUnitPeriodsForm), "CampaignManagement.OrgUnitPeriods", 2)]
+        [InlineData(typeof(TOTemplatesForm), "TransferOrders.Templates", 2)]
+        [InlineData(typeof(TOPrintTemplatesForm), "TransferOrders.PrintTemplates", 1)]
+        [InlineData(typeof(TOImportSettingsForm), "TransferOrders.ImportTOSettings", 2)]
+        public void ListsWhatTheServerHolds(Type formType, string key, int rows)
         {
-            G5Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(() => (Form)Activator.CreateInstance(formType));
+                var form = G5Ui.Open(formType, key);
                 var shown = G5Ui.Grid(form).Rows.Count;
                 G5Ui.Close(form);
                 Assert.Equal(rows, shown);
@@ -51,9 +51,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         [Fact]
         public void CarWithAnotherCarsPlateIsRefused()
         {
-            G5Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(() => new CarsForm());
+                var form = G5Ui.Open<CarsForm>("Tracking.Cars");
                 Assert.Empty(G5Ui.Click(form, "btnRefresh"));
                 var grid = G5Ui.Grid(form);
                 Assert.Equal(new[] { "1AB 2345" }, G5Ui.Rows<CarVO>(grid).Select(c => c.Plate));
@@ -74,9 +74,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         [Fact]
         public void ChangedAssignmentAmountIsRequested()
         {
-            G5Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(() => new BudgetAssignmentForm());
+                var form = G5Ui.Open<BudgetAssignmentForm>("Budget.BudgetAssignments");
                 G5Ui.Find<Control>(form, "cmbBudgets").GetType().GetProperty("Value").SetValue(G5Ui.Find<Control>(form, "cmbBudgets"), FieldBudget);
                 G5Ui.Find<Control>(form, "cmbBudgetPeriods").GetType().GetProperty("Value").SetValue(G5Ui.Find<Control>(form, "cmbBudgetPeriods"), BudgetH1);
                 Assert.Empty(G5Ui.Click(form, "btnDisplay"));

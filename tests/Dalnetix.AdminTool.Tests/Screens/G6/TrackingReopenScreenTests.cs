@@ -18,9 +18,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         [Fact]
         public void ChosenDiaryGetsThePickedStatus()
         {
-            G5Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(() => new ReopenBalanceForm());
+                var form = G5Ui.Open<ReopenBalanceForm>("Tracking.Reopen");
                 var grid = G5Ui.Grid(form);
                 var diary = grid.Rows[0];
                 Assert.Equal("Open", ((TrackingDiaryVO)diary.ListObject).Status);

@@ -23,9 +23,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         [Fact]
         public void ConfigValuesOfAKeyMayNotOverlap()
         {
-            G5Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(() => new TrackingConfigsForm());
+                var form = G5Ui.Open<TrackingConfigsForm>("Tracking.Config");
                 var grid = G5Ui.Grid(form);
                 Assert.Equal(new[] { "KM_RATE", "MAX_DAILY_KM" }, G5Ui.Rows<TrackingConfigVO>(grid).Select(c => c.Key));
                 G5Ui.Click(form, "btnEdit");
@@ -54,9 +54,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         [Fact]
         public void ChangedClosingDateIsRequested()
         {
-            G5Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(() => new TrackingPeriodsForm());
+                var form = G5Ui.Open<TrackingPeriodsForm>("Tracking.Periods");
                 var grid = G5Ui.Grid(form);
                 Assert.Equal(new[] { "2026-11", "2026-12" }, G5Ui.Rows<TrackingPeriodVO>(grid).Select(p => p.Title));
                 G5Ui.Click(form, "btnEdit");
@@ -80,9 +80,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         [Fact]
         public void NewBalanceOfACarInAPeriodIsRequested()
         {
-            G5Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(() => new TrackingBalanceForm());
+                var form = G5Ui.Open<TrackingBalanceForm>("Tracking.Balances");
                 var grid = G5Ui.Grid(form);
                 var octavia = G5Ui.Rows<TrackingBalanceVO>(grid).Single();
                 G5Ui.Click(form, "btnEdit");
@@ -108,9 +108,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         [Fact]
         public void TrackingSettingsShowTheirSwitches()
         {
-            G5Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(() => new TrackingModuleSettingsForm());
+                var form = G5Ui.Open<TrackingModuleSettingsForm>("Tracking.Settings");
                 Assert.Equal("A car may have several drivers", G5Ui.Find<BoolSettingControl>(form, "enable-multiple-drivers").Controls.Find("checkBoxValue", true).Single().Text);
                 Assert.IsType<BoolSettingControl>(G5Ui.Find<Control>(form, "copy-cars-with-user"));
                 G5Ui.Close(form);

@@ -24,9 +24,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         [Fact]
         public void OrderMovedToAnotherStateIsRequested()
         {
-            G5Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(() => new TOChangeStateForm());
+                var form = G5Ui.Open<TOChangeStateForm>("TransferOrders.ChangeState");
                 G5Ui.Find<UltraComboEditor>(form, "cmbStateGroup").Value = TransferOrderMachine;
                 G5Ui.Find<UltraComboEditor>(form, "cmbState").Value = New;
                 G5Ui.Click(form, "btnDisplay");
@@ -52,9 +52,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         [Fact]
         public void EditedTransferOrderSettingIsRequested()
         {
-            G5Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(() => new TOModuleSettingsForm());
+                var form = G5Ui.Open<TOModuleSettingsForm>("TransferOrders.Settings");
                 var discounts = G5Ui.Find<TextSettingControl>(form, "product-type-discounts");
                 G5Ui.Click(form, "btnEdit");
                 G5Ui.Type(G5Ui.Find<System.Windows.Forms.Control>(discounts, "txtValue"), "7");

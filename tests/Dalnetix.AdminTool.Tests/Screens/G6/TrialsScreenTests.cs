@@ -20,9 +20,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         [Fact]
         public void NotificationWithAWrongAddressIsRefusedAndTheMendedOneRequested()
         {
-            G6Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G6Ui.Open(() => new TrialNotificationsForm());
+                var form = G6Ui.Open<TrialNotificationsForm>("Trials.Notifications");
                 G6Ui.Find<UltraCombo>(form, "cmbTrial").Value = HypertensionStudy;
                 var grid = G6Ui.Find<UltraGrid>(form, "grdNotifications");
                 Assert.Equal(new[] { "Serious adverse event" }, G6Ui.Rows<TrialNotificationTypeVO>(grid).Select(n => n.Name));
@@ -52,9 +52,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         [Fact]
         public void AttachmentTemplatesOfTheChosenTrialAreListed()
         {
-            G6Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G6Ui.Open(() => new TrialAttachmentsForm());
+                var form = G6Ui.Open<TrialAttachmentsForm>("Trials.AttachmentTemplates");
                 var grid = G6Ui.Find<UltraGrid>(form, "grdMain");
                 Assert.Empty(G6Ui.Rows<TrialAttachmentVO>(grid));
                 G6Ui.Find<UltraCombo>(form, "cmbTrial").Value = HypertensionStudy;
@@ -70,9 +70,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         [Fact]
         public void TrialsOfTheRangeAreListed()
         {
-            G6Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G6Ui.Open(() => new TrialsForm());
+                var form = G6Ui.Open<TrialsForm>("Trials.Trials");
                 // The detail's tabs hold grids of the same name: the list is the one of trials.
                 var trials = form.Controls.Find("grdMain", true).OfType<UltraGrid>().SelectMany(G6Ui.Rows<TrialVO>);
                 Assert.Equal(new[] { "Hypertension study" }, trials.Select(t => t.Name));
@@ -88,9 +88,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         [Fact]
         public void FinishedResultIsReopenedUntilTheTrialEnds()
         {
-            G6Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G6Ui.Open(() => new TrialReopenForm());
+                var form = G6Ui.Open<TrialReopenForm>("Trials.Reopen");
                 G6Ui.Find<UltraCombo>(form, "cmbTrial").Value = HypertensionStudy;
                 G6Ui.Find<UltraCombo>(form, "cmbQuestionnaire").Value = new Guid("a4110000-0000-0000-0000-000000000001");
                 G6Ui.Find<UltraCombo>(form, "cmbDoctors").Value = new Guid("0d000000-0000-0000-0000-000000000001");
@@ -119,9 +119,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         [Fact]
         public void TrialMayNotCloseBeforeItsRecruitmentEnds()
         {
-            G6Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G6Ui.Open(() => new TrialsForm());
+                var form = G6Ui.Open<TrialsForm>("Trials.Trials");
                 var grid = form.Controls.Find("grdMain", true).OfType<UltraGrid>().First(g => G6Ui.Rows<TrialVO>(g).Any());
                 grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => ((TrialVO)r.ListObject).Id == HypertensionStudy);
                 Assert.Empty(G6Ui.Click(form, "btnEdit"));

@@ -22,9 +22,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
         public void NewStreetOfTheChosenCityIsSavedAsAChangeRequest()
         {
             var brno = new Guid("7b000000-0000-0000-0000-000000000003");
-            G7Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open(new StreetForm());
+                var form = G7Ui.Open<StreetForm>("Address.Streets");
                 G7Ui.Find<UltraCombo>(form, "cmbGeoUnit").Value = SouthMoravia;
                 Application.DoEvents();
                 G7Ui.Find<UltraCombo>(form, "cmbCity").Value = brno;
@@ -57,9 +57,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
         {
             var prague = new Guid("7b000000-0000-0000-0000-000000000001");
             var zbraslav = new Guid("7b000000-0000-0000-0000-000000000002");
-            G7Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open(new CitiesForm());
+                var form = G7Ui.Open<CitiesForm>("Address.Cities");
                 G7Ui.Find<UltraCombo>(form, "cmbGeoUnit").Value = Praha;
                 G7Ui.Click(form, "btnDisplay");
                 Assert.Equal(new[] { "Praha", "Praha-Zbraslav" }, G7Ui.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => ((CityVO)r.ListObject).Name));
@@ -78,9 +78,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
         [Fact]
         public void OverviewListsTheStreetsOfTheGeoUnitsCities()
         {
-            G7Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open(new GeoUnitStreetsOverviewForm());
+                var form = G7Ui.Open<GeoUnitStreetsOverviewForm>("Address.GeoUnitCitiesOverview");
                 G7Ui.Find<UltraCombo>(form, "cmbGeoUnit").Value = SouthMoravia;
                 G7Ui.Click(form, "btnDisplay");
                 var streets = G7Ui.Find<UltraGrid>(form, "grdStreets").Rows.Cast<UltraGridRow>().Select(r => (StreetVO)r.ListObject).ToList();

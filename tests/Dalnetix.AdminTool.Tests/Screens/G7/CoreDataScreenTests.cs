@@ -28,19 +28,19 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
         /// each list the types of their own type group, and only those.
         /// </summary>
         [Theory]
-        [InlineData(typeof(AddressTypesForm), "HOME,WORK")]
-        [InlineData(typeof(AtcCodesForm), "A02,C09")]
-        [InlineData(typeof(BeiTypesForm), "BEI_VISIT,BEI_CALL")]
-        [InlineData(typeof(InstitutionTypesForm), "PHARMACY,HOSPITAL")]
-        [InlineData(typeof(PersonTypesForm), "DOCTOR,PHARMACIST")]
-        [InlineData(typeof(ProductCategoryForm), "RX,OTC")]
-        [InlineData(typeof(TitleAfterNameTypesForm), "PHD,CSC")]
-        [InlineData(typeof(TitleBeforeNameTypesForm), "MUDR,ING,PHARMDR")]
-        public void TypeScreensListTheirGroupsTypes(Type formType, string keys)
+        [InlineData(typeof(AddressTypesForm), "CoreData.AddressTypes", "HOME,WORK")]
+        [InlineData(typeof(AtcCodesForm), "CoreData.AtcCodes", "A02,C09")]
+        [InlineData(typeof(BeiTypesForm), "CoreData.AdministrableBeiTypes", "BEI_VISIT,BEI_CALL")]
+        [InlineData(typeof(InstitutionTypesForm), "CoreData.InstitutionTypes", "PHARMACY,HOSPITAL")]
+        [InlineData(typeof(PersonTypesForm), "CoreData.PersonTypes", "DOCTOR,PHARMACIST")]
+        [InlineData(typeof(ProductCategoryForm), "CoreData.ProductCategory", "RX,OTC")]
+        [InlineData(typeof(TitleAfterNameTypesForm), "CoreData.TitleAfterName", "PHD,CSC")]
+        [InlineData(typeof(TitleBeforeNameTypesForm), "CoreData.TitleBeforeName", "MUDR,ING,PHARMDR")]
+        public void TypeScreensListTheirGroupsTypes(Type formType, string key, string keys)
         {
-            G7Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open((Form)Activator.CreateInstance(formType));
+                var form = G7Ui.Open(formType, key);
                 Assert.Equal(keys.Split(','), Listed(form).Cast<TypeVO>().Select(t => t.Key).Where(k => k != "HOLIDAY" && k != "MR"));
                 form.Close();
             });
@@ -53,9 +53,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
         [Fact]
         public void NewAddressTypeIsSavedAsAChangeRequestOfItsGroup()
         {
-            G7Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open(new AddressTypesForm());
+                var form = G7Ui.Open<AddressTypesForm>("CoreData.AddressTypes");
                 G7Ui.Click(form, "btnNew");
                 G7Ui.Find<ATTextBox>(form, "txtName").Text = "Holiday home";
                 G7Ui.Find<ATTextBox>(form, "txtKey").Text = "HOLIDAY";
@@ -78,9 +78,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
         public void TypeWithAKeyTheGroupHasIsRefused()
         {
             System.Collections.Generic.List<string> messages = null;
-            G7Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open(new TitleBeforeNameTypesForm());
+                var form = G7Ui.Open<TitleBeforeNameTypesForm>("CoreData.TitleBeforeName");
                 G7Ui.Click(form, "btnNew");
                 G7Ui.Find<ATTextBox>(form, "txtName").Text = "Doctor";
                 G7Ui.Find<ATTextBox>(form, "txtKey").Text = "MUDR";
@@ -97,9 +97,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
         [Fact]
         public void RenamedPositionIsSavedAsAnUpdateRequest()
         {
-            G7Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open(new PositionsForm());
+                var form = G7Ui.Open<PositionsForm>("CoreData.Positions");
                 var grid = G7Ui.Find<UltraGrid>(form, "grdMain");
                 grid.Rows.Cast<UltraGridRow>().First(r => ((PositionVO)r.ListObject).Key == "PHYS").Activate();
                 Application.DoEvents();
@@ -124,9 +124,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
         public void NewSpecializationIsSavedAndADuplicateKeyRefused()
         {
             System.Collections.Generic.List<string> refused = null;
-            G7Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open(new SpecializationsForm());
+                var form = G7Ui.Open<SpecializationsForm>("CoreData.Specializations");
                 G7Ui.Click(form, "btnNew");
                 G7Ui.Find<ATTextBox>(form, "txtName").Text = "Neurology";
                 G7Ui.Find<ATTextBox>(form, "txtKey").Text = "NEURO";
@@ -150,9 +150,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
         [Fact]
         public void DeletedPreferredTypeBecomesADeleteRequest()
         {
-            G7Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open(new PreferredTypesForm());
+                var form = G7Ui.Open<PreferredTypesForm>("CoreData.PreferredTypes");
                 var grid = G7Ui.Find<UltraGrid>(form, "grdMain");
                 grid.Rows.Cast<UltraGridRow>().First(r => ((PreferredTypeVO)r.ListObject).Key == "OCCASIONAL").Activate();
                 Application.DoEvents();
@@ -172,9 +172,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
         public void ExchangeRateMayNotOverlapThePairsOtherRates()
         {
             System.Collections.Generic.List<string> refused = null;
-            G7Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open(new ExchangeRatesForm());
+                var form = G7Ui.Open<ExchangeRatesForm>("CoreData.ExchangeRates");
                 Action<string, DateTime, DateTime> fill = (rate, from, to) =>
                 {
                     G7Ui.Find<ATTextBox>(form, "txtCurrencyFrom").Text = "EUR";
@@ -204,9 +204,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
         {
             var file = Path.Combine(Path.GetTempPath(), "G7 order template.rtf");
             File.WriteAllText(file, "{\\rtf1 Order}");
-            G7Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open(new PrintTemplatesForm());
+                var form = G7Ui.Open<PrintTemplatesForm>("CoreData.Templates");
                 G7Ui.Click(form, "btnNew");
                 G7Ui.Find<PrintTemplateDetailControl>(form, "detailControl").LoadFile(file);
                 G7Ui.Find<UltraCombo>(form, "cmbType").Value = new Guid("71000000-0000-0000-0000-000000000051");
@@ -233,9 +233,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
             {
                 bitmap.Save(file, System.Drawing.Imaging.ImageFormat.Png);
             }
-            G7Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open(new BackgroundPhotosForm());
+                var form = G7Ui.Open<BackgroundPhotosForm>("CoreData.BackgroundPhotos");
                 Assert.NotNull(G7Ui.Find<PictureBox>(form, "pictureBoxPhoto").Image);
 
                 G7Ui.Click(form, "btnNew");

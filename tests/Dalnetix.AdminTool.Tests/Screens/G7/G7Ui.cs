@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Dalnetix.AdminTool.Tests.Server;
 using FacadeServer;
 using Welvolor.Dalnetix.AdminTool.RPE;
-using Welvolor.Dalnetix.AdminTool.RPE.Providers;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Core;
 
 namespace Dalnetix.AdminTool.Tests.Screens.G7
@@ -19,13 +18,6 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
     {
         public static Store Store => TestServer.Instance.Store;
 
-        /// <summary>ScreenTest.Run with the user identity the program's start hands to UserIdentity.</summary>
-        public static void Run(Action<IATContext> body)
-        {
-            UserIdentity.Initialize(new RpeUserIdentityProvider());
-            ScreenTest.Run(body);
-        }
-
         public static T Find<T>(Control root, string name) where T : Control
         {
             var found = root.Controls.Find(name, true).OfType<T>().FirstOrDefault();
@@ -37,15 +29,18 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
         }
 
         /// <summary>
-        /// Shows the screen as ScreenTest.Show does; a dialog it opens while loading (e.g. an
+        /// Opens the screen as ScreenTest.Open does; a dialog it opens while loading (e.g. an
         /// error) is closed and fails the test with its text.
         /// </summary>
-        public static T Open<T>(T form) where T : Form
+        public static T Open<T>(string key) where T : Form => (T)Open(typeof(T), key);
+
+        public static Form Open(Type type, string key)
         {
-            var texts = AnswerDialogs(DialogResult.OK, () => ScreenTest.Show(form));
+            Form form = null;
+            var texts = AnswerDialogs(DialogResult.OK, () => form = ScreenTest.Open(type, key));
             if (texts.Count > 0)
             {
-                throw new InvalidOperationException("Opening " + form.Name + " showed: " + string.Join(" | ", texts));
+                throw new InvalidOperationException("Opening " + type.Name + " showed: " + string.Join(" | ", texts));
             }
             return form;
         }

@@ -26,9 +26,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
         [Fact]
         public void NewOrgUnitIsSavedUnderItsParent()
         {
-            G7Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open(new OrgUnitsForm());
+                var form = G7Ui.Open<OrgUnitsForm>("OrgStructManager.OrgUnits");
                 Assert.Contains(G7Ui.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>(), r => ((OrgUnitVO)r.ListObject).Name == "Prague team");
                 G7Ui.Click(form, "btnNew");
                 G7Ui.Find<ATTextBox>(form, "tbxName").Text = "Liberec team";
@@ -55,9 +55,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
         public void OrgUnitNeedsAParentAndTheCompanyIsOnlyOne()
         {
             System.Collections.Generic.List<string> noParent = null, secondCompany = null;
-            G7Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open(new OrgUnitsForm());
+                var form = G7Ui.Open<OrgUnitsForm>("OrgStructManager.OrgUnits");
                 G7Ui.Click(form, "btnNew");
                 G7Ui.Find<ATTextBox>(form, "tbxName").Text = "Orphans";
                 form.ValidateChildren();
@@ -79,9 +79,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
         [Fact]
         public void RenamedCurrencyIsSavedAsAnUpdateRequest()
         {
-            G7Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open(new CurrencyForm());
+                var form = G7Ui.Open<CurrencyForm>("CoreData.Currency");
                 G7Ui.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().First(r => ((CurrencyVO)r.ListObject).Code == "EUR").Activate();
                 Application.DoEvents();
                 G7Ui.Click(form, "btnEdit");
@@ -106,9 +106,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
         {
             var pharmacist = new Guid("71000000-0000-0000-0000-000000000013");
             var backOffice = new Guid("32000000-0000-0000-0000-000000000003");
-            G7Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open(new TypeAssignmentForm());
+                var form = G7Ui.Open<TypeAssignmentForm>("CoreData.TypeAssignments");
                 G7Ui.Find<UltraCombo>(form, "cmbTypeGroup").Value = new Guid("70000000-0000-0000-0000-000000000006");
                 G7Ui.Click(form, "btnDisplay");
                 var grid = G7Ui.Find<UltraGrid>(form, "grdMain");

@@ -22,9 +22,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
         public void InstitutionPickedForATagIsSavedWithItsAddress()
         {
             TagVO listed = null;
-            G7Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open(new TagsForm());
+                var form = G7Ui.Open<TagsForm>("Address.Tags");
                 var row = G7Ui.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().First(r => ((TagVO)r.ListObject).Name == "VIP");
                 row.Activate();
                 Application.DoEvents();

@@ -16,7 +16,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
     {
         private static TerritoryManagerForm Open(string sectionKey)
         {
-            return G7Ui.Open(new TerritoryManagerForm { SectionKey = sectionKey });
+            return G7Ui.Open<TerritoryManagerForm>(sectionKey);
         }
 
         private static List<string> Names(Form form)
@@ -60,7 +60,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
         public void SectionKeyChoosesTheKindOfConfigurations()
         {
             List<string> searches = null, persons = null, exports = null, territory = null;
-            G7Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
                 var form = Open("Configs.Search");
                 searches = Names(form);
@@ -92,7 +92,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
         [Fact]
         public void ColumnAddedInTheDesignIsSavedInTheConfigurationsXml()
         {
-            G7Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
                 var form = Open("TerritoryManager.TerritoryManager");
                 Choose(form, "Territory of the field force");
@@ -114,7 +114,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
         [Fact]
         public void ExportsColumnIsSavedUnderItsType()
         {
-            G7Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
                 var form = Open("Configs.Export");
                 Choose(form, "Visits of the month");
@@ -137,7 +137,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
         public void NewSearchNeedsItsTypeAndIsSavedWithItsColumn()
         {
             List<string> refused = null;
-            G7Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
                 var form = Open("Configs.Search");
                 G7Ui.Click(form, "btnNew");
@@ -173,7 +173,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
         public void OrgUnitCheckedInTheTreeIsAssigned()
         {
             var added = new Guid("0a000000-0000-0000-0000-000000000002");
-            G7Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
                 var form = Open("Configs.Export");
                 Choose(form, "Visits of the month");
@@ -201,7 +201,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
         public void CalculatedColumnMayOnlyUseOtherColumns()
         {
             List<string> refused = null;
-            G7Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
                 var form = Open("Configs.Search");
                 Choose(form, "Pharmacies");
@@ -240,7 +240,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
         [Fact]
         public void SortPutsTheOrgUnitsConfigurationsInANewOrder()
         {
-            G7Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
                 var form = Open("Configs.Search");
                 G7Ui.WithDialogs(() => G7Ui.Find<Infragistics.Win.Misc.UltraButton>(form, "btnSort").PerformClick(),

@@ -31,11 +31,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
         {
             var file = TempFile();
             var name = "G8 holiday " + Guid.NewGuid().ToString("N").Substring(0, 6);
-            G8Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = new SingleImportForm();
-                form.SectionKey = "CoreData.IMPORT";
-                ScreenTest.Show(form);
+                var form = ScreenTest.Open<SingleImportForm>("CoreData.IMPORT");
 
                 G8Ui.AnswerFileDialog(file, () => G8Ui.Click(form, "btnGenerate"));
                 Assert.True(File.Exists(file));
@@ -80,11 +78,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
                 workbook.AddWorksheet("Data").Cell(1, 1).Value = "Product";
                 workbook.SaveAs(file);
             }
-            G8Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = new SingleImportForm();
-                form.SectionKey = "SalesData.IMPORT";
-                ScreenTest.Show(form);
+                var form = ScreenTest.Open<SingleImportForm>("SalesData.IMPORT");
                 Assert.False(G8Ui.Find<Control>(form, "btnLoad").Visible);
                 G8Ui.AnswerFileDialog(file, () => G8Ui.Click(form, "btnSchedule"));
                 form.Close();
@@ -101,9 +97,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
         [Fact]
         public void ShowsAnImportJobAndItsScript()
         {
-            G8Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = ScreenTest.Show(new ImportJobForm());
+                var form = ScreenTest.Open<ImportJobForm>("CoreData.ImportJobs");
                 var grid = G8Ui.Find<ATGrid>(form, "grdMain");
                 var row = grid.Rows.Cast<UltraGridRow>().First(r => ((ImportJobVO)r.ListObject).Id == 1);
                 grid.ActiveRow = row;
@@ -138,11 +134,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
                 }
                 workbook.SaveAs(file);
             }
-            G8Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = new SingleImportForm();
-                form.SectionKey = "UpdateRequest.IMPORT";
-                ScreenTest.Show(form);
+                var form = ScreenTest.Open<SingleImportForm>("UpdateRequest.IMPORT");
                 G8Ui.AnswerFileDialog(file, () => G8Ui.Click(form, "btnLoad"));
                 var rows = G8Ui.Find<ATGrid>(form, "grdImport").Rows.Cast<UltraGridRow>().ToList();
                 Assert.Equal(new[] { "checked by Week 1", "checked by Week 2" }, rows.Select(r => (string)r.Cells["OperatorNote"].Value).ToArray());
@@ -166,7 +160,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
         {
             var file = TempFile();
             File.WriteAllBytes(file, new byte[] { 1, 2, 3 });
-            G8Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
                 var model = new FileImportViewModel();
                 model.Initialize();

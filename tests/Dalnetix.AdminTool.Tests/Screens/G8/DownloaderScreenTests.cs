@@ -19,9 +19,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
         public void SearchesAFolderAndDownloadsTheFoundFile()
         {
             var target = Path.Combine(Path.GetTempPath(), "G8_downloads_" + System.Guid.NewGuid().ToString("N"));
-            G8Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = ScreenTest.Show(new DownloaderForm());
+                var form = ScreenTest.Open<DownloaderForm>("Tools.Downloader");
                 var folders = G8Ui.Find<UltraCombo>(form, "cmbFolder");
                 folders.SelectedRow = folders.Rows.Cast<UltraGridRow>().First(r => (string)r.Cells["Title"].Value == "Seed files");
                 G8Ui.Find<UltraTextEditor>(form, "txtSearchInFiles").Text = "DownloaderFolder";

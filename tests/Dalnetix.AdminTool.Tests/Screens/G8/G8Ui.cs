@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Welvolor.Dalnetix.AdminTool.RPE.Providers;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Core;
 
 namespace Dalnetix.AdminTool.Tests.Screens.G8
@@ -9,16 +8,6 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
     /// <summary>Finds a screen's controls by their designer names, as a user finds them on screen.</summary>
     internal static class G8Ui
     {
-        /// <summary>
-        /// ScreenTest.Run with the user identity the program's start hands to UserIdentity
-        /// (screens ask it whether the user is a super admin).
-        /// </summary>
-        public static void Run(Action<IATContext> body)
-        {
-            UserIdentity.Initialize(new RpeUserIdentityProvider());
-            ScreenTest.Run(body);
-        }
-
         public static T Find<T>(Control root, string name) where T : Control
         {
             return root.Controls.Find(name, true).OfType<T>().First();

@@ -24,9 +24,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
         [Fact]
         public void ListsClientsAndSavesAClientsSettings()
         {
-            G8Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = ScreenTest.Show(new SyncClientsForm());
+                var form = ScreenTest.Open<SyncClientsForm>("Sync.Clients");
                 G8Ui.Click(G8Ui.Find<GridFilterPanel>(form, "gridFilterPanel"), "btnRefresh");
                 var grid = G8Ui.Find<ATGrid>(form, "grdMain");
                 Assert.Contains("jnovak", grid.Rows.Cast<UltraGridRow>().Select(r => ((SyncClientVO)r.ListObject).Login));
@@ -53,16 +53,16 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
         public void RunsAScriptAndFindsItInTheHistory()
         {
             var text = "UPDATE SETTINGS SET VALUE = '1' WHERE KEY = 'G8_" + Guid.NewGuid().ToString("N") + "'";
-            G8Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = ScreenTest.Show(new SQLExecuteForm());
+                var form = ScreenTest.Open<SQLExecuteForm>("Sync.SQL");
                 form.Controls.Find("txtScript", true).First().Text = text;
                 G8Ui.Find<ATTextBox>(form, "txtDescription").Text = "G8 test";
                 G8Ui.Click(form, "btnTest");
                 Assert.Equal("Test", G8Ui.Find<UltraLabel>(form, "lblModeValue").Text);
                 form.Close();
 
-                var history = ScreenTest.Show(new SQLHistoryForm());
+                var history = ScreenTest.Open<SQLHistoryForm>("Sync.History");
                 G8Ui.Click(G8Ui.Find<GridFilterPanel>(history, "gridFilterPanel"), "btnRefresh");
                 var scripts = G8Ui.Find<ATGrid>(history, "grdMain").Rows.Cast<UltraGridRow>().Select(r => (SqlScriptInfo)r.ListObject).ToList();
                 Assert.Contains(scripts, s => s.GetText() == text && s.TestOnly && s.Description == "G8 test");

@@ -26,9 +26,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
         [Fact]
         public void ListsTheSubmittedRequestsOfTheRange()
         {
-            G8Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = ScreenTest.Show(new UpdateRequestForm());
+                var form = ScreenTest.Open<UpdateRequestForm>("UpdateRequest.Requests");
                 ShowRange(form, new DateTime(2026, 3, 1), new DateTime(2026, 3, 10));
                 var rows = G8Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => (UpdateRequestVO)r.ListObject).ToList();
                 Assert.Equal(new[] { "New pharmacy in Brno" }, rows.Select(r => r.Note).ToArray());
@@ -43,9 +43,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
         [Fact]
         public void ListsTheChangedInstitutionsOfTheRange()
         {
-            G8Ui.Run(ctx =>
+            ScreenTest.Run(ctx =>
             {
-                var form = ScreenTest.Show(new ChangesOverviewForm());
+                var form = ScreenTest.Open<ChangesOverviewForm>("UpdateRequest.ChangesOverview");
                 ShowRange(form, new DateTime(2026, 3, 5), new DateTime(2026, 3, 5));
                 var rows = G8Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => (ChangeLogOverviewDto)r.ListObject).ToList();
                 var change = Assert.Single(rows);
