@@ -6,7 +6,9 @@ using Infragistics.Win.UltraWinGrid;
 using Welvolor.Dalnetix.AdminTool.RPE;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ModuleSettings;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Modal;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.ModuleSettings;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.SalesData;
 using Welvolor.Dalnetix.AdminTool.VO.ModuleSettings;
 using Xunit;
 
@@ -95,6 +97,48 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
             });
             var changed = (ModuleSettingsVO)RequestWSHandlerRead(PendingRequestOf("VISIT_SETTINGS")).ModifiedObject;
             Assert.Equal("<settings><max-visits>15</max-visits></settings>", changed.Data);
+        }
+
+        /// <summary>
+        /// Admin.ModuleSettings: Edit and Save with nothing changed warns "No changes has been
+        /// made" and stores no request (filling the editors marks no attribute modified).
+        /// </summary>
+        [Fact]
+        public void SaveWithoutChangeWarnsAndStoresNoRequest()
+        {
+            string warning = null;
+            var requests = TestServer.Instance.Store.All<StoredRequest>().Count();
+            ScreenTest.Run(ctx =>
+            {
+                var form = ScreenTest.Open<ModuleSettingsForm>("Admin.ModuleSettings");
+                var list = G1Ui.Find<ATGrid>(form, "grdSearch");
+                list.ActiveRow = list.Rows.Cast<UltraGridRow>().First(r => (string)r.Cells["SectionKey"].Value == "MOBILE_SYNC");
+                Application.DoEvents();
+                G1Ui.Click(form, "btnEdit");
+                G1Ui.Answer<MessageForm>(m => { warning = G1Ui.Find<Label>(m, "lblConfirmText").Text; m.Close(); });
+                G1Ui.Click(form, "btnSave");
+                form.Close();
+            });
+            Assert.Equal("No changes has been made", warning);
+            Assert.Equal(requests, TestServer.Instance.Store.All<StoredRequest>().Count());
+        }
+
+        /// <summary>
+        /// SalesData.SalesDiscountSettings: the multi-select profile items setting is shown in a
+        /// grid of its chosen items, which lists "Packs in stock".
+        /// </summary>
+        [Fact]
+        public void MultiSelectSettingListsItsChosenItems()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var form = ScreenTest.Open<DiscountModuleSettingsForm>("SalesData.SalesDiscountSettings");
+                var editor = G1Ui.Find<ComplexSettingControl>(form, "mandatoryProfileItems");
+                var grid = G1Ui.Find<ATGrid>(editor, "grdData");
+                Assert.Equal(new[] { "Packs in stock" }, grid.Rows.Cast<UltraGridRow>().Select(r => r.Cells["DisplayName"].Text));
+                Assert.False(grid.Rows.Band.Columns["DisplayName"].Hidden);
+                form.Close();
+            });
         }
     }
 }
