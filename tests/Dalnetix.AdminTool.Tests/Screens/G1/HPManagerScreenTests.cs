@@ -107,5 +107,26 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
             Assert.Single(pending.Users);
             Assert.Equal("The price list for 2026 is on the intranet.", TestServer.Instance.Store.All<HPMessageVO>().Single(m => m.Name == "New price list").Text);
         }
+
+        /// <summary>
+        /// HPManager.Links: a new link with a title only is refused with the detail's message and
+        /// no request is saved.
+        /// </summary>
+        [Fact]
+        public void LinkWithoutTypeIsRefused()
+        {
+            string shown = null;
+            ScreenTest.Run(ctx =>
+            {
+                var form = ScreenTest.Open<HPLinksForm>("HPManager.Links");
+                G1Ui.Click(form, "btnNew");
+                G1Ui.Type(form, "tbxTitle", "Untyped link");
+                G1Ui.Answer<MessageForm>(m => { shown = G1Ui.Find<Label>(m, "lblConfirmText").Text; m.Close(); });
+                G1Ui.Click(form, "btnSave");
+                form.Close();
+            });
+            Assert.Equal("Select the type", shown);
+            Assert.DoesNotContain(TestServer.Instance.Store.All<StoredRequest>(), r => r.Xml.Contains("Untyped link"));
+        }
     }
 }

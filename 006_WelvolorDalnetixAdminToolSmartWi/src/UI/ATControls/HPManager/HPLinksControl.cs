@@ -98,6 +98,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.HPManager
         }
         protected override void Save()
         {
+            extractData(false);
             SaveRequest(false);
         }
 
