@@ -152,9 +152,9 @@ namespace Infragistics.Win.FormattedLinkLabel
     /// <summary>Editing of the markup: styles and tags wrap the selected text.</summary>
     public class FormattedTextEditInfo
     {
-        private readonly TextBox box;
+        private readonly UltraFormattedTextEditor box;
 
-        internal FormattedTextEditInfo(TextBox box) { this.box = box; }
+        internal FormattedTextEditInfo(UltraFormattedTextEditor box) { this.box = box; }
 
         public void ApplyStyle(string style) => ApplyStyle(style, false);
 
@@ -200,7 +200,8 @@ namespace Infragistics.Win.FormattedLinkLabel
         public StyleInfo GetCurrentStyle()
         {
             StyleInfo style = new StyleInfo { FontSize = box.Font.SizeInPoints };
-            string before = box.Text.Substring(0, Math.Min(box.SelectionStart, box.Text.Length));
+            string markup = (string)box.Value;
+            string before = markup.Substring(0, Math.Min(box.SelectionStart, markup.Length));
             style.Appearance.FontData.Bold = Open(before, "b") ? DefaultableBoolean.True : DefaultableBoolean.False;
             style.Appearance.FontData.Italic = Open(before, "i") ? DefaultableBoolean.True : DefaultableBoolean.False;
             style.Appearance.FontData.Underline = Open(before, "u") ? DefaultableBoolean.True : DefaultableBoolean.False;
@@ -235,7 +236,7 @@ namespace Infragistics.Win.FormattedLinkLabel
         }
     }
 
-    /// <summary>A multi-line editor of formatted text; Value is the markup.</summary>
+    /// <summary>A multi-line editor of formatted text; Value is the markup, Text the text without it.</summary>
     public class UltraFormattedTextEditor : TextBox
     {
         public UltraFormattedTextEditor()
@@ -254,8 +255,16 @@ namespace Infragistics.Win.FormattedLinkLabel
         [Bindable(true)]
         public object Value
         {
-            get => Text;
-            set => Text = value == null || value is DBNull ? string.Empty : value.ToString();
+            get => base.Text;
+            set => base.Text = value == null || value is DBNull ? string.Empty : value.ToString();
+        }
+
+        /// <summary>The text without its markup; set, it is the markup of that plain text.</summary>
+        public override string Text
+        {
+            get => System.Net.WebUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Replace(
+                System.Text.RegularExpressions.Regex.Replace(base.Text, "<br\\s*/?>", Environment.NewLine), "<[^>]+>", string.Empty));
+            set => base.Text = (value ?? string.Empty).Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;");
         }
 
         protected override void OnTextChanged(EventArgs e)

@@ -176,5 +176,26 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
             var package = Store.All<Welvolor.Dalnetix.AdminTool.VO.Sync.SyncPackageVO>().Single(p => p.Type == "EMERGENCY");
             Assert.Equal(new System.Guid("18000000-0000-0000-0000-000000000001"), package.SyncClientId);
         }
+
+        /// <summary>
+        /// Admin.AdminToolMessages: a new message left empty (its editor holds only the empty
+        /// markup) is refused with "Write the message" and not saved.
+        /// </summary>
+        [Fact]
+        public void EmptyMessageIsRefused()
+        {
+            string refused = null;
+            var messages = Store.All<Welvolor.Dalnetix.AdminTool.VO.HomePageAT.MessageATVO>().Count();
+            ScreenTest.Run(ctx =>
+            {
+                var form = ScreenTest.Open<AdmintoolMessagesForm>("Admin.AdminToolMessages");
+                G1Ui.Click(form, "btnNew");
+                G1Ui.Answer<MessageForm>(m => { refused = G1Ui.Find<Label>(m, "lblConfirmText").Text; m.Close(); });
+                G1Ui.Click(form, "btnSave");
+                form.Close();
+            });
+            Assert.Equal("Write the message", refused);
+            Assert.Equal(messages, Store.All<Welvolor.Dalnetix.AdminTool.VO.HomePageAT.MessageATVO>().Count());
+        }
     }
 }
