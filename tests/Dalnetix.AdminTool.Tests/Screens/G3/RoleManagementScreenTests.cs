@@ -1,10 +1,16 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.RPE;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.RoleManagement;
+using Welvolor.Dalnetix.AdminTool.VO.CoreData;
+using Welvolor.Dalnetix.AdminTool.VO.OrgStructManager;
 using Welvolor.Dalnetix.AdminTool.VO.RoleManagement;
 using Xunit;
 
@@ -165,6 +171,33 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
                 Assert.False(G3Ui.Find<Infragistics.Win.Misc.UltraButton>(form, "btnSave").Enabled);
                 form.Close();
             });
+        }
+
+        /// <summary>
+        /// RoleManagement.Groups: the user adds an org unit type to the managers' group ("+": an
+        /// org unit, then a person type) and saves; the group's request holds it.
+        /// </summary>
+        [Fact]
+        public void OrgUnitTypeIsAddedToAGroup()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var form = G3Ui.Open<RoleGroupsForm>("RoleManagement.Groups");
+                G3Ui.Choose(G3Ui.Find<ATGrid>(form, "grdMain"), r => ((ATGroupVO)r.ListObject).Id == ManagersGroup);
+                G3Ui.Click(form, "btnEdit");
+                G1.G1Ui.Answer<OrgUnitPickerDialogForm>(orgUnits =>
+                {
+                    G1.G1Ui.Answer<TypePickerForm>(types => G3Ui.Pick<TypeVO>(types, t => t.Name == "Doctor"));
+                    orgUnits.SelectedOrgUnits = new List<OrgUnitVO> { new OrgUnitVO { Id = new Guid("0a000000-0000-0000-0000-000000000003") } };
+                    orgUnits.DialogResult = DialogResult.OK;
+                });
+                G3Ui.Click(G3Ui.Find<AddDelClrPanel>(form, "buttonsPanelOUTypes"), "btnAdd");
+                Assert.Empty(G3Ui.ClickAnswering(form, "btnSave"));
+                form.Close();
+            });
+
+            var group = (ATGroupVO)G3Ui.Requests<ATGroupVO>().Single(r => ((ATGroupVO)r.ModifiedObject).Id == ManagersGroup).ModifiedObject;
+            Assert.Contains(group.AssignedOUTypes, t => t.OUName == "Region South" && t.TypeName == "Doctor");
         }
 
         private static readonly System.Guid ManagersGroup = new System.Guid("32000000-0000-0000-0000-000000000002");

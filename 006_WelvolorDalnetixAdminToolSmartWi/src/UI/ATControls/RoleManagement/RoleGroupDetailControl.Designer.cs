@@ -140,13 +140,14 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.RoleManagemen
             // buttonsPanelOUTypes
             // 
             this.buttonsPanelOUTypes.BindingSource = this.bindingSourceOUTypes;
-            this.buttonsPanelOUTypes.EnableAdd = false;
+            this.buttonsPanelOUTypes.EnableAdd = true;
             this.buttonsPanelOUTypes.EnableAuto = true;
             this.buttonsPanelOUTypes.Grid = this.grdOUTypes;
             this.buttonsPanelOUTypes.Location = new System.Drawing.Point(360, 240);
             this.buttonsPanelOUTypes.Name = "buttonsPanelOUTypes";
             this.buttonsPanelOUTypes.Size = new System.Drawing.Size(330, 28);
             this.buttonsPanelOUTypes.TabIndex = 8;
+            this.buttonsPanelOUTypes.Click_Add += new System.EventHandler(this.buttonsPanelOUTypes_Click_Add);
             this.buttonsPanelOUTypes.Click_Del += new System.EventHandler(this.buttonsPanelOUTypes_Click_Del);
             this.buttonsPanelOUTypes.Click_Clr += new System.EventHandler(this.buttonsPanelOUTypes_Click_Clr);
             // 

@@ -5,6 +5,8 @@ using System.Windows.Forms;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common;
+using Welvolor.Dalnetix.AdminTool.VO.CoreData;
+using Welvolor.Dalnetix.AdminTool.VO.OrgStructManager;
 using Welvolor.Dalnetix.AdminTool.VO.RoleManagement;
 using Welvolor.Dalnetix.AdminTool.VO.UsrManager;
 
@@ -86,6 +88,35 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.RoleManagemen
         {
             currentGroup.AssignedUsers.Clear();
             bindingSourceUsers.ResetBindings(false);
+        }
+
+        /// <summary>
+        /// Adds the picked org units, each with the person types then picked (none picked: the
+        /// org unit's users of every person type).
+        /// </summary>
+        private void buttonsPanelOUTypes_Click_Add(object sender, EventArgs e)
+        {
+            if (currentGroup == null)
+            {
+                return;
+            }
+            using (OrgUnitPickerDialogForm orgUnitPicker = new OrgUnitPickerDialogForm(OrgUnitFacade.ListOrgUnits(true)))
+            using (TypePickerForm typePicker = new TypePickerForm(CoreDataFacade.ListTypes(TypeGroupVO.TypeGroup.PersonType, false)))
+            {
+                if (orgUnitPicker.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
+                List<TypeVO> types = typePicker.ShowDialog() == DialogResult.OK ? typePicker.SelectedItems : new List<TypeVO>();
+                foreach (OrgUnitVO orgUnit in orgUnitPicker.SelectedOrgUnits)
+                {
+                    foreach (TypeVO type in types.DefaultIfEmpty())
+                    {
+                        currentGroup.AssignedOUTypes.Add(new ATGroupOUTypeVO { Id = Guid.NewGuid(), Group = currentGroup.Id, OrgUnit = orgUnit.Id, OUName = orgUnit.Name, PersonType = type?.Id, TypeName = type?.Name });
+                    }
+                }
+            }
+            bindingSourceOUTypes.ResetBindings(false);
         }
 
         private void buttonsPanelOUTypes_Click_Del(object sender, EventArgs e)
