@@ -23,7 +23,8 @@ namespace Welvolor.Dalnetix.AdminTool.VO.ProfilesEditor
         public Guid? ParentId { get; set; }
         public string ParentGroupName { get; set; }
         public int SortOrder { get; set; }
-        public bool Active { get; set; }
+        /// <summary>A new group is active; the profile editor has no field for it.</summary>
+        public bool Active { get; set; } = true;
         public bool IsForPerson { get; set; }
         public bool IsForInstitution { get; set; }
         public DateTime? DateValidFrom { get; set; }

@@ -78,6 +78,26 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
             Assert.Equal(new[] { "Eye level", "Bottom", "Counter", "Window" }, field.ListData.ToArray());
         }
 
+        /// <summary>
+        /// A new profile group (name, for persons, readable by an org unit) is saved active: the
+        /// list, which hides deactivated groups, shows it after the save.
+        /// </summary>
+        [Fact]
+        public void NewProfileGroupIsListedAsActive()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var form = G4bUi.Open<ProfilesEditorForm>("CampaignManagement.Profiles");
+                Assert.Empty(G4Ui.Click(form, "btnAddGroup"));
+                G4Ui.Type(G4Ui.Find<Control>(form, "txtGroupCaption"), "Visit notes");
+                G4Ui.Find<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(form, "checkIsForPerson").Checked = true;
+                G4Ui.Find<UltraGrid>(form, "grdAccessRights").Rows[0].Cells["CanRead"].Value = true;
+                Assert.Empty(G4Ui.Click(form, "btnSave"));
+                Assert.Contains("Visit notes", G4bUi.Rows<DFGroupVO>(form).Select(g => g.Name));
+                form.Close();
+            });
+        }
+
         private static System.Collections.Generic.IEnumerable<UltraGridRow> AllRows(RowsCollection rows)
         {
             foreach (UltraGridRow row in rows)
