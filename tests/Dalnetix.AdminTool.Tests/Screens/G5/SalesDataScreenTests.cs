@@ -157,5 +157,29 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
             Assert.False(string.IsNullOrEmpty(added.UploadUser));
             Assert.Null(added.GeounitId);
         }
+
+        /// <summary>
+        /// SalesData.SalesPlan, ProductGroups and PromoGroups: the id columns are laid out with
+        /// their captions and show names (the rep, the org unit), not ids.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(SalesPlanForm), "SalesData.SalesPlan", "UserId", "Rep", "Novak Jan")]
+        [InlineData(typeof(ProductGroupsForm), "SalesData.ProductGroups", "TypeId", "Type", null)]
+        [InlineData(typeof(PromoGroupsForm), "SalesData.PromoGroups", "OrgUnitId", "Org unit", "Prague team")]
+        public void IdColumnsShowNames(Type formType, string key, string column, string caption, string name)
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var form = G5Ui.Open(formType, key);
+                var grid = G5Ui.Grid(form);
+                Assert.Equal(caption, grid.DisplayLayout.Bands[0].Columns[column].Header.Caption);
+                var texts = grid.Rows.Cast<UltraGridRow>().Select(r => r.Cells[column].Text).ToList();
+                G5Ui.Close(form);
+                if (name != null)
+                {
+                    Assert.Contains(name, texts);
+                }
+            });
+        }
     }
 }

@@ -20,11 +20,12 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.SalesData
     {
         public ProductGroupsControl()
         {
-            bindingSource.DataSource = typeof(ProductGroupVO);
             if (IDEUtils.IsDesignMode)
             {
+                bindingSource.DataSource = typeof(ProductGroupVO);
                 return;
             }
+            // The grid is first bound by ReBindLists, once its InitializeLayout handler is attached.
             btnDisplay.Click += (sender, e) => ReBindLists();
             grdMain.InitializeLayout += grdMain_InitializeLayout;
             ReBindLists();

@@ -28,11 +28,12 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.SalesData
             dteTo = new NullableDateTimeEditor { Location = new System.Drawing.Point(130, 11), Width = 110, Name = "dteTo" };
             filterPanel.Controls.Add(dteFrom);
             filterPanel.Controls.Add(dteTo);
-            bindingSource.DataSource = typeof(PromoGroupVO);
             if (IDEUtils.IsDesignMode)
             {
+                bindingSource.DataSource = typeof(PromoGroupVO);
                 return;
             }
+            // The grid is first bound by ReBindLists, once its InitializeLayout handler is attached.
             dteFrom.Value = new DateTime(DateTime.Today.Year, 1, 1);
             dteTo.Value = new DateTime(DateTime.Today.Year, 12, 31);
             btnDisplay.Click += (sender, e) => ReBindLists();

@@ -34,11 +34,12 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.SalesData
             filterPanel.Controls.Add(dteTo);
             filterPanel.Controls.Add(cmbProductGroup);
             btnDisplay.Left = 440;
-            bindingSource.DataSource = typeof(SalesPlanVO);
             if (IDEUtils.IsDesignMode)
             {
+                bindingSource.DataSource = typeof(SalesPlanVO);
                 return;
             }
+            // The grid is first bound by ReBindLists, once its InitializeLayout handler is attached.
             dteFrom.Value = new DateTime(DateTime.Today.Year, 1, 1);
             dteTo.Value = new DateTime(DateTime.Today.Year, 12, 31);
             productGroups = SalesDataFacade.ListProductGroups(true);
