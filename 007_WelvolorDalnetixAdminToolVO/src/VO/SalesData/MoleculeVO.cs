@@ -8,5 +8,8 @@ namespace Welvolor.Dalnetix.AdminTool.VO.SalesData
         public string Description { get; set; }
         public string Idno1 { get; set; }
         public string InternationalNonproprietaryName { get; set; }
+
+        /// <summary>The name, as grids and lists show the object.</summary>
+        public override string ToString() => Name;
     }
 }

@@ -45,5 +45,8 @@ namespace Welvolor.Dalnetix.AdminTool.VO.SalesData
         public bool Selected { get; set; }
         public string DeepCopy { get; set; }
         public Guid? OriginalProductId { get; set; }
+
+        /// <summary>The name, as grids and lists show the object.</summary>
+        public override string ToString() => Name;
     }
 }

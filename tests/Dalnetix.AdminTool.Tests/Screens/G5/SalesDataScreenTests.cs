@@ -181,5 +181,21 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
                 }
             });
         }
+
+        /// <summary>
+        /// SalesData.ProductMolecule: the grid shows the product's and the molecule's names.
+        /// </summary>
+        [Fact]
+        public void ProductMoleculeShowsNames()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var form = G5Ui.Open<ProductMoleculeForm>("SalesData.ProductMolecule");
+                var row = G5Ui.Grid(form).Rows[0];
+                var shown = new[] { row.Cells["Product"].Text, row.Cells["Molecule"].Text };
+                G5Ui.Close(form);
+                Assert.Equal(new[] { "Cardiopril 10 mg", "Ramipril" }, shown);
+            });
+        }
     }
 }
