@@ -5,6 +5,8 @@
 // processor's environment. Exports and uploads to other systems are recorded.
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Net;
 using System.Text;
@@ -86,8 +88,33 @@ namespace FacadeServer.Handlers
             {
                 throw new HttpError(HttpStatusCode.BadRequest, "Unknown distributor branch " + query.DistributorBranchId);
             }
-            SaveFile(branch, query.TypeOfFile, query.DateOfSale, query.LastDateOfSale, query.Filename, query.Content);
+            SaveFile(branch, query.TypeOfFile, query.DateOfSale, query.LastDateOfSale, query.Filename, Unzipped(query.Content));
             return Task.CompletedTask;
+        }
+
+        /// <summary>The client sends a file other than .xlsx zipped, as the one entry of a zip: its content.</summary>
+        private static byte[] Unzipped(byte[] content)
+        {
+            try
+            {
+                using (var zip = new ZipArchive(new MemoryStream(content ?? new byte[0])))
+                {
+                    if (zip.Entries.Count != 1)
+                    {
+                        return content;
+                    }
+                    using (var entry = zip.Entries[0].Open())
+                    using (var unzipped = new MemoryStream())
+                    {
+                        entry.CopyTo(unzipped);
+                        return unzipped.ToArray();
+                    }
+                }
+            }
+            catch (InvalidDataException)
+            {
+                return content;
+            }
         }
 
         private void SaveFile(DistributorBranch branch, TypeOfFile type, DateTime dateOfSale, DateTime lastDateOfSale, string filename, byte[] content)
@@ -197,9 +224,34 @@ namespace FacadeServer.Handlers
             });
         }
 
+        /// <summary>
+        /// The rows of the report files with a date of sale in the range, of the branches asked for
+        /// (all when none is): product code; institution code; units, as processing reads them.
+        /// </summary>
         public Task<IList<SourceDataSearchResult>> SearchData(SourceDataSearchQuery query, CancellationToken cancellationToken)
         {
-            return Task.FromResult<IList<SourceDataSearchResult>>(Store.List<SourceDataSearchResult>());
+            var results = new List<SourceDataSearchResult>();
+            foreach (var file in Store.List<ReportFile>(f => f.DateOfSale.Date >= query.From.Date && f.DateOfSale.Date <= query.To.Date &&
+                                                             (query.DistributorBranchIds == null || query.DistributorBranchIds.Count == 0 || query.DistributorBranchIds.Contains(f.DistributorBranch?.Id ?? 0)))
+                                      .OrderBy(f => f.DateOfSale).ThenBy(f => f.Id))
+            {
+                var lines = Encoding.UTF8.GetString(Store.Find<SdpFileContent>(file.Id)?.Content ?? new byte[0]).Split('\n').Select(l => l.Trim()).ToList();
+                for (var i = 1; i < lines.Count; i++)
+                {
+                    var fields = lines[i].Split(';', ',', '\t');
+                    if (fields.Length < 2)
+                    {
+                        continue;
+                    }
+                    results.Add(new SourceDataSearchResult
+                    {
+                        DistributorBranch = file.DistributorBranch?.Name, FileType = file.FileType, DateOfSale = file.DateOfSale, Filename = file.OriginalFilename,
+                        RowNumber = i + 1, ProductCode = fields[0], InstitutionCode = fields.Length > 2 ? fields[1] : null,
+                        Units = decimal.TryParse(fields.Last(), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var u) ? u : 0
+                    });
+                }
+            }
+            return Task.FromResult<IList<SourceDataSearchResult>>(results);
         }
 
         #endregion
@@ -465,9 +517,16 @@ namespace FacadeServer.Handlers
                 .Select(b => b.Name).OrderBy(n => n).ToList());
         }
 
+        /// <summary>The period's report files that are not exported yet.</summary>
         public Task<List<NotExportedReport>> ReportNotExportedData(Period period, CancellationToken cancellationToken)
         {
-            return Task.FromResult(Store.List<NotExportedReport>());
+            return Task.FromResult(FilesOf(period, ProcessStateType.Uploaded, ProcessStateType.Processing, ProcessStateType.Processed, ProcessStateType.Error)
+                .OrderBy(f => f.DateOfSale).ThenBy(f => f.Id)
+                .Select(f => new NotExportedReport
+                {
+                    DistributorBranch = f.DistributorBranch?.Name, FileType = f.FileType, DateOfSale = f.DateOfSale, LastDateOfSale = f.LastDateOfSale,
+                    Filename = f.OriginalFilename, ProcessState = f.ProcessState, RowsProcessed = f.RowsProcessed, UnitsForExport = f.UnitsForExport
+                }).ToList());
         }
 
         /// <summary>[0] the rows processed in the period, [1] the units reported.</summary>
@@ -514,16 +573,34 @@ namespace FacadeServer.Handlers
         }
 
         /// <summary>
-        /// The institutions' sales of the week holding the day, and of the weeks before it, as
-        /// stored; only the asked number of past weeks is given.
+        /// The institutions' weekly sales as stored, summed by the asked columns (Sukl, Institution,
+        /// Lok, Distrib; the others stay empty): the week holding the day, and each of the asked
+        /// number of weeks before it, the latest first.
         /// </summary>
         public Task<List<CheckResult>> CheckSalesData(CheckSalesDataQuery query, CancellationToken cancellationToken)
         {
-            return Task.FromResult(Store.All<CheckResult>().Select(Copy).Select(r =>
+            var columns = (query.GroupBy ?? new string[0]).Select(c => typeof(SdpWeekSales).GetProperty(c) ?? throw new HttpError(HttpStatusCode.BadRequest, "Unknown column " + c)).ToList();
+            var week = query.DayWithinWeek.Date.AddDays(-(((int)query.DayWithinWeek.DayOfWeek + 6) % 7));
+            var sales = Store.List<SdpWeekSales>(s => s.Week <= week && s.Week > week.AddDays(-7 * (query.HistoryWeeks + 1)));
+            return Task.FromResult(sales.GroupBy(s => string.Join("\n", columns.Select(c => c.GetValue(s)))).Select(g =>
             {
-                r.LastResults = r.LastResults.Take(query.HistoryWeeks).ToList();
-                return r;
+                var result = new CheckResult
+                {
+                    Result = WeekSum(g, week),
+                    LastResults = Enumerable.Range(1, query.HistoryWeeks).Select(i => WeekSum(g, week.AddDays(-7 * i))).ToList()
+                };
+                foreach (var column in columns)
+                {
+                    typeof(CheckResult).GetProperty(column.Name).SetValue(result, column.GetValue(g.First()));
+                }
+                return result;
             }).ToList());
+        }
+
+        private static CheckResultValues WeekSum(IEnumerable<SdpWeekSales> sales, DateTime week)
+        {
+            var inWeek = sales.Where(s => s.Week == week).ToList();
+            return inWeek.Count == 0 ? new CheckResultValues() : new CheckResultValues { Volume = inWeek.Sum(s => s.Volume), Count = inWeek.Sum(s => s.Count) };
         }
 
         public Task<List<KeyValuePair<DateTime?, DateTime?>>> RegenerationRequestList(CancellationToken cancellationToken)
@@ -540,7 +617,7 @@ namespace FacadeServer.Handlers
         /// <summary>One entry a user group.</summary>
         public Task<List<IdNameResult>> GetRoleGroups(CancellationToken token)
         {
-            return Task.FromResult(Store.All<GroupVO>().Select(g => new IdNameResult()).ToList());
+            return Task.FromResult(Store.All<GroupVO>().Select(g => new IdNameResult { Id = g.Id ?? 0, Name = g.Name }).ToList());
         }
 
         #endregion

@@ -1,6 +1,6 @@
 // Stand-in for the back-office server's sales data processor: what it keeps beside the report
-// files that no value object holds (a file's content and error rows, requests to regenerate sales
-// data).
+// files that no value object holds (a file's content and error rows, the weekly sales that the
+// sales check compares, requests to regenerate sales data).
 using System;
 
 namespace FacadeServer
@@ -19,6 +19,22 @@ namespace FacadeServer
         public int ReportFileId { get; set; }
         public int RowNumber { get; set; }
         public string Message { get; set; }
+    }
+
+    /// <summary>
+    /// The sales of one week (from its Monday) of a product (SUKL code) at an institution (with its
+    /// place), reported by a distributor: value and count.
+    /// </summary>
+    public class SdpWeekSales
+    {
+        public int? Id { get; set; }
+        public DateTime Week { get; set; }
+        public string Sukl { get; set; }
+        public string Institution { get; set; }
+        public string Lok { get; set; }
+        public string Distrib { get; set; }
+        public double Volume { get; set; }
+        public double Count { get; set; }
     }
 
     /// <summary>A range of sales data to regenerate (e.g. after a distributor's mapping changed).</summary>

@@ -2,5 +2,7 @@ namespace Welvolor.SalesDataProcessor.Domain.Dto
 {
     public class IdNameResult
     {
+        public int Id { get; set; }
+        public string Name { get; set; }
     }
 }
