@@ -1,16 +1,27 @@
 // Stands in for Prism's Prism.Commands.DelegateCommand and DelegateCommand<T>: ICommand over delegates.
 using System;
+using System.Threading;
 using System.Windows.Input;
 
 namespace Prism.Commands
 {
     public abstract class DelegateCommandBase : ICommand
     {
+        // As Prism's: the change is told on the thread that made the command (the UI thread of the
+        // view that binds it), from whichever thread raises it.
+        private readonly SynchronizationContext _synchronizationContext = SynchronizationContext.Current;
+
         public event EventHandler CanExecuteChanged;
 
         public void RaiseCanExecuteChanged()
         {
-            CanExecuteChanged?.Invoke(this, EventArgs.Empty);
+            var handler = CanExecuteChanged;
+            if (handler == null)
+                return;
+            if (_synchronizationContext != null && _synchronizationContext != SynchronizationContext.Current)
+                _synchronizationContext.Post(_ => handler(this, EventArgs.Empty), null);
+            else
+                handler(this, EventArgs.Empty);
         }
 
         public abstract bool CanExecute(object parameter);

@@ -22,6 +22,12 @@ public class InputOutputAnalysisViewModel : BindableBase
         {
             if (_appViewModel == value) return;
             _appViewModel = value;
+            // The refresh is off while the application model is busy, so it is asked again when that changes.
+            if (_appViewModel != null)
+                _appViewModel.PropertyChanged += (sender, e) =>
+                {
+                    if (e.PropertyName == nameof(ViewModel.IsBusy)) ((DelegateCommand)InputOutputAnalysisRefresh).RaiseCanExecuteChanged();
+                };
             RaisePropertyChanged(nameof(AppViewModel));
         }
     }
