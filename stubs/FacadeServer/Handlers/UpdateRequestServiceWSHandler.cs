@@ -33,7 +33,10 @@ namespace FacadeServer.Handlers
             return Store.Find<Institution>(id);
         }
 
-        /// <summary>Saves the institution (a new one gets an id), logs each changed field, adds the note to the request.</summary>
+        /// <summary>
+        /// Saves the institution, logs each changed field, sets the request's note; answers null
+        /// (saved), or for one sent without an id the id it gets, which the client cannot know.
+        /// </summary>
         public string SaveInstitution(SaveInstitutionQuery query)
         {
             var institution = query.Institution;
@@ -42,14 +45,15 @@ namespace FacadeServer.Handlers
             {
                 throw new HttpError(System.Net.HttpStatusCode.BadRequest, message);
             }
-            if (institution.Id == Guid.Empty)
+            var isNew = institution.Id == Guid.Empty;
+            if (isNew)
             {
                 institution.Id = Guid.NewGuid();
             }
             LogChanges("Institution", institution.Id, institution.Idno1, institution.Name, Store.Find<Institution>(institution.Id), institution);
             Store.Save(institution);
             AddNote(query.UpdateRequestId, query.RequestNote);
-            return institution.Id.ToString();
+            return isNew ? institution.Id.ToString() : null;
         }
 
         /// <summary>Deletes the institution, its units and the workplaces at it.</summary>
@@ -132,10 +136,17 @@ namespace FacadeServer.Handlers
             return Setting("UR_INSTITUTION_DUPLICITY_WARNING");
         }
 
-        /// <summary>The sales data that a new VDL and geo unit of the institution would move: the months it has sales in.</summary>
+        /// <summary>
+        /// The sales data that a new VDL and geo unit of the institution would move: the months it
+        /// has sales in; DateTime.MinValue (none) when both are its stored ones or it is not stored.
+        /// </summary>
         public SalesDataRange GetSalesDataRange(GetSalesDataRangeQuery query)
         {
-            Institution(query.InstitutionId);
+            var institution = Store.Find<Institution>(query.InstitutionId);
+            if (institution == null || (institution.VDL.GetValueOrDefault() == query.NewVdl && institution.Address?.District?.Id == query.NewGeounitId))
+            {
+                return new SalesDataRange { DateFrom = DateTime.MinValue, DateTo = DateTime.MinValue };
+            }
             var changes = Store.All<ChangeLogRecord>().Where(c => c.ObjectId == query.InstitutionId).Select(c => c.Change.ChangeDate ?? DateTime.Today).ToList();
             var from = changes.Count == 0 ? DateTime.Today : changes.Min();
             return new SalesDataRange { DateFrom = new DateTime(from.Year, from.Month, 1), DateTo = DateTime.Today };
@@ -428,12 +439,13 @@ namespace FacadeServer.Handlers
             return Store.Find<ServiceRequest>(id) ?? throw new HttpError(System.Net.HttpStatusCode.NotFound, "No update request " + id);
         }
 
+        /// <summary>The client sends the request's whole note (the new entry before the older ones): it replaces the stored one.</summary>
         private void AddNote(Guid? requestId, string note)
         {
             var request = requestId == null || string.IsNullOrEmpty(note) ? null : Store.Find<ServiceRequest>(requestId.Value);
             if (request != null)
             {
-                request.Note = string.IsNullOrEmpty(request.Note) ? note : request.Note + Environment.NewLine + note;
+                request.Note = note;
                 Store.Save(request);
             }
         }

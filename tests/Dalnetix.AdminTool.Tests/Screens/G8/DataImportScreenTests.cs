@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using ClosedXML.Excel;
 using Dalnetix.AdminTool.Tests.Server;
 using Infragistics.Win.UltraWinGrid;
+using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataImport;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.DataImport;
@@ -182,6 +183,27 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
                 Assert.DoesNotContain(TestServer.Instance.Store.All<ProcessFile>(), f => f.Id == uploaded.Id);
             });
             File.Delete(file);
+        }
+
+        /// <summary>
+        /// CoreData.NewImport: the processed files are listed when the view has loaded; the row's
+        /// Download of the seeded failed file gives back the workbook that was uploaded, with the
+        /// invalid date of its third row.
+        /// </summary>
+        [Fact]
+        public void DownloadsAListedProcessFile()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var model = new FileImportViewModel();
+                model.Initialize();
+                G8Ui.WaitFor(() => model.ProcessFiles.Any(f => f.Filename == "holidays-2026.xlsx"));
+                model.SelectedProcessFile = model.ProcessFiles.First(f => f.Filename == "holidays-2026.xlsx");
+                using (var workbook = new XLWorkbook(new MemoryStream(DataImportFacade.DownloadImportFile(model.SelectedProcessFile.Id))))
+                {
+                    Assert.Equal("2026-02-30", workbook.Worksheet(1).Cell(3, 2).GetString());
+                }
+            });
         }
     }
 }

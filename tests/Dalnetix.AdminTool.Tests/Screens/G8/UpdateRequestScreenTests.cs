@@ -1,11 +1,16 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Linq;
+using Dalnetix.AdminTool.Tests.Server;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest.SilverlightControls;
 using Welvolor.Dalnetix.AdminTool.VO.UpdateRequest;
+using Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService;
 using Xunit;
 
 namespace Dalnetix.AdminTool.Tests.Screens.G8
@@ -53,6 +58,110 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
                 Assert.Equal("Lekarna Na Nabrezi", change.ChangedColumns.Single().CurrentValue);
                 form.Close();
             });
+        }
+
+        /// <summary>
+        /// UpdateRequest.PersonEditor (WPF, followed through the code; its view models need WPF):
+        /// the search control lists the persons sorted by their workplace's city, the picked
+        /// person's address tag is looked up by the workplace address, and Save stores the change.
+        /// </summary>
+        [Fact]
+        public void PersonEditorFindsAndSavesAPerson()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var person = UpdateRequestServiceFacade.PersonList("Kral", false, false, Guid.Empty)
+                                                       .OrderBy(p => p.Workplace.Address.City).ThenBy(p => p.LastName).Single();
+                Assert.DoesNotContain(TagFacade.ListAddressTags(), t => t.AddressId == person.Workplace.Address.Id);
+                person.Workplace.Address.PhoneWork1 = "+420 222 333 444";
+                Assert.True(person.Validate(out _));
+                UpdateRequestServiceFacade.SavePerson(person);
+            });
+            var stored = TestServer.Instance.Store.All<Person>().Single(p => p.LastName == "Kral");
+            Assert.Equal("+420 222 333 444", stored.Workplace.Address.PhoneWork1);
+        }
+
+        /// <summary>
+        /// UpdateRequest.InstitutionEditor and PersonEditor, New: the new record gets an empty value
+        /// of each profile that the update request setting marks institutional, resp. personal.
+        /// </summary>
+        [Fact]
+        public void NewPrefillsTheProfilesOfTheUpdateRequestSetting()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var marked = XDocument.Parse(ModuleSettingsFacade.GetModuleSettings("UPDATE_REQUEST_SETTING", false).Data).Root.Element("profiles-on-ur").Descendants().ToList();
+                var items = ProfilesEditorFacade.ListProfileItems();
+                string Prefilled(string flag) => string.Join(", ", items.Where(i => marked.Any(e => (string)e.Attribute(flag) == "true" && Guid.Parse((string)e.Attribute("profile-id")) == i.Id)).Select(i => i.Name));
+                Assert.Equal("Opening hours", Prefilled("institutional"));
+                Assert.Equal("Preferred therapy", Prefilled("personal"));
+            });
+        }
+
+        /// <summary>
+        /// UpdateRequest.InstitutionEditor, Save of the seeded institution: with its territory and
+        /// district unchanged no sales data moves (no question is asked); moved to another district
+        /// the months of its sales are named; the save answers null, saved.
+        /// </summary>
+        [Fact]
+        public void SavingAnInstitutionAsksOnlyWhenItsDistrictChanges()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var institution = UpdateRequestServiceFacade.InstitutionList("INST-0001", Guid.Empty, false, false).Single();
+                var vdl = institution.VDL.GetValueOrDefault();
+                Assert.Equal(DateTime.MinValue, UpdateRequestServiceFacade.GetSalesDataRange(institution.Id, vdl, institution.Address.District.Id).DateFrom);
+                var brno = UpdateRequestServiceFacade.DistrictList().Single(d => d.Name == "Brno-mesto");
+                Assert.NotEqual(DateTime.MinValue, UpdateRequestServiceFacade.GetSalesDataRange(institution.Id, vdl, brno.Id).DateFrom);
+                institution.Dic = "CZ12345678";
+                Assert.Null(UpdateRequestServiceFacade.SaveInstitution(institution));
+            });
+            Assert.Equal("CZ12345678", TestServer.Instance.Store.All<Institution>().Single(i => i.Idno1 == "INST-0001").Dic);
+        }
+
+        /// <summary>
+        /// UpdateRequest.RequestProcessing (WPF, followed through the code; its model needs WPF): the
+        /// applicants combo lists the session's users; the search lists the unprocessed request; the
+        /// note added (RequestNote sends the whole note, the new entry first) is stored as sent; the
+        /// requested institution saved from the request answers null, which marks the request
+        /// modified and so enables Accept; Accept stores the request's new state.
+        /// </summary>
+        [Fact]
+        public void ProcessesAnInstitutionRequest()
+        {
+            var id = Guid.NewGuid();
+            var applicant = new Guid("0c000000-0000-0000-0000-000000000002");
+            TestServer.Instance.Store.Save(new InstitutionUpdateRequest
+            {
+                Id = id, Action = UpdateRequestAction.CreateNew, Status = UpdateRequestStatus.Request, Note = "New pharmacy in Ostrava", ServerTime = DateTime.Now,
+                Applicant = new User { Id = applicant },
+                UpdatedInstitution = new Institution
+                {
+                    Id = Guid.NewGuid(), Name = "Lekarna Ostrava", Type = new BeiType { Id = new Guid("1a500000-0000-0000-0000-000000000001"), Name = "Pharmacy" },
+                    Address = new Address { Id = Guid.NewGuid(), Active = true, City = "Ostrava", District = new District { Id = new Guid("1aa00000-0000-0000-0000-000000000002") } }
+                }
+            });
+            string note = null;
+            ScreenTest.Run(ctx =>
+            {
+                G8Ui.WaitFor(() => UpdateRequestSession.Instance.Users != null);
+                Assert.Contains(UpdateRequestSession.Instance.Users, u => u.Id == applicant);
+                var request = (InstitutionUpdateRequest)UpdateRequestServiceFacade.UpdateRequestList(new UpdateRequestSearch { OwnerId = applicant, UnprocessedOnly = true })
+                                                                                  .Select(r => r.Create()).Single(r => r.Id == id);
+                note = request.Note = "15.12.2026 10:00 Admin: checked \n " + request.Note;
+                UpdateRequestServiceFacade.SubmitNote(request.Id, request.Note);
+
+                request.CurrentInstitution = request.UpdatedInstitution.CopyValues();
+                var institution = request.CurrentInstitution;
+                Assert.Equal(DateTime.MinValue, UpdateRequestServiceFacade.GetSalesDataRange(institution.Id, institution.VDL.GetValueOrDefault(), institution.Address.District.Id).DateFrom);
+                Assert.Null(UpdateRequestServiceFacade.SaveInstitution(institution, request.Note, request.Id));
+
+                UpdateRequestServiceFacade.ChangeStatus(request.Id, UpdateRequestStatus.Accepted);
+            });
+            var stored = TestServer.Instance.Store.All<Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService.UpdateRequest>().Single(r => r.Id == id);
+            Assert.Equal(note, stored.Note);
+            Assert.Equal(UpdateRequestStatus.Accepted, stored.Status);
+            Assert.Contains(TestServer.Instance.Store.All<Institution>(), i => i.Name == "Lekarna Ostrava");
         }
     }
 }
