@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using Welvolor.Dalnetix.AdminTool.VO.UpdateRequest;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
@@ -7,15 +8,25 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
     /// A request from the field to change master data, as the review screen lists and edits it.
     /// The server sends the kinds it knows as PersonUpdateRequest, InstitutionUpdateRequest or
     /// InstitutionUnitRequest; the review screen learns through events when a note was added and
-    /// when the requested object was changed.
+    /// when the requested object was changed; a view bound to its note is told when it changes.
     /// </summary>
-    public class UpdateRequest
+    public class UpdateRequest : INotifyPropertyChanged
     {
+        private string note;
+
         public Guid Id { get; set; }
         public UpdateRequestAction Action { get; set; }
         public UpdateRequestStatus Status { get; set; }
         public User Applicant { get; set; }
-        public string Note { get; set; }
+        public string Note
+        {
+            get { return note; }
+            set
+            {
+                note = value;
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(Note)));
+            }
+        }
 
         /// <summary>
         /// When the server received the request.
@@ -27,6 +38,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
         /// </summary>
         public int TotalCountRecord { get; set; }
 
+        public event PropertyChangedEventHandler PropertyChanged;
         public event EventHandler NoteAdded;
         public event EventHandler RequestedObjectModified;
         public event EventHandler IsEnableButtonAcceptEvent;
