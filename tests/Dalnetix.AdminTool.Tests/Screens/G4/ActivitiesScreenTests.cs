@@ -5,6 +5,7 @@ using Welvolor.Dalnetix.AdminTool.RPE;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Activities;
 using Welvolor.Dalnetix.AdminTool.VO.Activities;
+using Welvolor.Dalnetix.AdminTool.VO.CoreData;
 using Welvolor.Dalnetix.AdminTool.VO.RoleManagement;
 using Xunit;
 
@@ -127,6 +128,29 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
             var request = G4Ui.Requests<ActivityRoleAssignmentVO>().Single(r => r.RequestChangeType == RequestChangeType.DELETE);
             Assert.Equal(assignmentId, ((ActivityRoleAssignmentVO)request.OriginalObject).Id);
             Assert.Contains(G4Ui.Store.All<ActivityRoleAssignmentVO>(), a => a.Id == assignmentId);
+        }
+
+        /// <summary>
+        /// A new activity gets its type from the activity types (those the call rates screen
+        /// looks an activity's type up in) and is saved with it as a new-object request.
+        /// </summary>
+        [Fact]
+        public void NewActivityIsSavedWithAnActivityType()
+        {
+            var visitActivityType = new Guid("25000000-0000-0000-0000-000000000011");
+            ScreenTest.Run(ctx =>
+            {
+                var form = G4Ui.Open<ActivitiesForm>("CampaignManagement.Activities");
+                Assert.Empty(G4Ui.Click(form, "btnNew"));
+                G4Ui.Type(G4Ui.Find<ATTextBox>(form, "txtName"), "Home visit");
+                G4Ui.Type(G4Ui.Find<ATTextBox>(form, "txtKey"), "HOME_VISIT");
+                G4Ui.Click(form, "btnChoose", d => G4Ui.Pick<TypeVO>(d, t => t.Key == "VISIT"));
+                Assert.Empty(G4Ui.Click(form, "btnSave"));
+                form.Close();
+            });
+
+            var request = G4Ui.Requests<ActivityVO>().Single(r => ((ActivityVO)r.ModifiedObject).Key == "HOME_VISIT");
+            Assert.Equal(visitActivityType, ((ActivityVO)request.ModifiedObject).Detail.ActivityType.Id);
         }
     }
 }

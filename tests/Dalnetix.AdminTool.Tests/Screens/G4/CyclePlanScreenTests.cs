@@ -1,9 +1,13 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
+using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.RPE;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.CyclePlan;
+using Welvolor.Dalnetix.AdminTool.VO.CoreData;
 using Welvolor.Dalnetix.AdminTool.VO.CyclePlan;
 using Welvolor.Dalnetix.AdminTool.VO.Library;
+using Welvolor.Dalnetix.AdminTool.VO.OrgStructManager;
 using Welvolor.Dalnetix.AdminTool.VO.Periods;
 using Xunit;
 
@@ -67,6 +71,52 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
             Assert.Equal("Potential", frequency.Rating.Name);
             Assert.Equal("B", frequency.TargetRating);
             Assert.Equal(4, frequency.TargetFrequency);
+        }
+
+        /// <summary>
+        /// CyclePlan.CallRate: the screen lists the call rates with their activity types and
+        /// offers the area and line org units; a new rate of doctor visits in Region South is
+        /// saved as a new-object change request.
+        /// </summary>
+        [Fact]
+        public void NewCallRateIsSavedForAnAreaAndAnActivity()
+        {
+            var doctorVisit = new Guid("27000000-0000-0000-0000-000000000001");
+            ScreenTest.Run(ctx =>
+            {
+                var form = G4bUi.Open<CyclePlanCallRatesForm>("CyclePlan.CallRate");
+                Assert.Equal(new[] { "Visit", "Visit" }, G4bUi.Rows<CallRateVO>(form).Select(c => c.ActivityTypeName).ToArray());
+
+                G4Ui.Click(form, "btnNew");
+                Assert.Equal(new[] { "Region North", "Region South" }, G4Ui.Find<ComboBox>(form, "cmbOrgUnit").Items.Cast<OrgUnitVO>().Select(o => o.Name).ToArray());
+                G4bUi.Choose<OrgUnitVO>(form, "cmbOrgUnit", o => o.Name == "Region South");
+                G4Ui.Find<ComboBox>(form, "cmbActivity").SelectedValue = doctorVisit;
+                G4Ui.Find<NumericUpDown>(form, "nudRate").Value = 4;
+                Assert.Empty(G4Ui.Click(form, "btnSave"));
+                form.Close();
+            });
+
+            var rate = (CallRateVO)G4Ui.Requests<CallRateVO>().Single().ModifiedObject;
+            Assert.Equal("Region South", rate.OrgUnit.Name);
+            Assert.Equal(doctorVisit, rate.Activity.Id);
+            Assert.Equal(4, rate.Rate);
+        }
+
+        /// <summary>
+        /// CyclePlan.Item (its grid's layout event fails to open the screen here, issue 12): what
+        /// the screen reads to add an item, as it reads it: the item states, of which exactly one
+        /// is APPROVED (a new item gets it), and the specializations its rows are named with.
+        /// </summary>
+        [Fact]
+        public void CyclePlanItemStatesAndSpecializationsAreRead()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var states = CoreDataFacade.ListBeiTypes(CoreDataFacade.GetTypeGroupId(TypeGroupVO.TypeGroup.UserCyclePlanStatus), true);
+                Assert.Equal(new[] { "PROPOSED", "APPROVED", "REJECTED" }, states.Select(s => s.Key).ToArray());
+                var specializations = CoreDataFacade.ListBeiTypes(CoreDataFacade.GetTypeGroupId(TypeGroupVO.TypeGroup.Specializations), true);
+                Assert.Equal(new[] { "Pharmacy", "Hospital" }, specializations.Select(s => s.Name).ToArray());
+            });
         }
     }
 }

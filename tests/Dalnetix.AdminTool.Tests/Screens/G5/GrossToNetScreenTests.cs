@@ -6,6 +6,7 @@ using Welvolor.Dalnetix.AdminTool.RPE;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.GrossToNet;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.GrossToNetApprovalForm;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.GrossToNetForm;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.GrossToNetTeplateEditForm;
 using Welvolor.Dalnetix.AdminTool.VO.G2N;
 using Xunit;
 
@@ -87,6 +88,30 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
                 Assert.Equal(new[] { "Dr.Max" }, G5Ui.Rows<InstitutionChainVO>(G5Ui.Grid(form)).Select(c => c.Chain));
                 G5Ui.Close(form);
             });
+        }
+
+        /// <summary>
+        /// GrossToNet.edit: the user selects the custom promotion template just created and
+        /// rejects it; its new state goes into a change request.
+        /// </summary>
+        [Fact]
+        public void CustomPromotionIsRequestedInStateRejected()
+        {
+            var rejected = new Guid("b5f00000-0000-0000-0000-000000000004");
+            ScreenTest.Run(ctx =>
+            {
+                var form = G5Ui.Open<GrossToNetTeplateEditForm>("GrossToNet.edit");
+                var grid = G5Ui.Grid(form);
+                grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => ((G2NTemplateVO)r.ListObject).Name == "Spring promotion 2026");
+                System.Windows.Forms.Application.DoEvents();
+                Assert.Empty(G5Ui.Click(form, "ultraButtonRefuse"));
+                G5Ui.Close(form);
+            });
+
+            var request = G5Ui.Requests<G2NTemplateVO>().Single();
+            Assert.Equal("Spring promotion 2026", ((G2NTemplateVO)request.ModifiedObject).Name);
+            Assert.Equal(rejected, ((G2NTemplateVO)request.ModifiedObject).ID_STATE);
+            G5Ui.ForgetRequests<G2NTemplateVO>();
         }
     }
 }

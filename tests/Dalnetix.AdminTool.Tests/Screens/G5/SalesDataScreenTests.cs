@@ -157,5 +157,37 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
             Assert.False(string.IsNullOrEmpty(added.UploadUser));
             Assert.Null(added.GeounitId);
         }
+
+        /// <summary>
+        /// SalesData.Products: the type combo offers the product types; a new product with a
+        /// name, a brand and the basic product type is saved as a new-object change request.
+        /// </summary>
+        [Fact]
+        public void NewProductIsSavedWithItsType()
+        {
+            var basicProduct = new Guid("b5000000-0000-0000-0000-000000000001");
+            var cardiopril = new Guid("b5030000-0000-0000-0000-000000000001");
+            ScreenTest.Run(ctx =>
+            {
+                var form = G5Ui.Open<ProductsForm>("SalesData.Products");
+                G5Ui.Click(form, "btnRefresh");
+                G5Ui.Click(form, "btnNew");
+                G5Ui.Type(G5Ui.Find<ATTextBox>(form, "txtName"), "Cardiopril 10 mg");
+                var brand = G5Ui.Find<UltraCombo>(form, "cmbBrand");
+                brand.Value = cardiopril;
+                G5Ui.Leave(brand);
+                var type = G5Ui.Find<UltraCombo>(form, "cmbType");
+                type.Value = basicProduct;
+                G5Ui.Leave(type);
+                Assert.Equal("Basic product", type.Text);
+                Assert.Empty(G5Ui.Click(form, "btnSave"));
+                G5Ui.Close(form);
+            });
+
+            var product = (ProductVO)G5Ui.Requests<ProductVO>().Single().ModifiedObject;
+            Assert.Equal("Cardiopril 10 mg", product.Name);
+            Assert.Equal(basicProduct, product.ProductTypeId);
+            G5Ui.ForgetRequests<ProductVO>();
+        }
     }
 }

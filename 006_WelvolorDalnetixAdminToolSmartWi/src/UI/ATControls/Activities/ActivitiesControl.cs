@@ -41,7 +41,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Activities
         {
             detailControl.RebindLists(RoleManagementFacade.GetRolesForList(true), ActivityFacade.ListActivityGroups(),
                                       ActivityFacade.ListCultureCodes(), UserProfilesFacade.ListUserProfileItems(),
-                                      CoreDataFacade.ListTypes(TypeGroupVO.TypeGroup.Activities, true));
+                                      CoreDataFacade.ListTypes(TypeGroupVO.TypeGroup.ACTIVITY_TYPE, true));
             roleAssignments = ActivityFacade.ListRoleAssignments();
             bindingSource.DataSource = ActivityFacade.ListActivities(gridFilterPanel.CbxApplyRpeDataChecked);
         }
