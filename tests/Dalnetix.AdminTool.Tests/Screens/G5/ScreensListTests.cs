@@ -25,7 +25,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
         [InlineData(typeof(PromoGroupsForm), "SalesData.PromoGroups", 2)]
         [InlineData(typeof(ProductGroupsProductsForm), "SalesData.ProductGroupsProducts", 1)]
         [InlineData(typeof(TemplatesForm), "Warehouse.Templates", 2)]
-        [InlineData(typeof(TemplateEditForm), "GrossToNet.edit", 2)]
+        [InlineData(typeof(TemplateEditForm), "GrossToNet.edit", 3)]
         public void ListsWhatTheServerHolds(Type formType, string key, int rows)
         {
             ScreenTest.Run(ctx =>
@@ -38,8 +38,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
         }
 
         /// <summary>
-        /// SalesData.Products: the screen opens with its type and brand filters and lists the
-        /// products once the user refreshes (no type or brand chosen: all of them).
+        /// SalesData.Products: the screen opens with its type and brand filters (the first type,
+        /// basic products, chosen; no brand) and lists the products of that type once the user
+        /// refreshes.
         /// </summary>
         [Fact]
         public void ProductsAreListedOnRefresh()
@@ -52,7 +53,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
                 var names = G5Ui.Rows<Welvolor.Dalnetix.AdminTool.VO.SalesData.ProductVO>(G5Ui.Grid(form)).Select(p => p.Name).ToList();
                 G5Ui.Close(form);
                 Assert.Contains("Cardiopril 5 mg", names);
-                Assert.Contains("Bronchair inhaler", names);
+                Assert.Contains("Bronchair syrup", names);
             });
         }
     }
