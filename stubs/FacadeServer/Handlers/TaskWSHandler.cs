@@ -1,4 +1,5 @@
-// Stand-in for the back-office server's task service (ITaskWS): the stored task definitions.
+// Stand-in for the back-office server's task service (ITaskWS): the stored task definitions, each
+// with the assignment types it may be given.
 using System.Collections.Generic;
 using System.Linq;
 using Welvolor.Dalnetix.AdminTool.BLProxy.Contract;
@@ -10,7 +11,12 @@ namespace FacadeServer.Handlers
     {
         public List<TaskVO> ListTasks()
         {
-            return Store.All<TaskVO>().OrderBy(t => t.Name).ToList();
+            var assignmentTypes = Store.All<TaskAssignmentType>().Select(a => a.Key).ToList();
+            return Store.All<TaskVO>().OrderBy(t => t.Name).Select(Copy).Select(t =>
+            {
+                t.AssignmentTypes = new List<string>(assignmentTypes);
+                return t;
+            }).ToList();
         }
     }
 }
