@@ -57,17 +57,17 @@ namespace FacadeServer.Handlers
                 .ToList();
         }
 
-        /// <summary>One table "Institutions": each institution's id, id numbers and name.</summary>
+        /// <summary>One table "Institutions": each institution's id, id numbers and ICO, in the server's column names.</summary>
         public DataSet ListInstitutionsIdsDataset()
         {
             var table = new DataTable("Institutions");
-            table.Columns.Add("Id", typeof(Guid));
-            table.Columns.Add("IdNo1", typeof(string));
-            table.Columns.Add("IdNo2", typeof(string));
-            table.Columns.Add("Name", typeof(string));
+            table.Columns.Add("ID_0012", typeof(Guid));
+            table.Columns.Add("IDNO1_0012", typeof(string));
+            table.Columns.Add("IDNO2_0012", typeof(string));
+            table.Columns.Add("ICO_0012", typeof(string));
             foreach (var i in Institutions(true, false))
             {
-                table.Rows.Add(i.Id, i.IdNo1, i.IdNo2, i.Name);
+                table.Rows.Add(i.Id, i.IdNo1, i.IdNo2, i.ICO);
             }
             var set = new DataSet();
             set.Tables.Add(table);
