@@ -2,9 +2,11 @@ using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Welvolor.Dalnetix.AdminTool.RPE;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Modal;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UserProfiles;
 using Welvolor.Dalnetix.AdminTool.VO;
+using Welvolor.Dalnetix.AdminTool.VO.Common;
 using Welvolor.Dalnetix.AdminTool.VO.CoreData;
 using Welvolor.Dalnetix.AdminTool.VO.UserProfiles;
 using Xunit;
@@ -106,6 +108,47 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
             var request = G2Ui.Requests<UPRightVO>().Single(r => ((UPRightVO)r.ModifiedObject).Id == right.Id);
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
             Assert.Equal(UPReadWrite.WRITE, ((UPRightVO)request.ModifiedObject).Right);
+        }
+
+        /// <summary>
+        /// UserManager.UPValues: the user edits the shirt size (a list item) of a picked user; the
+        /// values editor shows the item's column, and the value set there is saved as a new-object
+        /// request of the user's value.
+        /// </summary>
+        [Fact]
+        public void ValueSetInTheEditorIsRequested()
+        {
+            var shirtSize = new System.Guid("17200000-0000-0000-0000-000000000001");
+            var jnovak = new System.Guid("0c000000-0000-0000-0000-000000000001");
+            G2Ui.Run(ctx =>
+            {
+                var form = ScreenTest.Open<UserProfilesValuesForm>("UserManager.UPValues");
+                var grid = G2Ui.Find<UltraGrid>(form, "grdProfiles");
+                var group = grid.Rows.Cast<UltraGridRow>().Single(r => (r.ListObject as UPGroupVO)?.Name == "Personal data");
+                var item = group.ChildBands[0].Rows.Cast<UltraGridRow>().Single(r => ((UPItemVO)r.ListObject).Id == shirtSize);
+                grid.ActiveRow = item;
+                item.Selected = true;
+                Application.DoEvents();
+                G2Ui.Answer<UserPickerDialogForm>(picker =>
+                {
+                    foreach (UltraGridRow row in G2Ui.Find<UltraGrid>(picker, "grdMain").Rows)
+                    {
+                        row.Selected = ((ATUserVO)row.ListObject).Id == jnovak;
+                    }
+                    picker.DialogResult = DialogResult.OK;
+                });
+                G2Ui.Answer<UserProfilesValuesEditorForm>(editor =>
+                {
+                    G2Ui.Find<UltraGrid>(editor, "grdProfiles").Rows[0].Cells[shirtSize.ToString()].Value = "XL";
+                    editor.DialogResult = DialogResult.OK;
+                });
+                G2Ui.Click(form, "btnEdit");
+                form.Close();
+            });
+            var value = (UPValueVO)G2Ui.Requests<UPValueVO>().Single().ModifiedObject;
+            Assert.Equal(shirtSize, value.ItemId);
+            Assert.Equal(jnovak, value.OwnerId);
+            Assert.Equal("XL", value.Value);
         }
     }
 }
