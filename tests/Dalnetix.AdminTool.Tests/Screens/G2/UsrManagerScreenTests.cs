@@ -86,5 +86,58 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
             });
             Assert.Equal(new[] { "Database downloaded", "Synchronization finished" }, infos);
         }
+
+        /// <summary>Selects the user in the screen's grid, sets its date and presses the button; gives the dialogs' texts.</summary>
+        private static string CloseOrReopen(Form form, string login, System.DateTime day, string button)
+        {
+            string shown = null;
+            G2Ui.Select(form, "grdMain", r => ((User2VO)r.ListObject).LoginName == login);
+            G2Ui.Find<UltraDateTimeEditor>(form, "dateTimePicker").Value = day;
+            G2Ui.Answer<MessageForm>(m => { shown = G2Ui.Texts(m); m.DialogResult = DialogResult.OK; });
+            G2Ui.Click(form, button);
+            return shown;
+        }
+
+        /// <summary>
+        /// UserManager.Reopen: the user's days from 1 December are reopened: his activities closed
+        /// since then are requested open again, marked as changed by the administrator.
+        /// </summary>
+        [Fact]
+        public void ClosedDaysOfAUserAreReopened()
+        {
+            string shown = null;
+            G2Ui.Run(ctx =>
+            {
+                var form = ScreenTest.Open<UserReopenForm>("UserManager.Reopen");
+                shown = CloseOrReopen(form, "jnovak", new System.DateTime(2026, 12, 1), "btnReopen");
+                form.Close();
+            });
+            Assert.Contains("1 user days opened", shown);
+            var user = (User2VO)G2Ui.Requests<User2VO>().Single(r => r.DisplayName == "jnovak - Reopen Days").ModifiedObject;
+            Assert.Equal(2, user.Activities.Count);
+            Assert.All(user.Activities, a => Assert.False(a.Closed));
+            Assert.All(user.Activities, a => Assert.Equal("AT_admin", a.ChangeUserLogin));
+        }
+
+        /// <summary>
+        /// UserManager.Close: the user's days up to 8 December are closed: her activity still open
+        /// then is requested closed, with the administrator's close day.
+        /// </summary>
+        [Fact]
+        public void OpenDaysOfAUserAreClosed()
+        {
+            string shown = null;
+            G2Ui.Run(ctx =>
+            {
+                var form = ScreenTest.Open<UserCloseForm>("UserManager.Close");
+                shown = CloseOrReopen(form, "esvobodova", new System.DateTime(2026, 12, 8), "btnClose");
+                form.Close();
+            });
+            Assert.Contains("1 user days closed", shown);
+            var user = (User2VO)G2Ui.Requests<User2VO>().Single(r => r.DisplayName == "esvobodova - Close Days").ModifiedObject;
+            var activity = Assert.Single(user.Activities);
+            Assert.True(activity.Closed);
+            Assert.Equal(new System.DateTime(2026, 12, 8), user.AdminCloseDay.CloseTo);
+        }
     }
 }
