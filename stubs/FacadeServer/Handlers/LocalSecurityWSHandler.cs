@@ -9,6 +9,7 @@ using System.Net;
 using System.Security.Cryptography;
 using System.Text;
 using Welvolor.Dalnetix.AdminTool.BLProxy.Contract;
+using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.VO.LocalSecurity;
 
 namespace FacadeServer.Handlers
@@ -94,7 +95,8 @@ namespace FacadeServer.Handlers
 
         /// <summary>
         /// Checks the password against the groups the policy uses and the account's earlier
-        /// passwords; a good one is set: the failed logins are cleared and its expiry starts.
+        /// passwords; a good one is set (it is the password the account's login signs in with):
+        /// the failed logins are cleared and its expiry starts.
         /// </summary>
         public NewPasswordVerificationResult SetNewPasswordForUser(SetNewPasswordForUserQuery setNewPasswordForUserQuery)
         {
@@ -114,6 +116,12 @@ namespace FacadeServer.Handlers
                 return NewPasswordVerificationResult.NotNewEnough;
             }
             Store.Save(new UsedPassword { UserId = account.Id, Hash = hash, Changed = DateTime.Now });
+            var user = Store.All<UserVO>().FirstOrDefault(u => string.Equals(u.Login, account.Login, StringComparison.OrdinalIgnoreCase));
+            if (user != null)
+            {
+                user.Password = password;
+                Store.Save(user);
+            }
             account.LastPasswordChangeDate = DateTime.Now;
             account.UnsuccessfulLoginCount = 0;
             if (Policy().ExpirePasswords)

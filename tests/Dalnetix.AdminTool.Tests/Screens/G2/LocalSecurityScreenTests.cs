@@ -3,8 +3,10 @@ using System.Linq;
 using System.Windows.Forms;
 using FacadeServer;
 using Infragistics.Win.UltraWinEditors;
+using Welvolor.Dalnetix.AdminTool.BLProxy.Core.ProxyManager;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.LocalSecurity;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Modal;
+using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.VO.LocalSecurity;
 using Xunit;
 
@@ -112,6 +114,29 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
             var group = G2Ui.Store.All<LocalCharGroupVO>().Single(g => g.Name == "Brackets");
             Assert.Equal("()[]{}", group.Characters);
             Assert.Equal(1, group.MinimumCharacterCount);
+        }
+
+        /// <summary>
+        /// UserManager.UserAccounts: the password set for an account is the one its login signs in
+        /// with (as the login window signs in); the old one is refused.
+        /// </summary>
+        [Fact]
+        public void AccountSignsInWithTheNewPassword()
+        {
+            string shown = "not run";
+            UserVO withNew = null, withOld = null;
+            G2Ui.Run(ctx =>
+            {
+                var form = ScreenTest.Open<UserAccountsForm>("UserManager.UserAccounts");
+                shown = SetPassword(form, "jnovak", "0", "Winter26pw");
+                form.Close();
+                withNew = ATProxyManager.DoLogin(new UserVO { Login = "jnovak", Password = "Winter26pw" }).Result;
+                withOld = ATProxyManager.DoLogin(new UserVO { Login = "jnovak", Password = "Novak2026" }).Result;
+                ATProxyManager.DoLogin(new UserVO { Login = "admin", Password = "admin" }).Wait();
+            });
+            Assert.Null(shown);
+            Assert.Equal("jnovak", withNew?.Login);
+            Assert.Null(withOld);
         }
     }
 }
