@@ -21,16 +21,16 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8a
     /// </summary>
     public class GlenSkImsScreenTests
     {
-        private static readonly Guid Bu = new Guid("8a000000-0000-0000-0000-000000000001");
+        private static readonly Guid Bu = new Guid("0a000000-0000-0000-0000-000000000001");
         private static readonly Guid Team = new Guid("8a000000-0000-0000-0000-000000000002");
         private static readonly Guid Rep = new Guid("8a000000-0000-0000-0000-000000000003");
         private static readonly string[] Periods = Enumerable.Range(1, 13).Select(m => "P" + m).ToArray();
 
         /// <summary>
-        /// The IMS export map names a product for a business unit; a valid rep of a team under that
-        /// unit gets a workbook named by last name with the product's sheet: the rep's regions, the
-        /// rep's row and the national row, each rep value coloured against the national one, and a
-        /// line chart of rep against national.
+        /// The IMS export map of the seed names a product for the company's business unit; a valid
+        /// rep of a team under that unit gets a workbook named by last name with the product's
+        /// sheet: the rep's regions, the rep's row and the national row, each rep value coloured
+        /// against the national one, and a line chart of rep against national.
         /// </summary>
         [Fact]
         public void ProcessWritesARepsReportFromTheImsFiles()
@@ -41,11 +41,6 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8a
             var source = Path.Combine(dir, "ims.xlsx");
             WriteSource(source);
             var store = TestServer.Instance.Store;
-            store.Save(new ModuleSettingsVO
-            {
-                Id = Guid.NewGuid(), Key = "IMS_EXPORT_MAP",
-                Data = $"<settings><map><item bu=\"{Bu}\" ims-product=\"PRODA\" output-product=\"produkt a\" molecule=\"\" package=\"\"/></map></settings>"
-            });
             store.Save(new OrgUnitVO { Id = Team, ParentId = Bu, Name = "IMS team" });
             store.Save(new User2VO
             {
@@ -74,8 +69,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8a
                 Assert.False(File.Exists(Path.Combine(output, "errors.txt")));
                 using (var book = new XLWorkbook(file))
                 {
-                    var sheet = book.Worksheet("dynamika_vývoja_Produkt A");
-                    Assert.Equal("Dynamika vývoja MS Value produkt a", sheet.Cell("B1").GetString());
+                    var sheet = book.Worksheet("dynamika_vývoja_Cardiopril");
+                    Assert.Equal("Dynamika vývoja MS Value cardiopril", sheet.Cell("B1").GetString());
                     Assert.Equal("P1", sheet.Cell("B2").GetString());
                     Assert.Equal(new[] { "BA-1", "BA-2", "Novák", "National" }, Enumerable.Range(3, 4).Select(r => sheet.Cell(r, 1).GetString()));
                     Assert.Equal(0.1, sheet.Cell("B5").GetDouble(), 6);
@@ -92,7 +87,6 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8a
             }
             finally
             {
-                store.DeleteWhere<ModuleSettingsVO>(m => m.Key == "IMS_EXPORT_MAP");
                 store.Delete<OrgUnitVO>(Team);
                 store.Delete<User2VO>(Rep);
                 Directory.Delete(dir, true);
@@ -100,8 +94,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8a
         }
 
         /// <summary>
-        /// Without the IMS export map setting nothing is processed: the processing stops with the
-        /// message the screen shows, and no report is written.
+        /// Without the IMS export map setting (the seed's is taken away) nothing is processed: the
+        /// processing stops with the message the screen shows, and no report is written.
         /// </summary>
         [Fact]
         public void ProcessRefusesWithoutTheExportMap()
@@ -110,6 +104,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8a
             Directory.CreateDirectory(dir);
             var source = Path.Combine(dir, "ims.xlsx");
             WriteSource(source);
+            var store = TestServer.Instance.Store;
+            var map = store.All<ModuleSettingsVO>().Single(m => m.Key == "IMS_EXPORT_MAP");
+            store.Delete<ModuleSettingsVO>(map.Id);
             try
             {
                 Exception failure = null;
@@ -125,6 +122,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8a
             }
             finally
             {
+                store.Save(map);
                 Directory.Delete(dir, true);
             }
         }
@@ -138,9 +136,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8a
             using (var book = new XLWorkbook())
             {
                 Sheet(book.AddWorksheet("Values_MS_Regio"), "TERRITORY", new[] { "TERRITORY", "BRICK", "Product" },
-                    new object[] { "JAN NOVAK", "BA-1", "PRODA" }, new object[] { "JAN NOVAK", "BA-2", "PRODA" }, new object[] { "JAN NOVAK", "BA-2", "PRODB" });
-                Sheet(book.AddWorksheet("Values_MS_Rep"), "TERRITORY", new[] { "TERRITORY", "Product" }, new object[] { "JAN NOVAK", "PRODA" });
-                Sheet(book.AddWorksheet("Values_MS_National"), "NATIONAL", new[] { "NATIONAL", "Product" }, new object[] { "SK", "PRODA" });
+                    new object[] { "JAN NOVAK", "BA-1", "CARDIOPRIL" }, new object[] { "JAN NOVAK", "BA-2", "CARDIOPRIL" }, new object[] { "JAN NOVAK", "BA-2", "BRONCHAIR" });
+                Sheet(book.AddWorksheet("Values_MS_Rep"), "TERRITORY", new[] { "TERRITORY", "Product" }, new object[] { "JAN NOVAK", "CARDIOPRIL" });
+                Sheet(book.AddWorksheet("Values_MS_National"), "NATIONAL", new[] { "NATIONAL", "Product" }, new object[] { "SK", "CARDIOPRIL" });
                 book.SaveAs(path);
             }
         }
