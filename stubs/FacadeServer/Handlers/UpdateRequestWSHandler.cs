@@ -10,9 +10,11 @@ namespace FacadeServer.Handlers
 {
     public class UpdateRequestWSHandler : Handler, IUpdateRequestWS
     {
+        /// <summary>The request; with RPE data as its pending change requests leave it.</summary>
         public UpdateRequestVO GetUpdateRequest(GetUpdateRequestQuery query)
         {
-            return Store.Find<UpdateRequestVO>(query.Id);
+            var stored = Store.All<UpdateRequestVO>();
+            return (query.ApplyRpeData ? RequestWSHandler.WithPending(Store, stored) : stored.ToList()).FirstOrDefault(r => r.Id == query.Id);
         }
 
         public List<UpdateRequestActionVO> ListUpdateRequestActions()

@@ -151,6 +151,43 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
         }
 
         /// <summary>
+        /// UpdateRequest.IMPORT: decisions imported once wait in a request; the same workbook
+        /// imported again finds them (the update request is read with its pending change) and
+        /// requests nothing more.
+        /// </summary>
+        [Fact]
+        public void DecisionImportedAgainRequestsNothingMore()
+        {
+            var file = TempFile();
+            using (var workbook = new XLWorkbook())
+            {
+                var sheet = workbook.AddWorksheet("Week 3");
+                sheet.Cell(1, 1).Value = "Id";
+                sheet.Cell(1, 2).Value = "Status";
+                sheet.Cell(1, 3).Value = "OperatorNote";
+                sheet.Cell(2, 1).Value = "1a300000-0000-0000-0000-000000000003";
+                sheet.Cell(2, 2).Value = "ONAYLANDI";
+                sheet.Cell(2, 3).Value = "workplace confirmed";
+                workbook.SaveAs(file);
+            }
+            var shown = new System.Collections.Generic.List<string>();
+            ScreenTest.Run(ctx =>
+            {
+                foreach (var time in new[] { 1, 2 })
+                {
+                    var form = ScreenTest.Open<SingleImportForm>("UpdateRequest.IMPORT");
+                    G8Ui.AnswerFileDialog(file, () => G8Ui.Click(form, "btnLoad"));
+                    shown.AddRange(G5.G5Ui.AnswerDialogs(DialogResult.OK, () => G8Ui.Click(form, "btnProcess")));
+                    form.Close();
+                }
+            });
+            Assert.Empty(shown);
+            var requests = TestServer.Instance.Store.All<FacadeServer.StoredRequest>().Where(r => r.ObjectType.Contains("UpdateRequestVO") && r.Xml.Contains("workplace confirmed")).ToList();
+            Assert.Single(requests);
+            File.Delete(file);
+        }
+
+        /// <summary>
         /// CoreData.NewImport (the WPF FileImportView, followed through its view model as WPF does
         /// not run under Mono): a file of the chosen import type is uploaded and listed among the
         /// processed files; the selected file is deleted from the server and the list.
