@@ -13,9 +13,10 @@ namespace FacadeServer.Handlers
 {
     public class ModuleSettingsWSHandler : Handler, IModuleSettingsWS
     {
+        /// <summary>The module setting of the key; with RPE data as its pending change requests leave it.</summary>
         public ModuleSettingsVO GetModuleSettings(GetModuleSettingsQuery getModuleSettingsQuery)
         {
-            return Find(getModuleSettingsQuery?.Key);
+            return Find(getModuleSettingsQuery?.Key, getModuleSettingsQuery?.ApplyRpeData == true);
         }
 
         public List<ElementValueVO> GetObjects(string pCommandText)
@@ -60,9 +61,11 @@ namespace FacadeServer.Handlers
             return found;
         }
 
-        private ModuleSettingsVO Find(string key)
+        private ModuleSettingsVO Find(string key, bool applyRpeData = false)
         {
-            var module = Store.All<ModuleSettingsVO>().FirstOrDefault(m => string.Equals(m.Key, key, StringComparison.OrdinalIgnoreCase));
+            var stored = Store.All<ModuleSettingsVO>();
+            var module = (applyRpeData ? RequestWSHandler.WithPending(Store, stored) : stored)
+                         .FirstOrDefault(m => string.Equals(m.Key, key, StringComparison.OrdinalIgnoreCase));
             return module == null ? null : Copy(module);
         }
 

@@ -10,6 +10,7 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Admin;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Modal;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Personalization;
 using Welvolor.Dalnetix.AdminTool.VO;
+using Welvolor.Dalnetix.AdminTool.VO.Administration;
 using Xunit;
 
 namespace Dalnetix.AdminTool.Tests.Screens.G1
@@ -175,6 +176,37 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
             Assert.Equal("The emergency script was sent to 1 clients.", status);
             var package = Store.All<Welvolor.Dalnetix.AdminTool.VO.Sync.SyncPackageVO>().Single(p => p.Type == "EMERGENCY");
             Assert.Equal(new System.Guid("18000000-0000-0000-0000-000000000001"), package.SyncClientId);
+        }
+
+        /// <summary>
+        /// Admin.Attachment: the screen lists the stored attachment; the user edits it and picks a
+        /// new file, which is compressed into it; the change waits as an update request.
+        /// </summary>
+        [Fact]
+        public void AttachmentGetsANewFile()
+        {
+            var file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "G1_guidelines_" + System.Guid.NewGuid().ToString("N") + ".txt");
+            System.IO.File.WriteAllText(file, "Record every visit on its day.");
+            string[] listed = null;
+            ScreenTest.Run(ctx =>
+            {
+                var form = ScreenTest.Open<AttachmentForm>("Admin.Attachment");
+                var grid = G1Ui.Find<ATGrid>(form, "grdMain");
+                listed = grid.Rows.Cast<UltraGridRow>().Select(r => ((AttachmentVO)r.ListObject).Filename).ToArray();
+                grid.ActiveRow = grid.Rows[0];
+                Application.DoEvents();
+                G1Ui.Click(form, "btnEdit");
+                G8.G8Ui.AnswerFileDialog(file, () => G8.G8Ui.Click(form, "btnAttachment"));
+                G8.G8Ui.WaitFor(() => !G1Ui.Find<Control>(form, "lblCompressMessage").Visible);
+                G1Ui.Click(form, "btnSave");
+                form.Close();
+            });
+            Assert.Equal(new[] { "visit-report-guidelines.txt" }, listed);
+            var request = Store.All<StoredRequest>().Single(r => r.ObjectType.StartsWith(typeof(AttachmentVO).FullName + ","));
+            var changed = (AttachmentVO)Welvolor.Dalnetix.AdminTool.BLProxy.RequestFacade.LoadRequest(request.Id.Value).ModifiedObject;
+            Assert.Equal(System.IO.Path.GetFileName(file), changed.Filename);
+            Assert.Equal("Record every visit on its day.", System.Text.Encoding.UTF8.GetString(Welvolor.Helper.Compression.ZipHelper.Decompress(changed.CompressedData)));
+            System.IO.File.Delete(file);
         }
     }
 }

@@ -96,5 +96,29 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
             var changed = (ModuleSettingsVO)RequestWSHandlerRead(PendingRequestOf("VISIT_SETTINGS")).ModifiedObject;
             Assert.Equal("<settings><max-visits>15</max-visits></settings>", changed.Data);
         }
+
+        /// <summary>
+        /// Admin.ModuleSettings: once saved, the changed setting is read again as its request
+        /// leaves it: the screen shows the new value while the stored setting keeps the old one.
+        /// </summary>
+        [Fact]
+        public void SavedChangeIsShownAsItWaitsInItsRequest()
+        {
+            string shown = null;
+            ScreenTest.Run(ctx =>
+            {
+                var form = ScreenTest.Open<ModuleSettingsForm>("Admin.ModuleSettings");
+                var list = G1Ui.Find<ATGrid>(form, "grdSearch");
+                list.ActiveRow = list.Rows.Cast<UltraGridRow>().First(r => (string)r.Cells["SectionKey"].Value == "IMPORT_SETTINGS");
+                Application.DoEvents();
+                G1Ui.Click(form, "btnEdit");
+                G1Ui.Type(G1Ui.Find<TextSettingControl>(form, "duplicity-check-domain-name"), "txtValue", "1");
+                G1Ui.Click(form, "btnSave");
+                shown = G1Ui.Find<Control>(G1Ui.Find<TextSettingControl>(form, "duplicity-check-domain-name"), "txtValue").Text;
+                form.Close();
+            });
+            Assert.Equal("1", shown);
+            Assert.Equal("0", TestServer.Instance.Store.All<ModuleSettingsVO>().Single(m => m.Key == "IMPORT_SETTINGS").Attributes.Single(a => a.ElementKey == "duplicity-check-domain-name").Value);
+        }
     }
 }
