@@ -76,13 +76,13 @@ namespace FacadeServer.Handlers
 
         /// <summary>
         /// The units (with their pending changes); a unit's org unit id is its id where it has no
-        /// other. Deactivated units only when asked.
+        /// other. A unit with a parent comes with its relations record (its parent, itself and the
+        /// root) where it has none stored. Deactivated units only when asked.
         /// </summary>
         internal List<OrgUnitVO> OrgUnits(bool applyChanges, bool withDeactivated)
         {
             var deactivated = new HashSet<Guid>(Store.All<DeactivatedOrgUnit>().Select(d => d.OrgUnitId));
-            return (applyChanges ? RequestWSHandler.WithPending(Store, Store.All<OrgUnitVO>()) : Store.List<OrgUnitVO>())
-                .Where(u => withDeactivated || !deactivated.Contains(u.Id))
+            var units = (applyChanges ? RequestWSHandler.WithPending(Store, Store.All<OrgUnitVO>()) : Store.List<OrgUnitVO>())
                 .Select(Copy).Select(u =>
                 {
                     if (u.OrgUnitId == Guid.Empty)
@@ -90,7 +90,18 @@ namespace FacadeServer.Handlers
                         u.OrgUnitId = u.Id;
                     }
                     return u;
-                }).OrderBy(u => u.Name).ToList();
+                }).ToList();
+            var root = units.FirstOrDefault(u => !u.ParentId.HasValue || u.ParentId == Guid.Empty);
+            foreach (var unit in units.Where(u => u.OrgUnitRelations == null && u.ParentId.HasValue && u.ParentId != Guid.Empty))
+            {
+                unit.OrgUnitRelations = new OrgUnitRelationsVO(unit.OrgUnitId)
+                {
+                    ParentOrgUnitId = unit.ParentId.Value,
+                    ChildOrgUnitId = unit.OrgUnitId,
+                    RootOrgUnitId = root?.Id ?? Guid.Empty
+                };
+            }
+            return units.Where(u => withDeactivated || !deactivated.Contains(u.Id)).OrderBy(u => u.Name).ToList();
         }
     }
 }

@@ -125,5 +125,32 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
             var assignment = (TypeAssignmentVO)G7Ui.Requests<TypeAssignmentVO>().Single(r => ((TypeAssignmentVO)r.ModifiedObject).TypeId == pharmacist).ModifiedObject;
             Assert.Equal(backOffice, assignment.UserGroupId);
         }
+
+        /// <summary>
+        /// OrgStructManager.OrgUnits: an existing unit is renamed; it keeps its parent, and the
+        /// change is saved as an update request whose relations name that parent.
+        /// </summary>
+        [Fact]
+        public void RenamedOrgUnitKeepsItsParent()
+        {
+            var pragueTeam = new Guid("0a000000-0000-0000-0000-000000000004");
+            ScreenTest.Run(ctx =>
+            {
+                var form = G7Ui.Open<OrgUnitsForm>("OrgStructManager.OrgUnits");
+                G7Ui.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Single(r => ((OrgUnitVO)r.ListObject).Id == pragueTeam).Activate();
+                Application.DoEvents();
+                G7Ui.Click(form, "btnEdit");
+                G7Ui.Find<ATTextBox>(form, "tbxName").Text = "Prague city team";
+                form.ValidateChildren();
+                Assert.Empty(G7Ui.Click(form, "btnSave"));
+                form.Close();
+            });
+
+            var request = G7Ui.Requests<OrgUnitVO>().Single(r => ((OrgUnitVO)r.ModifiedObject).Id == pragueTeam);
+            Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
+            var unit = (OrgUnitVO)request.ModifiedObject;
+            Assert.Equal("Prague city team", unit.Name);
+            Assert.Equal(RegionNorth, unit.OrgUnitRelations.ParentOrgUnitId);
+        }
     }
 }
