@@ -1,8 +1,8 @@
 // Stand-in for the back-office server's data import service (IDataImportWS): import templates
 // (found by id, by their key or by the navigation key of their section), the option and attribute
 // objects they list, import jobs that the server runs on uploaded files, and the process files of
-// the file import with their refused rows. The stand-in has no database: the SQL the client sends
-// for lookups is recorded and finds nothing.
+// the file import, processed for their import type, with their refused rows. The stand-in has no
+// database: the SQL the client sends for lookups is recorded and finds nothing.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -14,6 +14,7 @@ using Welvolor.SalesDataProcessor.Domain.Dto;
 using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.VO.DataImport;
 using Welvolor.Dalnetix.AdminTool.VO.DataProcess;
+using Welvolor.Dalnetix.AdminTool.VO.Holidays;
 
 namespace FacadeServer.Handlers
 {
@@ -161,7 +162,13 @@ namespace FacadeServer.Handlers
             return Store.List<ProcessFileType>();
         }
 
-        /// <summary>Stores the uploaded file as a new process file waiting to be processed (Success).</summary>
+        /// <summary>
+        /// Stores the uploaded file as a new process file and processes it for its import type, as
+        /// the server does: the first row of its first sheet heads the template's columns, each row
+        /// below is written, and each row refused is kept with its reason. The file is Complete
+        /// when every row was written, Failed (with the reasons) when it cannot be read, lacks a
+        /// column the template needs, or a row was refused.
+        /// </summary>
         public void UploadProcessFile(UploadProcessFileQuery query)
         {
             if (!Store.All<ProcessFileType>().Any(t => t.Key == query.ImportKey))
@@ -170,6 +177,102 @@ namespace FacadeServer.Handlers
             }
             var file = Store.Save(new ProcessFile { Filename = query.Filename, Status = ProcessStatus.Success });
             Store.Save(new ProcessFileRecord { ProcessFileId = file.Id, ImportKey = query.ImportKey, Uploaded = DateTime.Now, Data = query.Data });
+            file.ProcessMessage = Process(file.Id, query.ImportKey, query.Data);
+            file.Status = file.ProcessMessage == null ? ProcessStatus.Complete : ProcessStatus.Failed;
+            Store.Save(file);
+        }
+
+        /// <summary>How a row of an import type is written (its cells by attribute key); gives why it is refused, or null.</summary>
+        private static readonly Dictionary<string, Func<Store, Func<string, IXLCell>, string>> RowWriters =
+            new Dictionary<string, Func<Store, Func<string, IXLCell>, string>> { { "HOLIDAYS", WriteHoliday } };
+
+        /// <summary>Processes the file's rows; gives why the file or its rows were refused, or null.</summary>
+        private string Process(int processFileId, string importKey, byte[] data)
+        {
+            var template = Store.All<ImportTemplateVO>().FirstOrDefault(t => t.Key == importKey);
+            if (template == null || !RowWriters.TryGetValue(importKey, out var write))
+            {
+                return "The server has no import for " + importKey;
+            }
+            XLWorkbook workbook;
+            try
+            {
+                workbook = new XLWorkbook(new MemoryStream(data ?? new byte[0]));
+            }
+            catch (Exception e)
+            {
+                return "The file is not an Excel workbook: " + e.Message;
+            }
+            using (workbook)
+            {
+                var sheet = workbook.Worksheet(1);
+                var columns = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
+                foreach (var head in sheet.Row(1).CellsUsed())
+                {
+                    columns[head.GetString().Trim()] = head.Address.ColumnNumber;
+                }
+                var missing = template.Attributes.Where(a => a.Mandatory && !columns.ContainsKey(a.DisplayName)).Select(a => a.DisplayName).ToList();
+                if (missing.Count > 0)
+                {
+                    return "Missing columns: " + string.Join(", ", missing);
+                }
+                var refused = new List<string>();
+                foreach (var row in sheet.RowsUsed().Where(r => r.RowNumber() > 1))
+                {
+                    IXLCell Cell(string key)
+                    {
+                        var name = template.Attributes.FirstOrDefault(a => a.Key == key)?.DisplayName;
+                        return name != null && columns.TryGetValue(name, out var column) ? row.Cell(column) : null;
+                    }
+                    var empty = template.Attributes.FirstOrDefault(a => a.Mandatory && string.IsNullOrWhiteSpace(Cell(a.Key)?.GetString()));
+                    var message = empty != null ? empty.DisplayName + " is empty" : write(Store, Cell);
+                    if (message != null)
+                    {
+                        Store.Save(new ProcessFileError { ProcessFileId = processFileId, RowNumber = row.RowNumber(), Message = message });
+                        refused.Add("Row " + row.RowNumber() + ": " + message);
+                    }
+                }
+                return refused.Count == 0 ? null : string.Join("; ", refused);
+            }
+        }
+
+        /// <summary>A holiday of the row's day (the one stored for that day is replaced).</summary>
+        private static string WriteHoliday(Store store, Func<string, IXLCell> cell)
+        {
+            var day = cell("Date");
+            DateTime date;
+            if (day.DataType == XLDataType.DateTime)
+            {
+                date = day.GetDateTime().Date;
+            }
+            else if (!DateTime.TryParse(day.GetString().Trim(), CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
+            {
+                return "the date is not valid";
+            }
+            if (!TryFlag(cell("IsHoliday"), out var isHoliday) || !TryFlag(cell("IsVacation"), out var isVacation))
+            {
+                return "IsHoliday and IsVacation must be true or false";
+            }
+            var holiday = store.All<HolidayVO>().FirstOrDefault(h => h.Date == date.Date) ?? new HolidayVO();
+            holiday.Name = cell("Name").GetString().Trim();
+            holiday.Date = date.Date;
+            holiday.IsHoliday = isHoliday;
+            holiday.IsVacation = isVacation;
+            store.Save(holiday);
+            return null;
+        }
+
+        /// <summary>A yes/no cell: empty is no; true/false or 1/0 otherwise.</summary>
+        private static bool TryFlag(IXLCell cell, out bool flag)
+        {
+            flag = false;
+            var text = cell == null ? string.Empty : cell.DataType == XLDataType.Boolean ? cell.GetBoolean().ToString() : cell.GetString().Trim();
+            if (text.Length == 0 || text == "0" || text == "1")
+            {
+                flag = text == "1";
+                return true;
+            }
+            return bool.TryParse(text, out flag);
         }
 
         /// <summary>The process files uploaded since the time (all without one).</summary>
@@ -231,13 +334,15 @@ namespace FacadeServer.Handlers
 
         private void Reset(Func<ProcessFile, bool> file, Func<ProcessFileRecord, bool> record)
         {
-            var ids = Store.All<ProcessFileRecord>().Where(record).Select(r => r.ProcessFileId).ToList();
+            var records = Store.All<ProcessFileRecord>().Where(record).ToList();
+            var ids = records.Select(r => r.ProcessFileId).ToList();
             foreach (var processFile in Store.List<ProcessFile>(f => ids.Contains(f.Id)).Where(file))
             {
-                processFile.Status = ProcessStatus.Success;
-                processFile.ProcessMessage = null;
-                Store.Save(processFile);
                 Store.DeleteWhere<ProcessFileError>(e => e.ProcessFileId == processFile.Id);
+                var uploaded = records.First(r => r.ProcessFileId == processFile.Id);
+                processFile.ProcessMessage = Process(processFile.Id, uploaded.ImportKey, uploaded.Data);
+                processFile.Status = processFile.ProcessMessage == null ? ProcessStatus.Complete : ProcessStatus.Failed;
+                Store.Save(processFile);
             }
         }
 

@@ -220,5 +220,58 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
             });
             File.Delete(file);
         }
+
+        /// <summary>
+        /// CoreData.NewImport: an uploaded file is processed for its import type. A text file named
+        /// .xlsx is refused as a whole; of a holidays workbook the good row becomes a holiday and the
+        /// row with a date that cannot be read is refused: the file is listed as failed with the
+        /// reason, and its failed records (what the view shows for it) name that row.
+        /// </summary>
+        [Fact]
+        public void UploadedFileIsProcessedAndItsRefusedRowsReported()
+        {
+            var text = TempFile();
+            File.WriteAllText(text, "Name;Date\nNew Year;2027-01-01");
+            var holidays = TempFile();
+            using (var workbook = new XLWorkbook())
+            {
+                var sheet = workbook.AddWorksheet("Holidays");
+                var cells = new[] { new[] { "Name", "Date", "IsVacation", "IsHoliday" }, new[] { "G8 year end", "2026-12-31", "false", "true" }, new[] { "G8 no day", "31.13.2026", "", "" } };
+                for (var r = 0; r < cells.Length; r++)
+                {
+                    for (var c = 0; c < cells[r].Length; c++)
+                    {
+                        sheet.Cell(r + 1, c + 1).Value = cells[r][c];
+                    }
+                }
+                workbook.SaveAs(holidays);
+            }
+            ProcessFile textFile = null, holidaysFile = null;
+            System.Collections.Generic.List<int> refusedRows = null;
+            ScreenTest.Run(ctx =>
+            {
+                var model = new FileImportViewModel();
+                model.Initialize();
+                G8Ui.WaitFor(() => model.ImportTypes.Count > 0);
+                model.SelectedFileType = model.ImportTypes.First(t => t.Key == "HOLIDAYS");
+                foreach (var file in new[] { text, holidays })
+                {
+                    model.SelectedFilename = file;
+                    model.UploadImportFileCommand.Execute(null);
+                    G8Ui.WaitFor(() => model.ProcessFiles.Any(f => f.Filename == file));
+                }
+                textFile = model.ProcessFiles.First(f => f.Filename == text);
+                holidaysFile = model.ProcessFiles.First(f => f.Filename == holidays);
+                refusedRows = Welvolor.Dalnetix.AdminTool.BLProxy.DataImportFacade.GetFailedExportRecords(holidaysFile.Id).Select(e => e.RowNumber).ToList();
+            });
+            Assert.Equal(ProcessStatus.Failed, textFile.Status);
+            Assert.StartsWith("The file is not an Excel workbook", textFile.ProcessMessage);
+            Assert.Equal(ProcessStatus.Failed, holidaysFile.Status);
+            Assert.Equal("Row 3: the date is not valid", holidaysFile.ProcessMessage);
+            Assert.Equal(new[] { 3 }, refusedRows);
+            Assert.Contains(TestServer.Instance.Store.All<Welvolor.Dalnetix.AdminTool.VO.Holidays.HolidayVO>(), h => h.Name == "G8 year end" && h.Date == new DateTime(2026, 12, 31) && h.IsHoliday);
+            File.Delete(text);
+            File.Delete(holidays);
+        }
     }
 }
