@@ -45,10 +45,12 @@ namespace FacadeServer.Handlers
             return groups;
         }
 
-        /// <summary>The states of the group named by the key (its name or id), in their order.</summary>
+        /// <summary>The states of the group named by the key (its key, name or id), in their order.</summary>
         public List<StateVO> ListStates(string pStateGroupKey)
         {
-            var group = Store.All<StateGroupVO>().FirstOrDefault(g => string.Equals(g.Name, pStateGroupKey, StringComparison.OrdinalIgnoreCase) ||
+            var keyed = Store.All<StateGroupKey>().FirstOrDefault(k => string.Equals(k.Key, pStateGroupKey, StringComparison.OrdinalIgnoreCase));
+            var group = Store.All<StateGroupVO>().FirstOrDefault(g => g.Id == keyed?.StateGroupId ||
+                                                                      string.Equals(g.Name, pStateGroupKey, StringComparison.OrdinalIgnoreCase) ||
                                                                       string.Equals(g.Id.ToString(), pStateGroupKey, StringComparison.OrdinalIgnoreCase));
             return group == null ? new List<StateVO>() : Copy(group).States.OrderBy(s => s.Sorder).ToList();
         }

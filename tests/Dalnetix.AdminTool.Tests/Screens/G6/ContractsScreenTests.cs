@@ -6,6 +6,7 @@ using Welvolor.Dalnetix.AdminTool.RPE;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Contracts;
 using Welvolor.Dalnetix.AdminTool.VO.Contracts;
+using Welvolor.Dalnetix.AdminTool.VO.StateMachine;
 using Xunit;
 
 namespace Dalnetix.AdminTool.Tests.Screens.G6
@@ -188,6 +189,34 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
             Assert.Equal("{HONORARIUM}", field.PlaceHolder);
             Assert.Equal("double", field.Type);
             G6Ui.ForgetRequests<COFieldVO>();
+        }
+
+        /// <summary>
+        /// Contracts.ChangeState: the state column offers the contract states; a contract set to
+        /// Approved is saved as an update request with that state and the administrator's note.
+        /// </summary>
+        [Fact]
+        public void ContractIsSetToAnotherState()
+        {
+            var approved = new Guid("45100000-0000-0000-0000-000000000002");
+            ScreenTest.Run(ctx =>
+            {
+                var form = G6Ui.Open<ChangeStateForm>("Contracts.ChangeState");
+                var states = G6Ui.Find<UltraCombo>(form, "cmbStates");
+                Assert.Equal(new[] { "Draft", "Approved", "Cancelled" }, ((BindingSource)states.DataSource).List.Cast<StateVO>().Select(st => st.Name).ToArray());
+                G6Ui.Find<ATTextBox>(form, "txtNumber").Text = "2026-2";
+                Assert.Empty(G6Ui.Click(form, "btnDisplay"));
+                G6Ui.Click(form, "btnEdit");
+                G6Ui.Find<UltraGrid>(form, "grdMain").Rows[0].Cells["COStateTypeId"].Value = approved;
+                Assert.Empty(G6Ui.Click(form, "btnSave"));
+                G6Ui.Close(form);
+            });
+
+            var contract = (ContractVO)G6Ui.Requests<ContractVO>().Single().ModifiedObject;
+            Assert.Equal("LC2026-2", contract.ContractNumber);
+            Assert.Equal(approved, contract.COStateTypeId);
+            Assert.Equal("State updated by an administrator", contract.Desc);
+            G6Ui.ForgetRequests<ContractVO>();
         }
     }
 }
