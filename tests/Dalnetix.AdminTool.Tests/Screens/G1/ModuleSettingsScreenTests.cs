@@ -101,7 +101,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
 
         /// <summary>
         /// Admin.ModuleSettings: Edit and Save with nothing changed warns "No changes has been
-        /// made" and stores no request (filling the editors marks no attribute modified).
+        /// made" and stores no request (filling the editors marks no attribute modified). The
+        /// setting is one that no other test changes (a pending change is edited in its request).
         /// </summary>
         [Fact]
         public void SaveWithoutChangeWarnsAndStoresNoRequest()
@@ -112,7 +113,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
             {
                 var form = ScreenTest.Open<ModuleSettingsForm>("Admin.ModuleSettings");
                 var list = G1Ui.Find<ATGrid>(form, "grdSearch");
-                list.ActiveRow = list.Rows.Cast<UltraGridRow>().First(r => (string)r.Cells["SectionKey"].Value == "MOBILE_SYNC");
+                list.ActiveRow = list.Rows.Cast<UltraGridRow>().First(r => (string)r.Cells["SectionKey"].Value == "PROFILES_SETTINGS");
                 Application.DoEvents();
                 G1Ui.Click(form, "btnEdit");
                 G1Ui.Answer<MessageForm>(m => { warning = G1Ui.Find<Label>(m, "lblConfirmText").Text; m.Close(); });
@@ -139,6 +140,30 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
                 Assert.False(grid.Rows.Band.Columns["DisplayName"].Hidden);
                 form.Close();
             });
+        }
+
+        /// <summary>
+        /// Admin.ModuleSettings: once saved, the changed setting is read again as its request
+        /// leaves it: the screen shows the new value while the stored setting keeps the old one.
+        /// </summary>
+        [Fact]
+        public void SavedChangeIsShownAsItWaitsInItsRequest()
+        {
+            string shown = null;
+            ScreenTest.Run(ctx =>
+            {
+                var form = ScreenTest.Open<ModuleSettingsForm>("Admin.ModuleSettings");
+                var list = G1Ui.Find<ATGrid>(form, "grdSearch");
+                list.ActiveRow = list.Rows.Cast<UltraGridRow>().First(r => (string)r.Cells["SectionKey"].Value == "IMPORT_SETTINGS");
+                Application.DoEvents();
+                G1Ui.Click(form, "btnEdit");
+                G1Ui.Type(G1Ui.Find<TextSettingControl>(form, "duplicity-check-domain-name"), "txtValue", "1");
+                G1Ui.Click(form, "btnSave");
+                shown = G1Ui.Find<Control>(G1Ui.Find<TextSettingControl>(form, "duplicity-check-domain-name"), "txtValue").Text;
+                form.Close();
+            });
+            Assert.Equal("1", shown);
+            Assert.Equal("0", TestServer.Instance.Store.All<ModuleSettingsVO>().Single(m => m.Key == "IMPORT_SETTINGS").Attributes.Single(a => a.ElementKey == "duplicity-check-domain-name").Value);
         }
     }
 }
