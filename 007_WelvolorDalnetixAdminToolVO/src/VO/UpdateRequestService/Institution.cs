@@ -1,26 +1,38 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
 using Newtonsoft.Json;
 using Seltevan.Memphis.Core.Values;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
 {
     /// <summary>
-    /// An institution as the update request editors edit it.
+    /// An institution as the update request editors edit it; tells bound views when the editors'
+    /// code changes a value they show (the name and numbers the public register fills in, the
+    /// IdNo1 read back after a save, the chain chosen).
     /// </summary>
-    public class Institution
+    public class Institution : INotifyPropertyChanged
     {
+        private string name;
+        private string idno1;
+        private string ico;
+        private string dic;
+        private string chainProviderPrint;
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
         public Guid Id { get; set; }
-        public string Name { get; set; }
-        public string Idno1 { get; set; }
+        public string Name { get { return name; } set { Set(ref name, value); } }
+        public string Idno1 { get { return idno1; } set { Set(ref idno1, value); } }
         public string Idno2 { get; set; }
-        public string Ico { get; set; }
-        public string Dic { get; set; }
+        public string Ico { get { return ico; } set { Set(ref ico, value); } }
+        public string Dic { get { return dic; } set { Set(ref dic, value); } }
         public int? VDL { get; set; }
         public BeiType Type { get; set; }
         public Address Address { get; set; }
         public Guid? ChainProviderId { get; set; }
-        public string ChainProviderPrint { get; set; }
+        public string ChainProviderPrint { get { return chainProviderPrint; } set { Set(ref chainProviderPrint, value); } }
         public bool SkipEmailNotify { get; set; }
 
         /// <summary>
@@ -74,6 +86,16 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
             }
             pMessage = string.Join(Environment.NewLine, missing);
             return missing.Count == 0;
+        }
+
+        private void Set<T>(ref T field, T value, [CallerMemberName] string propertyName = null)
+        {
+            if (Equals(field, value))
+            {
+                return;
+            }
+            field = value;
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
     }
 }

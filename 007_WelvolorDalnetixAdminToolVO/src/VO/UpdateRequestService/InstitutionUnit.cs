@@ -1,17 +1,24 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
 using Newtonsoft.Json;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
 {
     /// <summary>
-    /// A unit (department) of an institution, with its own address.
+    /// A unit (department) of an institution, with its own address; tells bound views when the
+    /// institution is chosen.
     /// </summary>
-    public class InstitutionUnit
+    public class InstitutionUnit : INotifyPropertyChanged
     {
+        private Institution institution;
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
         public Guid Id { get; set; }
         public string Name { get; set; }
-        public Institution Institution { get; set; }
+        public Institution Institution { get { return institution; } set { Set(ref institution, value); } }
         public Address Address { get; set; }
 
         /// <summary>
@@ -55,6 +62,16 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
             }
             pMessage = string.Join(Environment.NewLine, missing);
             return missing.Count == 0;
+        }
+
+        private void Set<T>(ref T field, T value, [CallerMemberName] string propertyName = null)
+        {
+            if (Equals(field, value))
+            {
+                return;
+            }
+            field = value;
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
     }
 }

@@ -6,7 +6,17 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
     /// </summary>
     public class InstitutionUnitRequest : UpdateRequest
     {
+        private InstitutionUnit currentUnit;
+
         public InstitutionUnit UpdatedUnit { get; set; }
-        public InstitutionUnit CurrentUnit { get; set; }
+        public InstitutionUnit CurrentUnit
+        {
+            get { return currentUnit; }
+            set
+            {
+                currentUnit = value;
+                RaisePropertyChanged(nameof(CurrentUnit));
+            }
+        }
     }
 }

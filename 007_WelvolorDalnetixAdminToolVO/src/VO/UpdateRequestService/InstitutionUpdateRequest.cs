@@ -9,8 +9,18 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
     /// </summary>
     public class InstitutionUpdateRequest : UpdateRequest
     {
+        private Institution currentInstitution;
+
         public Institution UpdatedInstitution { get; set; }
-        public Institution CurrentInstitution { get; set; }
+        public Institution CurrentInstitution
+        {
+            get { return currentInstitution; }
+            set
+            {
+                currentInstitution = value;
+                RaisePropertyChanged(nameof(CurrentInstitution));
+            }
+        }
         public List<Institution> OriginalInstitutions { get; set; } = new List<Institution>();
     }
 }

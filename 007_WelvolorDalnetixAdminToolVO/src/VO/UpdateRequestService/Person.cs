@@ -1,15 +1,22 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
 using Newtonsoft.Json;
 using Seltevan.Memphis.Core.Values;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
 {
     /// <summary>
-    /// A person as the update request editors edit it, with the workplace being edited.
+    /// A person as the update request editors edit it, with the workplace being edited; tells
+    /// bound views when the workplace is replaced.
     /// </summary>
-    public class Person
+    public class Person : INotifyPropertyChanged
     {
+        private Workplace workplace;
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
         public Guid Id { get; set; }
         public string TitleBefore { get; set; }
         public string FirstName { get; set; }
@@ -22,7 +29,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
         /// </summary>
         public bool IsExistingUser { get; set; }
 
-        public Workplace Workplace { get; set; }
+        public Workplace Workplace { get { return workplace; } set { Set(ref workplace, value); } }
 
         /// <summary>
         /// The values of the dynamic profiles.
@@ -85,6 +92,16 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
             }
             pMessage = string.Join(Environment.NewLine, missing);
             return missing.Count == 0;
+        }
+
+        private void Set<T>(ref T field, T value, [CallerMemberName] string propertyName = null)
+        {
+            if (Equals(field, value))
+            {
+                return;
+            }
+            field = value;
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
     }
 }

@@ -8,8 +8,18 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
     /// </summary>
     public class PersonUpdateRequest : UpdateRequest
     {
+        private Person currentPerson;
+
         public Person UpdatedPerson { get; set; }
-        public Person CurrentPerson { get; set; }
+        public Person CurrentPerson
+        {
+            get { return currentPerson; }
+            set
+            {
+                currentPerson = value;
+                RaisePropertyChanged(nameof(CurrentPerson));
+            }
+        }
         public List<Person> OriginalPersons { get; set; } = new List<Person>();
     }
 }

@@ -8,7 +8,8 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
     /// A request from the field to change master data, as the review screen lists and edits it.
     /// The server sends the kinds it knows as PersonUpdateRequest, InstitutionUpdateRequest or
     /// InstitutionUnitRequest; the review screen learns through events when a note was added and
-    /// when the requested object was changed; a view bound to its note is told when it changes.
+    /// when the requested object was changed; a view bound to its note or to the object being
+    /// edited is told when it changes.
     /// </summary>
     public class UpdateRequest : INotifyPropertyChanged
     {
@@ -87,6 +88,11 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
         {
             RequestedObjectModified?.Invoke(this, EventArgs.Empty);
             EnableButtonAccept();
+        }
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
 
         /// <summary>

@@ -1,20 +1,38 @@
 using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
 {
     /// <summary>
     /// Where a person works: the institution and the workplace's address; one workplace of a
-    /// person is the primary one.
+    /// person is the primary one; tells bound views when the institution is chosen or the unit
+    /// made.
     /// </summary>
-    public class Workplace
+    public class Workplace : INotifyPropertyChanged
     {
+        private Institution institution;
+        private InstitutionUnit institutionUnit;
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
         public Guid Id { get; set; }
-        public Institution Institution { get; set; }
+        public Institution Institution { get { return institution; } set { Set(ref institution, value); } }
         public Address Address { get; set; }
         public bool IsPrimary { get; set; }
-        public InstitutionUnit InstitutionUnit { get; set; }
+        public InstitutionUnit InstitutionUnit { get { return institutionUnit; } set { Set(ref institutionUnit, value); } }
         public BeiType Specialization1 { get; set; }
         public BeiType Specialization2 { get; set; }
         public BeiType Specialization3 { get; set; }
+
+        private void Set<T>(ref T field, T value, [CallerMemberName] string propertyName = null)
+        {
+            if (Equals(field, value))
+            {
+                return;
+            }
+            field = value;
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
     }
 }
