@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
@@ -12,6 +14,7 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest.Silver
 using Welvolor.Dalnetix.AdminTool.VO.UpdateRequest;
 using Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService;
 using Xunit;
+using AddressSettings = Welvolor.Dalnetix.AdminTool.Cache.Helpers.ModuleSettingHelper<Welvolor.Dalnetix.AdminTool.Cache.Helpers.ModuleSettings.UpdateRequestMSHelper>;
 
 namespace Dalnetix.AdminTool.Tests.Screens.G8
 {
@@ -22,6 +25,17 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
             G8Ui.Find<UltraDateTimeEditor>(form, "dateTimePickerFrom").Value = from;
             G8Ui.Find<UltraDateTimeEditor>(form, "dateTimePickerTo").Value = to;
             G8Ui.Click(form, "btnDisplay");
+        }
+
+        /// <summary>The names of the properties that the objects tell a bound view (as WPF listens) have changed.</summary>
+        private static List<string> Told(params object[] bound)
+        {
+            var told = new List<string>();
+            foreach (var item in bound.OfType<INotifyPropertyChanged>())
+            {
+                item.PropertyChanged += (s, e) => told.Add(e.PropertyName);
+            }
+            return told;
         }
 
         /// <summary>
@@ -162,6 +176,125 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
             Assert.Equal(note, stored.Note);
             Assert.Equal(UpdateRequestStatus.Accepted, stored.Status);
             Assert.Contains(TestServer.Instance.Store.All<Institution>(), i => i.Name == "Lekarna Ostrava");
+        }
+
+        /// <summary>
+        /// UpdateRequest.InstitutionEditor, New (WPF, followed through the code; its controls need
+        /// WPF), filled through the names its edit control binds: the type and the district picked
+        /// in combos over the session's lists, the city and the street in combos over what the
+        /// address view model loads for them (the update request setting loads both from the
+        /// tables); it validates and is stored with them. The seeded institution's type and district
+        /// are items of those lists (its combos show them); the chain picked and the institution
+        /// that request processing edits are told to the bound views.
+        /// </summary>
+        [Fact]
+        public void InstitutionEditorCreatesAnInstitutionFromItsLists()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var settings = AddressSettings.Instance;
+                Assert.True(settings.LoadCitiesFromTable && settings.LoadStreetsFromTable);
+                var session = UpdateRequestSession.Instance;
+                G8Ui.WaitFor(() => session.Users != null);
+                var seeded = UpdateRequestServiceFacade.InstitutionList("INST-0001", Guid.Empty, false, false).Single();
+                Assert.Contains(seeded.Type, session.InstitutionTypeList);
+                Assert.Contains(seeded.Address.District, session.DistrictList);
+
+                var institution = Institution.NewInstitution();
+                var request = new InstitutionUpdateRequest();
+                var told = Told(institution, request);
+                institution.ChainProviderPrint = "Lekarna Na Nabrezi, , Praha";
+                request.CurrentInstitution = institution;
+                Assert.Equal(new[] { "ChainProviderPrint", "CurrentInstitution" }, told);
+
+                institution.Name = "Lekarna Kounicova";
+                institution.Type = session.InstitutionTypeList.Single(t => t.Name == "Pharmacy");
+                var address = institution.Address;
+                address.District = session.DistrictList.Single(d => d.Name == "Brno-mesto");
+                var city = AddressFacade.ListCitiesForGeoUnit(address.District.Id, false).Single();
+                var street = AddressFacade.ListStreetsForCity(city.Id, false).Single(x => x.Name == "Kounicova");
+                address.City = city.Name;
+                address.StreetName = street.Name;
+                address.ZipCode = street.Zip;
+                Assert.True(institution.Validate(out _));
+                UpdateRequestServiceFacade.SaveInstitution(institution);
+            });
+            var stored = TestServer.Instance.Store.All<Institution>().Single(i => i.Name == "Lekarna Kounicova").Address;
+            Assert.Equal(new[] { "Brno-mesto", "Brno", "Kounicova", "60200" }, new[] { stored.District.Name, stored.City, stored.StreetName, stored.ZipCode });
+        }
+
+        /// <summary>
+        /// UpdateRequest.PersonEditor, New (WPF, followed through the code): the workplace that New
+        /// workplace puts in, the institution chosen for it and the unit that typing its name makes
+        /// are told to the bound view, as is the person that request processing edits; with the
+        /// names, a specialization from the session's list and the workplace's district, city and
+        /// street from the lists, the person validates and is stored with them.
+        /// </summary>
+        [Fact]
+        public void PersonEditorCreatesAPersonWithAWorkplace()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var session = UpdateRequestSession.Instance;
+                G8Ui.WaitFor(() => session.Users != null);
+                var person = Person.NewPerson();
+                var request = new PersonUpdateRequest();
+                var workplace = new Workplace { Id = Guid.NewGuid(), Address = new Address { Id = Guid.NewGuid(), Active = true } };
+                var told = Told(person, workplace, request);
+                person.Workplace = workplace;
+                person.Workplace.Institution = UpdateRequestServiceFacade.InstitutionList("INST-0001", Guid.Empty, false, false).Single();
+                person.Workplace.InstitutionUnit = new InstitutionUnit();
+                request.CurrentPerson = person;
+                Assert.Equal(new[] { "Workplace", "Institution", "InstitutionUnit", "CurrentPerson" }, told);
+
+                person.FirstName = "Jana";
+                person.LastName = "Mala";
+                person.Workplace.InstitutionUnit.Name = "Dispensary";
+                person.Workplace.Specialization1 = session.SpecializationList.Single(t => t.Name == "Cardiology");
+                var address = person.Workplace.Address;
+                address.District = session.DistrictList.Single(d => d.Name == "Praha 1");
+                var city = AddressFacade.ListCitiesForGeoUnit(address.District.Id, false).Single();
+                address.City = city.Name;
+                address.StreetName = AddressFacade.ListStreetsForCity(city.Id, false).Single(x => x.Name == "Na Mustku").Name;
+                Assert.True(person.Validate(out _));
+                UpdateRequestServiceFacade.SavePerson(person);
+            });
+            var stored = TestServer.Instance.Store.All<Person>().Single(p => p.LastName == "Mala").Workplace;
+            Assert.Equal(new[] { "Lekarna Na Nabrezi", "Dispensary", "Cardiology", "Praha", "Na Mustku" },
+                         new[] { stored.Institution.Name, stored.InstitutionUnit.Name, stored.Specialization1.Name, stored.Address.City, stored.Address.StreetName });
+        }
+
+        /// <summary>
+        /// UpdateRequest.InstitutionUnitEditor (WPF, followed through the code): its search lists
+        /// the seeded unit (sorted by their address's city, as the search control does); New, named,
+        /// is not valid without an institution; the institution chosen and the unit that request
+        /// processing edits are told to the bound views; with its address from the lists the unit is
+        /// stored.
+        /// </summary>
+        [Fact]
+        public void InstitutionUnitEditorCreatesAUnit()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var found = UpdateRequestServiceFacade.InstitutionUnitList("Dispens").OrderBy(u => u.Address.City).ThenBy(u => u.Name).ToList();
+                Assert.Equal("Dispensary", found.Single().Name);
+
+                var unit = InstitutionUnit.NewUnit();
+                unit.Name = "Laboratory";
+                Assert.False(unit.Validate(out _));
+                var request = new InstitutionUnitRequest();
+                var told = Told(unit, request);
+                unit.Institution = UpdateRequestServiceFacade.InstitutionList("INST-0001", Guid.Empty, false, false).Single();
+                request.CurrentUnit = unit;
+                Assert.Equal(new[] { "Institution", "CurrentUnit" }, told);
+
+                unit.Address.District = UpdateRequestServiceFacade.DistrictList().Single(d => d.Name == "Praha 1");
+                unit.Address.City = AddressFacade.ListCitiesForGeoUnit(unit.Address.District.Id, false).Single().Name;
+                Assert.True(unit.Validate(out _));
+                UpdateRequestServiceFacade.SaveInstitutionUnit(unit);
+            });
+            var stored = TestServer.Instance.Store.All<InstitutionUnit>().Single(u => u.Name == "Laboratory");
+            Assert.Equal(new[] { "Lekarna Na Nabrezi", "Praha" }, new[] { stored.Institution.Name, stored.Address.City });
         }
     }
 }

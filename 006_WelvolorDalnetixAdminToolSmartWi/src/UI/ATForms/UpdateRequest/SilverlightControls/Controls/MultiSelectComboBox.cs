@@ -6,7 +6,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest.Si
 {
     /// <summary>
     /// A drop-down whose items are checked on and off: SelectedItems maps each checked item's text
-    /// to the item; SelectionChanged tells of every change, and the box shows the checked texts.
+    /// to the item; SelectedItemsChanged tells of every change, and the box shows the checked texts
+    /// (an event of its own: XAML would take the name SelectionChanged for the selector's routed one).
     /// </summary>
     public class MultiSelectComboBox : ComboBox
     {
@@ -18,7 +19,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest.Si
 
         public Dictionary<string, object> SelectedItems { get; } = new Dictionary<string, object>();
 
-        public new event EventHandler SelectionChanged;
+        public event EventHandler SelectedItemsChanged;
 
         protected override void OnItemsSourceChanged(System.Collections.IEnumerable oldValue, System.Collections.IEnumerable newValue)
         {
@@ -55,7 +56,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest.Si
                 SelectedItems.Remove(key);
             }
             Text = string.Join("|", SelectedItems.Keys);
-            SelectionChanged?.Invoke(this, EventArgs.Empty);
+            SelectedItemsChanged?.Invoke(this, EventArgs.Empty);
         }
     }
 }
