@@ -35,7 +35,7 @@ namespace FacadeServer.Handlers
 
         /// <summary>
         /// Saves the institution, logs each changed field, sets the request's note; answers null
-        /// (saved), or for one sent without an id the id it gets, which the client cannot know.
+        /// (saved).
         /// </summary>
         public string SaveInstitution(SaveInstitutionQuery query)
         {
@@ -45,15 +45,10 @@ namespace FacadeServer.Handlers
             {
                 throw new HttpError(System.Net.HttpStatusCode.BadRequest, message);
             }
-            var isNew = institution.Id == Guid.Empty;
-            if (isNew)
-            {
-                institution.Id = Guid.NewGuid();
-            }
             LogChanges("Institution", institution.Id, institution.Idno1, institution.Name, Store.Find<Institution>(institution.Id), institution);
             Store.Save(institution);
             AddNote(query.UpdateRequestId, query.RequestNote);
-            return isNew ? institution.Id.ToString() : null;
+            return null;
         }
 
         /// <summary>Deletes the institution, its units and the workplaces at it.</summary>
@@ -183,10 +178,6 @@ namespace FacadeServer.Handlers
             if (!unit.Validate(out message))
             {
                 throw new HttpError(System.Net.HttpStatusCode.BadRequest, message);
-            }
-            if (unit.Id == Guid.Empty)
-            {
-                unit.Id = Guid.NewGuid();
             }
             LogChanges("InstitutionUnit", unit.Id, unit.Institution?.Idno1, unit.Name, Store.Find<InstitutionUnit>(unit.Id), unit);
             Store.Save(unit);

@@ -46,13 +46,14 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
         public string Tag { get; set; }
 
         /// <summary>
-        /// A new, not yet stored institution (empty id) with an active address of its own.
+        /// A new, not yet stored institution (with its own id, under which the editor reads it
+        /// back once saved) with an active address of its own.
         /// </summary>
         public static Institution NewInstitution()
         {
             return new Institution
             {
-                Id = Guid.Empty,
+                Id = Guid.NewGuid(),
                 Address = new Address { Id = Guid.NewGuid(), Active = true }
             };
         }

@@ -22,13 +22,14 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
         public Address Address { get; set; }
 
         /// <summary>
-        /// A new, not yet stored unit (empty id) with an active address of its own.
+        /// A new, not yet stored unit (with its own id, so that saving it again updates it) with an
+        /// active address of its own.
         /// </summary>
         public static InstitutionUnit NewUnit()
         {
             return new InstitutionUnit
             {
-                Id = Guid.Empty,
+                Id = Guid.NewGuid(),
                 Address = new Address { Id = Guid.NewGuid(), Active = true }
             };
         }

@@ -217,7 +217,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
                 address.StreetName = street.Name;
                 address.ZipCode = street.Zip;
                 Assert.True(institution.Validate(out _));
-                UpdateRequestServiceFacade.SaveInstitution(institution);
+                // Saved (no message), and read back under its id as the editor does.
+                Assert.Null(UpdateRequestServiceFacade.SaveInstitution(institution));
+                Assert.Equal("Lekarna Kounicova", UpdateRequestServiceFacade.GetInstitution(institution.Id).Name);
             });
             var stored = TestServer.Instance.Store.All<Institution>().Single(i => i.Name == "Lekarna Kounicova").Address;
             Assert.Equal(new[] { "Brno-mesto", "Brno", "Kounicova", "60200" }, new[] { stored.District.Name, stored.City, stored.StreetName, stored.ZipCode });
