@@ -176,5 +176,18 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
             var package = Store.All<Welvolor.Dalnetix.AdminTool.VO.Sync.SyncPackageVO>().Single(p => p.Type == "EMERGENCY");
             Assert.Equal(new System.Guid("18000000-0000-0000-0000-000000000001"), package.SyncClientId);
         }
+
+        /// <summary>Admin.Users: the screen opens listing the tool's users.</summary>
+        [Fact]
+        public void UsersAreListedOnOpen()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var form = ScreenTest.Open<UsersForm>("Admin.Users");
+                var logins = G1Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => ((UserVO)r.ListObject).Login).ToList();
+                form.Close();
+                Assert.Contains("admin", logins);
+            });
+        }
     }
 }

@@ -51,5 +51,36 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
             Assert.Equal(new[] { "7a100000-0000-0000-0000-000000000001", "7a100000-0000-0000-0000-000000000002" },
                          tag.InstitutionTags.Select(t => t.AddressId.ToString()).OrderBy(a => a));
         }
+
+        /// <summary>
+        /// Address.Tags: the institution picker of a tag lists the institutions its search finds.
+        /// </summary>
+        [Fact]
+        public void InstitutionPickerListsWhatItsSearchFinds()
+        {
+            string[] found = null;
+            ScreenTest.Run(ctx =>
+            {
+                var form = G7Ui.Open<TagsForm>("Address.Tags");
+                G7Ui.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().First(r => ((TagVO)r.ListObject).Name == "VIP").Activate();
+                Application.DoEvents();
+                G7Ui.Click(form, "btnEdit");
+                var panel = G7Ui.Find<Control>(form, "panelButtonsPersonTypes");
+                foreach (var name in new[] { "tabControl", "tabControlReceivers" })
+                {
+                    G7Ui.Find<UltraTabControl>(form, name).Tabs.Cast<UltraTab>().First(t => t.TabPage.Contains(panel)).Selected = true;
+                    Application.DoEvents();
+                }
+                G7Ui.WithDialogs(() => G7Ui.Click(panel, "btnAdd"), picker =>
+                {
+                    G7Ui.Find<Control>(picker, "txtSearch").Text = "Brno";
+                    G7Ui.Click(picker, "btnSearch");
+                    found = G7Ui.Find<UltraGrid>(picker, "grdMain").Rows.Cast<UltraGridRow>().Select(r => ((InstitutionVO)r.ListObject).Name).ToArray();
+                    picker.DialogResult = DialogResult.Cancel;
+                });
+                form.Close();
+            });
+            Assert.Equal(new[] { "Hospital Brno" }, found);
+        }
     }
 }

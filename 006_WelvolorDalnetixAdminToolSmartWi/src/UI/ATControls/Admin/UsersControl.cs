@@ -43,7 +43,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Admin
 		{
 			// Keeps every user when the hide box is unchecked; when it is checked, deactivated
 			// users are dropped.
-			this.bindingSource.DataSource = BLProxy.Core.ProxyManager.ATProxyManager.GetFacade<IUserMgmtWS>().List().Where(u => u.Active || !this.gridFilterPanel.CbxHideDeactivatedChecked);
+			this.bindingSource.DataSource = BLProxy.Core.ProxyManager.ATProxyManager.GetFacade<IUserMgmtWS>().List().Where(u => u.Active || !this.gridFilterPanel.CbxHideDeactivatedChecked).ToList();
 			this.formatDetailControl1.CrmUsers = CacheManager.Instance.GetList<User2VO>(false, null, null);
 
 

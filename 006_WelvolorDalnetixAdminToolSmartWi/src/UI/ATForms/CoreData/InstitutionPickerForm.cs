@@ -118,7 +118,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.CoreData
             {
                 // Results whose Id appears in ToHide are left out, so they can never be selected
                 // from this dialog.
-                bindingSource.DataSource = InstitutionFacade.SearchInstitutions(Inst, Street, City, Id, UserIDs, ZipCode, SearchText, cmbTargetGroup.SelectedIds).Where(i => !ToHide.Any(a => a == i.Id));
+                bindingSource.DataSource = InstitutionFacade.SearchInstitutions(Inst, Street, City, Id, UserIDs, ZipCode, SearchText, cmbTargetGroup.SelectedIds).Where(i => !ToHide.Any(a => a == i.Id)).ToList();
             }
             gridCounterControl1.RefreshLabels();
             // The one-shot address filters are cleared after each search, so a later Search click
