@@ -45,7 +45,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls
         /// <returns>Request</returns>
         public override Request LoadRequest(int requestId)
         {
-            return ModificationManager.LoadRequest(requestId);
+            return CurrentRequest = ModificationManager.LoadRequest(requestId);
         }
 
         /// <summary>

@@ -86,5 +86,35 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
             });
             Assert.Equal(new[] { "Database downloaded", "Synchronization finished" }, infos);
         }
+
+        /// <summary>
+        /// UserManager.Reopen: the days of a user already held in a pending request are reopened
+        /// in that request.
+        /// </summary>
+        [Fact]
+        public void ReopenOfAUserHeldInARequestGoesIntoThatRequest()
+        {
+            string done = null;
+            G2Ui.Run(ctx =>
+            {
+                var edit = ScreenTest.Open<UsersEditForm>("UserManager.UsersEdit");
+                G2Ui.Select(edit, "grdMain", r => (string)r.Cells["LoginName"].Value == "esvobodova");
+                G2Ui.Click(edit, "btnEdit");
+                G2Ui.Type(edit, "txtPhone", "+420 777 000 222");
+                G2Ui.Click(edit, "btnSave");
+                edit.Close();
+
+                var form = ScreenTest.Open<UserReopenForm>("UserManager.Reopen");
+                G2Ui.Select(form, "grdMain", r => ((User2VO)r.ListObject).LoginName == "esvobodova");
+                G2Ui.Answer<MessageForm>(m => { done = G2Ui.Texts(m); m.DialogResult = DialogResult.OK; });
+                G2Ui.Click(form, "btnReopen");
+                form.Close();
+            });
+            var request = G2Ui.Requests<User2VO>().Single(r => ((User2VO)r.ModifiedObject).LoginName == "esvobodova");
+            G6.G6Ui.ForgetRequests<User2VO>();
+            Assert.Contains("1 user days opened", done);
+            Assert.Equal("esvobodova - Reopen Days", request.DisplayName);
+            Assert.Equal("+420 777 000 222", ((User2VO)request.ModifiedObject).Phone);
+        }
     }
 }
