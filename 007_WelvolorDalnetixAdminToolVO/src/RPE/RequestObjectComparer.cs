@@ -10,8 +10,8 @@ namespace Welvolor.Dalnetix.AdminTool.RPE
 {
     /// <summary>
     /// Compares the states of a request's object property by property. Simple values are
-    /// compared by value, objects with an id by their id, lists of objects with ids item by item
-    /// (their changes become child changes), anything else by its JSON form.
+    /// compared by value, lists of objects with ids item by item (their changes become child
+    /// changes), anything else (a nested object too) by its JSON form.
     /// </summary>
     public static class RequestObjectComparer
     {
@@ -140,11 +140,6 @@ namespace Welvolor.Dalnetix.AdminTool.RPE
             if (type.IsPrimitive || type.IsEnum || oldValue is string || oldValue is Guid || oldValue is DateTime || oldValue is decimal)
             {
                 return oldValue.Equals(newValue);
-            }
-
-            if (RpeUtil.GetIdProperty(type) != null && RpeUtil.GetIdProperty(newValue.GetType()) != null)
-            {
-                return Equals(RpeUtil.GetObjectId(oldValue, false), RpeUtil.GetObjectId(newValue, false));
             }
 
             return JsonConvert.SerializeObject(oldValue) == JsonConvert.SerializeObject(newValue);

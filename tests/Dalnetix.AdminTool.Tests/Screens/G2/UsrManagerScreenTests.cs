@@ -88,6 +88,31 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
         }
 
         /// <summary>
+        /// UserManager.Close: closing the days of a user who has no activity yet moves the user's
+        /// start date instead (after confirmation), and that change is requested.
+        /// </summary>
+        [Fact]
+        public void ClosingAUserWithoutActivityRequestsTheNewStartDate()
+        {
+            string done = null;
+            var date = new System.DateTime(2024, 6, 30);
+            G2Ui.Run(ctx =>
+            {
+                var form = ScreenTest.Open<UserCloseForm>("UserManager.Close");
+                G2Ui.Select(form, "grdMain", r => ((User2VO)r.ListObject).LoginName == "pdvorak");
+                G2Ui.Find<UltraDateTimeEditor>(form, "dateTimePicker").Value = date;
+                G2Ui.Answer<ConfirmForm>(DialogResult.Yes);
+                G2Ui.Answer<MessageForm>(m => { done = G2Ui.Texts(m); m.DialogResult = DialogResult.OK; });
+                G2Ui.Click(form, "btnClose");
+                form.Close();
+            });
+            var request = G2Ui.Requests<User2VO>().Single(r => ((User2VO)r.ModifiedObject).LoginName == "pdvorak");
+            G6.G6Ui.ForgetRequests<User2VO>();
+            Assert.Contains("1 user days closed", done);
+            Assert.Equal(date, ((User2VO)request.ModifiedObject).Details.StartDate);
+        }
+
+        /// <summary>
         /// UserManager.Reopen: the days of a user already held in a pending request are reopened
         /// in that request.
         /// </summary>
