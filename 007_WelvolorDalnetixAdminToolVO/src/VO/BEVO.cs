@@ -8,8 +8,12 @@ namespace Welvolor.Dalnetix.AdminTool.VO
     /// </summary>
     public class BEVO
     {
+        /// <summary>
+        /// A new entity, with a new id of its own.
+        /// </summary>
         public BEVO()
         {
+            Id = Guid.NewGuid();
         }
 
         public BEVO(Guid id)
@@ -33,13 +37,16 @@ namespace Welvolor.Dalnetix.AdminTool.VO
 
         /// <summary>
         /// A copy of the object: deep copies every member it holds (through a JSON round trip),
-        /// otherwise only the object itself.
+        /// otherwise a new entity (an id of its own, not stored) sharing the objects this one holds.
         /// </summary>
         public BEVO Clone(bool deep)
         {
             if (!deep)
             {
-                return (BEVO)MemberwiseClone();
+                BEVO entity = (BEVO)MemberwiseClone();
+                entity.Id = Guid.NewGuid();
+                entity.Exists = false;
+                return entity;
             }
 
             var settings = new JsonSerializerSettings { TypeNameHandling = TypeNameHandling.Auto };

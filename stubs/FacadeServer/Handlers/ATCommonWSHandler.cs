@@ -102,7 +102,7 @@ namespace FacadeServer.Handlers
                              .OrderBy(u => u.Name).ToList();
             if (listOrgUnitsQuery.AddEmptyItem)
             {
-                units.Insert(0, new ATOrgUnitVO { Name = string.Empty, Type = ATOrgUnitVO.OUType.NONE });
+                units.Insert(0, new ATOrgUnitVO { Id = Guid.Empty, Name = string.Empty, Type = ATOrgUnitVO.OUType.NONE });
             }
             return units;
         }

@@ -81,7 +81,7 @@ namespace FacadeServer.Handlers
             }
             if (q.AddEmptyItem)
             {
-                types.Insert(0, new COTypeVO { Name = string.Empty });
+                types.Insert(0, new COTypeVO { Id = Guid.Empty, Name = string.Empty });
             }
             return types;
         }
@@ -115,7 +115,7 @@ namespace FacadeServer.Handlers
             }
             if (q.AddEmptyItem)
             {
-                boxes.Insert(0, new COGroupBoxVO { Name = string.Empty });
+                boxes.Insert(0, new COGroupBoxVO { Id = Guid.Empty, Name = string.Empty });
             }
             return boxes;
         }
@@ -133,7 +133,7 @@ namespace FacadeServer.Handlers
             var rights = Store.All<NamedStateRightVO>().OrderBy(r => r.DisplayName).Select(Copy).ToList();
             if (pAddEmptyItem)
             {
-                rights.Insert(0, new NamedStateRightVO { DisplayName = string.Empty });
+                rights.Insert(0, new NamedStateRightVO { Id = Guid.Empty, DisplayName = string.Empty });
             }
             return rights;
         }

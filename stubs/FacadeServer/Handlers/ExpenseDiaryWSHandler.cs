@@ -100,7 +100,7 @@ namespace FacadeServer.Handlers
             var types = ExpenseTypes(q.ApplyRpeData).OrderBy(t => t.Sorder).ThenBy(t => t.Name).ToList();
             if (q.AddEmptyItem)
             {
-                types.Insert(0, new ExpenseTypeVO { Name = string.Empty });
+                types.Insert(0, new ExpenseTypeVO { Id = Guid.Empty, Name = string.Empty });
             }
             return types;
         }

@@ -35,7 +35,7 @@ namespace FacadeServer.Handlers
             var list = Store.All<ModuleSettingsVO>().OrderBy(m => m.Key, StringComparer.Ordinal).Select(Copy).ToList();
             if (pAddEmptyItem)
             {
-                list.Insert(0, new ModuleSettingsVO { Key = string.Empty, Description = string.Empty });
+                list.Insert(0, new ModuleSettingsVO { Id = Guid.Empty, Key = string.Empty, Description = string.Empty });
             }
             return list;
         }

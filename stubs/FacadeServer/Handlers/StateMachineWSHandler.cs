@@ -40,7 +40,7 @@ namespace FacadeServer.Handlers
                               .Select(g => new StateGroupVO { Id = g.Id, Name = g.Name, AddDate = g.AddDate, Exists = true }).ToList();
             if (pAddEmptyItem)
             {
-                groups.Insert(0, new StateGroupVO { Name = string.Empty });
+                groups.Insert(0, new StateGroupVO { Id = Guid.Empty, Name = string.Empty });
             }
             return groups;
         }

@@ -42,13 +42,14 @@ namespace FacadeServer
         /// <summary>
         /// The stored records of T that match every field the example sets: text contains the
         /// example's (ignoring case), other simple values are equal; fields left at their default
-        /// (null, 0, false, empty) do not filter.
+        /// (null, 0, false, empty) do not filter, nor do the fields every value object has (a new
+        /// one has an id of its own).
         /// </summary>
         protected List<T> FindLike<T>(T example)
         {
             var fields = example == null
                 ? new PropertyInfo[0]
-                : example.GetType().GetProperties().Where(p => p.CanRead && p.GetIndexParameters().Length == 0 && IsSimple(p.PropertyType))
+                : example.GetType().GetProperties().Where(p => p.CanRead && p.GetIndexParameters().Length == 0 && IsSimple(p.PropertyType) && p.DeclaringType != typeof(BEVO))
                          .Where(p => !IsDefault(p.GetValue(example))).ToArray();
             return Store.List<T>(r => fields.All(p =>
             {

@@ -88,5 +88,31 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
                 form.Close();
             });
         }
+
+        /// <summary>
+        /// Address.Streets: a street added in the grid and then cancelled is dropped, and the
+        /// screen is back to browsing the city's streets.
+        /// </summary>
+        [Fact]
+        public void CancelledNewStreetIsDropped()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var form = G7Ui.Open<StreetForm>("Address.Streets");
+                G7Ui.Find<UltraCombo>(form, "cmbGeoUnit").Value = SouthMoravia;
+                Application.DoEvents();
+                G7Ui.Find<UltraCombo>(form, "cmbCity").Value = new Guid("7b000000-0000-0000-0000-000000000003");
+                G7Ui.Click(form, "btnDisplay");
+                var grid = G7Ui.Find<UltraGrid>(form, "grdMain");
+                var streets = grid.Rows.Count;
+
+                G7Ui.Click(form, "btnEdit");
+                G7Ui.Click(form, "btnNew");
+                Assert.Empty(G7Ui.Click(form, "btnEdit"));
+                Assert.Equal(streets, grid.Rows.Count);
+                Assert.False(G7Ui.Find<Control>(form, "btnSave").Enabled);
+                form.Close();
+            });
+        }
     }
 }

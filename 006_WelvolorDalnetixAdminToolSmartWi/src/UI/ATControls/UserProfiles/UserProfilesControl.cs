@@ -66,7 +66,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UserProfiles
         {
             // A new item belongs to the chosen group (else the first one) and is valid from today.
             var groupId = SelectedGroupId != Guid.Empty ? SelectedGroupId : groups.Select(g => g.Id).FirstOrDefault();
-            return new UPItemVO { GroupId = groupId, DataType = new TypeVO(), DateValidFrom = DateTime.Today, DateValidTo = DateTime.MaxValue };
+            return new UPItemVO { GroupId = groupId, DataType = new TypeVO(Guid.Empty), DateValidFrom = DateTime.Today, DateValidTo = DateTime.MaxValue };
         }
 
         protected override BEVO LoadDetail(BEVO vo)
@@ -81,7 +81,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UserProfiles
             {
                 if (item.DataType == null)
                 {
-                    item.DataType = new TypeVO();
+                    item.DataType = new TypeVO(Guid.Empty);
                 }
                 detailControl.populateForm(item);
             }
