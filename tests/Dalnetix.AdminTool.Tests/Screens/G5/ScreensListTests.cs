@@ -39,7 +39,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
 
         /// <summary>
         /// SalesData.Products: the screen opens with its type and brand filters and lists the
-        /// products once the user refreshes (no type or brand chosen: all of them).
+        /// products, also when the user refreshes (no type or brand chosen: all of them).
         /// </summary>
         [Fact]
         public void ProductsAreListedOnRefresh()
@@ -47,7 +47,6 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
             ScreenTest.Run(ctx =>
             {
                 var form = G5Ui.Open<ProductsForm>("SalesData.Products");
-                Assert.Equal(0, G5Ui.Grid(form).Rows.Count);
                 Assert.Empty(G5Ui.Click(form, "btnRefresh"));
                 var names = G5Ui.Rows<Welvolor.Dalnetix.AdminTool.VO.SalesData.ProductVO>(G5Ui.Grid(form)).Select(p => p.Name).ToList();
                 G5Ui.Close(form);

@@ -19,6 +19,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
     {
         private ControlDetailMode detailMode = ControlDetailMode.Detail;
         private bool loaded;
+        private bool listLoaded;
         private readonly Timer searchTimer = new Timer();
 
         public TopGridBottomDetailMasterControl()
@@ -80,10 +81,11 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
         #region Overridables
         /// <summary>
         /// Runs once when the control is loaded (never in the designer): loads the grid and sets the
-        /// buttons.
+        /// buttons. An override that does not call it gets both after it has run.
         /// </summary>
         protected virtual void InitializeForm()
         {
+            listLoaded = true;
             rebindLists();
             toggleControls();
         }
@@ -156,6 +158,11 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
             {
                 loaded = true;
                 InitializeForm();
+                if (!listLoaded)
+                {
+                    rebindLists();
+                    toggleControls();
+                }
             }
         }
 
