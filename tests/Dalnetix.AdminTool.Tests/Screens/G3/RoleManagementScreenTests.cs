@@ -169,5 +169,29 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
 
         private static readonly System.Guid ManagersGroup = new System.Guid("32000000-0000-0000-0000-000000000002");
         private static readonly System.Guid FieldForceGroup = new System.Guid("32000000-0000-0000-0000-000000000001");
+
+        /// <summary>
+        /// RoleManagement.GroupsClient: a new group made on the client groups screen is one the
+        /// clients see, and once saved it is listed there.
+        /// </summary>
+        [Fact]
+        public void NewClientGroupIsOneTheClientsSee()
+        {
+            bool listed = false;
+            G3Ui.Run(ctx =>
+            {
+                var form = G3Ui.Open<RoleGroupsClientForm>("RoleManagement.GroupsClient");
+                G3Ui.Click(form, "btnNew");
+                G3Ui.Find<ATTextBox>(form, "txtName").Text = "Pharmacy reps";
+                form.ValidateChildren();
+                Assert.Empty(G3Ui.ClickAnswering(form, "btnSave"));
+                listed = G3Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Any(r => ((ATGroupVO)r.ListObject).Name == "Pharmacy reps");
+                form.Close();
+            });
+
+            var request = G3Ui.Requests<ATGroupVO>().Single(r => ((ATGroupVO)r.ModifiedObject).Name == "Pharmacy reps");
+            Assert.True(((ATGroupVO)request.ModifiedObject).ClientCanSee);
+            Assert.True(listed);
+        }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using Infragistics.Win.UltraWinGrid;
 using Welvolor.Dalnetix.AdminTool.RPE;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Trials;
 using Welvolor.Dalnetix.AdminTool.VO.Trials;
 using Xunit;
@@ -142,6 +143,29 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
             Assert.Equal(new DateTime(2027, 6, 30), ((TrialVO)request.OriginalObject).OpenTo);
             Assert.Equal(new DateTime(2027, 3, 31), ((TrialVO)request.ModifiedObject).OpenTo);
             G6Ui.ForgetRequests<TrialVO>();
+        }
+
+        /// <summary>
+        /// Trials.AttachmentTemplates: an attachment added to the chosen trial is the one the
+        /// detail shows and edits; the seeded template keeps its file.
+        /// </summary>
+        [Fact]
+        public void AddedAttachmentIsTheOneEdited()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var form = G6Ui.Open<TrialAttachmentsForm>("Trials.AttachmentTemplates");
+                G6Ui.Find<UltraCombo>(form, "cmbTrial").Value = HypertensionStudy;
+                var grid = G6Ui.Find<UltraGrid>(form, "grdMain");
+                var consent = G6Ui.Rows<TrialAttachmentVO>(grid).Single();
+                var file = consent.FileName;
+                G6Ui.Click(G6Ui.Find<AddDelClrPanel>(form, "buttonsPanel"), "btnAdd");
+                G6Ui.Type(G6Ui.Find<ATTextBox>(form, "txtName"), "visit-plan.pdf");
+                var added = G6Ui.Rows<TrialAttachmentVO>(grid).Last();
+                G6Ui.Close(form);
+                Assert.Equal(file, consent.FileName);
+                Assert.Equal("visit-plan.pdf", added.FileName);
+            });
         }
     }
 }

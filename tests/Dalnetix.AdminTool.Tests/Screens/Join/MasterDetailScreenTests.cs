@@ -4,11 +4,17 @@ using System.Windows.Forms;
 using Dalnetix.AdminTool.Tests.Screens.G2;
 using Dalnetix.AdminTool.Tests.Screens.G6;
 using Infragistics.Win.UltraWinGrid;
+using Welvolor.Dalnetix.AdminTool.RPE;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Admin;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.CCManager;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.ExpenseDiary;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Periods;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.RoleManagement;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.RPE;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Sync;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Tasks;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.TerritoryManager;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Tracking;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UsrManager;
 using Xunit;
@@ -46,5 +52,29 @@ namespace Dalnetix.AdminTool.Tests.Screens.Join
             });
         }
 
+        /// <summary>
+        /// New starts a new-object request for the new row: on screens that load a record's detail
+        /// from the server (the new row has none there) and on screens with an empty list.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(CostCentersForm), "CCManager.CostCenters")]
+        [InlineData(typeof(CarsForm), "Tracking.Cars")]
+        [InlineData(typeof(ExpenseTypesForm), "ExpenseDiary.ExpenseTypes")]
+        [InlineData(typeof(TerritoryManagerForm), "TerritoryManager.TerritoryManager")]
+        [InlineData(typeof(TasksFrom), "CampaignManagement.Tasks")]
+        [InlineData(typeof(AttachmentForm), "Admin.Attachment")]
+        public void NewStartsARequestForTheNewRow(Type formType, string key)
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var form = G6Ui.Open(formType, key);
+                var control = G2Ui.All(form).OfType<TopGridBottomDetailControlRPE>().Single();
+                var texts = G6Ui.Click(control, "btnNew");
+                var request = control.CurrentRequest;
+                G6Ui.Close(form);
+                Assert.Empty(texts);
+                Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
+            });
+        }
     }
 }

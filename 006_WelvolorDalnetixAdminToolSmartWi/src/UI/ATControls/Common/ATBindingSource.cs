@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -8,6 +9,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
     /// </summary>
     public class ATBindingSource : BindingSource
     {
+        private bool addingNew;
+
         public ATBindingSource()
         {
         }
@@ -17,18 +20,37 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
         }
 
         /// <summary>
-        /// Adds a new item and makes it the current one, as the screens' New expects (Mono's
-        /// BindingSource leaves the position on the item that was current).
+        /// Adds a new item, makes it the current one and raises CurrentChanged once, as .NET's
+        /// BindingSource does (Mono's leaves the position on the item that was current, raises
+        /// nothing on an empty list, and raises it twice when the position is set).
         /// </summary>
         public override object AddNew()
         {
-            object item = base.AddNew();
-            int index = IndexOf(item);
-            if (index >= 0 && Position != index)
+            object item;
+            addingNew = true;
+            try
             {
-                Position = index;
+                item = base.AddNew();
+                int index = IndexOf(item);
+                if (index >= 0)
+                {
+                    Position = index;
+                }
             }
+            finally
+            {
+                addingNew = false;
+            }
+            OnCurrentChanged(EventArgs.Empty);
             return item;
+        }
+
+        protected override void OnCurrentChanged(EventArgs e)
+        {
+            if (!addingNew)
+            {
+                base.OnCurrentChanged(e);
+            }
         }
 
         public void BeginInit()

@@ -24,6 +24,12 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
         protected BEVO SelectedObject = null;
         protected BEVO SelectedObjectClone = null;
 
+        public TopGridBottomDetailControlRPE()
+        {
+            // New and Clone make their row with AddNew: the row is the control's NewObject.
+            this.bindingSource.AddingNew += (sender, e) => e.NewObject = NewObject();
+        }
+
         protected override void Edit()
         {
             rebindLists();
@@ -91,7 +97,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
             bool errorCaptured = false;
             try
             {
-                this.SelectedObject = this.LoadDetail(this.SelectedObject);
+                // A new row has no detail on the server to load.
+                if (DetailMode != ControlDetailMode.New)
+                    this.SelectedObject = this.LoadDetail(this.SelectedObject);
             }
             catch (Exception exp)
             {

@@ -62,7 +62,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Trials
             Infragistics.Win.Appearance appearance15 = new Infragistics.Win.Appearance();
             tableLayoutPanelMain = new TableLayoutPanel();
             grdMain = new Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.ATGrid();
-            bindingSourceAttachments = new BindingSource(components);
+            bindingSourceAttachments = new Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.ATBindingSource(components);
             buttonsPanel = new Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.AddDelClrPanel();
             gbAttachment = new Infragistics.Win.Misc.UltraGroupBox();
             lblFile = new Infragistics.Win.Misc.UltraLabel();

@@ -220,9 +220,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UserProfiles
             {
                 throw new ArgumentException("Set a name for the item");
             }
-            // This assumes DataType is non-null; cmbType_ValueChanged sets it to null when no type
-            // is selected.
-            if (currentItem.DataType.Id == Guid.Empty)
+            // cmbType_ValueChanged sets DataType to null when no type is selected.
+            if (currentItem.DataType == null || currentItem.DataType.Id == Guid.Empty)
             {
                 throw new ArgumentException("Set a type for the item");
             }
