@@ -76,5 +76,22 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
                 form.Close();
             });
         }
+
+        /// <summary>
+        /// DataCheck.Roles: the detail of the selected assignment shows its schedule, role and
+        /// section.
+        /// </summary>
+        [Fact]
+        public void SelectedRoleAssignmentShowsItsScheduleRoleAndSection()
+        {
+            G3Ui.Run(ctx =>
+            {
+                var form = G3Ui.Open<DataCheckRolesForm>("DataCheck.Roles");
+                G3Ui.Choose(G3Ui.Find<ATGrid>(form, "grdMain"), r => ((DataCheckRoleVO)r.ListObject).RoleName == "Data checker");
+                var shown = new[] { "cmbSchedule", "cmbRole", "cmbSection" }.Select(c => G3Ui.Find<UltraComboEditor>(form, c).Text).ToArray();
+                form.Close();
+                Assert.Equal(new[] { "Daily", "Data checker", "DataCheck" }, shown);
+            });
+        }
     }
 }

@@ -157,5 +157,35 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
             Assert.False(string.IsNullOrEmpty(added.UploadUser));
             Assert.Null(added.GeounitId);
         }
+
+        /// <summary>
+        /// SalesData.SalesDiscounts: a new discount with its paid and free pieces, for two picked
+        /// product groups, is requested once for each group.
+        /// </summary>
+        [Fact]
+        public void NewDiscountIsRequestedForEachPickedGroup()
+        {
+            var groups = new[] { new Guid("a5100000-0000-0000-0000-000000000001"), new Guid("a5100000-0000-0000-0000-000000000002") };
+            ScreenTest.Run(ctx =>
+            {
+                var form = G5Ui.Open<SalesDiscountForm>("SalesData.SalesDiscounts");
+                G5Ui.Click(form, "btnNew");
+                G5Ui.Type(G5Ui.Find<ATTextBox>(form, "atTxtName"), "Two groups");
+                var type = G5Ui.Find<UltraCombo>(form, "ultraCombo1");
+                type.Value = new Guid("b5000000-0000-0000-0000-000000000009");
+                G5Ui.Leave(type);
+                var paid = G5Ui.Find<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(form, "nePaidPieces");
+                paid.Value = 3m;
+                G5Ui.Leave(paid);
+                G4.G4Ui.Click(form, "btnPickProductGroup", d => G4.G4Ui.Pick<ProductGroupVO>(d, g => groups.Contains(g.Id)));
+                Assert.Empty(G5Ui.Click(form, "btnSave"));
+                G5Ui.Close(form);
+            });
+
+            var discounts = G5Ui.Requests<SalesDiscountVO>().Select(r => (SalesDiscountVO)r.ModifiedObject).Where(d => d.Name == "Two groups").ToList();
+            G5Ui.ForgetRequests<SalesDiscountVO>();
+            Assert.Equal(groups, discounts.Select(d => d.ProductGroupId.Value).OrderBy(g => g));
+            Assert.All(discounts, d => Assert.Equal(3, d.PaidPieces));
+        }
     }
 }

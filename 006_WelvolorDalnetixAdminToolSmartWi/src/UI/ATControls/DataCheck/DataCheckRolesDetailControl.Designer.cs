@@ -37,7 +37,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataCheck
             this.bindingSourceRoles = new System.Windows.Forms.BindingSource(this.components);
             this.bindingSourceSchedules = new System.Windows.Forms.BindingSource(this.components);
             this.bindingSourceTypes = new System.Windows.Forms.BindingSource(this.components);
-            this.bindingSourceDataCheckRole = new System.Windows.Forms.BindingSource(this.components);
+            this.bindingSourceDataCheckRole = new Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.ATBindingSource(this.components);
             this.cmbRole = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.lblRole = new Infragistics.Win.Misc.UltraLabel();
             this.lblSection = new Infragistics.Win.Misc.UltraLabel();

@@ -135,7 +135,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.SalesData
             this.btnValueFromCondDel = new Infragistics.Win.Misc.UltraButton();
             this.btnPiecesFromCondDel = new Infragistics.Win.Misc.UltraButton();
             this.nePiecesFromCond = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
-            this.bindingSourceSalesDiscount = new System.Windows.Forms.BindingSource(this.components);
+            this.bindingSourceSalesDiscount = new Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.ATBindingSource(this.components);
             this.neValueFromCond = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
             this.pbxEditCondProdGroup = new System.Windows.Forms.PictureBox();
             this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
@@ -1525,7 +1525,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.SalesData
         private List<ATInstitutionVO> selectedInstitutions;
         private bool editMultiple;
         private Infragistics.Win.Misc.UltraLabel lblInstitution;
-        private BindingSource bindingSourceSalesDiscount;
+        private Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.ATBindingSource bindingSourceSalesDiscount;
         private Infragistics.Win.Misc.UltraGroupBox gbDetail;
         private Infragistics.Win.Misc.UltraButton btnDelProfileItem;
         private Infragistics.Win.Misc.UltraButton btnPickProfileItem;
