@@ -229,5 +229,18 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
             Assert.Equal("Record every visit on its day.", System.Text.Encoding.UTF8.GetString(Welvolor.Helper.Compression.ZipHelper.Decompress(changed.CompressedData)));
             System.IO.File.Delete(file);
         }
+
+        /// <summary>Admin.Users: the screen opens listing the tool's users.</summary>
+        [Fact]
+        public void UsersAreListedOnOpen()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var form = ScreenTest.Open<UsersForm>("Admin.Users");
+                var logins = G1Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => ((UserVO)r.ListObject).Login).ToList();
+                form.Close();
+                Assert.Contains("admin", logins);
+            });
+        }
     }
 }

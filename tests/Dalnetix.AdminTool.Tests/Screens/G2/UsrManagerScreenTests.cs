@@ -139,5 +139,60 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
             Assert.True(activity.Closed);
             Assert.Equal(new System.DateTime(2026, 12, 8), user.AdminCloseDay.CloseTo);
         }
+
+        /// <summary>
+        /// UserManager.Close: closing the days of a user who has no activity yet moves the user's
+        /// start date instead (after confirmation), and that change is requested.
+        /// </summary>
+        [Fact]
+        public void ClosingAUserWithoutActivityRequestsTheNewStartDate()
+        {
+            string done = null;
+            var date = new System.DateTime(2024, 6, 30);
+            G2Ui.Run(ctx =>
+            {
+                var form = ScreenTest.Open<UserCloseForm>("UserManager.Close");
+                G2Ui.Select(form, "grdMain", r => ((User2VO)r.ListObject).LoginName == "pdvorak");
+                G2Ui.Find<UltraDateTimeEditor>(form, "dateTimePicker").Value = date;
+                G2Ui.Answer<ConfirmForm>(DialogResult.Yes);
+                G2Ui.Answer<MessageForm>(m => { done = G2Ui.Texts(m); m.DialogResult = DialogResult.OK; });
+                G2Ui.Click(form, "btnClose");
+                form.Close();
+            });
+            var request = G2Ui.Requests<User2VO>().Single(r => ((User2VO)r.ModifiedObject).LoginName == "pdvorak");
+            G6.G6Ui.ForgetRequests<User2VO>();
+            Assert.Contains("1 user days closed", done);
+            Assert.Equal(date, ((User2VO)request.ModifiedObject).Details.StartDate);
+        }
+
+        /// <summary>
+        /// UserManager.Reopen: the days of a user already held in a pending request are reopened
+        /// in that request.
+        /// </summary>
+        [Fact]
+        public void ReopenOfAUserHeldInARequestGoesIntoThatRequest()
+        {
+            string done = null;
+            G2Ui.Run(ctx =>
+            {
+                var edit = ScreenTest.Open<UsersEditForm>("UserManager.UsersEdit");
+                G2Ui.Select(edit, "grdMain", r => (string)r.Cells["LoginName"].Value == "esvobodova");
+                G2Ui.Click(edit, "btnEdit");
+                G2Ui.Type(edit, "txtPhone", "+420 777 000 222");
+                G2Ui.Click(edit, "btnSave");
+                edit.Close();
+
+                var form = ScreenTest.Open<UserReopenForm>("UserManager.Reopen");
+                G2Ui.Select(form, "grdMain", r => ((User2VO)r.ListObject).LoginName == "esvobodova");
+                G2Ui.Answer<MessageForm>(m => { done = G2Ui.Texts(m); m.DialogResult = DialogResult.OK; });
+                G2Ui.Click(form, "btnReopen");
+                form.Close();
+            });
+            var request = G2Ui.Requests<User2VO>().Single(r => ((User2VO)r.ModifiedObject).LoginName == "esvobodova");
+            G6.G6Ui.ForgetRequests<User2VO>();
+            Assert.Contains("1 user days opened", done);
+            Assert.Equal("esvobodova - Reopen Days", request.DisplayName);
+            Assert.Equal("+420 777 000 222", ((User2VO)request.ModifiedObject).Phone);
+        }
     }
 }

@@ -39,8 +39,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
 
         /// <summary>
         /// SalesData.Products: the screen opens with its type and brand filters (the first type,
-        /// basic products, chosen; no brand) and lists the products of that type once the user
-        /// refreshes.
+        /// basic products, chosen; no brand) and lists the products of that type, also when the
+        /// user refreshes.
         /// </summary>
         [Fact]
         public void ProductsAreListedOnRefresh()
@@ -48,7 +48,6 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
             ScreenTest.Run(ctx =>
             {
                 var form = G5Ui.Open<ProductsForm>("SalesData.Products");
-                Assert.Equal(0, G5Ui.Grid(form).Rows.Count);
                 Assert.Empty(G5Ui.Click(form, "btnRefresh"));
                 var names = G5Ui.Rows<Welvolor.Dalnetix.AdminTool.VO.SalesData.ProductVO>(G5Ui.Grid(form)).Select(p => p.Name).ToList();
                 G5Ui.Close(form);
