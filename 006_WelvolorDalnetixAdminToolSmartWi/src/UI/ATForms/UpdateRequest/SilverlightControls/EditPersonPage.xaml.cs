@@ -196,6 +196,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest.Si
                                      var info = UpdateRequestServiceFacade.PersonEntityInfo(id);                         
                                      pInfo.SetInfo(info);
                                  };
+                bw.RunWorkerAsync();
                 tabInfo.Visibility = Visibility.Visible;
 
             }
