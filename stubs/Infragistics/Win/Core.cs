@@ -10,6 +10,33 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win
 {
+    /// <summary>
+    /// An editor without a value (null) is written into a member that can hold null (a reference
+    /// or nullable type) as null, as .NET's binding writes it; Mono's writes DBNull, which fails,
+    /// and the editor then refuses to give up the focus and its screen to close.
+    /// </summary>
+    internal static class NullValueBinding
+    {
+        public static void Attach(Control editor)
+        {
+            editor.DataBindings.CollectionChanged += (s, e) =>
+            {
+                if (e.Action == CollectionChangeAction.Add)
+                {
+                    ((Binding)e.Element).Parse += Parse;
+                }
+            };
+        }
+
+        private static void Parse(object sender, ConvertEventArgs e)
+        {
+            if ((e.Value == null || e.Value is DBNull) && (!e.DesiredType.IsValueType || Nullable.GetUnderlyingType(e.DesiredType) != null))
+            {
+                e.Value = null;
+            }
+        }
+    }
+
     public enum DefaultableBoolean { Default, True, False }
     public enum AutoCompleteMode { Default, None, Append, Suggest, SuggestAppend, ConsistentAppend }
     public enum UIElementBorderStyle { Default, None, Dotted, Dashed, Solid, Inset, Raised, InsetSoft, RaisedSoft, Etched, Rounded1, Rounded4, TwoColor, WindowsVista }

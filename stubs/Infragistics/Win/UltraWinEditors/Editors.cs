@@ -80,6 +80,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         public UltraNumericEditor()
         {
+            NullValueBinding.Attach(this);
             TextAlign = HorizontalAlignment.Right;
             ButtonsLeft.Attach(this, DockStyle.Left, b => EditorButtonClick?.Invoke(this, new EditorButtonEventArgs(b, this)), null);
             ButtonsRight.Attach(this, DockStyle.Right, b => EditorButtonClick?.Invoke(this, new EditorButtonEventArgs(b, this)), null);
@@ -178,6 +179,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         public UltraDateTimeEditor()
         {
+            NullValueBinding.Attach(this);
             ButtonsLeft.Attach(this, DockStyle.Left, b => OnEditorButtonClick(new EditorButtonEventArgs(b, this)), null);
             ButtonsRight.Attach(this, DockStyle.Right, b => OnEditorButtonClick(new EditorButtonEventArgs(b, this)), null);
             // Always a custom format: Mono makes the window anew on each change of Format, and a
@@ -338,6 +340,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         public UltraComboEditor()
         {
+            NullValueBinding.Attach(this);
             Items.Changed += (s, e) => FillBox();
         }
 
@@ -521,6 +524,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         public UltraOptionSet()
         {
+            NullValueBinding.Attach(this);
             Items.Changed += (s, e) => FillButtons();
             FlowDirection = FlowDirection.TopDown;
         }

@@ -22,6 +22,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraCombo()
         {
+            NullValueBinding.Attach(this);
             box = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDown, FormattingEnabled = false };
             Controls.Add(box);
             Height = box.Height;

@@ -230,7 +230,10 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
             System.IO.File.Delete(file);
         }
 
-        /// <summary>Admin.Users: the screen opens listing the tool's users.</summary>
+        /// <summary>
+        /// Admin.Users: the screen opens listing the tool's users, and closes (its person type
+        /// combo, with no value, writes none into the user).
+        /// </summary>
         [Fact]
         public void UsersAreListedOnOpen()
         {
@@ -240,6 +243,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
                 var logins = G1Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => ((UserVO)r.ListObject).Login).ToList();
                 form.Close();
                 Assert.Contains("admin", logins);
+                Assert.True(form.IsDisposed);
             });
         }
     }
