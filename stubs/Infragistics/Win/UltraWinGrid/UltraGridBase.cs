@@ -33,6 +33,7 @@ namespace Infragistics.Win.UltraWinGrid
         private int updating;
         private bool syncingPosition;
         private bool boundJustNow;
+        private bool layoutPending;
 
         protected UltraGridBase()
         {
@@ -104,8 +105,16 @@ namespace Infragistics.Win.UltraWinGrid
         public void EndInit()
         {
             if (initializing > 0) initializing--;
-            if (initializing == 0 && bindPending) Bind(true);
+            // Bound by designer code: the grid lays itself out when it is shown (OnCreateControl).
+            if (initializing == 0 && bindPending) Bind(Created);
             else OnLayoutChanged();
+        }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (layoutPending && EventsEnabled(GridEventIds.InitializeLayout)) OnInitializeLayout(new InitializeLayoutEventArgs(DisplayLayout));
+            layoutPending = false;
         }
 
         /// <summary>Reads the list and its item properties, lays the bands out and makes the rows.</summary>
@@ -137,6 +146,7 @@ namespace Infragistics.Win.UltraWinGrid
             activeCell = null;
             Rows.Band = DisplayLayout.Bands[0];
             Rows.List = list;
+            layoutPending = !fireLayout;
             if (fireLayout && EventsEnabled(GridEventIds.InitializeLayout)) OnInitializeLayout(new InitializeLayoutEventArgs(DisplayLayout));
             Rows.Sync();
 

@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Windows.Forms;
 using Welvolor.Dalnetix.AdminTool.RPE;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.CyclePlan;
 using Welvolor.Dalnetix.AdminTool.VO.CyclePlan;
 using Welvolor.Dalnetix.AdminTool.VO.Library;
@@ -67,6 +68,23 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
             Assert.Equal("Potential", frequency.Rating.Name);
             Assert.Equal("B", frequency.TargetRating);
             Assert.Equal(4, frequency.TargetFrequency);
+        }
+
+        /// <summary>
+        /// CyclePlan.Item opens: its grid lays itself out when shown, after the control has loaded
+        /// the geo units and specializations that its InitializeLayout hands the columns.
+        /// </summary>
+        [Fact]
+        public void ItemScreenOpensWithItsValueLists()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var form = G4bUi.Open<CyclePlanItemForm>("CyclePlan.Item");
+                var columns = G4Ui.Find<ATGrid>(form, "grdMain").DisplayLayout.Bands[0].Columns;
+                Assert.NotEmpty(((Infragistics.Win.ValueList)columns["District"].ValueList).ValueListItems);
+                Assert.NotEmpty(((Infragistics.Win.ValueList)columns["Specialization"].ValueList).ValueListItems);
+                form.Close();
+            });
         }
     }
 }

@@ -69,7 +69,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.CyclePlan
             if (cyclePlanVO.Count > 0)
             {
                 // Sorted by period start so the dropdown lists periods in chronological order.
-                cyclePlanTemplateVOBindingSource.DataSource = cyclePlanVO.OrderBy(x => x.Period.DateFrom);
+                cyclePlanTemplateVOBindingSource.DataSource = cyclePlanVO.OrderBy(x => x.Period.DateFrom).ToList();
             }
             else
             {
