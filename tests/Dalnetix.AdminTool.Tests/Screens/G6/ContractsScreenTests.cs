@@ -189,5 +189,23 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
             Assert.Equal("double", field.Type);
             G6Ui.ForgetRequests<COFieldVO>();
         }
+
+        /// <summary>
+        /// Contracts.Types: the filter's date editors start empty, so Refresh List lists every
+        /// type, as the screen did when it opened.
+        /// </summary>
+        [Fact]
+        public void RefreshListKeepsEveryType()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var form = G6Ui.Open<ContractTypesForm>("Contracts.Types");
+                var grid = G6Ui.Find<UltraGrid>(form, "grdMain");
+                var opened = G6Ui.Rows<COTypeVO>(grid).Select(t => t.Name).ToList();
+                Assert.Empty(G6Ui.Click(form, "btnRefresh"));
+                Assert.Equal(opened, G6Ui.Rows<COTypeVO>(grid).Select(t => t.Name));
+                G6Ui.Close(form);
+            });
+        }
     }
 }

@@ -4,13 +4,14 @@ using Infragistics.Win.UltraWinEditors;
 namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
 {
     /// <summary>
-    /// A date editor whose value may be empty: Delete or Backspace clears it.
+    /// A date editor whose value may be empty: it starts empty; Delete or Backspace clears it.
     /// </summary>
     public class NullableDateTimeEditor : UltraDateTimeEditor
     {
         public NullableDateTimeEditor()
         {
             Nullable = true;
+            Value = null;
         }
 
         protected override void OnKeyDown(KeyEventArgs e)
