@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using Welvolor.Dalnetix.AdminTool.RPE;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Tag;
 using Welvolor.Dalnetix.AdminTool.VO.Institutions;
 using Welvolor.Dalnetix.AdminTool.VO.Tag;
@@ -50,6 +51,27 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
             var tag = (TagVO)G7Ui.Requests<TagVO>().Single(r => ((TagVO)r.ModifiedObject).Name == "VIP").ModifiedObject;
             Assert.Equal(new[] { "7a100000-0000-0000-0000-000000000001", "7a100000-0000-0000-0000-000000000002" },
                          tag.InstitutionTags.Select(t => t.AddressId.ToString()).OrderBy(a => a));
+        }
+
+        /// <summary>
+        /// Address.Tags opens on the see-all tag, whose users cannot be changed; on a tag that is
+        /// not see-all, the users' Add, Delete and Clear buttons are on again.
+        /// </summary>
+        [Fact]
+        public void UsersButtonsComeBackAfterASeeAllTag()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var form = G7Ui.Open<TagsForm>("Address.Tags");
+                var row = G7Ui.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().First(r => ((TagVO)r.ListObject).Name == "VIP");
+                row.Activate();
+                Application.DoEvents();
+                G7Ui.Click(form, "btnEdit");
+                var panel = G7Ui.Find<AddDelClrPanel>(form, "panelButtonUsers");
+                Assert.True(G7Ui.Find<Control>(panel, "btnAdd").Enabled);
+                Assert.True(panel.EnableDelete && panel.EnableClear);
+                form.Close();
+            });
         }
     }
 }

@@ -1201,12 +1201,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Tag
             userCmbBindingSource.DataSource = Users;
             institutionsCmbBindingSource.DataSource = Institutions;
             personsCmbBindingSource.DataSource = Persons;
-            if (currentTag.SeeAll)
-            {
-                panelButtonsUsers.EnableClear = false;
-                panelButtonsUsers.EnableAdd = false;
-                panelButtonsUsers.EnableDelete = false;
-            }
+            panelButtonsUsers.EnableClear = !currentTag.SeeAll;
+            panelButtonsUsers.EnableAdd = !currentTag.SeeAll;
+            panelButtonsUsers.EnableDelete = !currentTag.SeeAll;
         }
 
         private void messageUsersGrid_InitializeLayout_1(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e)
