@@ -112,6 +112,22 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
         }
 
         /// <summary>
+        /// CoreData.ImportJobs: the list's Template column names each job's template.
+        /// </summary>
+        [Fact]
+        public void ListsEachJobsTemplate()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var form = ScreenTest.Open<ImportJobForm>("CoreData.ImportJobs");
+                var rows = G8Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().ToList();
+                Assert.NotEmpty(rows);
+                Assert.All(rows, r => Assert.Equal(((ImportJobVO)r.ListObject).Template.Name, r.Cells["TemplateId"].Text));
+                form.Close();
+            });
+        }
+
+        /// <summary>
         /// UpdateRequest.IMPORT: the operators' decisions come as a workbook with a sheet a week;
         /// loading it shows the rows of every sheet (the multi-sheet reader), their Turkish status
         /// words read as states; processing it requests each request's new state.
