@@ -25,7 +25,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient
         public static string Loading_navigation_menu => "Loading navigation menu...";
         public static string Menu_No_Default_Sections => "No default sections are set.";
         public static string MobileCacheRefreshRequestSent => "Mobile cache refresh request sent.";
-        public static string PeriodAssignment_save_confirm_dialog_text => "Do you want to save the period assignment?";
+        public static string PeriodAssignment_save_confirm_dialog_text => "";
         public static string Ready_message => "Ready";
         public static string Reset_sales_data_packages => "Do you want to reset the selected sales data packages?";
         public static string Saving_form_data_failed_text => "Saving form data failed.";

@@ -70,5 +70,20 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
             });
             Assert.Contains(TestServer.Instance.Store.All<SqlScriptInfo>(), s => s.GetText() == text && s.AddUser == "admin");
         }
+
+        /// <summary>
+        /// Sync.SQL opens with its script box and its issue link empty.
+        /// </summary>
+        [Fact]
+        public void OpensWithAnEmptyScript()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var form = ScreenTest.Open<SQLExecuteForm>("Sync.SQL");
+                Assert.Equal("", form.Controls.Find("txtScript", true).First().Text);
+                Assert.Equal("", form.Controls.Find("lblIssueNo", true).First().Text);
+                form.Close();
+            });
+        }
     }
 }
