@@ -46,7 +46,11 @@ namespace Syncfusion.XlsIO
 
             public IWorkbook Open(Stream stream)
             {
-                return new Workbook(new XLWorkbook(stream));
+                // ClosedXML reads its source again when it saves: the workbook keeps its own copy.
+                var copy = new MemoryStream();
+                stream.CopyTo(copy);
+                copy.Position = 0;
+                return new Workbook(new XLWorkbook(copy));
             }
 
             public IWorkbook Open(string fileName)
