@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.Diagnostics;
 
 namespace Dalnetix.Core
@@ -9,11 +10,17 @@ namespace Dalnetix.Core
     {
         /// <summary>
         /// Opens a file with the application registered for its type, or a folder in the file
-        /// manager.
+        /// manager. Where no application opens it, the file stays as it is.
         /// </summary>
         public static void OpenFile(string path)
         {
-            Process.Start(new ProcessStartInfo(path) { UseShellExecute = true });
+            try
+            {
+                Process.Start(new ProcessStartInfo(path) { UseShellExecute = true });
+            }
+            catch (Win32Exception)
+            {
+            }
         }
     }
 }

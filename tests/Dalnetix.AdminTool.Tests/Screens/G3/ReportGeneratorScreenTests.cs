@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using ClosedXML.Excel;
@@ -16,8 +15,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
         /// <summary>
         /// Reports.ReportGenerator: the user ticks the groups report for a business unit, gives
         /// the file and presses Go; the workbook written there has the report's sheet with the
-        /// stored user groups. (The program then opens the file with the shell, which this machine
-        /// has no viewer for.)
+        /// stored user groups; the program then hands the file to the shell, which has no program
+        /// here that opens it, and the screen goes on.
         /// </summary>
         [Fact]
         public void GroupsReportIsWrittenToTheWorkbook()
@@ -30,14 +29,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
                 var businessUnits = G3Ui.Find<UltraCombo>(form, "cmbBUGroupsForOrgUnits");
                 businessUnits.SelectedRow = businessUnits.Rows.Cast<UltraGridRow>().First();
                 G3Ui.Find<ATTextBox>(form, "txtPathAndFile").Text = file;
-                try
-                {
-                    G3Ui.Click(form, "btnGo");
-                }
-                catch (Win32Exception)
-                {
-                    // No program here opens .xlsx files.
-                }
+                G3Ui.Click(form, "btnGo");
                 form.Close();
             });
 

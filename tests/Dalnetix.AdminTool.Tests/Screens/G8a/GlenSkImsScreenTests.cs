@@ -59,14 +59,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8a
                 {
                     var model = new GlenSkImsProcessViewModel();
                     ((List<string>)typeof(GlenSkImsProcessViewModel).GetField("_selectedFiles", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(model)).Add(source);
-                    try
-                    {
-                        typeof(GlenSkImsProcessViewModel).GetMethod("ExportFiles", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(model, new object[] { output });
-                    }
-                    catch (TargetInvocationException e) when (e.InnerException is System.ComponentModel.Win32Exception)
-                    {
-                        // The reports are written; this machine has no shell to open their folder.
-                    }
+                    typeof(GlenSkImsProcessViewModel).GetMethod("ExportFiles", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(model, new object[] { output });
                 });
 
                 var file = Path.Combine(output, "Novák.xlsx");
