@@ -293,7 +293,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 // A bound list that changed before the grid heard of it (the binding source tells
                 // its currency first): the rows are made anew, so the active row is the current one.
-                if (currencyManager != null && boundList != null && Rows.List == boundList && Rows.Count != boundList.Count) SyncRows();
+                if (currencyManager != null && boundList != null && Rows.List == boundList && (Rows.Count != boundList.Count || StaleActiveRow())) SyncRows();
                 return activeRow;
             }
             set
@@ -315,6 +315,13 @@ namespace Infragistics.Win.UltraWinGrid
                 OnActiveRowChanged();
                 if (value != null && EventsEnabled(GridEventIds.AfterRowActivate)) OnAfterRowActivate(EventArgs.Empty);
             }
+        }
+
+        /// <summary>Whether the active row is no longer the object at the binding's position.</summary>
+        private bool StaleActiveRow()
+        {
+            int position = currencyManager.Position;
+            return activeRow != null && activeRow.Band.Index == 0 && position >= 0 && position < boundList.Count && !ReferenceEquals(activeRow.ListObject, boundList[position]);
         }
 
         public UltraGridCell ActiveCell

@@ -85,5 +85,40 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
                 form.Close();
             });
         }
+
+        /// <summary>
+        /// Sync.Clients: after one client is saved the list is loaded again; the client then
+        /// picked is the one the detail shows, and saving it keeps its own settings.
+        /// </summary>
+        [Fact]
+        public void ClientPickedAfterASaveKeepsItsSettings()
+        {
+            var other = TestServer.Instance.Store.All<SyncClientVO>().First(c => c.Login == "esvobodova");
+            var expected = new object[] { other.EnableSync, other.SyncMethod, other.ChunkSize };
+            ScreenTest.Run(ctx =>
+            {
+                var form = ScreenTest.Open<SyncClientsForm>("Sync.Clients");
+                var filter = G8Ui.Find<GridFilterPanel>(form, "gridFilterPanel");
+                filter.CbxHideDeactivatedChecked = false;
+                G8Ui.Click(filter, "btnRefresh");
+                var grid = G8Ui.Find<ATGrid>(form, "grdMain");
+                Func<string, UltraGridRow> row = login => grid.Rows.Cast<UltraGridRow>().First(r => ((SyncClientVO)r.ListObject).Login == login);
+
+                grid.ActiveRow = row("jnovak");
+                Application.DoEvents();
+                G8Ui.Click(form, "btnEdit");
+                G8Ui.Find<NumericUpDown>(form, "numericUpDownChunkSize").Value = 640;
+                G8Ui.Click(form, "btnSave");
+
+                grid.ActiveRow = row("esvobodova");
+                Application.DoEvents();
+                Assert.Equal("esvobodova", G8Ui.Find<Control>(form, "ultraEditLogin").Text);
+                G8Ui.Click(form, "btnEdit");
+                G8Ui.Click(form, "btnSave");
+                form.Close();
+            });
+            var saved = TestServer.Instance.Store.Find<SyncClientVO>(other.Id);
+            Assert.Equal(expected, new object[] { saved.EnableSync, saved.SyncMethod, saved.ChunkSize });
+        }
     }
 }
