@@ -34,12 +34,13 @@ namespace Infragistics.Win.UltraWinGrid
         private bool syncingPosition;
         private bool boundJustNow;
         private bool layoutPending;
+        private readonly RowsCollection rows;
 
         protected UltraGridBase()
         {
             DisplayLayout = new UltraGridLayout(this);
             Selected = new Selected(this);
-            Rows = new RowsCollection(this, null, null);
+            rows = new RowsCollection(this, null, null);
             UIElement = new UIElement(this, ContextAt);
             ActiveRowScrollRegion = new RowScrollRegion(this);
         }
@@ -62,7 +63,15 @@ namespace Infragistics.Win.UltraWinGrid
 
         public GridEventManager EventManager { get; } = new GridEventManager();
         public UltraGridLayout DisplayLayout { get; }
-        public RowsCollection Rows { get; }
+        public RowsCollection Rows
+        {
+            get
+            {
+                // As ActiveRow: the rows of a list that changed before the grid heard of it are made at once.
+                if (currencyManager != null && boundList != null && rows.List == boundList && rows.Count != boundList.Count) SyncRows();
+                return rows;
+            }
+        }
         public Selected Selected { get; }
         public UIElement UIElement { get; }
         public RowScrollRegion ActiveRowScrollRegion { get; }
@@ -255,14 +264,14 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Whether the bound list still has the properties the top band was laid out from.</summary>
         private bool SameProperties()
         {
-            PropertyDescriptorCollection now = ListBindingHelper.GetListItemProperties(Rows.List);
+            PropertyDescriptorCollection now = ListBindingHelper.GetListItemProperties(rows.List);
             List<string> bound = DisplayLayout.Bands[0].Columns.Where(c => c.IsBound).Select(c => c.Property.Name).ToList();
             return now.Count == bound.Count && now.Cast<PropertyDescriptor>().All(p => bound.Contains(p.Name));
         }
 
         private void SyncRows(bool reset = false)
         {
-            Rows.Sync(reset);
+            rows.Sync(reset);
             if (currencyManager != null) OnPositionChanged(currencyManager, EventArgs.Empty);
             OnDataBound();
             OnRowsChanged();

@@ -88,5 +88,22 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
                 G5Ui.Close(form);
             });
         }
+
+        /// <summary>
+        /// GrossToNet.approval opens on a created template, which is not proposed: Approve and
+        /// Reject are off.
+        /// </summary>
+        [Fact]
+        public void CreatedTemplateCannotBeApprovedOrRejected()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var form = G5Ui.Open<Gross2NetApprovalForm>("GrossToNet.approval");
+                Assert.NotEqual(Proposal, ((G2NTemplateVO)G5Ui.Grid(form).ActiveRow.ListObject).ID_STATE);
+                Assert.False(G5Ui.Find<System.Windows.Forms.Control>(form, "ultraButtonApprove").Enabled);
+                Assert.False(G5Ui.Find<System.Windows.Forms.Control>(form, "ultraButtonRefuse").Enabled);
+                G5Ui.Close(form);
+            });
+        }
     }
 }

@@ -33,8 +33,6 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.GrossToNet
 				return;
 			}
 
-			base.InitializeForm();
-
 			gross2NetApprovalDetailControl.Groups = RoleManagementFacade.GetGroupsForList(true,false);
 			discountTypes = CoreDataFacade.ListTypes(TypeGroupVO.TypeGroup.GROSS2NET_TYPE,true);
 			gross2NetApprovalDetailControl.Chains = Gross2NetFacade.ListChains();
@@ -49,6 +47,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.GrossToNet
 			}
 			ultraComboState.DataSource = state;
 			gridFilterPanel.Filter3DataSource = state;
+			// The list is loaded and its current row shown once the states are known.
+			base.InitializeForm();
 			
 		}
 
