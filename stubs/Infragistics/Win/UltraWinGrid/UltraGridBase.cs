@@ -302,7 +302,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 // A bound list that changed before the grid heard of it (the binding source tells
                 // its currency first): the rows are made anew, so the active row is the current one.
-                if (currencyManager != null && boundList != null && Rows.List == boundList && (Rows.Count != boundList.Count || StaleActiveRow())) SyncRows();
+                if (currencyManager != null && boundList != null && rows.List == boundList && (rows.Count != boundList.Count || StaleActiveRow())) SyncRows();
                 return activeRow;
             }
             set
