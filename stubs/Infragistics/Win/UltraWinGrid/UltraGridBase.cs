@@ -33,12 +33,14 @@ namespace Infragistics.Win.UltraWinGrid
         private int updating;
         private bool syncingPosition;
         private bool boundJustNow;
+        private bool layoutPending;
+        private readonly RowsCollection rows;
 
         protected UltraGridBase()
         {
             DisplayLayout = new UltraGridLayout(this);
             Selected = new Selected(this);
-            Rows = new RowsCollection(this, null, null);
+            rows = new RowsCollection(this, null, null);
             UIElement = new UIElement(this, ContextAt);
             ActiveRowScrollRegion = new RowScrollRegion(this);
         }
@@ -61,7 +63,15 @@ namespace Infragistics.Win.UltraWinGrid
 
         public GridEventManager EventManager { get; } = new GridEventManager();
         public UltraGridLayout DisplayLayout { get; }
-        public RowsCollection Rows { get; }
+        public RowsCollection Rows
+        {
+            get
+            {
+                // As ActiveRow: the rows of a list that changed before the grid heard of it are made at once.
+                if (currencyManager != null && boundList != null && rows.List == boundList && rows.Count != boundList.Count) SyncRows();
+                return rows;
+            }
+        }
         public Selected Selected { get; }
         public UIElement UIElement { get; }
         public RowScrollRegion ActiveRowScrollRegion { get; }
@@ -104,8 +114,16 @@ namespace Infragistics.Win.UltraWinGrid
         public void EndInit()
         {
             if (initializing > 0) initializing--;
-            if (initializing == 0 && bindPending) Bind(true);
+            // Bound by designer code: the grid lays itself out when it is shown (OnCreateControl).
+            if (initializing == 0 && bindPending) Bind(Created);
             else OnLayoutChanged();
+        }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (layoutPending && EventsEnabled(GridEventIds.InitializeLayout)) OnInitializeLayout(new InitializeLayoutEventArgs(DisplayLayout));
+            layoutPending = false;
         }
 
         /// <summary>Reads the list and its item properties, lays the bands out and makes the rows.</summary>
@@ -137,6 +155,7 @@ namespace Infragistics.Win.UltraWinGrid
             activeCell = null;
             Rows.Band = DisplayLayout.Bands[0];
             Rows.List = list;
+            layoutPending = !fireLayout;
             if (fireLayout && EventsEnabled(GridEventIds.InitializeLayout)) OnInitializeLayout(new InitializeLayoutEventArgs(DisplayLayout));
             Rows.Sync();
 
@@ -245,14 +264,14 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Whether the bound list still has the properties the top band was laid out from.</summary>
         private bool SameProperties()
         {
-            PropertyDescriptorCollection now = ListBindingHelper.GetListItemProperties(Rows.List);
+            PropertyDescriptorCollection now = ListBindingHelper.GetListItemProperties(rows.List);
             List<string> bound = DisplayLayout.Bands[0].Columns.Where(c => c.IsBound).Select(c => c.Property.Name).ToList();
             return now.Count == bound.Count && now.Cast<PropertyDescriptor>().All(p => bound.Contains(p.Name));
         }
 
         private void SyncRows(bool reset = false)
         {
-            Rows.Sync(reset);
+            rows.Sync(reset);
             if (currencyManager != null) OnPositionChanged(currencyManager, EventArgs.Empty);
             OnDataBound();
             OnRowsChanged();
@@ -283,7 +302,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 // A bound list that changed before the grid heard of it (the binding source tells
                 // its currency first): the rows are made anew, so the active row is the current one.
-                if (currencyManager != null && boundList != null && Rows.List == boundList && Rows.Count != boundList.Count) SyncRows();
+                if (currencyManager != null && boundList != null && rows.List == boundList && (rows.Count != boundList.Count || StaleActiveRow())) SyncRows();
                 return activeRow;
             }
             set
@@ -305,6 +324,13 @@ namespace Infragistics.Win.UltraWinGrid
                 OnActiveRowChanged();
                 if (value != null && EventsEnabled(GridEventIds.AfterRowActivate)) OnAfterRowActivate(EventArgs.Empty);
             }
+        }
+
+        /// <summary>Whether the active row is no longer the object at the binding's position.</summary>
+        private bool StaleActiveRow()
+        {
+            int position = currencyManager.Position;
+            return activeRow != null && activeRow.Band.Index == 0 && position >= 0 && position < boundList.Count && !ReferenceEquals(activeRow.ListObject, boundList[position]);
         }
 
         public UltraGridCell ActiveCell

@@ -10,6 +10,7 @@ using Welvolor.Dalnetix.AdminTool.VO.Library;
 using Welvolor.Dalnetix.AdminTool.VO.OrgStructManager;
 using Welvolor.Dalnetix.AdminTool.VO.Periods;
 using Xunit;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 
 namespace Dalnetix.AdminTool.Tests.Screens.G4
 {
@@ -116,6 +117,23 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
                 Assert.Equal(new[] { "PROPOSED", "APPROVED", "REJECTED" }, states.Select(s => s.Key).ToArray());
                 var specializations = CoreDataFacade.ListBeiTypes(CoreDataFacade.GetTypeGroupId(TypeGroupVO.TypeGroup.Specializations), true);
                 Assert.Equal(new[] { "Pharmacy", "Hospital" }, specializations.Select(s => s.Name).ToArray());
+            });
+        }
+
+        /// <summary>
+        /// CyclePlan.Item opens: its grid lays itself out when shown, after the control has loaded
+        /// the geo units and specializations that its InitializeLayout hands the columns.
+        /// </summary>
+        [Fact]
+        public void ItemScreenOpensWithItsValueLists()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var form = G4bUi.Open<CyclePlanItemForm>("CyclePlan.Item");
+                var columns = G4Ui.Find<ATGrid>(form, "grdMain").DisplayLayout.Bands[0].Columns;
+                Assert.NotEmpty(((Infragistics.Win.ValueList)columns["District"].ValueList).ValueListItems);
+                Assert.NotEmpty(((Infragistics.Win.ValueList)columns["Specialization"].ValueList).ValueListItems);
+                form.Close();
             });
         }
     }

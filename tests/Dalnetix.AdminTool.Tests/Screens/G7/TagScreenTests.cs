@@ -8,6 +8,7 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Tag;
 using Welvolor.Dalnetix.AdminTool.VO.Institutions;
 using Welvolor.Dalnetix.AdminTool.VO.Tag;
 using Xunit;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 
 namespace Dalnetix.AdminTool.Tests.Screens.G7
 {
@@ -81,6 +82,27 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
                 form.Close();
             });
             Assert.Equal(new[] { "Hospital Brno" }, found);
+        }
+
+        /// <summary>
+        /// Address.Tags opens on the see-all tag, whose users cannot be changed; on a tag that is
+        /// not see-all, the users' Add, Delete and Clear buttons are on again.
+        /// </summary>
+        [Fact]
+        public void UsersButtonsComeBackAfterASeeAllTag()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var form = G7Ui.Open<TagsForm>("Address.Tags");
+                var row = G7Ui.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().First(r => ((TagVO)r.ListObject).Name == "VIP");
+                row.Activate();
+                Application.DoEvents();
+                G7Ui.Click(form, "btnEdit");
+                var panel = G7Ui.Find<AddDelClrPanel>(form, "panelButtonUsers");
+                Assert.True(G7Ui.Find<Control>(panel, "btnAdd").Enabled);
+                Assert.True(panel.EnableDelete && panel.EnableClear);
+                form.Close();
+            });
         }
     }
 }
