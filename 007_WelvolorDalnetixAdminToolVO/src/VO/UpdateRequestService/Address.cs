@@ -1,6 +1,4 @@
 using System;
-using System.ComponentModel;
-using System.Runtime.CompilerServices;
 using Welvolor.Dalnetix.AdminTool.VO.Institutions;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
@@ -9,7 +7,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
     /// The address of an institution, unit or workplace as the update request editors show it;
     /// tells bound views when a value changes.
     /// </summary>
-    public class Address : INotifyPropertyChanged
+    public class Address : NotifyingObject
     {
         private Guid id;
         private bool active;
@@ -28,8 +26,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
         private string fax;
         private string emailWork;
 
-        public event PropertyChangedEventHandler PropertyChanged;
-
         public Guid Id { get { return id; } set { Set(ref id, value); } }
         public bool Active { get { return active; } set { Set(ref active, value); } }
         public string Line { get { return line; } set { Set(ref line, value); } }
@@ -46,15 +42,5 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
         public string PhoneWork2 { get { return phoneWork2; } set { Set(ref phoneWork2, value); } }
         public string Fax { get { return fax; } set { Set(ref fax, value); } }
         public string EmailWork { get { return emailWork; } set { Set(ref emailWork, value); } }
-
-        private void Set<T>(ref T field, T value, [CallerMemberName] string propertyName = null)
-        {
-            if (Equals(field, value))
-            {
-                return;
-            }
-            field = value;
-            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
-        }
     }
 }

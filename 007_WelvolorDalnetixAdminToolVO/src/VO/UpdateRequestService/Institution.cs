@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
-using System.Runtime.CompilerServices;
 using Newtonsoft.Json;
 using Seltevan.Memphis.Core.Values;
 
@@ -12,15 +10,13 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
     /// code changes a value they show (the name and numbers the public register fills in, the
     /// IdNo1 read back after a save, the chain chosen).
     /// </summary>
-    public class Institution : INotifyPropertyChanged
+    public class Institution : NotifyingObject
     {
         private string name;
         private string idno1;
         private string ico;
         private string dic;
         private string chainProviderPrint;
-
-        public event PropertyChangedEventHandler PropertyChanged;
 
         public Guid Id { get; set; }
         public string Name { get { return name; } set { Set(ref name, value); } }
@@ -87,16 +83,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
             }
             pMessage = string.Join(Environment.NewLine, missing);
             return missing.Count == 0;
-        }
-
-        private void Set<T>(ref T field, T value, [CallerMemberName] string propertyName = null)
-        {
-            if (Equals(field, value))
-            {
-                return;
-            }
-            field = value;
-            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
     }
 }

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
-using System.Runtime.CompilerServices;
 using Newtonsoft.Json;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
@@ -10,11 +8,9 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
     /// A unit (department) of an institution, with its own address; tells bound views when the
     /// institution is chosen.
     /// </summary>
-    public class InstitutionUnit : INotifyPropertyChanged
+    public class InstitutionUnit : NotifyingObject
     {
         private Institution institution;
-
-        public event PropertyChangedEventHandler PropertyChanged;
 
         public Guid Id { get; set; }
         public string Name { get; set; }
@@ -63,16 +59,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
             }
             pMessage = string.Join(Environment.NewLine, missing);
             return missing.Count == 0;
-        }
-
-        private void Set<T>(ref T field, T value, [CallerMemberName] string propertyName = null)
-        {
-            if (Equals(field, value))
-            {
-                return;
-            }
-            field = value;
-            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
     }
 }

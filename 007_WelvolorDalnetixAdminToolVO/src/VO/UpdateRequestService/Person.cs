@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
-using System.Runtime.CompilerServices;
 using Newtonsoft.Json;
 using Seltevan.Memphis.Core.Values;
 
@@ -11,11 +9,9 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
     /// A person as the update request editors edit it, with the workplace being edited; tells
     /// bound views when the workplace is replaced.
     /// </summary>
-    public class Person : INotifyPropertyChanged
+    public class Person : NotifyingObject
     {
         private Workplace workplace;
-
-        public event PropertyChangedEventHandler PropertyChanged;
 
         public Guid Id { get; set; }
         public string TitleBefore { get; set; }
@@ -92,16 +88,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
             }
             pMessage = string.Join(Environment.NewLine, missing);
             return missing.Count == 0;
-        }
-
-        private void Set<T>(ref T field, T value, [CallerMemberName] string propertyName = null)
-        {
-            if (Equals(field, value))
-            {
-                return;
-            }
-            field = value;
-            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
     }
 }

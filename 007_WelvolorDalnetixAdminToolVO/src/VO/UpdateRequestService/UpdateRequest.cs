@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using Welvolor.Dalnetix.AdminTool.VO.UpdateRequest;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
@@ -11,7 +10,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
     /// when the requested object was changed; a view bound to its note or to the object being
     /// edited is told when it changes.
     /// </summary>
-    public class UpdateRequest : INotifyPropertyChanged
+    public class UpdateRequest : NotifyingObject
     {
         private string note;
 
@@ -25,7 +24,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
             set
             {
                 note = value;
-                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(Note)));
+                RaisePropertyChanged(nameof(Note));
             }
         }
 
@@ -39,7 +38,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
         /// </summary>
         public int TotalCountRecord { get; set; }
 
-        public event PropertyChangedEventHandler PropertyChanged;
         public event EventHandler NoteAdded;
         public event EventHandler RequestedObjectModified;
         public event EventHandler IsEnableButtonAcceptEvent;
@@ -88,11 +86,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
         {
             RequestedObjectModified?.Invoke(this, EventArgs.Empty);
             EnableButtonAccept();
-        }
-
-        protected void RaisePropertyChanged(string propertyName)
-        {
-            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
 
         /// <summary>

@@ -1,6 +1,4 @@
 using System;
-using System.ComponentModel;
-using System.Runtime.CompilerServices;
 
 namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
 {
@@ -9,12 +7,10 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
     /// person is the primary one; tells bound views when the institution is chosen or the unit
     /// made.
     /// </summary>
-    public class Workplace : INotifyPropertyChanged
+    public class Workplace : NotifyingObject
     {
         private Institution institution;
         private InstitutionUnit institutionUnit;
-
-        public event PropertyChangedEventHandler PropertyChanged;
 
         public Guid Id { get; set; }
         public Institution Institution { get { return institution; } set { Set(ref institution, value); } }
@@ -24,15 +20,5 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService
         public BeiType Specialization1 { get; set; }
         public BeiType Specialization2 { get; set; }
         public BeiType Specialization3 { get; set; }
-
-        private void Set<T>(ref T field, T value, [CallerMemberName] string propertyName = null)
-        {
-            if (Equals(field, value))
-            {
-                return;
-            }
-            field = value;
-            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
-        }
     }
 }
