@@ -68,7 +68,7 @@ namespace Infragistics.Win.UltraWinGrid
             get
             {
                 // As ActiveRow: the rows of a list that changed before the grid heard of it are made at once.
-                if (currencyManager != null && boundList != null && rows.List == boundList && rows.Count != boundList.Count) SyncRows();
+                if (ListUnheard(false)) SyncRows();
                 return rows;
             }
         }
@@ -302,7 +302,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 // A bound list that changed before the grid heard of it (the binding source tells
                 // its currency first): the rows are made anew, so the active row is the current one.
-                if (currencyManager != null && boundList != null && rows.List == boundList && (rows.Count != boundList.Count || StaleActiveRow())) SyncRows();
+                if (ListUnheard(true)) SyncRows();
                 return activeRow;
             }
             set
@@ -324,6 +324,15 @@ namespace Infragistics.Win.UltraWinGrid
                 OnActiveRowChanged();
                 if (value != null && EventsEnabled(GridEventIds.AfterRowActivate)) OnAfterRowActivate(EventArgs.Empty);
             }
+        }
+
+        /// <summary>
+        /// Whether the bound list changed before the grid heard of it: its rows are fewer or more,
+        /// or (asked for) the active row is no longer the object at the binding's position.
+        /// </summary>
+        private bool ListUnheard(bool activeRowToo)
+        {
+            return currencyManager != null && boundList != null && rows.List == boundList && (rows.Count != boundList.Count || activeRowToo && StaleActiveRow());
         }
 
         /// <summary>Whether the active row is no longer the object at the binding's position.</summary>
