@@ -177,17 +177,23 @@ namespace FacadeServer.Handlers
             }
             var file = Store.Save(new ProcessFile { Filename = query.Filename, Status = ProcessStatus.Success });
             Store.Save(new ProcessFileRecord { ProcessFileId = file.Id, ImportKey = query.ImportKey, Uploaded = DateTime.Now, Data = query.Data });
-            file.ProcessMessage = Process(file.Id, query.ImportKey, query.Data);
-            file.Status = file.ProcessMessage == null ? ProcessStatus.Complete : ProcessStatus.Failed;
-            Store.Save(file);
+            Process(file, query.ImportKey, query.Data);
         }
 
         /// <summary>How a row of an import type is written (its cells by attribute key); gives why it is refused, or null.</summary>
         private static readonly Dictionary<string, Func<Store, Func<string, IXLCell>, string>> RowWriters =
             new Dictionary<string, Func<Store, Func<string, IXLCell>, string>> { { "HOLIDAYS", WriteHoliday } };
 
+        /// <summary>Processes the file's rows and stores it Complete, or Failed with why the file or its rows were refused.</summary>
+        private void Process(ProcessFile file, string importKey, byte[] data)
+        {
+            file.ProcessMessage = ProcessRows(file.Id, importKey, data);
+            file.Status = file.ProcessMessage == null ? ProcessStatus.Complete : ProcessStatus.Failed;
+            Store.Save(file);
+        }
+
         /// <summary>Processes the file's rows; gives why the file or its rows were refused, or null.</summary>
-        private string Process(int processFileId, string importKey, byte[] data)
+        private string ProcessRows(int processFileId, string importKey, byte[] data)
         {
             var template = Store.All<ImportTemplateVO>().FirstOrDefault(t => t.Key == importKey);
             if (template == null || !RowWriters.TryGetValue(importKey, out var write))
@@ -340,9 +346,7 @@ namespace FacadeServer.Handlers
             {
                 Store.DeleteWhere<ProcessFileError>(e => e.ProcessFileId == processFile.Id);
                 var uploaded = records.First(r => r.ProcessFileId == processFile.Id);
-                processFile.ProcessMessage = Process(processFile.Id, uploaded.ImportKey, uploaded.Data);
-                processFile.Status = processFile.ProcessMessage == null ? ProcessStatus.Complete : ProcessStatus.Failed;
-                Store.Save(processFile);
+                Process(processFile, uploaded.ImportKey, uploaded.Data);
             }
         }
 

@@ -142,8 +142,7 @@ namespace FacadeServer.Handlers
         {
             foreach (var file in Store.List<ReportFile>(f => f.ProcessState == ProcessStateType.Uploaded && f.CreatedDate >= since.Date))
             {
-                var lines = Encoding.UTF8.GetString(Store.Find<SdpFileContent>(file.Id)?.Content ?? new byte[0])
-                    .Split('\n').Select(l => l.Trim()).ToList();
+                var lines = Lines(file);
                 Store.DeleteWhere<SdpFileError>(e => e.ReportFileId == file.Id);
                 var rows = 0;
                 decimal units = 0;
@@ -160,7 +159,7 @@ namespace FacadeServer.Handlers
                         continue;
                     }
                     rows++;
-                    units += decimal.TryParse(fields.Last(), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var u) ? u : 0;
+                    units += Units(fields);
                 }
                 file.RowsProcessed = rows;
                 file.UnitsProcessed = file.UnitsForExport = units;
@@ -170,6 +169,18 @@ namespace FacadeServer.Handlers
                 Store.Save(file);
             }
             return Task.CompletedTask;
+        }
+
+        /// <summary>The lines of the file's content, trimmed (the first is its header).</summary>
+        private List<string> Lines(ReportFile file)
+        {
+            return Encoding.UTF8.GetString(Store.Find<SdpFileContent>(file.Id)?.Content ?? new byte[0]).Split('\n').Select(l => l.Trim()).ToList();
+        }
+
+        /// <summary>A row's units: its last field (none when it is no number).</summary>
+        private static decimal Units(string[] fields)
+        {
+            return decimal.TryParse(fields.Last(), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var units) ? units : 0;
         }
 
         /// <summary>Files with a date of sale in the range, of the type and (unless All) the state.</summary>
@@ -235,7 +246,7 @@ namespace FacadeServer.Handlers
                                                              (query.DistributorBranchIds == null || query.DistributorBranchIds.Count == 0 || query.DistributorBranchIds.Contains(f.DistributorBranch?.Id ?? 0)))
                                       .OrderBy(f => f.DateOfSale).ThenBy(f => f.Id))
             {
-                var lines = Encoding.UTF8.GetString(Store.Find<SdpFileContent>(file.Id)?.Content ?? new byte[0]).Split('\n').Select(l => l.Trim()).ToList();
+                var lines = Lines(file);
                 for (var i = 1; i < lines.Count; i++)
                 {
                     var fields = lines[i].Split(';', ',', '\t');
@@ -247,7 +258,7 @@ namespace FacadeServer.Handlers
                     {
                         DistributorBranch = file.DistributorBranch?.Name, FileType = file.FileType, DateOfSale = file.DateOfSale, Filename = file.OriginalFilename,
                         RowNumber = i + 1, ProductCode = fields[0], InstitutionCode = fields.Length > 2 ? fields[1] : null,
-                        Units = decimal.TryParse(fields.Last(), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var u) ? u : 0
+                        Units = Units(fields)
                     });
                 }
             }
