@@ -25,6 +25,7 @@ namespace FacadeServer
     /// The sales of one week (from its Monday) of a product (SUKL code) at an institution (with its
     /// place), reported by a distributor: value and count.
     /// </summary>
+    [Weeks]
     public class SdpWeekSales
     {
         public int? Id { get; set; }

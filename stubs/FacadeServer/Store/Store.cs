@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
@@ -18,6 +19,15 @@ namespace FacadeServer
     /// type plus one, or a new Guid). Reading a type gives the records of that type and of its
     /// subtypes.
     /// </summary>
+    /// <summary>
+    /// On a seeded record type whose dates are the first days of weeks: the seed loader moves them
+    /// by the whole weeks nearest to its move of SeedMonth, so that they stay on their weekday.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class)]
+    public class WeeksAttribute : Attribute
+    {
+    }
+
     public class Store
     {
         private readonly Dictionary<Type, List<object>> lists = new Dictionary<Type, List<object>>();
@@ -250,10 +260,18 @@ namespace FacadeServer
 
         #region Seed
 
+        /// <summary>The month the seed's dates were written in: the loader moves them to the month of today.</summary>
+        public static readonly DateTime SeedMonth = new DateTime(2026, 12, 1);
+
+        /// <summary>A date (2026-11-30, also within a text such as XML data) or a month title (2026-11).</summary>
+        private static readonly Regex SeedDate = new Regex(@"(?<![\d-])((?:19|20)\d\d)-(0[1-9]|1[0-2])(?:-(0[1-9]|[12]\d|3[01]))?(?![\d-])");
+
         /// <summary>
         /// Loads every *.json file of the folder (in name order). A file is one object whose
         /// members name a type (its full name) and hold the records of that type:
         /// { "Welvolor.Dalnetix.AdminTool.VO.SettingsVO": [ { "Key": "...", "Value": "..." } ] }
+        /// Every seeded date and month title is moved to today's month (SeedDay), so that what
+        /// the seed holds for this month, this period or this year is so on any day.
         /// </summary>
         public void LoadSeed(string folder)
         {
@@ -263,11 +281,20 @@ namespace FacadeServer
             }
             foreach (var file in Directory.GetFiles(folder, "*.json").OrderBy(f => f, StringComparer.Ordinal))
             {
-                var root = JObject.Parse(File.ReadAllText(file));
+                JObject root;
+                using (var reader = new JsonTextReader(new StringReader(File.ReadAllText(file))) { DateParseHandling = DateParseHandling.None })
+                {
+                    root = JObject.Load(reader);
+                }
                 foreach (var member in root.Properties())
                 {
                     var type = FindType(member.Name)
                                ?? throw new InvalidDataException($"{Path.GetFileName(file)}: no type {member.Name}");
+                    var weeks = type.IsDefined(typeof(WeeksAttribute), false);
+                    foreach (var value in ((JArray)member.Value).Descendants().OfType<JValue>().Where(v => v.Type == JTokenType.String))
+                    {
+                        value.Value = SeedDate.Replace((string)value.Value, m => MoveDate(m, weeks));
+                    }
                     var serializer = JsonSerializer.Create(JsonSettings);
                     foreach (var item in (JArray)member.Value)
                     {
@@ -277,6 +304,25 @@ namespace FacadeServer
             }
             changes.Clear();
             TimeStamp = 0;
+        }
+
+        private static string MoveDate(Match m, bool weeks)
+        {
+            var seeded = new DateTime(int.Parse(m.Groups[1].Value), int.Parse(m.Groups[2].Value), m.Groups[3].Success ? int.Parse(m.Groups[3].Value) : 1);
+            var moved = weeks ? seeded.AddDays(7 * Math.Round((SeedDay(SeedMonth.Year, SeedMonth.Month, 1) - SeedMonth).Days / 7.0))
+                              : SeedDay(seeded.Year, seeded.Month, seeded.Day);
+            return moved.ToString(m.Groups[3].Success ? "yyyy-MM-dd" : "yyyy-MM");
+        }
+
+        /// <summary>
+        /// A day as the seed writes it, moved by the whole months from SeedMonth to today's month
+        /// (the last day of a month stays the last day).
+        /// </summary>
+        public static DateTime SeedDay(int year, int month, int day)
+        {
+            var moved = new DateTime(year, month, 1).AddMonths((DateTime.Today.Year - SeedMonth.Year) * 12 + DateTime.Today.Month - SeedMonth.Month);
+            var days = DateTime.DaysInMonth(moved.Year, moved.Month);
+            return moved.AddDays((day == DateTime.DaysInMonth(year, month) ? days : Math.Min(day, days)) - 1);
         }
 
         /// <summary>A type by its full name, from the value objects, the contracts, this server and the loaded assemblies.</summary>

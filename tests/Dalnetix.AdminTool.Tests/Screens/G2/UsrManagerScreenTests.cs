@@ -9,6 +9,7 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Reports;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UsrManager;
 using Welvolor.Dalnetix.AdminTool.VO.UsrManager;
 using Xunit;
+using static FacadeServer.Store;
 
 namespace Dalnetix.AdminTool.Tests.Screens.G2
 {
@@ -109,7 +110,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
             G2Ui.Run(ctx =>
             {
                 var form = ScreenTest.Open<UserReopenForm>("UserManager.Reopen");
-                shown = CloseOrReopen(form, "jnovak", new System.DateTime(2026, 12, 1), "btnReopen");
+                shown = CloseOrReopen(form, "jnovak", SeedDay(2026, 12, 1), "btnReopen");
                 form.Close();
             });
             Assert.Contains("1 user days opened", shown);
@@ -130,14 +131,14 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
             G2Ui.Run(ctx =>
             {
                 var form = ScreenTest.Open<UserCloseForm>("UserManager.Close");
-                shown = CloseOrReopen(form, "esvobodova", new System.DateTime(2026, 12, 8), "btnClose");
+                shown = CloseOrReopen(form, "esvobodova", SeedDay(2026, 12, 8), "btnClose");
                 form.Close();
             });
             Assert.Contains("1 user days closed", shown);
             var user = (User2VO)G2Ui.Requests<User2VO>().Single(r => r.DisplayName == "esvobodova - Close Days").ModifiedObject;
             var activity = Assert.Single(user.Activities);
             Assert.True(activity.Closed);
-            Assert.Equal(new System.DateTime(2026, 12, 8), user.AdminCloseDay.CloseTo);
+            Assert.Equal(SeedDay(2026, 12, 8), user.AdminCloseDay.CloseTo);
         }
 
         /// <summary>

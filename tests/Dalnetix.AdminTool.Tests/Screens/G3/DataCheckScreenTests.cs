@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Xunit;
+using static FacadeServer.Store;
 
 namespace Dalnetix.AdminTool.Tests.Screens.G3
 {
@@ -62,8 +63,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
             G3Ui.Run(ctx =>
             {
                 var form = G3Ui.Open<DataCheckRunsForm>("DataCheck.Runs");
-                G3Ui.Find<NullableDateTimeEditor>(form, "dateFrom").Value = new DateTime(2026, 12, 1);
-                G3Ui.Find<NullableDateTimeEditor>(form, "dateTo").Value = new DateTime(2026, 12, 14);
+                G3Ui.Find<NullableDateTimeEditor>(form, "dateFrom").Value = SeedDay(2026, 12, 1);
+                G3Ui.Find<NullableDateTimeEditor>(form, "dateTo").Value = SeedDay(2026, 12, 14);
                 G3Ui.Click(form, "btnDisplay");
 
                 var runs = G3Ui.Find<ATGrid>(form, "grdRuns");

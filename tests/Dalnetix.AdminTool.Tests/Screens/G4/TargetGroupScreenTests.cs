@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Periods;
 using Welvolor.Dalnetix.AdminTool.VO.Periods;
 using Xunit;
+using static FacadeServer.Store;
 
 namespace Dalnetix.AdminTool.Tests.Screens.G4
 {
@@ -11,7 +12,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
     {
         /// <summary>
         /// CampaignManagement.TargetGroup: the screen lists the target groups valid in the filter's
-        /// dates; after the user sets July 2026 and refreshes, the group of the second half-year
+        /// dates; after the user sets the July of the seed (SeedDay) and refreshes, the group of the second half-year
         /// is listed and the one that ended in June is not.
         /// </summary>
         [Fact]
@@ -20,8 +21,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
             ScreenTest.Run(ctx =>
             {
                 var form = G4bUi.Open<TargetGroupForm>("CampaignManagement.TargetGroup");
-                G4Ui.Find<DateTimePicker>(form, "dateTimePickerFrom").Value = new DateTime(2026, 7, 1);
-                G4Ui.Find<DateTimePicker>(form, "dateTimePickerTo").Value = new DateTime(2026, 7, 31);
+                G4Ui.Find<DateTimePicker>(form, "dateTimePickerFrom").Value = SeedDay(2026, 7, 1);
+                G4Ui.Find<DateTimePicker>(form, "dateTimePickerTo").Value = SeedDay(2026, 7, 31);
                 G4Ui.Click(form, "btnRefresh");
                 var names = G4bUi.Rows<TargetGroupVO>(form).Select(g => g.Name).ToList();
                 Assert.Contains("Key pharmacies H2", names);

@@ -9,6 +9,7 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.GrossToNetForm;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.GrossToNetTeplateEditForm;
 using Welvolor.Dalnetix.AdminTool.VO.G2N;
 using Xunit;
+using static FacadeServer.Store;
 
 namespace Dalnetix.AdminTool.Tests.Screens.G5
 {
@@ -82,8 +83,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
             ScreenTest.Run(ctx =>
             {
                 var form = G5Ui.Open<ChainViewForm>("GrossToNet.ChainView");
-                G5Ui.Find<UltraDateTimeEditor>(form, "dateFrom").Value = new DateTime(2025, 2, 1);
-                G5Ui.Find<UltraDateTimeEditor>(form, "dateTo").Value = new DateTime(2025, 3, 1);
+                G5Ui.Find<UltraDateTimeEditor>(form, "dateFrom").Value = SeedDay(2025, 2, 1);
+                G5Ui.Find<UltraDateTimeEditor>(form, "dateTo").Value = SeedDay(2025, 3, 1);
                 Assert.Empty(G5Ui.Click(form, "btnDisplay"));
                 Assert.Equal(new[] { "Dr.Max" }, G5Ui.Rows<InstitutionChainVO>(G5Ui.Grid(form)).Select(c => c.Chain));
                 G5Ui.Close(form);

@@ -18,6 +18,7 @@ using Welvolor.SalesDataProcessor.Client.UiObjects;
 using Welvolor.SalesDataProcessor.Domain;
 using Welvolor.SalesDataProcessor.Domain.Dto;
 using Xunit;
+using static FacadeServer.Store;
 
 namespace Dalnetix.AdminTool.Tests.Screens.G5
 {
@@ -70,7 +71,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
             ScreenTest.Run(ctx =>
             {
                 var periods = (IEnumerable<Period>)Value(Initialized(), Bound(Named(View(Client + "Forms/DalnetixExport.xaml"), "cbPeriod"), "ItemsSource"));
-                var period = periods.Single(p => p.Name == "2026-12");
+                var period = periods.Single(p => p.Name == SeedDay(2026, 12, 1).ToString("yyyy-MM"));
                 Assert.Equal(new[] { "Phoenix Kosice" }, SdpFacade.CheckCompleteness(period.DateFrom, period.DateTo).Result);
             });
         }
@@ -84,12 +85,12 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
         {
             ScreenTest.Attach();
             var periods = SdpFacade.PeriodList().Result;
-            var december = periods.Single(p => p.Name == "2026-12");
+            var december = periods.Single(p => p.Name == SeedDay(2026, 12, 1).ToString("yyyy-MM"));
             Assert.True(SdpFacade.DalnetixExport(december, false).Result.RowsExported > 0);
             var report = SdpFacade.ReportNotExportedData(december).Result;
             Assert.Contains(report, r => r.Filename == "alliance_nr_w50.csv" && r.ProcessState == ProcessStateType.Error && r.DistributorBranch == "Alliance Healthcare Nitra");
             Assert.DoesNotContain(report, r => r.Filename == "phoenix_ba_w50.csv");
-            Assert.Empty(SdpFacade.ReportNotExportedData(periods.Single(p => p.Name == "2026-10")).Result);
+            Assert.Empty(SdpFacade.ReportNotExportedData(periods.Single(p => p.Name == SeedDay(2026, 10, 1).ToString("yyyy-MM"))).Result);
         }
 
         /// <summary>
@@ -104,8 +105,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
             var view = View(Client + "Forms/ProcessedFiles.xaml");
             Assert.Equal("Control_Loaded", (string)view.Attribute("Loaded"));
             var pickers = view.Descendants(Wpf + "DatePicker").ToList();
-            Set(model, Bound(pickers[0], "SelectedDate"), new DateTime(2026, 12, 7));
-            Set(model, Bound(pickers[1], "SelectedDate"), new DateTime(2026, 12, 13));
+            Set(model, Bound(pickers[0], "SelectedDate"), SeedDay(2026, 12, 7));
+            Set(model, Bound(pickers[1], "SelectedDate"), SeedDay(2026, 12, 13));
             ScreenTest.Attach();
             var files = SdpFacade.FileList(model.SelectedDate, model.SelectedLastDate, model.SelectedFileType, model.SelectedProcessState).Result.Select(f => f.OriginalFilename).ToList();
             Assert.Contains("phoenix_ba_w50.csv", files);
@@ -125,8 +126,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
             ScreenTest.Run(ctx => model = Initialized());
             var distributors = (IEnumerable<Distributor>)Value(model, Bound(Named(View(Client + "Forms/UploadFile.xaml"), "cbUploadDistributor"), "ItemsSource"));
             var alliance = distributors.Single(d => d.Name == "Alliance Healthcare");
-            model.SelectedDate = new DateTime(2026, 11, 30);
-            model.SelectedLastDate = new DateTime(2026, 12, 6);
+            model.SelectedDate = SeedDay(2026, 11, 30);
+            model.SelectedLastDate = SeedDay(2026, 12, 6);
             // As cbUploadDistributor_SelectionChanged and btnUploadFileSelectFile_Click: a .csv goes
             // up as the one entry of a zip.
             var branch = model.DistributorBranches.Where(b => b.Distributor.Id == alliance.Id).OrderBy(b => b.Name).First();
@@ -201,7 +202,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
             Assert.Contains("SalesDataCheck", Hosted(View(Forms + "SalesCheck.xaml")));
             var model = Model();
             var view = View(Client + "Forms/SalesDataCheck.xaml");
-            Set(model, Bound(view.Descendants(Wpf + "DatePicker").Single(), "SelectedDate"), new DateTime(2026, 12, 9));
+            var lastWeek = Server.TestServer.Instance.Store.All<FacadeServer.SdpWeekSales>().Max(s => s.Week);
+            Set(model, Bound(view.Descendants(Wpf + "DatePicker").Single(), "SelectedDate"), lastWeek.AddDays(2));
             ScreenTest.Attach();
             // As CheckSalesData with Sukl ticked and "2 weeks" chosen.
             var results = SdpFacade.CheckSalesData(new[] { "Sukl" }, model.SelectedDate, 2).Result.Select(r => new CheckResultEx(r)).ToList();
@@ -239,7 +241,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
                 Until(() => initializing.IsCompleted && asked);
                 Assert.True(analysis.InputOutputAnalysisRefresh.CanExecute(null));
 
-                model.SelectedDate = new DateTime(2026, 12, 9);
+                model.SelectedDate = SeedDay(2026, 12, 9);
                 analysis.InputOutputAnalysisRefresh.Execute(null);
                 Until(() => analysis.InputOutputSummary.Any(s => s.DistributorBranch == "Alliance Healthcare Nitra"));
                 Assert.Equal(7, analysis.InputOutputSummary.Single(s => s.DistributorBranch == "Alliance Healthcare Nitra").ActualValue);
@@ -259,8 +261,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
             {
                 var model = Initialized();
                 var pickers = view.Descendants(Wpf + "DatePicker").ToList();
-                Set(model, Bound(pickers[0], "SelectedDate"), new DateTime(2026, 12, 1));
-                Set(model, Bound(pickers[1], "SelectedDate"), new DateTime(2026, 12, 13));
+                Set(model, Bound(pickers[0], "SelectedDate"), SeedDay(2026, 12, 1));
+                Set(model, Bound(pickers[1], "SelectedDate"), SeedDay(2026, 12, 13));
                 var branches = (IEnumerable<DistributorBranch>)Value(model, Bound(Named(view, "cbBranches"), "ItemsSource"));
                 // As Search_OnClick with one branch chosen.
                 model.SearchQuery.DistributorBranchIds = branches.Where(b => b.Name == "Phoenix Bratislava").Select(b => b.Id).ToList();

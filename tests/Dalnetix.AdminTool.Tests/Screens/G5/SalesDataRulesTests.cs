@@ -6,6 +6,7 @@ using Welvolor.Dalnetix.AdminTool.RPE;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.SalesData;
 using Welvolor.Dalnetix.AdminTool.VO.SalesData;
 using Xunit;
+using static FacadeServer.Store;
 
 namespace Dalnetix.AdminTool.Tests.Screens.G5
 {
@@ -27,8 +28,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
             {
                 var form = G5Ui.Open<SalesPlanForm>("SalesData.SalesPlan");
                 var grid = G5Ui.Grid(form);
-                G5Ui.Find<UltraDateTimeEditor>(form, "dteFrom").Value = new DateTime(2026, 1, 1);
-                G5Ui.Find<UltraDateTimeEditor>(form, "dteTo").Value = new DateTime(2026, 12, 31);
+                G5Ui.Find<UltraDateTimeEditor>(form, "dteFrom").Value = SeedDay(2026, 1, 1);
+                G5Ui.Find<UltraDateTimeEditor>(form, "dteTo").Value = SeedDay(2026, 12, 31);
                 G5Ui.Click(form, "btnDisplay");
                 Assert.Equal(2, G5Ui.Rows<SalesPlanVO>(grid).Count);
 

@@ -8,6 +8,7 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Warehouse;
 using Welvolor.Dalnetix.AdminTool.VO.DistributorStock;
 using Welvolor.Dalnetix.AdminTool.VO.Warehouse;
 using Xunit;
+using static FacadeServer.Store;
 
 namespace Dalnetix.AdminTool.Tests.Screens.G5
 {
@@ -49,8 +50,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
             {
                 var form = G5Ui.Open<TransactionReopenForm>("Warehouse.ReopenTransactions");
                 G5Ui.Find<UltraCombo>(form, "cmbUsers").Value = Novak;
-                G5Ui.Find<UltraDateTimeEditor>(form, "dateTimeFromPicker").Value = new DateTime(2026, 2, 1);
-                G5Ui.Find<UltraDateTimeEditor>(form, "dateTimeToPicker").Value = new DateTime(2026, 2, 15);
+                G5Ui.Find<UltraDateTimeEditor>(form, "dateTimeFromPicker").Value = SeedDay(2026, 2, 1);
+                G5Ui.Find<UltraDateTimeEditor>(form, "dateTimeToPicker").Value = SeedDay(2026, 2, 15);
                 Assert.Empty(G5Ui.Click(form, "btnDisplay"));
                 var grid = G5Ui.Grid(form);
                 Assert.Equal(new[] { "WT-0001" }, G5Ui.Rows<WarehouseTransactionStatusVO>(grid).Select(t => t.No));
@@ -77,7 +78,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
             ScreenTest.Run(ctx =>
             {
                 var form = G5Ui.Open<StockMinimumForm>("SalesData.DistributorStockMinimum");
-                G5Ui.Find<UltraDateTimeEditor>(form, "dteFrom").Value = new DateTime(2026, 1, 1);
+                G5Ui.Find<UltraDateTimeEditor>(form, "dteFrom").Value = SeedDay(2026, 1, 1);
                 Assert.Empty(G5Ui.Click(form, "btnDisplay"));
                 var minimums = G5Ui.Rows<WholeSalerStockMinVO>(G5Ui.Grid(form));
                 Assert.Equal(new[] { 400m }, minimums.Select(m => m.Min));
@@ -96,8 +97,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
             {
                 var form = G5Ui.Open<StockOverviewForm>("SalesData.DistributorStock");
                 G5Ui.Find<UltraCombo>(form, "cmbDistributors").Value = new Guid("b5040000-0000-0000-0000-000000000001");
-                G5Ui.Find<UltraDateTimeEditor>(form, "dteFrom").Value = new DateTime(2026, 1, 1);
-                G5Ui.Find<UltraDateTimeEditor>(form, "dteTo").Value = new DateTime(2026, 3, 31);
+                G5Ui.Find<UltraDateTimeEditor>(form, "dteFrom").Value = SeedDay(2026, 1, 1);
+                G5Ui.Find<UltraDateTimeEditor>(form, "dteTo").Value = SeedDay(2026, 3, 31);
                 Assert.Empty(G5Ui.Click(form, "btnDisplay"));
                 var stock = G5Ui.Rows<WholeSalerStockVO>(G5Ui.Grid(form));
                 Assert.Equal(new[] { 880m, 660m }, stock.Select(s => s.Stock));

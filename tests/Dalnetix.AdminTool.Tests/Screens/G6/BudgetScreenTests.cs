@@ -7,6 +7,7 @@ using Welvolor.Dalnetix.AdminTool.RPE;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Budget;
 using Welvolor.Dalnetix.AdminTool.VO.Budget;
 using Xunit;
+using static FacadeServer.Store;
 
 namespace Dalnetix.AdminTool.Tests.Screens.G6
 {
@@ -83,13 +84,13 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
                 Assert.Equal(new[] { "Budget 2026 H1", "Budget 2026 H2" }, G5Ui.Rows<BudgetPeriodVO>(grid).Select(p => p.Name));
                 G5Ui.Click(form, "btnEdit");
                 G5Ui.Click(form, "btnNew");
-                Assert.Equal(new DateTime(2027, 1, 1), ((BudgetPeriodVO)grid.ActiveRow.ListObject).DateValidFrom);
+                Assert.Equal(SeedDay(2027, 1, 1), ((BudgetPeriodVO)grid.ActiveRow.ListObject).DateValidFrom);
                 grid.ActiveRow.Cells["Name"].Value = "Budget 2027 H1";
-                grid.ActiveRow.Cells["DateValidFrom"].Value = new DateTime(2026, 12, 1);
-                grid.ActiveRow.Cells["DateValidTo"].Value = new DateTime(2027, 6, 30);
+                grid.ActiveRow.Cells["DateValidFrom"].Value = SeedDay(2026, 12, 1);
+                grid.ActiveRow.Cells["DateValidTo"].Value = SeedDay(2027, 6, 30);
                 Assert.Contains(G5Ui.Click(form, "btnSave"), t => t.Contains("overlaps the period Budget 2026 H2"));
 
-                grid.ActiveRow.Cells["DateValidFrom"].Value = new DateTime(2027, 1, 1);
+                grid.ActiveRow.Cells["DateValidFrom"].Value = SeedDay(2027, 1, 1);
                 Assert.Empty(G5Ui.Click(form, "btnSave"));
                 G5Ui.Close(form);
             });
@@ -98,7 +99,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
             Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
             var created = (BudgetPeriodVO)request.ModifiedObject;
             Assert.Equal("Budget 2027 H1", created.Name);
-            Assert.Equal(new DateTime(2027, 6, 30), created.DateValidTo);
+            Assert.Equal(SeedDay(2027, 6, 30), created.DateValidTo);
             G5Ui.ForgetRequests<BudgetPeriodVO>();
         }
     }

@@ -10,6 +10,7 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.TransferOrders;
 using Welvolor.Dalnetix.AdminTool.VO.Budget;
 using Welvolor.Dalnetix.AdminTool.VO.Tracking;
 using Xunit;
+using static FacadeServer.Store;
 
 namespace Dalnetix.AdminTool.Tests.Screens.G6
 {
@@ -21,15 +22,13 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
 
         /// <summary>
         /// The list screens of ExpenseDiary and TransferOrders that have no job of their
-        /// own here open from their navigation forms and list what the server holds (the org
-        /// unit assignment of diary periods: the periods of this year).
+        /// own here open from their navigation forms and list what the server holds.
         /// </summary>
         [Theory]
         [InlineData(typeof(ExpenseDiaryForm), "ExpenseDiary.AnnualPeriods", 2)]
         [InlineData(typeof(ExpenseDiaryPeriodsForm), "ExpenseDiary.ExpenseDiaryPeriods", 2)]
         [InlineData(typeof(ExpenseTypesForm), "ExpenseDiary.ExpenseTypes", 2)]
         [InlineData(typeof(ExpenseDiaryPrintTemplatesForm), "ExpenseDiary.ExpenseTemplateTypes", 1)]
-        [InlineData(typeof(EDOrgUnitPeriodsForm), "CampaignManagement.OrgUnitPeriods", 2)]
         [InlineData(typeof(TOTemplatesForm), "TransferOrders.Templates", 2)]
         [InlineData(typeof(TOPrintTemplatesForm), "TransferOrders.PrintTemplates", 1)]
         [InlineData(typeof(TOImportSettingsForm), "TransferOrders.ImportTOSettings", 2)]
@@ -42,6 +41,14 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
                 G5Ui.Close(form);
                 Assert.Equal(rows, shown);
             });
+        }
+
+        /// <summary>CampaignManagement.OrgUnitPeriods lists the seeded diary periods of this year.</summary>
+        [Fact]
+        public void OrgUnitPeriodsListsThePeriodsOfThisYear()
+        {
+            var seeded = new[] { SeedDay(2026, 11, 1), SeedDay(2026, 12, 1), SeedDay(2027, 1, 1) };
+            ListsWhatTheServerHolds(typeof(EDOrgUnitPeriodsForm), "CampaignManagement.OrgUnitPeriods", seeded.Count(d => d.Year == DateTime.Today.Year));
         }
 
         /// <summary>

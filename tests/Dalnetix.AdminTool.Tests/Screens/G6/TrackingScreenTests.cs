@@ -8,6 +8,7 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ModuleSettings;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Tracking;
 using Welvolor.Dalnetix.AdminTool.VO.Tracking;
 using Xunit;
+using static FacadeServer.Store;
 
 namespace Dalnetix.AdminTool.Tests.Screens.G6
 {
@@ -33,17 +34,17 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
                 grid.ActiveRow.Cells["Key"].Value = "KM_RATE";
                 grid.ActiveRow.Cells["Name"].Value = "Private kilometre rate";
                 grid.ActiveRow.Cells["Value"].Value = "6.10";
-                grid.ActiveRow.Cells["DateValidFrom"].Value = new DateTime(2027, 1, 1);
+                grid.ActiveRow.Cells["DateValidFrom"].Value = SeedDay(2027, 1, 1);
                 Assert.Contains(G5Ui.Click(form, "btnSave"), t => t.Contains("Another value of KM_RATE"));
 
-                grid.Rows.Cast<UltraGridRow>().Single(r => ((TrackingConfigVO)r.ListObject).Value == "5.60").Cells["DateValidTo"].Value = new DateTime(2026, 12, 31);
+                grid.Rows.Cast<UltraGridRow>().Single(r => ((TrackingConfigVO)r.ListObject).Value == "5.60").Cells["DateValidTo"].Value = SeedDay(2026, 12, 31);
                 Assert.Empty(G5Ui.Click(form, "btnSave"));
                 G5Ui.Close(form);
             });
 
             var requests = G5Ui.Requests<TrackingConfigVO>();
             Assert.Equal("6.10", ((TrackingConfigVO)requests.Single(r => r.RequestChangeType == RequestChangeType.NEW).ModifiedObject).Value);
-            Assert.Equal(new DateTime(2026, 12, 31), ((TrackingConfigVO)requests.Single(r => r.RequestChangeType == RequestChangeType.UPDATE).ModifiedObject).DateValidTo);
+            Assert.Equal(SeedDay(2026, 12, 31), ((TrackingConfigVO)requests.Single(r => r.RequestChangeType == RequestChangeType.UPDATE).ModifiedObject).DateValidTo);
             G5Ui.ForgetRequests<TrackingConfigVO>();
         }
 
@@ -58,18 +59,19 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
             {
                 var form = G5Ui.Open<TrackingPeriodsForm>("Tracking.Periods");
                 var grid = G5Ui.Grid(form);
-                Assert.Equal(new[] { "2026-11", "2026-12" }, G5Ui.Rows<TrackingPeriodVO>(grid).Select(p => p.Title));
+                var seeded = new[] { SeedDay(2026, 11, 1), SeedDay(2026, 12, 1), SeedDay(2027, 1, 1) };
+                Assert.Equal(seeded.Where(d => d.Year == DateTime.Today.Year).Select(d => d.ToString("yyyy-MM")), G5Ui.Rows<TrackingPeriodVO>(grid).Select(p => p.Title));
                 G5Ui.Click(form, "btnEdit");
                 var december = grid.Rows.Cast<UltraGridRow>().Single(r => ((TrackingPeriodVO)r.ListObject).Id == TrackingDecember);
                 grid.ActiveRow = december;
-                december.Cells["DateClose"].Value = new DateTime(2027, 1, 7);
+                december.Cells["DateClose"].Value = SeedDay(2027, 1, 7);
                 Assert.Empty(G5Ui.Click(form, "btnSave"));
                 G5Ui.Close(form);
             });
 
             var request = G5Ui.Requests<TrackingPeriodVO>().Single();
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
-            Assert.Equal(new DateTime(2027, 1, 7), ((TrackingPeriodVO)request.ModifiedObject).DateClose);
+            Assert.Equal(SeedDay(2027, 1, 7), ((TrackingPeriodVO)request.ModifiedObject).DateClose);
             G5Ui.ForgetRequests<TrackingPeriodVO>();
         }
 

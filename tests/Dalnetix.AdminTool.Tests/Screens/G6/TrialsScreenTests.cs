@@ -6,6 +6,7 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Trials;
 using Welvolor.Dalnetix.AdminTool.VO.Trials;
 using Xunit;
+using static FacadeServer.Store;
 
 namespace Dalnetix.AdminTool.Tests.Screens.G6
 {
@@ -127,12 +128,12 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
                 grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => ((TrialVO)r.ListObject).Id == HypertensionStudy);
                 Assert.Empty(G6Ui.Click(form, "btnEdit"));
                 var openTo = G6Ui.Find<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(form, "dateTimePickerTo");
-                openTo.Value = new DateTime(2026, 9, 30);
+                openTo.Value = SeedDay(2026, 9, 30);
                 G6Ui.Leave(openTo);
                 Assert.Contains(G6Ui.Click(form, "btnSave"), t => t.Contains("Invalid recruitment date range"));
                 Assert.Empty(G6Ui.Requests<TrialVO>());
 
-                openTo.Value = new DateTime(2027, 3, 31);
+                openTo.Value = SeedDay(2027, 3, 31);
                 G6Ui.Leave(openTo);
                 Assert.Empty(G6Ui.Click(form, "btnSave"));
                 G6Ui.Close(form);
@@ -140,8 +141,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
 
             var request = G6Ui.Requests<TrialVO>().Single();
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
-            Assert.Equal(new DateTime(2027, 6, 30), ((TrialVO)request.OriginalObject).OpenTo);
-            Assert.Equal(new DateTime(2027, 3, 31), ((TrialVO)request.ModifiedObject).OpenTo);
+            Assert.Equal(SeedDay(2027, 6, 30), ((TrialVO)request.OriginalObject).OpenTo);
+            Assert.Equal(SeedDay(2027, 3, 31), ((TrialVO)request.ModifiedObject).OpenTo);
             G6Ui.ForgetRequests<TrialVO>();
         }
 

@@ -12,6 +12,7 @@ using Welvolor.Dalnetix.AdminTool.VO.CoreData;
 using Welvolor.Dalnetix.AdminTool.VO.ExpenseDiary;
 using Welvolor.Dalnetix.AdminTool.VO.OrgStructManager;
 using Xunit;
+using static FacadeServer.Store;
 
 namespace Dalnetix.AdminTool.Tests.Screens.G7
 {
@@ -185,9 +186,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
                     form.ValidateChildren();
                 };
                 G7Ui.Click(form, "btnNew");
-                fill("24.9", new DateTime(2026, 6, 1), new DateTime(2027, 5, 31));
+                fill("24.9", SeedDay(2026, 6, 1), SeedDay(2027, 5, 31));
                 refused = G7Ui.Click(form, "btnSave");
-                fill("24.7", new DateTime(2027, 1, 1), new DateTime(2027, 12, 31));
+                fill("24.7", SeedDay(2027, 1, 1), SeedDay(2027, 12, 31));
                 Assert.Empty(G7Ui.Click(form, "btnSave"));
                 form.Close();
             });
@@ -195,7 +196,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
             Assert.Contains(refused, m => m.Contains("overlaps the rate 25.1") || m.Contains("overlaps the rate 25,1"));
             var saved = G7Ui.Requests<ExchangeRateVO>().Select(r => (ExchangeRateVO)r.ModifiedObject).Where(r => r != null && r.CurrencyFrom == "EUR").ToList();
             Assert.Equal(24.7, saved.Single().Rate, 3);
-            Assert.Equal(new DateTime(2027, 1, 1), saved.Single().DateValidFrom);
+            Assert.Equal(SeedDay(2027, 1, 1), saved.Single().DateValidFrom);
         }
 
         /// <summary>CoreData.Templates: a new print template is loaded from a file and saved as a new-object request with the file's content.</summary>

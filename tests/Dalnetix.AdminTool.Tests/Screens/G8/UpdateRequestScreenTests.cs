@@ -17,6 +17,7 @@ using Xunit;
 using AddressSettings = Welvolor.Dalnetix.AdminTool.Cache.Helpers.ModuleSettingHelper<Welvolor.Dalnetix.AdminTool.Cache.Helpers.ModuleSettings.UpdateRequestMSHelper>;
 using System.IO;
 using ClosedXML.Excel;
+using static FacadeServer.Store;
 
 namespace Dalnetix.AdminTool.Tests.Screens.G8
 {
@@ -50,7 +51,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<UpdateRequestForm>("UpdateRequest.Requests");
-                ShowRange(form, new DateTime(2026, 3, 1), new DateTime(2026, 3, 10));
+                ShowRange(form, SeedDay(2026, 3, 1), SeedDay(2026, 3, 10));
                 var rows = G8Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => (UpdateRequestVO)r.ListObject).ToList();
                 Assert.Equal(new[] { "New pharmacy in Brno" }, rows.Select(r => r.Note).ToArray());
                 form.Close();
@@ -67,7 +68,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<ChangesOverviewForm>("UpdateRequest.ChangesOverview");
-                ShowRange(form, new DateTime(2026, 3, 5), new DateTime(2026, 3, 5));
+                ShowRange(form, SeedDay(2026, 3, 5), SeedDay(2026, 3, 5));
                 var rows = G8Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => (ChangeLogOverviewDto)r.ListObject).ToList();
                 var change = Assert.Single(rows);
                 Assert.Equal("INST-0001", change.IdNo1);
