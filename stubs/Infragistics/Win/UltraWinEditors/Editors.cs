@@ -312,6 +312,11 @@ namespace Infragistics.Win.UltraWinEditors
     /// <summary>A check box; CheckedValue is true, false or null (indeterminate).</summary>
     public class UltraCheckEditor : UltraToggleEditorBase
     {
+        public UltraCheckEditor()
+        {
+            NullValueBinding.Attach(this);
+        }
+
         public event EventHandler CheckedValueChanged;
 
         [Bindable(true)]
@@ -492,6 +497,16 @@ namespace Infragistics.Win.UltraWinEditors
         {
             base.OnTextChanged(e);
             if (!filling && base.DropDownStyle == ComboBoxStyle.DropDown && SelectedIndex < 0) OnValueChanged(e);
+        }
+
+        /// <summary>
+        /// A disabled editor is not validated (its value not written back), as on .NET, where it
+        /// never has the focus; Mono validates every control when its form closes, and a value
+        /// that cannot be written back (none, for a type the list lacks) stopped the close.
+        /// </summary>
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            if (Enabled) base.OnValidating(e);
         }
 
         public string GetText(object dataValue, ref int index)

@@ -288,6 +288,12 @@ namespace Infragistics.Win.UltraWinGrid
             box.Enabled = Enabled;
         }
 
+        /// <summary>A disabled combo is not validated, as UltraComboEditor (which see).</summary>
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            if (Enabled) base.OnValidating(e);
+        }
+
         protected override void OnFontChanged(EventArgs e)
         {
             base.OnFontChanged(e);

@@ -232,7 +232,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
 
         /// <summary>
         /// Admin.Users: the screen opens listing the tool's users, and closes (its person type
-        /// combo, with no value, writes none into the user).
+        /// combo, with no value, and the "Favs on start" box of a user who has it unset write
+        /// none into the user).
         /// </summary>
         [Fact]
         public void UsersAreListedOnOpen()
@@ -240,7 +241,10 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<UsersForm>("Admin.Users");
-                var logins = G1Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => ((UserVO)r.ListObject).Login).ToList();
+                var grid = G1Ui.Find<ATGrid>(form, "grdMain");
+                var logins = grid.Rows.Cast<UltraGridRow>().Select(r => ((UserVO)r.ListObject).Login).ToList();
+                grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().First(r => ((UserVO)r.ListObject).HideFavoriteWarning == null);
+                Application.DoEvents();
                 form.Close();
                 Assert.Contains("admin", logins);
                 Assert.True(form.IsDisposed);

@@ -55,5 +55,20 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
                          saved.Questions.Select(q => q.Name).ToArray());
             Assert.Equal(3, saved.Questions[2].QuestionNumber);
         }
+
+        /// <summary>
+        /// CampaignManagement.CallReportTemplates closes on the template it shows (its file
+        /// control, showing no file, writes none as null).
+        /// </summary>
+        [Fact]
+        public void CallReportTemplatesScreenCloses()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var form = G4Ui.Open<TemplatesForm>("CampaignManagement.CallReportTemplates");
+                form.Close();
+                Assert.True(form.IsDisposed);
+            });
+        }
     }
 }

@@ -115,6 +115,32 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
         }
 
         /// <summary>
+        /// GrossToNet.Templates closes on a saved template of a type that its type combo does not
+        /// offer: the combo, locked for a saved template, is not validated, as on .NET.
+        /// </summary>
+        [Fact]
+        public void TemplateOfATypeNotOfferedCloses()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var template = G5Ui.Store.Save(new G2NTemplateVO { Name = "Rebate of a withdrawn type", TypeId = Guid.NewGuid(), ID_STATE = Proposal });
+                try
+                {
+                    var form = G5Ui.Open<Gross2NetForm>("GrossToNet.Templates");
+                    var grid = G5Ui.Grid(form);
+                    grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => ((G2NTemplateVO)r.ListObject).Id == template.Id);
+                    System.Windows.Forms.Application.DoEvents();
+                    form.Close();
+                    Assert.True(form.IsDisposed);
+                }
+                finally
+                {
+                    G5Ui.Store.Delete<G2NTemplateVO>(template.Id);
+                }
+            });
+        }
+
+        /// <summary>
         /// GrossToNet.approval opens on a created template, which is not proposed: Approve and
         /// Reject are off.
         /// </summary>

@@ -87,7 +87,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
 
         /// <summary>
         /// TerritoryManager.TerritoryManager: a field of the design tree added as a column and
-        /// saved makes an update request whose XML holds the old and the new column.
+        /// saved makes an update request whose XML holds the old and the new column; the screen
+        /// then closes (the column type combo, cleared and locked for a column whose type cannot
+        /// change, is not validated, as on .NET).
         /// </summary>
         [Fact]
         public void ColumnAddedInTheDesignIsSavedInTheConfigurationsXml()
@@ -100,6 +102,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
                 AddField(form, "TM_TARGET");
                 Assert.Empty(G7Ui.Click(form, "btnSave"));
                 form.Close();
+                Assert.True(form.IsDisposed);
             });
 
             var request = G7Ui.Requests<ATConfigVO>().Single(r => ((ATConfigVO)r.ModifiedObject).Name == "Territory of the field force");

@@ -26,6 +26,13 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
             InitializeComponent();
             // Data and FileName start null, so View starts disabled.
             toggleControls();
+            // No file is written into the bound member as null, as .NET's binding writes it into
+            // a reference type (Mono's writes DBNull, which a byte[] refuses).
+            DataBindings.CollectionChanged += (s, e) =>
+            {
+                if (e.Action == CollectionChangeAction.Add)
+                    ((Binding)e.Element).DataSourceNullValue = null;
+            };
         }
 
         #endregion
