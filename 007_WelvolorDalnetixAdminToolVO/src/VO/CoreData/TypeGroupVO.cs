@@ -16,7 +16,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO.CoreData
             ApplicationName,
             CONTRACT_FIELD_VALIDATION_TYPE,
             CONTRACT_FIELD_WRITE_THROUGH_TYPE,
-            CUSTOM_PROMOTION,
             ContainerType,
             ContractFields,
             DISCOUNT_TYPE,
@@ -32,7 +31,6 @@ namespace Welvolor.Dalnetix.AdminTool.VO.CoreData
             FSMType,
             Fuel,
             FuelType,
-            GROSS2NET_TYPE,
             GroupItem,
             HP_LINK_TYPE,
             HealthInsuranceCompany,
@@ -75,6 +73,9 @@ namespace Welvolor.Dalnetix.AdminTool.VO.CoreData
             UserCyclePlanStatus,
             UserType,
             WAREHOUSE,
+            // The gross-to-net screens name one group of template types three ways.
+            CUSTOM_PROMOTION = DISCOUNT_TYPE,
+            GROSS2NET_TYPE = DISCOUNT_TYPE,
         }
 
         public TypeGroupVO()

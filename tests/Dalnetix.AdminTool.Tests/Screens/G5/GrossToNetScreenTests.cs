@@ -7,6 +7,7 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.GrossToNet;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.GrossToNetApprovalForm;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.GrossToNetForm;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.GrossToNetTeplateEditForm;
+using Welvolor.Dalnetix.AdminTool.VO.CoreData;
 using Welvolor.Dalnetix.AdminTool.VO.G2N;
 using Xunit;
 
@@ -70,6 +71,32 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
             Assert.Equal("Generics rebate", ((G2NTemplateVO)request.ModifiedObject).Name);
             Assert.Equal(RebateType, ((G2NTemplateVO)request.ModifiedObject).TypeId);
             G5Ui.ForgetRequests<G2NTemplateVO>();
+        }
+
+        /// <summary>
+        /// The three template screens list the same templates: each names every template's type,
+        /// in its grid and in the type combo of the template's detail.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(Gross2NetForm), "GrossToNet.Templates")]
+        [InlineData(typeof(Gross2NetApprovalForm), "GrossToNet.approval")]
+        [InlineData(typeof(GrossToNetTeplateEditForm), "GrossToNet.edit")]
+        public void EveryTemplateShowsItsTypeName(Type formType, string key)
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var form = G5Ui.Open(formType, key);
+                var grid = G5Ui.Grid(form);
+                foreach (var row in grid.Rows.Cast<UltraGridRow>().ToList())
+                {
+                    grid.ActiveRow = row;
+                    System.Windows.Forms.Application.DoEvents();
+                    var type = G5Ui.Store.Find<TypeVO>(((G2NTemplateVO)row.ListObject).TypeId).Name;
+                    Assert.Equal(type, row.Cells["TypeId"].Text);
+                    Assert.Equal(type, G5Ui.Find<UltraComboEditor>(form, "cmbTemplateTypes").Text);
+                }
+                G5Ui.Close(form);
+            });
         }
 
         /// <summary>
