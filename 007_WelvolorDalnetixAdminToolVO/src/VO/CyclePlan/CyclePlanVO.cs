@@ -6,5 +6,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.CyclePlan
     public class CyclePlanVO : AtVO
     {
         public PeriodVO Period { get; set; }
+
+        public override string ToString() => Period?.Name;
     }
 }

@@ -21,5 +21,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.OrgStructManager
         public Guid? ParentId { get; set; }
         public OrgUnitRelationsVO OrgUnitRelations { get; set; }
         public List<EDPeriodOrgUnitVO> OrgUnitPeriods { get; set; } = new List<EDPeriodOrgUnitVO>();
+
+        public override string ToString() => Name;
     }
 }

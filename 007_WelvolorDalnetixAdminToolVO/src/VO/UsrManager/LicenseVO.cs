@@ -23,5 +23,8 @@ namespace Welvolor.Dalnetix.AdminTool.VO.UsrManager
             return (!DateValidFrom.HasValue || DateValidFrom.Value.Date <= pDate.Date)
                 && (!DateValidTo.HasValue || pDate.Date <= DateValidTo.Value.Date);
         }
+
+        /// <summary>The discount and the days of validity, as a grid cell shows the licence.</summary>
+        public override string ToString() => string.Format("{0:0.##} % ({1:d} - {2:d})", Discount, DateValidFrom, DateValidTo);
     }
 }

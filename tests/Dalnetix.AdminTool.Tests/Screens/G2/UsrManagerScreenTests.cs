@@ -45,8 +45,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
         }
 
         /// <summary>
-        /// UserManager.Users: a new user with names, login and person type is saved as a new user's
-        /// request; without a last name the save is refused with the detail's message.
+        /// UserManager.Users: the users' licences valid today are shown with their days; a new user
+        /// with names, login and person type is saved as a new user's request; without a last name
+        /// the save is refused with the detail's message.
         /// </summary>
         [Fact]
         public void NewUserIsSavedAsANewRequestOnlyWithALastName()
@@ -55,6 +56,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
             G2Ui.Run(ctx =>
             {
                 var form = ScreenTest.Open<UsrsForm>("UserManager.Users");
+                var licensed = G2Ui.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().First(r => ((User2VO)r.ListObject).License != null);
+                Assert.Contains(((User2VO)licensed.ListObject).License.DateValidFrom.Value.ToString("d"), licensed.Cells["License"].Text);
                 G2Ui.Click(form, "btnNew");
                 G2Ui.Type(form, "txtFirstName", "Alena");
                 G2Ui.Type(form, "txtLoginName", "akrasna");

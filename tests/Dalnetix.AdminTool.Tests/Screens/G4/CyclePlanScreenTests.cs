@@ -75,8 +75,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
         }
 
         /// <summary>
-        /// CyclePlan.CallRate: the screen lists the call rates with their activity types and
-        /// offers the area and line org units; a new rate of doctor visits in Region South is
+        /// CyclePlan.CallRate: the screen lists the call rates with their activity types and org
+        /// units' names and offers the area and line org units; a new rate of doctor visits in Region South is
         /// saved as a new-object change request.
         /// </summary>
         [Fact]
@@ -87,6 +87,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
             {
                 var form = G4bUi.Open<CyclePlanCallRatesForm>("CyclePlan.CallRate");
                 Assert.Equal(new[] { "Visit", "Visit" }, G4bUi.Rows<CallRateVO>(form).Select(c => c.ActivityTypeName).ToArray());
+                Assert.Equal(G4bUi.Rows<CallRateVO>(form).Select(c => c.OrgUnit.Name), G4Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Select(r => r.Cells["OrgUnit"].Text));
 
                 G4Ui.Click(form, "btnNew");
                 Assert.Equal(new[] { "Region North", "Region South" }, G4Ui.Find<ComboBox>(form, "cmbOrgUnit").Items.Cast<OrgUnitVO>().Select(o => o.Name).ToArray());
@@ -122,7 +123,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
 
         /// <summary>
         /// CyclePlan.Item opens: its grid lays itself out when shown, after the control has loaded
-        /// the geo units and specializations that its InitializeLayout hands the columns.
+        /// the geo units and specializations that its InitializeLayout hands the columns; its
+        /// template combo names the cycle plans by their periods.
         /// </summary>
         [Fact]
         public void ItemScreenOpensWithItsValueLists()
@@ -133,6 +135,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
                 var columns = G4Ui.Find<ATGrid>(form, "grdMain").DisplayLayout.Bands[0].Columns;
                 Assert.NotEmpty(((Infragistics.Win.ValueList)columns["District"].ValueList).ValueListItems);
                 Assert.NotEmpty(((Infragistics.Win.ValueList)columns["Specialization"].ValueList).ValueListItems);
+                var templates = G4Ui.Find<ComboBox>(form, "cmbTemplate");
+                Assert.NotEmpty(templates.Items);
+                Assert.Equal(templates.Items.Cast<CyclePlanVO>().Select(c => c.Period.Name), templates.Items.Cast<object>().Select(templates.GetItemText));
                 form.Close();
             });
         }
