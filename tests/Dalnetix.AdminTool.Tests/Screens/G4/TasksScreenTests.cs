@@ -1,10 +1,15 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
+using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.RPE;
+using Welvolor.Dalnetix.AdminTool.RPE.Data;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Tasks;
+using Welvolor.Dalnetix.AdminTool.VO;
+using Welvolor.Dalnetix.AdminTool.VO.RoleManagement;
 using Welvolor.Dalnetix.AdminTool.VO.Tasks;
 using Xunit;
 
@@ -38,6 +43,41 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
             var request = G4Ui.Requests<TaskVO>().Single();
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
             Assert.Equal("ROLE", ((TaskVO)request.ModifiedObject).AssignmentType);
+        }
+
+        /// <summary>
+        /// CampaignManagement.Tasks: a new task is offered the assignment types of the listed
+        /// tasks; saved with a role and its batch applied, it is listed under its own task type,
+        /// which its role assignment names.
+        /// </summary>
+        [Fact]
+        public void NewTaskIsListedAfterItsBatchIsApplied()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var form = G4Ui.Open<TasksFrom>("CampaignManagement.Tasks");
+                Assert.Empty(G4Ui.Click(form, "btnNew"));
+                G4Ui.Type(G4Ui.Find<ATTextBox>(form, "txtName"), "Pharmacy audit");
+                G4Ui.Type(G4Ui.Find<ATTextBox>(form, "txtKey"), "AUDIT");
+                var assignmentType = G4Ui.Find<UltraCombo>(form, "cmbAssignmentType");
+                Assert.Equal(new[] { "USER", "ROLE", "ORG_UNIT" }, ((BindingSource)assignmentType.DataSource).List.Cast<string>().ToArray());
+                assignmentType.Value = "ROLE";
+                G4Ui.Leave(assignmentType);
+                G4Ui.Click(G4Ui.Find<AddDelClrPanel>(form, "buttonsPanelRoles"), "btnAdd", d => G4Ui.Pick<ATRoleVO>(d, r => r.Name == "Task manager"));
+                Assert.Empty(G4Ui.Click(form, "btnSave"));
+                form.Close();
+
+                var request = G4Ui.Requests<TaskVO>().Single(r => ((TaskVO)r.ModifiedObject).Key == "AUDIT");
+                var batch = BatchFacade.BatchCreate("Pharmacy audit", null, null, null, new List<RequestVO> { new RequestVO { Id = request.RequestId } });
+                BatchFacade.BatchLock(batch);
+                BatchFacade.BatchExecuteSripts(batch, ExecutionType.TestApplication, ConnectionType.Test, false, false);
+
+                form = G4Ui.Open<TasksFrom>("CampaignManagement.Tasks");
+                var task = G4bUi.Rows<TaskVO>(form).Single(t => t.Key == "AUDIT");
+                Assert.Equal("Pharmacy audit", task.Name);
+                Assert.Equal(task.TaskType, task.TaskRoleAssignments.Single().TaskId);
+                form.Close();
+            });
         }
     }
 }

@@ -61,6 +61,12 @@ public class TaskControl : TopGridBottomDetailControlRPE
         control.Enabled = DetailMode != ControlDetailMode.Detail;
     }
 
+    protected override BEVO NewObject()
+    {
+        // A new task may be given the assignment types that the listed tasks have.
+        return new TaskVO { AssignmentTypes = ((bindingSource.DataSource as List<TaskVO>) ?? new List<TaskVO>()).SelectMany(t => t.AssignmentTypes).Distinct().ToList() };
+    }
+
     protected override void populateForm(BEVO vo)
     {
         control.populateForm((TaskVO)vo);
