@@ -9,6 +9,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Modal;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest.SilverlightControls;
 using Welvolor.Dalnetix.AdminTool.VO.UpdateRequest;
@@ -359,6 +360,56 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
                 store.Delete<UpdateRequestVO>(institution.Id);
                 File.Delete(file);
             }
+        }
+
+        /// <summary>
+        /// UpdateRequest.Requests: the seeded requests, submitted and approved, exported with the
+        /// Triton provider: the changed phone and the new workplace's person (read under
+        /// updated/Person, as the Triton CSV export reads it) on the first sheet, the new pharmacy
+        /// (under updated/Institution) on the second.
+        /// </summary>
+        [Fact]
+        public void TritonExportWritesTheSeededNewAndChangedRecords()
+        {
+            var seeded = TestServer.Instance.Store.All<UpdateRequestVO>().Where(r => r.Id.ToString().StartsWith("1a300000-")).Select(r => r.Created.Value.Date).ToList();
+            var file = Path.Combine(Path.GetTempPath(), "G8_seeded_" + Guid.NewGuid().ToString("N") + ".xlsx");
+            var shown = new List<string>();
+            ScreenTest.Run(ctx =>
+            {
+                var form = ScreenTest.Open<UpdateRequestForm>("UpdateRequest.Requests");
+                G8Ui.Find<MultiSelectComboString>(form, "cmbStatus").SelectedKeys = new List<string> { "SUBMIT", "APPROVED" };
+                ShowRange(form, seeded.Min(), seeded.Max());
+                using (var timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (var dialog in Application.OpenForms.OfType<Form>().Where(f => f.Modal && f.Visible && f.DialogResult == DialogResult.None).ToList())
+                        {
+                            var providers = dialog.Controls.Find("cmbProvider", true).OfType<ComboBox>().FirstOrDefault();
+                            if (providers != null)
+                                providers.SelectedItem = providers.Items.Cast<UpdateRequestProviderVO>().First(p => p.Provider == Provider.Triton);
+                            else if (dialog is MessageForm)
+                                shown.Add(dialog.Controls.Find("lblConfirmText", true).First().Text);
+                            else
+                                continue;
+                            dialog.DialogResult = DialogResult.OK;
+                        }
+                    };
+                    timer.Start();
+                    G8Ui.AnswerFileDialog(file, () => G8Ui.Click(G8Ui.Find<Panel>(form, "pnlButtons"), "btnExport"));
+                }
+                form.Close();
+            });
+            Assert.Empty(shown);
+            using (var workbook = new XLWorkbook(file))
+            {
+                string Row(IXLWorksheet sheet, int row, params int[] columns) => string.Join(" | ", columns.Select(c => sheet.Cell(row, c).GetString()));
+                Assert.Equal(new[] { "New phone number | Kral |  | +420 603 111 222 | UpdatePerson | P001", "New workplace of Petr Kral | Kral | Pharmacy Na Mustku |  | CreateNew | P001", " |  |  |  |  | " },
+                             new[] { 3, 4, 5 }.Select(r => Row(workbook.Worksheet(1), r, 28, 5, 11, 23, 26, 29)));
+                Assert.Equal(new[] { "New pharmacy in Brno | Lekarna U Mostu | Pharmacy | Brno-mesto | Brno | CreateNew", " |  |  |  |  | " },
+                             new[] { 3, 4 }.Select(r => Row(workbook.Worksheet(2), r, 20, 2, 3, 5, 10, 18)));
+            }
+            File.Delete(file);
         }
     }
 }

@@ -28,11 +28,13 @@ public class TritonExport : UpdateRequestExport
 
 	protected override void writePersonUpdReq(Guid urId, XmlDocument pDoc, UpdateRequestAction pAction, UpdateRequestStatus pStatus, string pNote)
 	{
-		// Picks the node that all relative paths below resolve against; divorce reads one level
-		// deeper, and DirectZasNadChangeUpdReq reads the original data instead of the updated
-		// data.
+		// Picks the node that all relative paths below resolve against; divorce and CreateNew read
+		// one level deeper, and DirectZasNadChangeUpdReq and Delete read the original data instead
+		// of the updated data.
 		XmlNode data = pAction switch
 		{
+			UpdateRequestAction.CreateNew => pDoc.SelectSingleNode("/update-request/detail/updated/Person"),
+			UpdateRequestAction.Delete => pDoc.SelectSingleNode("/update-request/detail/original"),
 			UpdateRequestAction.insert => pDoc.SelectSingleNode("/update-request/detail/updated"),
 			UpdateRequestAction.update => pDoc.SelectSingleNode("/update-request/detail/updated"),
 			UpdateRequestAction.delete => pDoc.SelectSingleNode("/update-request/detail/updated"),
@@ -142,13 +144,15 @@ public class TritonExport : UpdateRequestExport
 	}
 
 	/// <summary>
-	/// Returns the institution node for the action; only divorce and DirectInstNadChangeUpdReq
-	/// differ from the updated node.
+	/// Returns the institution node for the action; only divorce, CreateNew, DeleteInstitution and
+	/// DirectInstNadChangeUpdReq differ from the updated node.
 	/// </summary>
 	protected static XmlNode GetInstitutionRequestNodeByAction(XmlDocument doc, UpdateRequestAction action)
 	{
 		return action switch
 		{
+			UpdateRequestAction.CreateNew => doc.SelectSingleNode("/update-request/detail/updated/Institution"),
+			UpdateRequestAction.DeleteInstitution => doc.SelectSingleNode("/update-request/detail/original"),
 			UpdateRequestAction.insert => doc.SelectSingleNode("/update-request/detail/updated"),
 			UpdateRequestAction.divorce => doc.SelectSingleNode("/update-request/detail/updated/Institution"),
 			UpdateRequestAction.DirectInstNadChangeUpdReq => doc.SelectSingleNode("/update-request/detail/original"),
