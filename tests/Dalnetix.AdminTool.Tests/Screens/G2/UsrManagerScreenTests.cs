@@ -166,33 +166,41 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
         }
 
         /// <summary>
-        /// UserManager.Reopen: the days of a user already held in a pending request are reopened
-        /// in that request.
+        /// UserManager.Reopen and UserManager.Close: the days of a user already held in a pending
+        /// request (a phone change) are reopened, resp. closed, in that request: its object gets the
+        /// activities the screen listed (from the user's first day, resp. up to the last), changed.
         /// </summary>
-        [Fact]
-        public void ReopenOfAUserHeldInARequestGoesIntoThatRequest()
+        [Theory]
+        [InlineData(typeof(UserReopenForm), "UserManager.Reopen", "btnReopen", "esvobodova - Reopen Days")]
+        [InlineData(typeof(UserCloseForm), "UserManager.Close", "btnClose", "jnovak - Close Days")]
+        public void DaysOfAUserHeldInARequestAreChangedInThatRequest(System.Type form, string key, string button, string name)
         {
+            var login = name.Split(' ')[0];
+            var closing = button == "btnClose";
+            var id = G2Ui.Store.All<User2VO>().Single(u => u.LoginName == login).Id;
+            var activities = G2Ui.Store.All<FacadeServer.UserActivity>().Where(a => a.UserId == id).ToList();
             string done = null;
             G2Ui.Run(ctx =>
             {
                 var edit = ScreenTest.Open<UsersEditForm>("UserManager.UsersEdit");
-                G2Ui.Select(edit, "grdMain", r => (string)r.Cells["LoginName"].Value == "esvobodova");
+                G2Ui.Select(edit, "grdMain", r => (string)r.Cells["LoginName"].Value == login);
                 G2Ui.Click(edit, "btnEdit");
                 G2Ui.Type(edit, "txtPhone", "+420 777 000 222");
                 G2Ui.Click(edit, "btnSave");
                 edit.Close();
 
-                var form = ScreenTest.Open<UserReopenForm>("UserManager.Reopen");
-                G2Ui.Select(form, "grdMain", r => ((User2VO)r.ListObject).LoginName == "esvobodova");
-                G2Ui.Answer<MessageForm>(m => { done = G2Ui.Texts(m); m.DialogResult = DialogResult.OK; });
-                G2Ui.Click(form, "btnReopen");
-                form.Close();
+                var screen = ScreenTest.Open(form, key);
+                done = CloseOrReopen(screen, login, closing ? activities.Max(a => a.Date) : activities.Min(a => a.Date), button);
+                screen.Close();
             });
-            var request = G2Ui.Requests<User2VO>().Single(r => ((User2VO)r.ModifiedObject).LoginName == "esvobodova");
+            var request = G2Ui.Requests<User2VO>().Single(r => ((User2VO)r.ModifiedObject).LoginName == login);
             G6.G6Ui.ForgetRequests<User2VO>();
-            Assert.Contains("1 user days opened", done);
-            Assert.Equal("esvobodova - Reopen Days", request.DisplayName);
-            Assert.Equal("+420 777 000 222", ((User2VO)request.ModifiedObject).Phone);
+            Assert.Contains(closing ? "1 user days closed" : "1 user days opened", done);
+            Assert.Equal(name, request.DisplayName);
+            var changed = (User2VO)request.ModifiedObject;
+            Assert.Equal("+420 777 000 222", changed.Phone);
+            Assert.Equal(activities.Where(a => a.Activity.Closed != closing).Select(a => a.Activity.Id), changed.Activities.Select(a => a.Id));
+            Assert.All(changed.Activities, a => Assert.Equal(closing, a.Closed));
         }
     }
 }

@@ -107,7 +107,10 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UsrManager
                 // stays as loaded.
                 RequestObjectEditInfo roei = GetObjectEditInfo(usr);
                 if (roei.ManagedInRequest)
+                {
                     LoadRequest(roei.ManagedRequestId.Value);
+                    ((User2VO)CurrentRequest.ModifiedObject).Activities = usr.Activities;
+                }
                 else
                     CreateUpdateRequest(usr, usr.Clone(true), null);
 

@@ -537,6 +537,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UsrManager
                 if (reqInfo.ManagedInRequest)
                 {
                     LoadRequest(reqInfo.ManagedRequestId.Value);
+                    ((User2VO)CurrentRequest.ModifiedObject).Activities = user.Activities;
                 }
                 else
                 {
