@@ -8,9 +8,11 @@ namespace FacadeServer.Handlers
 {
     public class AttachmentWSHandler : Handler, IAttachmentWS
     {
+        /// <summary>The attachments by file name; with RPE data as their pending change requests leave them.</summary>
         public List<AttachmentVO> GetAll(bool ApplyRPE = true)
         {
-            return Store.All<AttachmentVO>().OrderBy(a => a.Filename).ToList();
+            var stored = Store.All<AttachmentVO>();
+            return (ApplyRPE ? RequestWSHandler.WithPending(Store, stored) : stored.ToList()).OrderBy(a => a.Filename).ToList();
         }
     }
 }

@@ -201,14 +201,15 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
 
         /// <summary>
         /// Admin.Attachment: the screen lists the stored attachment; the user edits it and picks a
-        /// new file, which is compressed into it; the change waits as an update request.
+        /// new file, which is compressed into it; the change waits as an update request, and the
+        /// screen lists the attachment with its new file.
         /// </summary>
         [Fact]
         public void AttachmentGetsANewFile()
         {
             var file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "G1_guidelines_" + System.Guid.NewGuid().ToString("N") + ".txt");
             System.IO.File.WriteAllText(file, "Record every visit on its day.");
-            string[] listed = null;
+            string[] listed = null, saved = null;
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<AttachmentForm>("Admin.Attachment");
@@ -220,9 +221,11 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
                 G8.G8Ui.AnswerFileDialog(file, () => G8.G8Ui.Click(form, "btnAttachment"));
                 G8.G8Ui.WaitFor(() => !G1Ui.Find<Control>(form, "lblCompressMessage").Visible);
                 G1Ui.Click(form, "btnSave");
+                saved = grid.Rows.Cast<UltraGridRow>().Select(r => ((AttachmentVO)r.ListObject).Filename).ToArray();
                 form.Close();
             });
             Assert.Equal(new[] { "visit-report-guidelines.txt" }, listed);
+            Assert.Equal(new[] { System.IO.Path.GetFileName(file) }, saved);
             var request = Store.All<StoredRequest>().Single(r => r.ObjectType.StartsWith(typeof(AttachmentVO).FullName + ","));
             var changed = (AttachmentVO)Welvolor.Dalnetix.AdminTool.BLProxy.RequestFacade.LoadRequest(request.Id.Value).ModifiedObject;
             Assert.Equal(System.IO.Path.GetFileName(file), changed.Filename);

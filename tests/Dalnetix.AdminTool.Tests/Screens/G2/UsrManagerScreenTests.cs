@@ -168,7 +168,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
         /// <summary>
         /// UserManager.Reopen and UserManager.Close: the days of a user already held in a pending
         /// request (a phone change) are reopened, resp. closed, in that request: its object gets the
-        /// activities the screen listed (from the user's first day, resp. up to the last), changed.
+        /// activities the screen listed (from the user's first day, resp. up to the last), changed;
+        /// closed, it carries the close day with the activity the planner settings name for it.
         /// </summary>
         [Theory]
         [InlineData(typeof(UserReopenForm), "UserManager.Reopen", "btnReopen", "esvobodova - Reopen Days")]
@@ -177,6 +178,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
         {
             var login = name.Split(' ')[0];
             var closing = button == "btnClose";
+            G6.G6Ui.ForgetRequests<User2VO>();
             var id = G2Ui.Store.All<User2VO>().Single(u => u.LoginName == login).Id;
             var activities = G2Ui.Store.All<FacadeServer.UserActivity>().Where(a => a.UserId == id).ToList();
             string done = null;
@@ -201,6 +203,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
             Assert.Equal("+420 777 000 222", changed.Phone);
             Assert.Equal(activities.Where(a => a.Activity.Closed != closing).Select(a => a.Activity.Id), changed.Activities.Select(a => a.Id));
             Assert.All(changed.Activities, a => Assert.Equal(closing, a.Closed));
+            Assert.Equal(closing, G2Ui.Store.All<Welvolor.Dalnetix.AdminTool.VO.Activities.ActivityVO>().Any(a => a.Key == changed.AdminCloseDay?.ActivityKey));
         }
     }
 }

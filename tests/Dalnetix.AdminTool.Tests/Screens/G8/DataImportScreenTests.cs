@@ -11,6 +11,7 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataImport;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.DataImport;
 using Welvolor.Dalnetix.AdminTool.VO.DataImport;
 using Welvolor.Dalnetix.AdminTool.VO.DataProcess;
+using Welvolor.Dalnetix.AdminTool.VO.UpdateRequest;
 using Xunit;
 
 namespace Dalnetix.AdminTool.Tests.Screens.G8
@@ -131,7 +132,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
         /// <summary>
         /// UpdateRequest.IMPORT: the operators' decisions come as a workbook with a sheet a week;
         /// loading it shows the rows of every sheet (the multi-sheet reader), their Turkish status
-        /// words read as states; processing it requests each request's new state.
+        /// words read as states; processing it requests each request's new state, by its key.
         /// </summary>
         [Fact]
         public void LoadsTheRowsOfEverySheet()
@@ -163,7 +164,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
                 form.Close();
             });
             var requests = TestServer.Instance.Store.All<FacadeServer.StoredRequest>().Where(r => r.ObjectType.Contains("UpdateRequestVO") && r.Xml.Contains("checked by Week")).ToList();
-            Assert.Equal(2, requests.Count);
+            Assert.Equal(new[] { "APPROVED", "CANCEL" }, requests.Select(r => (UpdateRequestVO)RequestFacade.LoadRequest(r.Id.Value).ModifiedObject).OrderBy(r => r.OperatorNote).Select(r => r.Status));
             File.Delete(file);
         }
 

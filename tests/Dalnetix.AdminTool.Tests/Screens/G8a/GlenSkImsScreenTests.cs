@@ -8,8 +8,6 @@ using DocumentFormat.OpenXml.Packaging;
 using Dalnetix.AdminTool.Tests.Server;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.SalesData;
 using Welvolor.Dalnetix.AdminTool.VO.ModuleSettings;
-using Welvolor.Dalnetix.AdminTool.VO.OrgStructManager;
-using Welvolor.Dalnetix.AdminTool.VO.UsrManager;
 using Xunit;
 
 namespace Dalnetix.AdminTool.Tests.Screens.G8a
@@ -21,14 +19,11 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8a
     /// </summary>
     public class GlenSkImsScreenTests
     {
-        private static readonly Guid Bu = new Guid("0a000000-0000-0000-0000-000000000001");
-        private static readonly Guid Team = new Guid("8a000000-0000-0000-0000-000000000002");
-        private static readonly Guid Rep = new Guid("8a000000-0000-0000-0000-000000000003");
         private static readonly string[] Periods = Enumerable.Range(1, 13).Select(m => "P" + m).ToArray();
 
         /// <summary>
-        /// The IMS export map of the seed names a product for the company's business unit; a valid
-        /// rep of a team under that unit gets a workbook named by last name with the product's
+        /// The IMS export map of the seed names a product for the company's business unit; the
+        /// seeded rep of a region under it gets a workbook named by last name with the product's
         /// sheet: the rep's regions, the rep's row and the national row, each rep value coloured
         /// against the national one, and a line chart of rep against national.
         /// </summary>
@@ -40,14 +35,6 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8a
             Directory.CreateDirectory(output);
             var source = Path.Combine(dir, "ims.xlsx");
             WriteSource(source);
-            var store = TestServer.Instance.Store;
-            store.Save(new OrgUnitVO { Id = Team, ParentId = Bu, Name = "IMS team" });
-            store.Save(new User2VO
-            {
-                Id = Rep, PersonTypeId = new Guid("ABB2DC5C-630C-44CB-8864-304B7161820B"), ValidFrom = DateTime.Today.AddYears(-1),
-                Person = new PersonVO { PrintName = "Ján Novák", SortName = "Novák, Ján", FirstName = "Ján", LastName = "Novák" },
-                OrgUnits = new List<BEOrgUnitVO> { new BEOrgUnitVO { OrgUnit = new OrgUnitVO { Id = Team, ParentId = Bu } } }
-            });
             try
             {
                 ScreenTest.Run(ctx =>
@@ -57,7 +44,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8a
                     typeof(GlenSkImsProcessViewModel).GetMethod("ExportFiles", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(model, new object[] { output });
                 });
 
-                var file = Path.Combine(output, "Novák.xlsx");
+                var file = Path.Combine(output, "Dvorak.xlsx");
                 Assert.True(File.Exists(file));
                 Assert.False(File.Exists(Path.Combine(output, "errors.txt")));
                 using (var book = new XLWorkbook(file))
@@ -65,7 +52,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8a
                     var sheet = book.Worksheet("dynamika_vývoja_Cardiopril");
                     Assert.Equal("Dynamika vývoja MS Value cardiopril", sheet.Cell("B1").GetString());
                     Assert.Equal("P1", sheet.Cell("B2").GetString());
-                    Assert.Equal(new[] { "BA-1", "BA-2", "Novák", "National" }, Enumerable.Range(3, 4).Select(r => sheet.Cell(r, 1).GetString()));
+                    Assert.Equal(new[] { "BA-1", "BA-2", "Dvorak", "National" }, Enumerable.Range(3, 4).Select(r => sheet.Cell(r, 1).GetString()));
                     Assert.Equal(0.1, sheet.Cell("B5").GetDouble(), 6);
                     Assert.Equal(0.2, sheet.Cell("B6").GetDouble(), 6);
                     // Below the national value: red; above: green.
@@ -80,8 +67,6 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8a
             }
             finally
             {
-                store.Delete<OrgUnitVO>(Team);
-                store.Delete<User2VO>(Rep);
                 Directory.Delete(dir, true);
             }
         }
@@ -129,8 +114,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8a
             using (var book = new XLWorkbook())
             {
                 Sheet(book.AddWorksheet("Values_MS_Regio"), "TERRITORY", new[] { "TERRITORY", "BRICK", "Product" },
-                    new object[] { "JAN NOVAK", "BA-1", "CARDIOPRIL" }, new object[] { "JAN NOVAK", "BA-2", "CARDIOPRIL" }, new object[] { "JAN NOVAK", "BA-2", "BRONCHAIR" });
-                Sheet(book.AddWorksheet("Values_MS_Rep"), "TERRITORY", new[] { "TERRITORY", "Product" }, new object[] { "JAN NOVAK", "CARDIOPRIL" });
+                    new object[] { "PETR DVORAK", "BA-1", "CARDIOPRIL" }, new object[] { "PETR DVORAK", "BA-2", "CARDIOPRIL" }, new object[] { "PETR DVORAK", "BA-2", "BRONCHAIR" });
+                Sheet(book.AddWorksheet("Values_MS_Rep"), "TERRITORY", new[] { "TERRITORY", "Product" }, new object[] { "PETR DVORAK", "CARDIOPRIL" });
                 Sheet(book.AddWorksheet("Values_MS_National"), "NATIONAL", new[] { "NATIONAL", "Product" }, new object[] { "SK", "CARDIOPRIL" });
                 book.SaveAs(path);
             }
