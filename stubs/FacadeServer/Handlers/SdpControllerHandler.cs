@@ -296,6 +296,8 @@ namespace FacadeServer.Handlers
             {
                 pharmacy.Uid = Guid.NewGuid();
             }
+            // The place is mapped to the Dalnetix institution of the VDL it is saved with.
+            pharmacy.AssignedPharmacy = Pharmacies(p => p.Distributor == null && p.PlaceVdl != 0 && p.PlaceVdl == pharmacy.PlaceVdl).FirstOrDefault() ?? pharmacy.AssignedPharmacy;
             Store.Save(pharmacy);
             return Task.CompletedTask;
         }

@@ -10,6 +10,7 @@ using System.Text.RegularExpressions;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Xml.Linq;
+using Dalnetix.AdminTool.Tests.Server;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms;
 using Welvolor.SalesDataProcessor.Client;
@@ -172,8 +173,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
         public void InstitutionsAssignApproveAndMerge()
         {
             var view = View(Client + "Forms/DalnetixPharmacyMap.xaml");
-            Assert.Equal(new[] { "SysCommands.AssignMissingInstitution" }, Commands(Named(view, "AllInstitutions")));
-            Assert.Equal(new[] { "SysCommands.ApproveInstitutionMap", "SysCommands.MergeInstitutionMap" }, Commands(Named(view, "MappedInstitutions")));
+            Assert.Contains("SysCommands.AssignMissingInstitution", Commands(Named(view, "AllInstitutions")));
+            Assert.Contains("SysCommands.ApproveInstitutionMap", Commands(Named(view, "MappedInstitutions")));
+            Assert.Contains("SysCommands.MergeInstitutionMap", Commands(Named(view, "MappedInstitutions")));
             ScreenTest.Attach();
             // As Refresh; then the commands' work, as SysCommands does it.
             var missing = SdpFacade.MissingInstitutionList().Result.Select(MissingInstitution.CreateMissing).ToList();
@@ -288,15 +290,39 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
             SdpFacade.SaveEnvironment(new Welvolor.SalesDataProcessor.Domain.Environment { ShortestPeriodType = PeriodType.Week }).Wait();
         }
 
-        /// <summary>SalesDataProcessor.Products: the product mapping tab shows the Dalnetix products the model has loaded.</summary>
+        /// <summary>
+        /// SalesDataProcessor.Products, product mapping tab: the chosen distributor's mappings, narrowed
+        /// by the code typed; a mapping's Edit and Save stores the Dalnetix product chosen in its combo
+        /// (the products the model has loaded), its Remove makes the distributor's product missing again.
+        /// </summary>
         [Fact]
-        public void ProductsMappingTabShowsTheLoadedProducts()
+        public void ProductsMappingTabEditsAndRemovesTheDistributorsMappings()
         {
-            var grid = View(Client + "ProductControl.xaml").Descendants(Wpf + "DataGrid").Single();
+            Assert.Contains("ProductMapping", Hosted(View(Client + "ProductControl.xaml")));
+            var view = View(Client + "Forms/ProductMapping.xaml");
+            var templates = view.Descendants(Wpf + "DataTemplate").ToDictionary(t => (string)t.Attribute(X + "Key"), Commands);
+            Assert.Equal(new[] { "SysCommands.ProductConversionEdit", "SysCommands.ProductConversionRemove" }, templates["ProductConversionView"]);
+            Assert.Equal(new[] { "SysCommands.ProductConversionView" }, templates["ProductConversionEdit"]);
             ScreenTest.Run(ctx =>
             {
-                var products = (IEnumerable<ProductConversion>)Value(Initialized(), Bound(grid, "ItemsSource"));
-                Assert.Equal(new[] { "Ibalgin 400", "Paralen 500" }, products.Select(p => p.Name));
+                var model = Initialized();
+                var phoenix = ((IEnumerable<Distributor>)Value(model, Bound(Named(view, "cbDistributor"), "ItemsSource"))).Single(d => d.Name == "Phoenix");
+                var products = (IEnumerable<ProductConversion>)Value(model, Bound(Named(view, "DalnetixProduct"), "ItemsSource"));
+                var code = "T-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+                SdpFacade.SaveProductMapping(new ProductConversion { Distributor = phoenix, Code = code, Name = "Test product", ProductDalnetixId = products.First().ProductDalnetixId }).Wait();
+                // As GetProductMapping, then the code typed in the code box.
+                model.ProductMappings = SdpFacade.ProductConversionList(phoenix.Id).Result;
+                Set(model, Bound(view.Descendants(Wpf + "TextBox").First(), "Text"), code);
+                var mapping = ((IEnumerable<ProductConversion>)Value(model, Bound(view.Descendants(Wpf + "ListBox").Single(), "ItemsSource"))).Single();
+                // As ProductConversionView, with the last product chosen in the edit combo.
+                mapping.ProductDalnetixId = products.Last().ProductDalnetixId;
+                SdpFacade.SaveProductMapping(mapping).Wait();
+                Assert.Equal(products.Last().ProductDalnetixId, SdpFacade.ProductConversionList(phoenix.Id).Result.Single(p => p.Code == code).ProductDalnetixId);
+                // As ProductConversionRemove.
+                var removing = model.RemoveProductMapping(mapping);
+                Until(() => removing.IsCompleted);
+                Assert.Empty(model.FilteredProductMappings);
+                Assert.Contains(SdpFacade.MissingProductList().Result, p => p.Code == code);
             });
         }
 
@@ -319,6 +345,193 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
             Assert.Equal(new[] { "P002 IBALGIN 400 TBL 30", "P-IBU400 Ibalgin 400" }, shown);
             SdpFacade.SaveProductMapping(missing.Product).Wait();
             Assert.DoesNotContain(SdpFacade.MissingProductList().Result, p => p.Code == "P002");
+        }
+
+        /// <summary>SalesDataProcessor.Export: "Copy institutions" has the server copy them (a command to another system, recorded).</summary>
+        [Fact]
+        public void ExportCopiesTheInstitutions()
+        {
+            Assert.Contains(View(Client + "Forms/DalnetixExport.xaml").Descendants(Wpf + "Button"), b => (string)b.Attribute("Click") == "CopyInstitution_Click");
+            ScreenTest.Attach();
+            var before = TestServer.Instance.Store.All<FacadeServer.CommandRecord>().Count(r => r.Operation.EndsWith("/CopyInstitution"));
+            SdpFacade.CopyInstitution().Wait();
+            Assert.Equal(before + 1, TestServer.Instance.Store.All<FacadeServer.CommandRecord>().Count(r => r.Operation.EndsWith("/CopyInstitution")));
+        }
+
+        /// <summary>SalesDataProcessor.Export: "Sales upload" of the chosen period sends whether to generate reports and send e-mails as ticked.</summary>
+        [Fact]
+        public void ExportSalesUploadSendsTheTickedOptions()
+        {
+            var boxes = View(Client + "Forms/DalnetixExport.xaml").Descendants(Wpf + "CheckBox").Select(c => Bound(c, "IsChecked")).Where(p => p != null).ToList();
+            Assert.Equal(new[] { "GenerateReports", "SendEmailNotifications" }, boxes);
+            var model = Model();
+            Set(model, boxes[0], true);
+            Set(model, boxes[1], false);
+            ScreenTest.Attach();
+            // As btnSalesUpload_Click.
+            SdpFacade.SalesUploadAsync(SdpFacade.PeriodList().Result.First(), model.SendEmailNotifications, model.GenerateReports).Wait();
+            var asked = Newtonsoft.Json.Linq.JObject.Parse(TestServer.Instance.Store.All<FacadeServer.CommandRecord>().Last(r => r.Operation.EndsWith("/SalesUpload")).Request);
+            Assert.True((bool)asked["GenerateReports"]);
+            Assert.False((bool)asked["SendEmailNotifications"]);
+        }
+
+        /// <summary>SalesDataProcessor.Export: "Download report" of the chosen period gives the report of its branches that sent no sales data.</summary>
+        [Fact]
+        public void ExportDownloadsTheChosenPeriodsReport()
+        {
+            var button = View(Client + "Forms/DalnetixExport.xaml").Descendants(Wpf + "Button").Single(b => (string)b.Attribute("Content") == "Download report");
+            Assert.Equal("DownloadReportCommand", Bound(button, "Command"));
+            Assert.Equal("{Binding SelectedItem, ElementName=cbPeriod}", (string)button.Attribute("CommandParameter"));
+            ScreenTest.Attach();
+            var period = SdpFacade.PeriodList().Result.First();
+            // As DownloadReport.
+            var report = System.Text.Encoding.UTF8.GetString(SdpFacade.DownloadNotificationReport(period).Result);
+            Assert.StartsWith("Distributor branch without sales data in " + period.Name, report);
+            Assert.All(SdpFacade.CheckCompleteness(period.DateFrom, period.DateTo).Result, branch => Assert.Contains(branch, report));
+        }
+
+        /// <summary>SalesDataProcessor.Files: a processed file's row downloads that file's content.</summary>
+        [Fact]
+        public void FilesRowDownloadsItsFile()
+        {
+            var button = View(Client + "Forms/ProcessedFiles.xaml").Descendants(Wpf + "Button").Single(b => (string)b.Attribute("Content") == "Download");
+            Assert.Equal("{Binding}", (string)button.Attribute("CommandParameter"));
+            Assert.NotNull(typeof(ViewModel).GetProperty(Bound(button, "Command").Replace("DataContext.", "")));
+            ScreenTest.Attach();
+            var file = TestServer.Instance.Store.All<ReportFile>().First(f => f.OriginalFilename == "phoenix_ba_w50.csv");
+            // As DownloadFile, with the row's file.
+            Assert.StartsWith("code;institution;units", System.Text.Encoding.UTF8.GetString(SdpFacade.DownloadFile(file.Id).Result));
+        }
+
+        /// <summary>SalesDataProcessor.Files: the processed files of the chosen type and state are listed (the seeded stock file too).</summary>
+        [Fact]
+        public void FilesListsTheChosenTypeAndState()
+        {
+            var combos = View(Client + "Forms/ProcessedFiles.xaml").Descendants(Wpf + "ComboBox").ToList();
+            var stock = TestServer.Instance.Store.All<ReportFile>().First(f => f.OriginalFilename == "phoenix_ke_stock_w50.csv");
+            var model = Model();
+            model.SelectedDate = stock.DateOfSale;
+            model.SelectedLastDate = stock.LastDateOfSale;
+            Set(model, Bound(combos[0], "SelectedItem"), TypeOfFile.Movements);
+            Set(model, Bound(combos[1], "SelectedItem"), stock.ProcessState);
+            Assert.Contains("domain:TypeOfFile.Movements", combos[0].Elements(X + "Static").Select(e => (string)e.Attribute("Member")));
+            ScreenTest.Attach();
+            var files = SdpFacade.FileList(model.SelectedDate, model.SelectedLastDate, model.SelectedFileType, model.SelectedProcessState).Result.Select(f => f.OriginalFilename).ToList();
+            Assert.Contains("phoenix_ke_stock_w50.csv", files);
+            Assert.DoesNotContain("phoenix_ba_w50.csv", files);
+        }
+
+        /// <summary>
+        /// SalesDataProcessor.Files, upload tab: a file already imported for the date is imported again
+        /// (as uploaded, to be processed anew) once its Overwrite is ticked.
+        /// </summary>
+        [Fact]
+        public void FilesMailboxImportsAFileAgainWhenOverwriteIsTicked()
+        {
+            var overwrite = Bound(Named(View(Client + "FilesControl.xaml"), "Results").Descendants(Wpf + "CheckBox").Single(), "IsChecked");
+            ScreenTest.Attach();
+            var date = DateTime.Today.AddYears(-3).AddDays(14);
+            var mail = SdpFacade.FetchEmails().Result.Where(e => e.Id == "mail-1").ToList();
+            SdpFacade.Import(date, SdpFacade.ProcessSelectedEmails(mail, date, date).Result, date).Wait();
+            SdpFacade.ProcessFiles(DateTime.Today).Wait();
+            var results = SdpFacade.ProcessSelectedEmails(mail, date, date).Result;
+            Assert.True(results.Single().AlreadyExists);
+            Set(results.Single(), overwrite, true);
+            // As btnImportFiles_Click.
+            SdpFacade.Import(date, results.Where(rr => rr.DistributorBranchId != 0 && (rr.Overwrite || !rr.AlreadyExists)).ToList(), date).Wait();
+            Assert.Equal(ProcessStateType.Uploaded, SdpFacade.FileList(date, date, TypeOfFile.Sales, ProcessStateType.All).Result.Single().ProcessState);
+        }
+
+        /// <summary>
+        /// SalesDataProcessor.Institutions: a chosen mapping is pointed at a Dalnetix institution by
+        /// that institution's "Save to mapping", and undone by its Remove (the place is missing again).
+        /// </summary>
+        [Fact]
+        public void InstitutionsChosenMappingIsRepointedAndRemoved()
+        {
+            var view = View(Client + "Forms/DalnetixPharmacyMap.xaml");
+            Assert.Equal("MappedInstitutions_SelectionChanged", (string)Named(view, "MappedInstitutions").Attribute("SelectionChanged"));
+            Assert.Contains("SysCommands.RemovePharmacyMapping", Commands(Named(view, "MappedInstitutions")));
+            Assert.Contains("SysCommands.SavePharmacyMapping", Commands(Named(view, "AllInstitutions")));
+            var model = Model();
+            ScreenTest.Attach();
+            var dalnetix = SdpFacade.DalnetixInstitutionList().Result.Where(i => i.PlaceVdl != 0).ToList();
+            var code = "T-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            SdpFacade.SaveMapping(new PharmacyConversion { Distributor = new Distributor { Id = 1, Name = "Phoenix" }, PlaceCode = code, PlaceName = "Test place", PlaceVdl = dalnetix[0].PlaceVdl, AssignedPharmacy = dalnetix[0] }).Wait();
+            model.LoadMappedInstitutions().Wait();
+            // As MappedInstitutions_SelectionChanged, then SavePharmacyMapping.
+            var mapping = new InstitutionMapping(model.MappedInstitutions.Single(i => i.PlaceCode == code));
+            mapping.Assign(dalnetix[1]);
+            SdpFacade.SaveMapping(mapping.Institution).Wait();
+            Assert.Equal(dalnetix[1].PlaceVdl, SdpFacade.PharmacyConversionList().Result.Single(i => i.PlaceCode == code).AssignedPharmacy.PlaceVdl);
+            // As RemovePharmacyMapping.
+            model.RemovePharmacyMapping(mapping).Wait();
+            Assert.DoesNotContain(model.MappedInstitutions, i => i.PlaceCode == code);
+            Assert.Contains(SdpFacade.MissingInstitutionList().Result, i => i.PlaceCode == code);
+        }
+
+        /// <summary>
+        /// SalesDataProcessor.Institutions: a missing institution marked "Not valid" is saved as mapped
+        /// to none (no longer missing); a wrong mapping's Deny makes its place missing again.
+        /// </summary>
+        [Fact]
+        public void InstitutionsMissingOneIsRefusedAndAWrongMappingDenied()
+        {
+            var view = View(Client + "Forms/DalnetixPharmacyMap.xaml");
+            Assert.Equal(new[] { "SysCommands.NotValidInstitutionMap", "SysCommands.UnassignMissingInstitution", "SysCommands.CreateNewInstitution" }, Commands(Named(view, "MissingInstitutions")));
+            Assert.Contains("SysCommands.DenyInstitutionMap", Commands(Named(view, "MappedInstitutions")));
+            ScreenTest.Attach();
+            var codes = new[] { "T-" + Guid.NewGuid().ToString("N").Substring(0, 6), "T-" + Guid.NewGuid().ToString("N").Substring(0, 6) };
+            foreach (var code in codes)
+            {
+                SdpFacade.SaveMapping(new PharmacyConversion { Distributor = new Distributor { Id = 2, Name = "Alliance Healthcare" }, PlaceCode = code, PlaceName = "Test place" }).Wait();
+            }
+            // As Refresh, NotValidInstitutionMap and Save.
+            var missing = SdpFacade.MissingInstitutionList().Result.Where(i => codes.Contains(i.PlaceCode)).Select(MissingInstitution.CreateMissing).ToList();
+            MissingCounter.Instance.MissingCollection = missing;
+            missing[0].Assign(new PharmacyConversion { PlaceVdl = -1 }, true);
+            SdpFacade.SaveMapping(missing[0].Institution).Wait();
+            Assert.DoesNotContain(SdpFacade.MissingInstitutionList().Result, i => i.PlaceCode == missing[0].Institution.PlaceCode);
+            // A wrong match saved, then its Deny.
+            missing[1].Assign(SdpFacade.DalnetixInstitutionList().Result.First(i => i.PlaceVdl != 0), true);
+            SdpFacade.SaveMapping(missing[1].Institution).Wait();
+            SdpFacade.ApproveMap(SdpFacade.PharmacyConversionList().Result.Single(i => i.PlaceCode == missing[1].Institution.PlaceCode).Uid, false).Wait();
+            Assert.Contains(SdpFacade.MissingInstitutionList().Result, i => i.PlaceCode == missing[1].Institution.PlaceCode);
+        }
+
+        /// <summary>SalesDataProcessor.Institutions: "Assign VDL" gives a Dalnetix institution without one the next free number.</summary>
+        [Fact]
+        public void InstitutionsDalnetixInstitutionGetsAVdl()
+        {
+            Assert.Contains("SysCommands.AssignVdl", Commands(Named(View(Client + "Forms/DalnetixPharmacyMap.xaml"), "AllInstitutions")));
+            ScreenTest.Attach();
+            var uid = Guid.NewGuid();
+            TestServer.Instance.Store.Save(new PharmacyConversion { Uid = uid, PlaceName = "Test pharmacy", IsActive = true });
+            var next = TestServer.Instance.Store.All<PharmacyConversion>().Max(p => p.PlaceVdl) + 1;
+            Assert.Equal(next, SdpFacade.AssignVdl(uid).Result);
+            Assert.Contains(SdpFacade.DalnetixInstitutionList().Result, i => i.Uid == uid && i.PlaceVdl == next);
+        }
+
+        /// <summary>
+        /// SalesDataProcessor.Products, missing products: a missing one's "Unknown" pairs it with the
+        /// unknown product, which Save stores; its Unassign makes it missing again.
+        /// </summary>
+        [Fact]
+        public void ProductsMissingOneIsMarkedUnknownOrUnassigned()
+        {
+            Assert.Equal(new[] { "SysCommands.AssignUnknownProduct", "SysCommands.UnassignMissingProduct" }, Commands(Named(View(Client + "Forms/ResolveProducts.xaml"), "MissingProducts")));
+            ScreenTest.Attach();
+            var code = "T-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            SdpFacade.SaveProductMapping(new ProductConversion { Distributor = new Distributor { Id = 2, Name = "Alliance Healthcare" }, Code = code, Name = "Test product" }).Wait();
+            var missing = new MissingProduct(SdpFacade.MissingProductList().Result.Single(p => p.Code == code));
+            // As AssignUnknownProduct, then Save.
+            missing.Assign(new ProductConversion { Name = "Unknown", ProductDalnetixId = 999999 });
+            SdpFacade.SaveProductMapping(missing.Product).Wait();
+            Assert.Equal(999999, SdpFacade.ProductConversionList(2).Result.Single(p => p.Code == code).ProductDalnetixId);
+            // As UnassignMissingProduct, then Save.
+            missing.UnAssign();
+            SdpFacade.SaveProductMapping(missing.Product).Wait();
+            Assert.Contains(SdpFacade.MissingProductList().Result, p => p.Code == code);
         }
 
         /// <summary>The shared model as its constructor makes it (less the WPF design-mode check), as the one instance.</summary>

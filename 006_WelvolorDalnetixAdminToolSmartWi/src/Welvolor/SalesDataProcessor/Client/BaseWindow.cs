@@ -58,6 +58,6 @@ namespace Welvolor.SalesDataProcessor.Client
             }
         }
 
-        public void OnClose() => ViewModel.Instance?.RemoveUsage();
+        public virtual void OnClose() => ViewModel.Instance?.RemoveUsage();
     }
 }

@@ -13,6 +13,13 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.SalesDataProcess
             InitializeComponent();
         }
 
+        /// <summary>The data search tab is a view of its own, which registered its own use of the shared model.</summary>
+        public override void OnClose()
+        {
+            DataSearchView.OnClose();
+            base.OnClose();
+        }
+
         /// <summary>
         /// This handler is wired in SalesCheck.xaml, so removing it means removing the attribute
         /// there too.

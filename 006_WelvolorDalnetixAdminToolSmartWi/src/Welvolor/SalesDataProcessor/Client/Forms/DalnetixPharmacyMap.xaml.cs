@@ -44,7 +44,7 @@ namespace Welvolor.SalesDataProcessor.Client.Forms
                 {
                     // With a selection, only mappings for that pharmacy's code are shown. Without
                     // one, only mappings that are not yet approved are shown.
-                    MappedInstitutions.ItemsSource = SysCommands.MissingInstitution != null ? Model.MappedInstitutions.Where(i => i.PlaceCode == SysCommands.MissingInstitution.Institution.PlaceCode) : Model.MappedInstitutions.Where(i => !i.Approved);
+                    MappedInstitutions.ItemsSource = (SysCommands.MissingInstitution != null ? Model.MappedInstitutions.Where(i => i.PlaceCode == SysCommands.MissingInstitution.Institution.PlaceCode) : Model.MappedInstitutions.Where(i => !i.Approved)).Select(i => new InstitutionMapping(i));
                 }));
             }
         }
@@ -92,7 +92,7 @@ namespace Welvolor.SalesDataProcessor.Client.Forms
                     MissingInstitutions.ItemsSource = missing;
 
                     AllInstitutions.ItemsSource = all;
-                    MappedInstitutions.ItemsSource = Model.MappedInstitutions.Where(i => !i.Approved).ToList();
+                    MappedInstitutions.ItemsSource = Model.MappedInstitutions.Where(i => !i.Approved).Select(i => new InstitutionMapping(i)).ToList();
 
                     // Filters are set after the ItemsSource assignments, since each default view
                     // belongs to the source collection it was created for.
@@ -295,7 +295,7 @@ namespace Welvolor.SalesDataProcessor.Client.Forms
                 FindInstitution.Text = mi.IsMissing ? mi.SearchText : string.Empty;
 
                 // The mapped list shows only pairs already saved for the selected pharmacy's code.
-                MappedInstitutions.ItemsSource = Model.MappedInstitutions.Where(i => i.PlaceCode == mi.Institution.PlaceCode).ToList();
+                MappedInstitutions.ItemsSource = Model.MappedInstitutions.Where(i => i.PlaceCode == mi.Institution.PlaceCode).Select(i => new InstitutionMapping(i)).ToList();
 
                 // Detaching and reattaching the same source makes the list rebuild, so items show
                 // again after the search text changes.
@@ -307,6 +307,14 @@ namespace Welvolor.SalesDataProcessor.Client.Forms
             {
                 SysCommands.MissingInstitution = null;
             }
+        }
+
+        private void MappedInstitutions_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            // The chosen mapping is the one that a Dalnetix institution's "Save to mapping" points
+            // at that institution.
+            SysCommands.InstitutionMapping = MappedInstitutions.SelectedItem as InstitutionMapping;
+            SysCommands.SavePharmacyMapping.RaiseCanExecuteChanged();
         }
 
         private void FindInstitution_Search(object sender, RoutedEventArgs e)

@@ -34,7 +34,7 @@ public static class SysCommands
             }
         }
         public static MissingProduct MissingProduct { get; set; }
-        static InstitutionMapping InstitutionMapping { get; set; }
+        public static InstitutionMapping InstitutionMapping { get; set; }
         public static ProductConversion ProductMapping { get; set; }
 
         public static readonly DelegateCommand<PharmacyConversion> AssignMissingInstitution = new DelegateCommand<PharmacyConversion>(conv => MissingInstitution.Assign(conv, true), conv => MissingInstitution != null);
