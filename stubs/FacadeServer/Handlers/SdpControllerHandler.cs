@@ -30,9 +30,9 @@ namespace FacadeServer.Handlers
         }
 
         /// <summary>
-        /// Each selected e-mail is resolved to the distributor branch whose name or distributor's
-        /// name its sender or subject names; an unknown sender is an error (severity 2), a file of
-        /// that branch already stored for the date of sale a warning (severity 1).
+        /// Each selected e-mail is resolved to the distributor branch whose name (else whose
+        /// distributor's name) its sender or subject names; an unknown sender is an error (severity
+        /// 2), a file of that branch already stored for the date of sale a warning (severity 1).
         /// </summary>
         public Task<IList<ResolveResult>> ProcessSelectedEmails(SelectedEmailsQuery dto, CancellationToken cancellationToken)
         {
@@ -41,9 +41,8 @@ namespace FacadeServer.Handlers
             {
                 var stored = Store.All<EmailItem>().FirstOrDefault(e => e.Id == email.Id) ?? email;
                 var text = (stored.From + " " + stored.Subject).ToLowerInvariant();
-                var branch = Store.All<DistributorBranch>().FirstOrDefault(b =>
-                    !string.IsNullOrEmpty(b.Name) && text.Contains(b.Name.ToLowerInvariant()) ||
-                    !string.IsNullOrEmpty(b.Distributor?.Name) && text.Contains(b.Distributor.Name.ToLowerInvariant()));
+                var branch = Store.All<DistributorBranch>().FirstOrDefault(b => !string.IsNullOrEmpty(b.Name) && text.Contains(b.Name.ToLowerInvariant())) ??
+                             Store.All<DistributorBranch>().FirstOrDefault(b => !string.IsNullOrEmpty(b.Distributor?.Name) && text.Contains(b.Distributor.Name.ToLowerInvariant()));
                 var result = new ResolveResult { Filename = stored.Subject, DistributorBranchId = branch?.Id ?? 0 };
                 if (branch == null)
                 {
@@ -65,7 +64,10 @@ namespace FacadeServer.Handlers
             return Task.FromResult<IList<ResolveResult>>(results);
         }
 
-        /// <summary>The resolved files become uploaded report files (an existing one only when overwritten).</summary>
+        /// <summary>
+        /// The resolved files, the attachments of the e-mails they name, become uploaded report files
+        /// (an existing one only when overwritten).
+        /// </summary>
         public Task Import(ImportResultsQuery dto, CancellationToken cancellationToken)
         {
             foreach (var result in dto?.Results ?? new List<ResolveResult>())
@@ -76,7 +78,8 @@ namespace FacadeServer.Handlers
                     continue;
                 }
                 Store.DeleteWhere<ReportFile>(f => f.DistributorBranch?.Id == branch.Id && f.DateOfSale.Date == dto.ProcessingDate.Date && f.OriginalFilename == result.Filename);
-                SaveFile(branch, TypeOfFile.Sales, dto.ProcessingDate, dto.LastDateOfSale, result.Filename, null);
+                var email = Store.All<EmailItem>().FirstOrDefault(e => e.Subject == result.Filename);
+                SaveFile(branch, TypeOfFile.Sales, dto.ProcessingDate, dto.LastDateOfSale, result.Filename, Store.All<SdpMailAttachment>().FirstOrDefault(a => a.EmailId == email?.Id)?.Content);
             }
             return Task.CompletedTask;
         }
@@ -511,9 +514,15 @@ namespace FacadeServer.Handlers
             return Task.FromResult(new IntResult { Result = FilesOf(period, ProcessStateType.Processed, ProcessStateType.Exported).Count(f => f.FileType == TypeOfFile.Movements) });
         }
 
+        /// <summary>Export of the stock at the institutions: recorded; the answer counts the institutions that the period's stock files name.</summary>
         public Task<IntResult> InstitutionStockExport(Period period, CancellationToken cancellationToken)
         {
-            return StockExport(period, cancellationToken);
+            Record(period);
+            return Task.FromResult(new IntResult
+            {
+                Result = FilesOf(period, ProcessStateType.Processed, ProcessStateType.Exported).Where(f => f.FileType == TypeOfFile.Movements)
+                    .SelectMany(f => Lines(f).Skip(1)).Select(l => l.Split(';', ',', '\t')).Where(f => f.Length > 2).Select(f => f[1]).Distinct().Count()
+            });
         }
 
         public Task<IntResult> DiscountExport(Period period, CancellationToken cancellationToken)

@@ -14,6 +14,7 @@ using Welvolor.Dalnetix.AdminTool.BLProxy.Contract;
 using Welvolor.Dalnetix.AdminTool.VO.SalesData;
 using Welvolor.Dalnetix.AdminTool.VO.UpdateRequest;
 using Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService;
+using Welvolor.SalesDataProcessor.Domain;
 using ServiceRequest = Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService.UpdateRequest;
 
 namespace FacadeServer.Handlers
@@ -132,19 +133,21 @@ namespace FacadeServer.Handlers
         }
 
         /// <summary>
-        /// The sales data that a new VDL and geo unit of the institution would move: the months it
-        /// has sales in; DateTime.MinValue (none) when both are its stored ones or it is not stored.
+        /// The sales data that a new VDL and geo unit of the institution would move: the weeks of the
+        /// sales processor's sales of the Dalnetix institution with its stored VDL, from the first
+        /// week's Monday to the last week's Sunday; DateTime.MinValue (none) when both are its stored
+        /// ones, it is not stored or it has no sales.
         /// </summary>
         public SalesDataRange GetSalesDataRange(GetSalesDataRangeQuery query)
         {
             var institution = Store.Find<Institution>(query.InstitutionId);
-            if (institution == null || (institution.VDL.GetValueOrDefault() == query.NewVdl && institution.Address?.District?.Id == query.NewGeounitId))
+            var names = Store.All<PharmacyConversion>().Where(p => p.Distributor == null && p.PlaceVdl != 0 && p.PlaceVdl == institution?.VDL).Select(p => p.PlaceName).ToList();
+            var weeks = Store.All<SdpWeekSales>().Where(w => names.Contains(w.Institution)).Select(w => w.Week).ToList();
+            if (institution == null || weeks.Count == 0 || (institution.VDL.GetValueOrDefault() == query.NewVdl && institution.Address?.District?.Id == query.NewGeounitId))
             {
                 return new SalesDataRange { DateFrom = DateTime.MinValue, DateTo = DateTime.MinValue };
             }
-            var changes = Store.All<ChangeLogRecord>().Where(c => c.ObjectId == query.InstitutionId).Select(c => c.Change.ChangeDate ?? DateTime.Today).ToList();
-            var from = changes.Count == 0 ? DateTime.Today : changes.Min();
-            return new SalesDataRange { DateFrom = new DateTime(from.Year, from.Month, 1), DateTo = DateTime.Today };
+            return new SalesDataRange { DateFrom = weeks.Min(), DateTo = weeks.Max().AddDays(6) };
         }
 
         public void UpdateWorkplaceAddresses(Guid institutionId)

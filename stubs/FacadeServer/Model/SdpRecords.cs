@@ -1,6 +1,6 @@
 // Stand-in for the back-office server's sales data processor: what it keeps beside the report
-// files that no value object holds (a file's content and error rows, the weekly sales that the
-// sales check compares, requests to regenerate sales data).
+// files that no value object holds (a file's content and error rows, the e-mails' attachments, the
+// weekly sales that the sales check compares, requests to regenerate sales data).
 using System;
 
 namespace FacadeServer
@@ -9,6 +9,14 @@ namespace FacadeServer
     public class SdpFileContent
     {
         public int? Id { get; set; }
+        public byte[] Content { get; set; }
+    }
+
+    /// <summary>The report file attached to an e-mail of the mailbox (EmailId = the e-mail's id).</summary>
+    public class SdpMailAttachment
+    {
+        public int? Id { get; set; }
+        public string EmailId { get; set; }
         public byte[] Content { get; set; }
     }
 

@@ -422,6 +422,24 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
         }
 
         /// <summary>
+        /// SalesDataProcessor.Files, mailbox: "Download files" resolves the chosen e-mail to the branch
+        /// it names, "Import files" stores its attachment, which processing reads.
+        /// </summary>
+        [Fact]
+        public void FilesMailboxImportsTheAttachment()
+        {
+            ScreenTest.Attach();
+            var date = DateTime.Today.AddYears(-3);
+            var mail = SdpFacade.FetchEmails().Result.Where(e => e.Id == "mail-1").ToList();
+            SdpFacade.Import(date, SdpFacade.ProcessSelectedEmails(mail, date, date.AddDays(6)).Result, date.AddDays(6)).Wait();
+            SdpFacade.ProcessFiles(DateTime.Today).Wait();
+            var file = SdpFacade.FileList(date, date, TypeOfFile.Sales, ProcessStateType.All).Result.Single();
+            Assert.Equal("Phoenix Kosice", file.DistributorBranch.Name);
+            Assert.Equal(2, file.RowsProcessed);
+            Assert.Equal(7, file.UnitsProcessed);
+        }
+
+        /// <summary>
         /// SalesDataProcessor.Files, upload tab: a file already imported for the date is imported again
         /// (as uploaded, to be processed anew) once its Overwrite is ticked.
         /// </summary>
@@ -532,6 +550,22 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
             missing.UnAssign();
             SdpFacade.SaveProductMapping(missing.Product).Wait();
             Assert.Contains(SdpFacade.MissingProductList().Result, p => p.Code == code);
+        }
+
+        /// <summary>
+        /// SalesDataProcessor.Export: "Institution stock export" of a period exports the stock of the
+        /// institutions that its processed stock files name: their count.
+        /// </summary>
+        [Fact]
+        public void ExportInstitutionStockCountsTheInstitutionsOfTheStockFiles()
+        {
+            ScreenTest.Attach();
+            var period = new Period { DateFrom = DateTime.Today.AddYears(-4), DateTo = DateTime.Today.AddYears(-4).AddDays(6) };
+            var branch = SdpFacade.DistributorBranchList().Result.First();
+            SdpFacade.Upload(branch.Id, period.DateFrom, "stock.csv", System.Text.Encoding.UTF8.GetBytes("code;institution;units\nP001;LEK001;3\nP002;LEK001;2\nP001;LEK002;1\n"), TypeOfFile.Movements, period.DateTo).Wait();
+            SdpFacade.ProcessFiles(DateTime.Today).Wait();
+            Assert.Equal(1, SdpFacade.StockExport(period).Result);
+            Assert.Equal(2, SdpFacade.InstitutionStockExport(period).Result);
         }
 
         /// <summary>The shared model as its constructor makes it (less the WPF design-mode check), as the one instance.</summary>

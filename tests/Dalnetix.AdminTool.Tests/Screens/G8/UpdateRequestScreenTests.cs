@@ -117,7 +117,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
         /// <summary>
         /// UpdateRequest.InstitutionEditor, Save of the seeded institution: with its territory and
         /// district unchanged no sales data moves (no question is asked); moved to another district
-        /// the months of its sales are named; the save answers null, saved.
+        /// the weeks of its sales (under its VDL) are named; the save answers null, saved.
         /// </summary>
         [Fact]
         public void SavingAnInstitutionAsksOnlyWhenItsDistrictChanges()
@@ -128,7 +128,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
                 var vdl = institution.VDL.GetValueOrDefault();
                 Assert.Equal(DateTime.MinValue, UpdateRequestServiceFacade.GetSalesDataRange(institution.Id, vdl, institution.Address.District.Id).DateFrom);
                 var brno = UpdateRequestServiceFacade.DistrictList().Single(d => d.Name == "Brno-mesto");
-                Assert.NotEqual(DateTime.MinValue, UpdateRequestServiceFacade.GetSalesDataRange(institution.Id, vdl, brno.Id).DateFrom);
+                var weeks = TestServer.Instance.Store.All<FacadeServer.SdpWeekSales>().Where(w => w.Institution == institution.Name).Select(w => w.Week).ToList();
+                var range = UpdateRequestServiceFacade.GetSalesDataRange(institution.Id, vdl, brno.Id);
+                Assert.Equal(new[] { weeks.Min(), weeks.Max().AddDays(6) }, new[] { range.DateFrom, range.DateTo });
                 institution.Dic = "CZ12345678";
                 Assert.Null(UpdateRequestServiceFacade.SaveInstitution(institution));
             });
