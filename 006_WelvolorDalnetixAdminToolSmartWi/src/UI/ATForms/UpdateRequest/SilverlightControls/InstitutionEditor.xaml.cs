@@ -138,7 +138,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest.Si
             }
 
             // New records have no sales history, so the range check only runs for saved ones.
-            if (Institution.Id != System.Guid.Empty)
+            if (UpdateRequestServiceFacade.GetInstitution(Institution.Id) != null)
             {
                 var range = UpdateRequestServiceFacade.GetSalesDataRange(Institution.Id, Institution.VDL.GetValueOrDefault(), Institution.Address.District.Id);
                 // DateTime.MinValue in DateFrom means no sales data is affected; anything else
