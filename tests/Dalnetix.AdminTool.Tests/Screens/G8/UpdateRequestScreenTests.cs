@@ -181,6 +181,23 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
         }
 
         /// <summary>
+        /// UpdateRequest.RequestProcessing (WPF, followed through the code): the search it opens
+        /// with, as its date pickers show it (the last fourteen days, unprocessed only), lists a
+        /// person and a unit request with what their templates read.
+        /// </summary>
+        [Fact]
+        public void DefaultSearchListsAPersonAndAUnitRequest()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var requests = UpdateRequestServiceFacade.UpdateRequestList(new UpdateRequestSearch { DateFrom = DateTime.Today.AddDays(-14), UnprocessedOnly = true })
+                                                         .Select(r => r.Create()).ToList();
+                Assert.NotNull(requests.OfType<PersonUpdateRequest>().First().UpdatedPerson.Workplace.Institution);
+                Assert.NotNull(requests.OfType<InstitutionUnitRequest>().First().UpdatedUnit.Name);
+            });
+        }
+
+        /// <summary>
         /// UpdateRequest.InstitutionEditor, New (WPF, followed through the code; its controls need
         /// WPF), filled through the names its edit control binds: the type and the district picked
         /// in combos over the session's lists, the city and the street in combos over what the
