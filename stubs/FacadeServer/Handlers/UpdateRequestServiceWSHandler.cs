@@ -22,10 +22,21 @@ namespace FacadeServer.Handlers
     {
         #region Institutions
 
-        /// <summary>Institutions whose name, id numbers or city hold the search text.</summary>
+        /// <summary>
+        /// Institutions whose name, id numbers or city hold the search text; with OnlyActive only
+        /// those with an active address; with an owner only those named in that applicant's
+        /// institution requests; with OnlyLocationRequests only those named in an undecided request
+        /// that asks for a location (a GPS point).
+        /// </summary>
         public List<Institution> InstitutionList(InstitutionListQuery query)
         {
-            return Store.List<Institution>(i => Matches(query.Search, i.Name, i.Idno1, i.Idno2, i.Ico, i.Address?.City)).OrderBy(i => i.Name).ToList();
+            var requested = Store.List<InstitutionUpdateRequest>(r => (query.OwnerId == Guid.Empty || r.Applicant?.Id == query.OwnerId)
+                                                                     && (!query.OnlyLocationRequests || r.IsEnabled && r.UpdatedInstitution?.Address?.Location.IsEmpty == false))
+                                 .SelectMany(r => new[] { r.UpdatedInstitution?.Id, r.CurrentInstitution?.Id }).ToList();
+            return Store.List<Institution>(i => Matches(query.Search, i.Name, i.Idno1, i.Idno2, i.Ico, i.Address?.City))
+                        .Where(i => !query.OnlyActive || i.Address?.Active == true)
+                        .Where(i => query.OwnerId == Guid.Empty && !query.OnlyLocationRequests || requested.Contains(i.Id))
+                        .OrderBy(i => i.Name).ToList();
         }
 
         public Institution GetInstitution(Guid id)

@@ -198,6 +198,33 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
         }
 
         /// <summary>
+        /// UpdateRequest.InstitutionEditor, search (WPF, followed through the code): "Show active"
+        /// leaves out an institution whose address is inactive; "List location requests", and an
+        /// applicant, list only the institutions that their undecided requests name.
+        /// </summary>
+        [Fact]
+        public void InstitutionSearchFiltersByActiveLocationRequestsAndApplicant()
+        {
+            var store = TestServer.Instance.Store;
+            var applicant = Guid.NewGuid();
+            store.Save(new Institution { Id = Guid.NewGuid(), Name = "Lekarna Zavrena", Address = new Address { Id = Guid.NewGuid(), City = "Praha" } });
+            var seeded = store.All<Institution>().Single(i => i.Idno1 == "INST-0001");
+            store.Save(new InstitutionUpdateRequest
+            {
+                Id = Guid.NewGuid(), Action = UpdateRequestAction.UpdateRequirement, Status = UpdateRequestStatus.Request, ServerTime = DateTime.Now, Applicant = new User { Id = applicant },
+                UpdatedInstitution = new Institution { Id = seeded.Id, Name = seeded.Name, Address = new Address { Id = seeded.Address.Id, Active = true, Location = new Welvolor.Dalnetix.AdminTool.VO.Institutions.GpsPoint(50.08, 14.42) } }
+            });
+            ScreenTest.Run(ctx =>
+            {
+                string[] Found(Guid owner, bool active, bool location) => UpdateRequestServiceFacade.InstitutionList("Lekarna", owner, active, location).Select(i => i.Name).ToArray();
+                Assert.Contains("Lekarna Zavrena", Found(Guid.Empty, false, false));
+                Assert.DoesNotContain("Lekarna Zavrena", Found(Guid.Empty, true, false));
+                Assert.Equal(new[] { seeded.Name }, Found(Guid.Empty, false, true));
+                Assert.Equal(new[] { seeded.Name }, Found(applicant, false, false));
+            });
+        }
+
+        /// <summary>
         /// UpdateRequest.InstitutionEditor, New (WPF, followed through the code; its controls need
         /// WPF), filled through the names its edit control binds: the type and the district picked
         /// in combos over the session's lists, the city and the street in combos over what the
