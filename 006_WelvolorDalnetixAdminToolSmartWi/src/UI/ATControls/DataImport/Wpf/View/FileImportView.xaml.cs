@@ -149,16 +149,16 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataImport.Wp
         private async void Button_Click(object sender, RoutedEventArgs e)
         {
             SaveFileDialog dlg = new SaveFileDialog();
-            // The row button does not itself select its row; this reads whatever
-            // SelectedProcessFile holds at the time of the click.
-            dlg.FileName = this.ViewModel.SelectedProcessFile!.Filename;
+            // The row of the clicked button (the click does not select it).
+            var processFile = (ProcessFile)((FrameworkElement)sender).DataContext;
+            dlg.FileName = processFile.Filename;
             dlg.Filter = "Excel |*.xlsx";
 
             if (dlg.ShowDialog() == true)
             {
                 // The download is synchronous and blocks the UI thread; only the file write is
                 // awaited.
-                var bytes = DataImportFacade.DownloadImportFile(ViewModel.SelectedProcessFile!.Id);
+                var bytes = DataImportFacade.DownloadImportFile(processFile.Id);
 
                 File.WriteAllBytes(dlg.FileName, bytes);
 
