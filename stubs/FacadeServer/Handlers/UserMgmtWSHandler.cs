@@ -36,8 +36,13 @@ namespace FacadeServer.Handlers
             Store.Save(pUser);
         }
 
+        /// <summary>Hands the account of a stored user on (recorded); refuses an unknown user.</summary>
         public Task<string> UpdateFedicomOAuthUser(FedicomOAuthQuery query, CancellationToken token)
         {
+            if (Store.Find<User2VO>(query.UserId) == null)
+            {
+                return Task.FromResult($"The OAuth user update was refused: no user {query.UserId}.");
+            }
             var record = Record(query);
             return Task.FromResult($"The OAuth user update was handed on ({record.Operation} #{record.Id}).");
         }

@@ -1,8 +1,14 @@
+using System;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
+using Dalnetix.AdminTool.Tests.Server;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using Welvolor.Dalnetix.AdminTool.BLProxy.Contract;
+using Welvolor.Dalnetix.AdminTool.BLProxy.Core.ProxyManager;
+using Welvolor.Dalnetix.AdminTool.Cache;
 using Welvolor.Dalnetix.AdminTool.RPE;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Modal;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Reports;
@@ -42,6 +48,27 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
             Assert.Equal("+420 777 123 456", ((User2VO)request.ModifiedObject).Phone);
             Assert.Equal("petr.dvorak@example.org", ((User2VO)request.ModifiedObject).Email);
+        }
+
+        /// <summary>
+        /// UserManager.FedicomOAuth (WPF, followed through the code): the account of a user of its
+        /// combo (the cached users) is handed on; one of a user the server does not hold is refused
+        /// and not handed on.
+        /// </summary>
+        [Fact]
+        public void FedicomOAuthHandsOnOnlyAKnownUsersAccount()
+        {
+            string handedOn = null, refused = null;
+            G2Ui.Run(ctx =>
+            {
+                var user = CacheManager.Instance.GetList<User2VO>().First(u => u.LoginName == "jnovak");
+                var facade = ATProxyManager.GetFacade<IUserMgmtWS>();
+                handedOn = facade.UpdateFedicomOAuthUser(new FedicomOAuthQuery { UserId = user.Id, FedicomUser = "fedicom.jnovak", FedicomPassword = "pw" }, CancellationToken.None).Result;
+                refused = facade.UpdateFedicomOAuthUser(new FedicomOAuthQuery { UserId = Guid.NewGuid(), FedicomUser = "fedicom.nobody", FedicomPassword = "pw" }, CancellationToken.None).Result;
+            });
+            Assert.Contains("handed on", handedOn);
+            Assert.Contains("refused", refused);
+            Assert.DoesNotContain(TestServer.Instance.Store.All<FacadeServer.CommandRecord>(), r => r.Request.Contains("fedicom.nobody"));
         }
 
         /// <summary>
