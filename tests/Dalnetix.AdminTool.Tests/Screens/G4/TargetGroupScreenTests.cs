@@ -1,7 +1,10 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using Dalnetix.AdminTool.Tests.Server;
+using Welvolor.Dalnetix.AdminTool.Cache;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Periods;
+using Welvolor.Dalnetix.AdminTool.VO.ExpenseDiary;
 using Welvolor.Dalnetix.AdminTool.VO.Periods;
 using Xunit;
 
@@ -27,6 +30,36 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
                 Assert.Contains("Key pharmacies H2", names);
                 Assert.DoesNotContain("Cardiologists H1", names);
                 form.Close();
+            });
+        }
+
+        /// <summary>
+        /// The cache after records change: with the target groups and currencies cached, a target
+        /// group and a currency are added on the server (as an applied batch writes them); the
+        /// next cache read takes the server's changes without an error, and the currencies hold
+        /// no empty entry (these lists reload only as a whole).
+        /// </summary>
+        [Fact]
+        public void CacheStillReadsAfterATargetGroupAndACurrencyAreAdded()
+        {
+            var store = TestServer.Instance.Store;
+            ScreenTest.Run(ctx =>
+            {
+                CacheManager.Instance.GetList<TargetGroupVO>();
+                CacheManager.Instance.GetList<CurrencyVO>();
+                var group = store.Save(new TargetGroupVO { Name = "Cache test group", DateValidFrom = DateTime.Today, DateValidTo = DateTime.Today });
+                var currency = store.Save(new CurrencyVO { Code = "PLN", Name = "Zloty" });
+                try
+                {
+                    // What the cache's timer asks for every 60 s.
+                    CacheManager.Instance.Refresh();
+                    Assert.DoesNotContain(null, CacheManager.Instance.GetList<CurrencyVO>());
+                }
+                finally
+                {
+                    store.Delete<TargetGroupVO>(group.Id);
+                    store.Delete<CurrencyVO>(currency.Id);
+                }
             });
         }
     }
