@@ -1,14 +1,18 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Dalnetix.AdminTool.Tests.Server;
 using FacadeServer;
 using Infragistics.Win.UltraWinGrid;
+using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.RPE;
+using Welvolor.Dalnetix.AdminTool.RPE.Data;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ModuleSettings;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Modal;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.ModuleSettings;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.SalesData;
+using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.VO.ModuleSettings;
 using Xunit;
 
@@ -139,6 +143,66 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
                 Assert.Equal(new[] { "Packs in stock" }, grid.Rows.Cast<UltraGridRow>().Select(r => r.Cells["DisplayName"].Text));
                 Assert.False(grid.Rows.Band.Columns["DisplayName"].Hidden);
                 form.Close();
+            });
+        }
+
+        /// <summary>
+        /// SalesData.SalesDiscountSettings: the user deletes the chosen profile item and saves; the
+        /// change waits in the setting's update request, which holds no item.
+        /// </summary>
+        [Fact]
+        public void DeletedItemIsSavedAsAnUpdateRequest()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var form = ScreenTest.Open<DiscountModuleSettingsForm>("SalesData.SalesDiscountSettings");
+                G1Ui.Click(form, "btnEdit");
+                var editor = G1Ui.Find<ComplexSettingControl>(form, "mandatoryProfileItems");
+                G1Ui.Find<ATGrid>(editor, "grdData").Rows[0].Selected = true;
+                G1Ui.Answer<ConfirmForm>(c => c.DialogResult = DialogResult.Yes);
+                G1Ui.Click(editor, "btnDel");
+                G1Ui.Click(form, "btnSave");
+                form.Close();
+            });
+            var request = PendingRequestOf("CFG_SALESDISCOUNTS_AT");
+            // The other tests of the setting start from the seeded one.
+            TestServer.Instance.Store.Delete<StoredRequest>(request.Id);
+            Assert.Empty(((ModuleSettingsVO)RequestWSHandlerRead(request).ModifiedObject).Attributes[0].Values);
+        }
+
+        /// <summary>
+        /// SalesData.SalesDiscountSettings: the user adds a profile item picked from the items the
+        /// setting offers and saves; once the batch with the change is applied, the setting holds
+        /// the item's id and the sales discounts screen, which reads the ids, opens.
+        /// </summary>
+        [Fact]
+        public void PickedItemIsAppliedAndDiscountsStillOpen()
+        {
+            var store = TestServer.Instance.Store;
+            var seeded = store.All<ModuleSettingsVO>().Single(m => m.Key == "CFG_SALESDISCOUNTS_AT");
+            ScreenTest.Run(ctx =>
+            {
+                var form = ScreenTest.Open<DiscountModuleSettingsForm>("SalesData.SalesDiscountSettings");
+                G1Ui.Click(form, "btnEdit");
+                var editor = G1Ui.Find<ComplexSettingControl>(form, "mandatoryProfileItems");
+                var grid = G1Ui.Find<ATGrid>(editor, "grdData");
+                G1Ui.Click(editor, "btnAdd");
+                var offered = (UltraCombo)grid.Rows.Band.Columns["Value"].EditorComponent;
+                grid.Rows[1].Cells["Value"].Value = offered.Rows.Cast<UltraGridRow>().Single(r => r.Cells["DisplayName"].Text == "Shelf placement").Cells["Value"].Value;
+                G1Ui.Click(form, "btnSave");
+                form.Close();
+                var batch = BatchFacade.BatchCreate("Discount items", null, null, null, new List<RequestVO> { new RequestVO { Id = PendingRequestOf("CFG_SALESDISCOUNTS_AT").Id } });
+                BatchFacade.BatchLock(batch);
+                BatchFacade.BatchExecuteSripts(batch, ExecutionType.TestApplication, ConnectionType.Test, false, false);
+                try
+                {
+                    Assert.Contains(store.All<ModuleSettingsVO>().Single(m => m.Key == "CFG_SALESDISCOUNTS_AT").Attributes[0].Values, v => v.Value == "24100000-0000-0000-0000-000000000003");
+                    ScreenTest.Open<SalesDiscountForm>("SalesData.SalesDiscounts").Close();
+                }
+                finally
+                {
+                    store.Save(seeded);
+                }
             });
         }
 

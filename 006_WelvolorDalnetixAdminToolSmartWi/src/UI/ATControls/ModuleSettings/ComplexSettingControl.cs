@@ -295,6 +295,15 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ModuleSetting
 				currentItem.Modified = true;
 		}
 
+		/// <summary>
+		/// The panel has removed the selected rows from the values: a removal is a change, as an
+		/// added row is.
+		/// </summary>
+		private void buttonsPanelItems_Click_Del(object sender, EventArgs e)
+		{
+			currentItem.Modified = true;
+		}
+
 		private void grdData_AfterCellUpdate(object sender, CellEventArgs e)
 		{
 			// Ignores SetValue calls made while populating.
@@ -536,6 +545,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ModuleSetting
             this.buttonsPanelItems.Size = new System.Drawing.Size(451, 24);
             this.buttonsPanelItems.TabIndex = 4;
             this.buttonsPanelItems.Click_Add += new System.EventHandler(this.buttonsPanelItems_Click_Add);
+            this.buttonsPanelItems.Click_Del += new System.EventHandler(this.buttonsPanelItems_Click_Del);
             // 
             // panelControls
             // 
