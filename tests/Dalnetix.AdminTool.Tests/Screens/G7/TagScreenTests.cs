@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
@@ -103,6 +104,33 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
                 Assert.True(panel.EnableDelete && panel.EnableClear);
                 form.Close();
             });
+        }
+
+        /// <summary>
+        /// Address.Tags: Delete under a tag's users asks about the number of users selected
+        /// ("Delete 1 selected item(s)?").
+        /// </summary>
+        [Fact]
+        public void DeletingUsersAsksHowManyAreSelected()
+        {
+            List<string> asked = null;
+            ScreenTest.Run(ctx =>
+            {
+                var form = G7Ui.Open<TagsForm>("Address.Tags");
+                G7Ui.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().First(r => ((TagVO)r.ListObject).Name == "VIP").Activate();
+                Application.DoEvents();
+                G7Ui.Click(form, "btnEdit");
+                var panel = G7Ui.Find<AddDelClrPanel>(form, "panelButtonUsers");
+                foreach (var name in new[] { "tabControl", "tabControlReceivers" })
+                {
+                    G7Ui.Find<UltraTabControl>(form, name).Tabs.Cast<UltraTab>().First(t => t.TabPage.Contains(panel)).Selected = true;
+                    Application.DoEvents();
+                }
+                panel.Grid.Rows[0].Selected = true;
+                asked = G7Ui.Click(panel, "btnDel", DialogResult.No);
+                form.Close();
+            });
+            Assert.Contains(asked, t => t.Contains("Delete 1 selected item(s)?"));
         }
     }
 }

@@ -70,6 +70,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
             set { enableAuto = value; RefreshButtons(); }
         }
 
+        /// <summary>The question Delete asks; {0} stands for the number of the grid's selected rows.</summary>
         public string MessageDelete { get; set; }
 
         public string MessageClear { get; set; }
@@ -143,7 +144,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
 
         private void btnDel_Click(object sender, EventArgs e)
         {
-            if (!string.IsNullOrEmpty(MessageDelete) && !FormsManager.ConfirmDialog(MessageDelete))
+            if (!string.IsNullOrEmpty(MessageDelete) && !FormsManager.ConfirmDialog(string.Format(MessageDelete, grid?.Selected.Rows.Count)))
             {
                 return;
             }
