@@ -171,6 +171,28 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
         }
 
         /// <summary>
+        /// SalesData.SalesDiscountSettings: the user renames the seeded item in its cell and saves;
+        /// the item waits in the setting's update request with its new name.
+        /// </summary>
+        [Fact]
+        public void RenamedSeededItemIsSavedAsAnUpdateRequest()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var form = ScreenTest.Open<DiscountModuleSettingsForm>("SalesData.SalesDiscountSettings");
+                G1Ui.Click(form, "btnEdit");
+                var editor = G1Ui.Find<ComplexSettingControl>(form, "mandatoryProfileItems");
+                G1Ui.Find<ATGrid>(editor, "grdData").Rows[0].Cells["displayName"].Value = "Packs on the shelf";
+                G1Ui.Click(form, "btnSave");
+                form.Close();
+            });
+            var request = PendingRequestOf("CFG_SALESDISCOUNTS_AT");
+            TestServer.Instance.Store.Delete<StoredRequest>(request.Id);
+            var item = (ComplexElementValueVO)((ModuleSettingsVO)RequestWSHandlerRead(request).ModifiedObject).Attributes[0].Values.Single();
+            Assert.Equal("Packs on the shelf", item.Values.Single(v => v.DisplayName == "displayName").Value);
+        }
+
+        /// <summary>
         /// SalesData.SalesDiscountSettings: the user adds a profile item picked from the items the
         /// setting offers and saves; once the batch with the change is applied, the setting holds
         /// the item's id and the sales discounts screen, which reads the ids, opens.
