@@ -4,7 +4,7 @@ namespace Welvolor.Dalnetix.AdminTool.VO.TerritoryManager
 {
     public class ATConfigItemTypeVO : AtVO
     {
-        public string Key { get; set; }
+        public ATConfigItemVO.ItemType Key { get; set; }
         public string Name { get; set; }
     }
 }

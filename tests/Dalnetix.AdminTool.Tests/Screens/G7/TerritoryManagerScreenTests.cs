@@ -218,7 +218,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
                 row.Activate();
                 Application.DoEvents();
                 var item = G7Ui.Find<Control>(design, "searchConfigItemDetailControl1");
-                G7Ui.Find<UltraCombo>(item, "cmbType").Value = ATConfigItemVO.ItemType.IT_CALCULATED;
+                // The type is picked from the combo's list, as the user does.
+                var types = G7Ui.Find<UltraCombo>(item, "cmbType").Controls.OfType<ComboBox>().Single();
+                types.SelectedIndex = types.FindStringExact("Calculated");
                 Application.DoEvents();
                 var formula = G7Ui.Find<Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.ATTextBox>(item, "txtFormula");
                 formula.Text = "[NOPE] * 2";
