@@ -46,6 +46,29 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
         }
 
         /// <summary>
+        /// CampaignManagement.Tasks, New, Add role: the role picker's counter counts the roles its
+        /// grid lists (made after the grid's layout).
+        /// </summary>
+        [Fact]
+        public void RolePickerCountsItsRoles()
+        {
+            string counted = null;
+            ScreenTest.Run(ctx =>
+            {
+                var form = G4Ui.Open<TasksFrom>("CampaignManagement.Tasks");
+                Assert.Empty(G4Ui.Click(form, "btnNew"));
+                G4Ui.Click(G4Ui.Find<AddDelClrPanel>(form, "buttonsPanelRoles"), "btnAdd", d =>
+                {
+                    var grid = G4Ui.Find<ATGrid>(d, "grdMain");
+                    counted = grid.Rows.Count + ": " + grid.LblText.Text;
+                    d.DialogResult = DialogResult.Cancel;
+                });
+                form.Close();
+            });
+            Assert.Equal("1: 1 item(s)", counted);
+        }
+
+        /// <summary>
         /// CampaignManagement.Tasks: a new task is offered the assignment types of the listed
         /// tasks; saved with a role and its batch applied, it is listed under its own task type,
         /// which its role assignment names.

@@ -37,6 +37,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
             Controls.Add(panelBottom);
 
             InitializeLayout += (s, e) => RefreshCount();
+            // The rows are made after the layout, and when rows join the bound list.
+            InitializeRow += (s, e) => RefreshCount();
             AfterSelectChange += (s, e) => RefreshCount();
             AfterRowFilterChanged += (s, e) => RefreshCount();
             SelectionDrag += ATGrid_SelectionDrag;
