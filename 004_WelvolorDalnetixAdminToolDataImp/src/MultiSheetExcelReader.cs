@@ -38,8 +38,6 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport
       // fill them per sheet.
       foreach (IWorksheet sheet in btLoadedExcel.Worksheets)
       {
-        sheet.Range[pTemplate.DefaultStartRow, pTemplate.DefaultStartColumn, sheet.Rows.Length, sheet.Columns.Length].Clear();
-
         int lastCol = GetLastColNo(sheet);
         int lastRow = GetLastRowNo(sheet, lastCol);
 
@@ -58,8 +56,6 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport
       }
       foreach (IWorksheet sheet in btLoadedExcel.Worksheets)
       {
-        sheet.Range[pTemplate.DefaultStartRow, pTemplate.DefaultStartColumn, sheet.Rows.Length, sheet.Columns.Length].Clear();
-
         int lastCol = GetLastColNo(sheet);
         int lastRow = GetLastRowNo(sheet, lastCol);
 

@@ -264,11 +264,10 @@ namespace Syncfusion.XlsIO
             XlRange.Style.Border.OutsideBorder = Style.ToXl(lineStyle);
         }
 
-        /// <summary>Takes the block's formats away; its values stay (the multi-sheet import reader
-        /// clears the block it then reads).</summary>
+        /// <summary>Takes the block's values and formats away.</summary>
         public void Clear()
         {
-            XlRange.Clear(XLClearOptions.AllFormats);
+            XlRange.Clear(XLClearOptions.Contents | XLClearOptions.AllFormats);
         }
 
         /// <summary>Merges the block's cells into one (the first cell's value stays).</summary>

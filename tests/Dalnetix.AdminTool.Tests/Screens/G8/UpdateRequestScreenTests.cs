@@ -409,18 +409,11 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
             }
         }
 
-        /// <summary>
-        /// UpdateRequest.Requests: the seeded requests, submitted and approved, exported with the
-        /// Triton provider: the changed phone and the new workplace's person (read under
-        /// updated/Person, as the Triton CSV export reads it) on the first sheet, the new pharmacy
-        /// (under updated/Institution) on the second.
-        /// </summary>
-        [Fact]
-        public void TritonExportWritesTheSeededNewAndChangedRecords()
+        /// <summary>Exports the seeded requests, submitted and approved, with the provider; the messages shown are added to shown.</summary>
+        private static string ExportSeeded(Provider provider, List<string> shown)
         {
             var seeded = TestServer.Instance.Store.All<UpdateRequestVO>().Where(r => r.Id.ToString().StartsWith("1a300000-")).Select(r => r.Created.Value.Date).ToList();
             var file = Path.Combine(Path.GetTempPath(), "G8_seeded_" + Guid.NewGuid().ToString("N") + ".xlsx");
-            var shown = new List<string>();
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<UpdateRequestForm>("UpdateRequest.Requests");
@@ -434,7 +427,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
                         {
                             var providers = dialog.Controls.Find("cmbProvider", true).OfType<ComboBox>().FirstOrDefault();
                             if (providers != null)
-                                providers.SelectedItem = providers.Items.Cast<UpdateRequestProviderVO>().First(p => p.Provider == Provider.Triton);
+                                providers.SelectedItem = providers.Items.Cast<UpdateRequestProviderVO>().First(p => p.Provider == provider);
                             else if (dialog is MessageForm)
                                 shown.Add(dialog.Controls.Find("lblConfirmText", true).First().Text);
                             else
@@ -447,6 +440,20 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
                 }
                 form.Close();
             });
+            return file;
+        }
+
+        /// <summary>
+        /// UpdateRequest.Requests: the seeded requests, submitted and approved, exported with the
+        /// Triton provider: the changed phone and the new workplace's person (read under
+        /// updated/Person, as the Triton CSV export reads it) on the first sheet, the new pharmacy
+        /// (under updated/Institution) on the second.
+        /// </summary>
+        [Fact]
+        public void TritonExportWritesTheSeededNewAndChangedRecords()
+        {
+            var shown = new List<string>();
+            var file = ExportSeeded(Provider.Triton, shown);
             Assert.Empty(shown);
             using (var workbook = new XLWorkbook(file))
             {
@@ -455,6 +462,25 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
                              new[] { 3, 4, 5 }.Select(r => Row(workbook.Worksheet(1), r, 28, 5, 11, 23, 26, 29)));
                 Assert.Equal(new[] { "New pharmacy in Brno | Lekarna U Mostu | Pharmacy | Brno-mesto | Brno | CreateNew", " |  |  |  |  | " },
                              new[] { 3, 4 }.Select(r => Row(workbook.Worksheet(2), r, 20, 2, 3, 5, 10, 18)));
+            }
+            File.Delete(file);
+        }
+
+        /// <summary>
+        /// UpdateRequest.Requests: the Partner export writes the seeded requests without their ids:
+        /// column 1 of both sheets is emptied and hidden.
+        /// </summary>
+        [Fact]
+        public void PartnerExportLeavesOutTheIds()
+        {
+            var shown = new List<string>();
+            var file = ExportSeeded(Provider.Partner, shown);
+            Assert.Empty(shown);
+            using (var workbook = new XLWorkbook(file))
+            {
+                Assert.Equal("Kral", workbook.Worksheet(1).Cell(3, 5).GetString());
+                Assert.All(new[] { 1, 2 }, n => Assert.True(workbook.Worksheet(n).Column(1).IsHidden));
+                Assert.Empty(new[] { 1, 2 }.SelectMany(n => workbook.Worksheet(n).Column(1).CellsUsed(c => c.GetString() != "")));
             }
             File.Delete(file);
         }
