@@ -52,9 +52,8 @@ namespace FacadeServer.Handlers
         }
 
         /// <summary>
-        /// An object may be edited and deleted unless a request of a locked batch changes it; a
-        /// pending request of an open batch (or of none) manages it, and further edits go into that
-        /// request.
+        /// A pending request manages its object: further edits go into that request; an object
+        /// may be edited and deleted unless that request belongs to a locked batch.
         /// </summary>
         public RequestObjectEditInfo GetObjectEditInfo(GetObjectEditInfoQuery getObjectEditInfoQuery)
         {
@@ -65,16 +64,15 @@ namespace FacadeServer.Handlers
             {
                 return info;
             }
+            info.ManagedInRequest = true;
+            info.ManagedRequestId = pending.Id;
+            info.RequestItemType = pending.ChangeType;
             if (pending.BatchId != null && !BatchWSHandler.IsUnlocked(Store, pending.BatchId))
             {
                 info.EditAllowed = info.DeleteAllowed = false;
                 info.EditNotAllowedMessage = info.DeleteNotAllowedMessage =
                     string.Format("The object is changed by the request '{0}' of a locked batch.", pending.DisplayName);
-                return info;
             }
-            info.ManagedInRequest = true;
-            info.ManagedRequestId = pending.Id;
-            info.RequestItemType = pending.ChangeType;
             return info;
         }
 

@@ -29,14 +29,16 @@ namespace FacadeServer.Handlers
 
         /// <summary>
         /// The requests created in the range (both ends included), in the given states (all when
-        /// none is given) and of the given owners (all when none is given), oldest first.
+        /// none is given) and of the given owners (all when none is given), oldest first; with RPE
+        /// data as their pending change requests leave them (e.g. an imported decision).
         /// </summary>
         public List<UpdateRequestVO> ListUpdateRequests(ListUpdateRequestsQuery query)
         {
-            return Store.List<UpdateRequestVO>(r => r.Created >= query.DateFrom && r.Created <= query.DateTo)
+            var listed = Store.List<UpdateRequestVO>(r => r.Created >= query.DateFrom && r.Created <= query.DateTo)
                         .Where(r => query.StatusList == null || query.StatusList.Count == 0 || query.StatusList.Contains(r.Status))
                         .Where(r => query.UserList == null || query.UserList.Count == 0 || query.UserList.Contains(r.OwnerId))
                         .OrderBy(r => r.Created).ToList();
+            return query.ApplyRpeData ? RequestWSHandler.WithPending(Store, listed).Where(r => listed.Any(l => l.Id == r.Id)).ToList() : listed;
         }
 
         public List<UpdateRequestStatusVO> ListUpdateRequestStates()

@@ -1,10 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Dalnetix.AdminTool.Tests.Screens.G5;
+using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.RPE;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Budget;
+using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.VO.Budget;
 using Xunit;
 using static FacadeServer.Store;
@@ -67,6 +70,42 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
                 G5Ui.Close(form);
             });
             Assert.Empty(G5Ui.Requests<BudgetVO>());
+        }
+
+        /// <summary>
+        /// Budget.BudgetTemplates: a budget whose change waits in a locked batch is held by that
+        /// request: editing it again is refused at once, with the batch's message.
+        /// </summary>
+        [Fact]
+        public void BudgetChangedInALockedBatchIsNotEditedAgain()
+        {
+            var refused = new List<string>();
+            try
+            {
+                ScreenTest.Run(ctx =>
+                {
+                    var form = G5Ui.Open<BudgetTemplateForm>("Budget.BudgetTemplates");
+                    var grid = G5Ui.Grid(form);
+                    Func<UltraGridRow> events = () => grid.Rows.Cast<UltraGridRow>().Single(r => ((BudgetVO)r.ListObject).Name.StartsWith("Events"));
+                    G5Ui.Click(form, "btnEdit");
+                    grid.ActiveRow = events();
+                    events().Cells["Name"].Value = "Events and congress budget";
+                    Assert.Empty(G5Ui.Click(form, "btnSave"));
+                    var batch = BatchFacade.BatchCreate("Budget rename", null, null, null, new List<RequestVO> { new RequestVO { Id = G5Ui.Requests<BudgetVO>().Single().RequestId } });
+                    BatchFacade.BatchLock(batch);
+
+                    G5Ui.Click(form, "btnEdit");
+                    var row = grid.ActiveRow = events();
+                    refused.AddRange(G5Ui.AnswerDialogs(DialogResult.OK, () => row.Cells["Name"].Value = "Congress budget"));
+                    Assert.Equal("Events and congress budget", ((BudgetVO)row.ListObject).Name);
+                    G5Ui.Close(form);
+                });
+            }
+            finally
+            {
+                G5Ui.ForgetRequests<BudgetVO>();
+            }
+            Assert.Contains(refused, t => t.Contains("of a locked batch"));
         }
 
         /// <summary>

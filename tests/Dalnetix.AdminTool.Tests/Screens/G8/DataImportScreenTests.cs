@@ -4,11 +4,13 @@ using System.Linq;
 using System.Windows.Forms;
 using ClosedXML.Excel;
 using Dalnetix.AdminTool.Tests.Server;
+using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataImport;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.DataImport;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest;
 using Welvolor.Dalnetix.AdminTool.VO.DataImport;
 using Welvolor.Dalnetix.AdminTool.VO.DataProcess;
 using Welvolor.Dalnetix.AdminTool.VO.UpdateRequest;
@@ -258,6 +260,55 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
             var requests = TestServer.Instance.Store.All<FacadeServer.StoredRequest>().Where(r => r.ObjectType.Contains("UpdateRequestVO") && r.Xml.Contains("workplace confirmed")).ToList();
             Assert.Single(requests);
             File.Delete(file);
+        }
+
+        /// <summary>
+        /// UpdateRequest.IMPORT, then UpdateRequest.Requests: the decision imported for a request
+        /// of today waits in the import's locked batch; the request list (with the pending changes)
+        /// shows the request with that decision.
+        /// </summary>
+        [Fact]
+        public void ImportedDecisionIsListedWithItsRequest()
+        {
+            var store = TestServer.Instance.Store;
+            var request = new UpdateRequestVO { Id = Guid.NewGuid(), Status = "SUBMIT", ReqActionKey = "UPDPERS", Note = "New e-mail", Created = DateTime.Today.AddHours(9) };
+            store.Save(request);
+            var file = TempFile();
+            using (var workbook = new XLWorkbook())
+            {
+                var sheet = workbook.AddWorksheet("Today");
+                sheet.Cell(1, 1).Value = "Id";
+                sheet.Cell(1, 2).Value = "Status";
+                sheet.Cell(1, 3).Value = "OperatorNote";
+                sheet.Cell(2, 1).Value = request.Id.ToString();
+                sheet.Cell(2, 2).Value = "ONAYLANDI";
+                sheet.Cell(2, 3).Value = "e-mail confirmed";
+                workbook.SaveAs(file);
+            }
+            UpdateRequestVO listed = null;
+            try
+            {
+                ScreenTest.Run(ctx =>
+                {
+                    Form form = ScreenTest.Open<SingleImportForm>("UpdateRequest.IMPORT");
+                    G8Ui.AnswerFileDialog(file, () => G8Ui.Click(form, "btnLoad"));
+                    G8Ui.Click(form, "btnProcess");
+                    form.Close();
+                    form = ScreenTest.Open<UpdateRequestForm>("UpdateRequest.Requests");
+                    G8Ui.Find<UltraDateTimeEditor>(form, "dateTimePickerFrom").Value = DateTime.Today;
+                    G8Ui.Find<UltraDateTimeEditor>(form, "dateTimePickerTo").Value = DateTime.Today;
+                    G8Ui.Click(form, "btnDisplay");
+                    listed = G8Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => (UpdateRequestVO)r.ListObject).Single(r => r.Id == request.Id);
+                    form.Close();
+                });
+            }
+            finally
+            {
+                store.DeleteWhere<FacadeServer.StoredRequest>(r => r.ObjectId == request.Id.ToString());
+                store.Delete<UpdateRequestVO>(request.Id);
+                File.Delete(file);
+            }
+            Assert.Equal(new[] { "APPROVED", "e-mail confirmed" }, new[] { listed.Status, listed.OperatorNote });
         }
 
         /// <summary>
