@@ -288,6 +288,12 @@ namespace FacadeServer.Handlers
             return Task.FromResult(Pharmacies(p => p.Distributor != null && p.AssignedPharmacy != null));
         }
 
+        /// <summary>The Dalnetix institutions (the places of no distributor) that hold the VDL (0 is none).</summary>
+        internal static IEnumerable<PharmacyConversion> DalnetixInstitutions(Store store, int? vdl)
+        {
+            return store.All<PharmacyConversion>().Where(p => p.Distributor == null && p.PlaceVdl != 0 && p.PlaceVdl == vdl);
+        }
+
         private List<PharmacyConversion> Pharmacies(Func<PharmacyConversion, bool> filter)
         {
             return Store.All<PharmacyConversion>().Where(filter).OrderBy(p => p.PlaceName).Select(Copy).ToList();
@@ -300,7 +306,7 @@ namespace FacadeServer.Handlers
                 pharmacy.Uid = Guid.NewGuid();
             }
             // The place is mapped to the Dalnetix institution of the VDL it is saved with.
-            pharmacy.AssignedPharmacy = Pharmacies(p => p.Distributor == null && p.PlaceVdl != 0 && p.PlaceVdl == pharmacy.PlaceVdl).FirstOrDefault() ?? pharmacy.AssignedPharmacy;
+            pharmacy.AssignedPharmacy = DalnetixInstitutions(Store, pharmacy.PlaceVdl).OrderBy(p => p.PlaceName).Select(Copy).FirstOrDefault() ?? pharmacy.AssignedPharmacy;
             Store.Save(pharmacy);
             return Task.CompletedTask;
         }

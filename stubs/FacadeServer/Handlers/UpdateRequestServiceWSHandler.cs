@@ -14,7 +14,6 @@ using Welvolor.Dalnetix.AdminTool.BLProxy.Contract;
 using Welvolor.Dalnetix.AdminTool.VO.SalesData;
 using Welvolor.Dalnetix.AdminTool.VO.UpdateRequest;
 using Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService;
-using Welvolor.SalesDataProcessor.Domain;
 using ServiceRequest = Welvolor.Dalnetix.AdminTool.VO.UpdateRequestService.UpdateRequest;
 
 namespace FacadeServer.Handlers
@@ -152,7 +151,7 @@ namespace FacadeServer.Handlers
         public SalesDataRange GetSalesDataRange(GetSalesDataRangeQuery query)
         {
             var institution = Store.Find<Institution>(query.InstitutionId);
-            var names = Store.All<PharmacyConversion>().Where(p => p.Distributor == null && p.PlaceVdl != 0 && p.PlaceVdl == institution?.VDL).Select(p => p.PlaceName).ToList();
+            var names = SdpControllerHandler.DalnetixInstitutions(Store, institution?.VDL).Select(p => p.PlaceName).ToList();
             var weeks = Store.All<SdpWeekSales>().Where(w => names.Contains(w.Institution)).Select(w => w.Week).ToList();
             if (institution == null || weeks.Count == 0 || (institution.VDL.GetValueOrDefault() == query.NewVdl && institution.Address?.District?.Id == query.NewGeounitId))
             {
