@@ -1,16 +1,23 @@
 // Stand-in for the back-office server's activity service (IActivityWS): the stored activities with
 // their details (pending change requests laid over them when asked), activity groups, role
-// assignments, translation languages, and the activities users carried out.
+// assignments, translation languages, and the activities users carried out, whose open/closed
+// state an applied user request (UserManager.Reopen, UserManager.Close) writes.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Welvolor.Dalnetix.AdminTool.BLProxy.Contract;
 using Welvolor.Dalnetix.AdminTool.VO.Activities;
+using Welvolor.Dalnetix.AdminTool.VO.UsrManager;
 
 namespace FacadeServer.Handlers
 {
     public class ActivityWSHandler : Handler, IActivityWS
     {
+        static ActivityWSHandler()
+        {
+            RequestWSHandler.Writers[typeof(User2VO)] = WriteUser;
+        }
+
         private List<ActivityVO> Activities(bool applyRpeData)
         {
             var stored = Store.All<ActivityVO>();
@@ -81,6 +88,25 @@ namespace FacadeServer.Handlers
         {
             return Store.All<UserActivity>().Where(u => u.UserId == q.UserId && u.Date <= q.To && !u.Activity.Closed)
                         .Select(u => u.Activity).ToList();
+        }
+
+        /// <summary>
+        /// Writes a user change: each activity the user carries (those the screens reopened or
+        /// closed) replaces the state of the user's activity with its id.
+        /// </summary>
+        private static void WriteUser(Store store, object subject, bool deleted)
+        {
+            var user = (User2VO)subject;
+            if (deleted)
+            {
+                store.Delete<User2VO>(user.Id);
+                return;
+            }
+            foreach (var done in store.All<UserActivity>().Where(u => u.UserId == user.Id))
+            {
+                done.Activity = user.Activities.FirstOrDefault(a => a.Id == done.Activity.Id) ?? done.Activity;
+            }
+            store.Save(user);
         }
 
         public bool HasAnyActivity(Guid userId)

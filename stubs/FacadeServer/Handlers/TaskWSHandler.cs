@@ -1,5 +1,6 @@
 // Stand-in for the back-office server's task service (ITaskWS): the stored task definitions, each
-// with the assignment types it may be given.
+// with the assignment types it may be given; an applied task request writes its task, a new one
+// with a task type of its own that its role assignments name.
 using System;
 using System.Collections.Generic;
 using System.Linq;

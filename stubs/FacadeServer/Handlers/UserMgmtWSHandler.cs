@@ -1,6 +1,6 @@
 // Stand-in for the back-office server's user management service (IUserMgmtWS): the users who
 // sign in to the program. The OAuth account update of the outside Fedicom service is recorded
-// (a plain stand-in).
+// (a plain stand-in) for a user the server holds and refused for any other.
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -6,13 +7,17 @@ using Dalnetix.AdminTool.Tests.Server;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.BLProxy.Contract;
 using Welvolor.Dalnetix.AdminTool.BLProxy.Core.ProxyManager;
 using Welvolor.Dalnetix.AdminTool.Cache;
 using Welvolor.Dalnetix.AdminTool.RPE;
+using Welvolor.Dalnetix.AdminTool.RPE.Data;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Modal;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Reports;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UsrManager;
+using Welvolor.Dalnetix.AdminTool.VO;
+using Welvolor.Dalnetix.AdminTool.VO.Activities;
 using Welvolor.Dalnetix.AdminTool.VO.UsrManager;
 using Xunit;
 using static FacadeServer.Store;
@@ -235,6 +240,52 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
             Assert.Equal(activities.Where(a => a.Activity.Closed != closing).Select(a => a.Activity.Id), changed.Activities.Select(a => a.Id));
             Assert.All(changed.Activities, a => Assert.Equal(closing, a.Closed));
             Assert.Equal(closing, G2Ui.Store.All<Welvolor.Dalnetix.AdminTool.VO.Activities.ActivityVO>().Any(a => a.Key == changed.AdminCloseDay?.ActivityKey));
+        }
+
+        /// <summary>
+        /// UserManager.Reopen and UserManager.Close: once the batch with the saved request is
+        /// applied, the user's days from the first on are open (none is listed to reopen), resp.
+        /// those up to the last closed on their close day (none is listed to close).
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(UserReopenForm), "UserManager.Reopen", "btnReopen", "jnovak")]
+        [InlineData(typeof(UserCloseForm), "UserManager.Close", "btnClose", "esvobodova")]
+        public void AppliedDaysAreReopenedOrClosed(System.Type form, string key, string button, string login)
+        {
+            var closing = button == "btnClose";
+            G6.G6Ui.ForgetRequests<User2VO>();
+            var user = G2Ui.Store.All<User2VO>().Single(u => u.LoginName == login);
+            var seeded = G2Ui.Store.All<FacadeServer.UserActivity>().Where(a => a.UserId == user.Id).ToDictionary(a => a, a => a.Activity);
+            DateTime first = seeded.Keys.Min(a => a.Date), last = seeded.Keys.Max(a => a.Date);
+            List<Activity2VO> toReopen = null, toClose = null;
+            try
+            {
+                G2Ui.Run(ctx =>
+                {
+                    var screen = ScreenTest.Open(form, key);
+                    CloseOrReopen(screen, login, closing ? last : first, button);
+                    screen.Close();
+                    var request = G2Ui.Requests<User2VO>().Single(r => ((User2VO)r.ModifiedObject).LoginName == login);
+                    var batch = BatchFacade.BatchCreate(login, null, null, null, new List<RequestVO> { new RequestVO { Id = request.RequestId } });
+                    BatchFacade.BatchLock(batch);
+                    BatchFacade.BatchExecuteSripts(batch, ExecutionType.TestApplication, ConnectionType.Test, false, false);
+                    toReopen = ActivityFacade.ListForOpen(user.Id, first);
+                    toClose = ActivityFacade.ListForClose(user.Id, last);
+                });
+            }
+            finally
+            {
+                G2Ui.Store.DeleteWhere<FacadeServer.StoredRequest>(r => r.DisplayName.StartsWith(login + " - "));
+                G2Ui.Store.Save(user);
+                foreach (var a in seeded)
+                {
+                    a.Key.Activity = a.Value;
+                }
+            }
+            Assert.Empty(closing ? toClose : toReopen);
+            var changed = closing ? toReopen : toClose;
+            Assert.Equal(seeded.Count, changed.Count);
+            Assert.All(changed, a => Assert.Equal(closing, a.DateClosed.HasValue));
         }
     }
 }
