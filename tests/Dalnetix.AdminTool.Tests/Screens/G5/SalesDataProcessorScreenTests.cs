@@ -519,14 +519,16 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
             Assert.Contains(SdpFacade.MissingInstitutionList().Result, i => i.PlaceCode == missing[1].Institution.PlaceCode);
         }
 
-        /// <summary>SalesDataProcessor.Institutions: "Assign VDL" gives a Dalnetix institution without one the next free number.</summary>
+        /// <summary>
+        /// SalesDataProcessor.Institutions: "Assign VDL", offered for the listed Dalnetix institution
+        /// without one (VDL 0), gives it the next free number.
+        /// </summary>
         [Fact]
         public void InstitutionsDalnetixInstitutionGetsAVdl()
         {
             Assert.Contains("SysCommands.AssignVdl", Commands(Named(View(Client + "Forms/DalnetixPharmacyMap.xaml"), "AllInstitutions")));
             ScreenTest.Attach();
-            var uid = Guid.NewGuid();
-            TestServer.Instance.Store.Save(new PharmacyConversion { Uid = uid, PlaceName = "Test pharmacy", IsActive = true });
+            var uid = SdpFacade.DalnetixInstitutionList().Result.Single(i => i.PlaceVdl == 0).Uid;
             var next = TestServer.Instance.Store.All<PharmacyConversion>().Max(p => p.PlaceVdl) + 1;
             Assert.Equal(next, SdpFacade.AssignVdl(uid).Result);
             Assert.Contains(SdpFacade.DalnetixInstitutionList().Result, i => i.Uid == uid && i.PlaceVdl == next);

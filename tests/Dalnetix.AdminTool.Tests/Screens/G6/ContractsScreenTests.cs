@@ -44,7 +44,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         }
 
         /// <summary>
-        /// Contracts.ChangeState: Display lists the contracts whose number contains the text typed.
+        /// Contracts.ChangeState: Display lists the contracts, each in its state, and those whose
+        /// number contains the text typed.
         /// </summary>
         [Fact]
         public void ContractsAreFoundByPartOfTheirNumber()
@@ -52,6 +53,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
             ScreenTest.Run(ctx =>
             {
                 var form = G6Ui.Open<ChangeStateForm>("Contracts.ChangeState");
+                Assert.Empty(G6Ui.Click(form, "btnDisplay"));
+                Assert.Equal(new[] { "LC2026-1 Approved", "LC2026-2 Draft" },
+                    G6Ui.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => r.Cells["ContractNumber"].Text + " " + r.Cells["COStateTypeId"].Text));
                 G6Ui.Find<ATTextBox>(form, "txtNumber").Text = "2026-2";
                 Assert.Empty(G6Ui.Click(form, "btnDisplay"));
                 Assert.Equal(new[] { "LC2026-2" }, G6Ui.Rows<ContractVO>(G6Ui.Find<UltraGrid>(form, "grdMain")).Select(c => c.ContractNumber));

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using Dalnetix.AdminTool.Tests.Screens.G5;
 using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
 using Welvolor.Dalnetix.AdminTool.RPE;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ModuleSettings;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.TransferOrders;
@@ -46,8 +47,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         }
 
         /// <summary>
-        /// TransferOrders.Settings: the transfer order settings open with their attributes; an
-        /// edited value is saved as an update request of the setting.
+        /// TransferOrders.Settings: the discounts per product type (a Complex setting) are listed in
+        /// their grid; a discount edited and a row added are saved as an update request of the
+        /// setting, each item with its product type and discount.
         /// </summary>
         [Fact]
         public void EditedTransferOrderSettingIsRequested()
@@ -55,16 +57,23 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
             ScreenTest.Run(ctx =>
             {
                 var form = G5Ui.Open<TOModuleSettingsForm>("TransferOrders.Settings");
-                var discounts = G5Ui.Find<TextSettingControl>(form, "product-type-discounts");
+                var discounts = G5Ui.Find<ComplexSettingControl>(form, "product-type-discounts");
+                var grid = G5Ui.Grid(discounts, "grdData");
+                Assert.Equal(new[] { "DRUG", "OTC" }, grid.Rows.Cast<UltraGridRow>().Select(r => r.Cells["displayName"].Text));
                 G5Ui.Click(form, "btnEdit");
-                G5Ui.Type(G5Ui.Find<System.Windows.Forms.Control>(discounts, "txtValue"), "7");
+                grid.Rows[0].Cells["value"].Value = "7";
+                G5Ui.Click(discounts, "btnAdd");
+                grid.Rows[2].Cells["displayName"].Value = "SAMPLE";
+                grid.Rows[2].Cells["value"].Value = "3";
                 G5Ui.Click(form, "btnSave");
                 G5Ui.Close(form);
             });
 
             var request = G5Ui.Requests<ModuleSettingsVO>().Single(r => ((ModuleSettingsVO)r.ModifiedObject).Key == "TRANSFERORDERS_SETTINGS");
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
-            Assert.Equal("7", ((ModuleSettingsVO)request.ModifiedObject).Attributes.Single(a => a.ElementKey == "product-type-discounts").Value);
+            var items = ((ModuleSettingsVO)request.ModifiedObject).Attributes.Single(a => a.ElementKey == "product-type-discounts").Values.Cast<ComplexElementValueVO>();
+            Assert.Equal(new[] { "DRUG 7", "OTC 10", "SAMPLE 3" }, items.Select(v => v.DisplayName + " " + v.Value));
+            Assert.Equal(new[] { "7", "10", "3" }, items.Select(v => v.Values.Single(c => c.DisplayName == "value").Value));
             G5Ui.ForgetRequests<ModuleSettingsVO>();
         }
     }

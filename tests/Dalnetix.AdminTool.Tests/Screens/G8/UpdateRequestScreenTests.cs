@@ -203,8 +203,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
 
         /// <summary>
         /// UpdateRequest.InstitutionEditor, search (WPF, followed through the code): "Show active"
-        /// leaves out an institution whose address is inactive; "List location requests", and an
-        /// applicant, list only the institutions that their undecided requests name.
+        /// leaves out an institution whose address is inactive; "List location requests" lists only
+        /// the institution of the seeded undecided request that asks for its GPS location, and an
+        /// applicant only the institutions that the applicant's requests name.
         /// </summary>
         [Fact]
         public void InstitutionSearchFiltersByActiveLocationRequestsAndApplicant()
@@ -216,7 +217,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
             store.Save(new InstitutionUpdateRequest
             {
                 Id = Guid.NewGuid(), Action = UpdateRequestAction.UpdateRequirement, Status = UpdateRequestStatus.Request, ServerTime = DateTime.Now, Applicant = new User { Id = applicant },
-                UpdatedInstitution = new Institution { Id = seeded.Id, Name = seeded.Name, Address = new Address { Id = seeded.Address.Id, Active = true, Location = new Welvolor.Dalnetix.AdminTool.VO.Institutions.GpsPoint(50.08, 14.42) } }
+                UpdatedInstitution = new Institution { Id = seeded.Id, Name = seeded.Name, Address = new Address { Id = seeded.Address.Id, Active = true } }
             });
             ScreenTest.Run(ctx =>
             {
