@@ -14,12 +14,6 @@ using Newtonsoft.Json.Linq;
 namespace FacadeServer
 {
     /// <summary>
-    /// Records by type. A record's identity is its most derived property named Id; a record saved
-    /// without an id (null, 0 or an empty Guid) is given the next one (the highest number of its
-    /// type plus one, or a new Guid). Reading a type gives the records of that type and of its
-    /// subtypes.
-    /// </summary>
-    /// <summary>
     /// On a seeded record type whose dates are the first days of weeks: the seed loader moves them
     /// by the whole weeks nearest to its move of SeedMonth, so that they stay on their weekday.
     /// </summary>
@@ -28,6 +22,12 @@ namespace FacadeServer
     {
     }
 
+    /// <summary>
+    /// Records by type. A record's identity is its most derived property named Id; a record saved
+    /// without an id (null, 0 or an empty Guid) is given the next one (the highest number of its
+    /// type plus one, or a new Guid). Reading a type gives the records of that type and of its
+    /// subtypes.
+    /// </summary>
     public class Store
     {
         private readonly Dictionary<Type, List<object>> lists = new Dictionary<Type, List<object>>();
@@ -263,6 +263,17 @@ namespace FacadeServer
         /// <summary>The month the seed's dates were written in: the loader moves them to the month of today.</summary>
         public static readonly DateTime SeedMonth = new DateTime(2026, 12, 1);
 
+        /// <summary>
+        /// The day the seed was written on. The seeded records of the types that screens list for
+        /// the last days (the runs of the data checks, the request processing engine's batches with
+        /// their requests and status steps) move by the whole days from it to today, so that they
+        /// are as many days old on any day.
+        /// </summary>
+        public static readonly DateTime SeedToday = new DateTime(2026, 12, 15);
+
+        private static readonly Type[] DaysTypes = { typeof(Welvolor.Dalnetix.AdminTool.VO.DataCheck.DataCheckRunDto), typeof(Welvolor.Dalnetix.AdminTool.VO.BatchVO),
+                                                     typeof(Welvolor.Dalnetix.AdminTool.VO.BatchStatusHistoryVO), typeof(StoredRequest) };
+
         /// <summary>A date (2026-11-30, also within a text such as XML data) or a month title (2026-11).</summary>
         private static readonly Regex SeedDate = new Regex(@"(?<![\d-])((?:19|20)\d\d)-(0[1-9]|1[0-2])(?:-(0[1-9]|[12]\d|3[01]))?(?![\d-])");
 
@@ -271,7 +282,8 @@ namespace FacadeServer
         /// members name a type (its full name) and hold the records of that type:
         /// { "Welvolor.Dalnetix.AdminTool.VO.SettingsVO": [ { "Key": "...", "Value": "..." } ] }
         /// Every seeded date and month title is moved to today's month (SeedDay), so that what
-        /// the seed holds for this month, this period or this year is so on any day.
+        /// the seed holds for this month (or for a range across it) is so on any day; the dates of
+        /// DaysTypes move to today by whole days, those of a [Weeks] type by whole weeks.
         /// </summary>
         public void LoadSeed(string folder)
         {
@@ -290,10 +302,9 @@ namespace FacadeServer
                 {
                     var type = FindType(member.Name)
                                ?? throw new InvalidDataException($"{Path.GetFileName(file)}: no type {member.Name}");
-                    var weeks = type.IsDefined(typeof(WeeksAttribute), false);
                     foreach (var value in ((JArray)member.Value).Descendants().OfType<JValue>().Where(v => v.Type == JTokenType.String))
                     {
-                        value.Value = SeedDate.Replace((string)value.Value, m => MoveDate(m, weeks));
+                        value.Value = SeedDate.Replace((string)value.Value, m => MoveDate(m, type));
                     }
                     var serializer = JsonSerializer.Create(JsonSettings);
                     foreach (var item in (JArray)member.Value)
@@ -306,11 +317,12 @@ namespace FacadeServer
             TimeStamp = 0;
         }
 
-        private static string MoveDate(Match m, bool weeks)
+        private static string MoveDate(Match m, Type type)
         {
             var seeded = new DateTime(int.Parse(m.Groups[1].Value), int.Parse(m.Groups[2].Value), m.Groups[3].Success ? int.Parse(m.Groups[3].Value) : 1);
-            var moved = weeks ? seeded.AddDays(7 * Math.Round((SeedDay(SeedMonth.Year, SeedMonth.Month, 1) - SeedMonth).Days / 7.0))
-                              : SeedDay(seeded.Year, seeded.Month, seeded.Day);
+            var moved = DaysTypes.Contains(type) ? seeded.AddDays((DateTime.Today - SeedToday).Days)
+                      : type.IsDefined(typeof(WeeksAttribute), false) ? seeded.AddDays(7 * Math.Round((SeedDay(SeedMonth.Year, SeedMonth.Month, 1) - SeedMonth).Days / 7.0))
+                      : SeedDay(seeded.Year, seeded.Month, seeded.Day);
             return moved.ToString(m.Groups[3].Success ? "yyyy-MM-dd" : "yyyy-MM");
         }
 

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Xunit;
-using static FacadeServer.Store;
 
 namespace Dalnetix.AdminTool.Tests.Screens.G3
 {
@@ -54,18 +53,16 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
         }
 
         /// <summary>
-        /// DataCheck.Runs: the user sets the date range and displays the runs in it (newest first,
-        /// with their finding counts); choosing a run shows its findings.
+        /// DataCheck.Runs: the screen opens on the runs of the last week (newest first, with their
+        /// finding counts), the seeded runs of the last two days on any day; choosing a run shows
+        /// its findings.
         /// </summary>
         [Fact]
-        public void RunsOfTheDateRangeAndTheChosenRunsFindingsAreShown()
+        public void RunsOfTheLastWeekAndTheChosenRunsFindingsAreShown()
         {
             G3Ui.Run(ctx =>
             {
                 var form = G3Ui.Open<DataCheckRunsForm>("DataCheck.Runs");
-                G3Ui.Find<NullableDateTimeEditor>(form, "dateFrom").Value = SeedDay(2026, 12, 1);
-                G3Ui.Find<NullableDateTimeEditor>(form, "dateTo").Value = SeedDay(2026, 12, 14);
-                G3Ui.Click(form, "btnDisplay");
 
                 var runs = G3Ui.Find<ATGrid>(form, "grdRuns");
                 Assert.Equal(new[] { "Persons without e-mail (2)", "Institutions without address (1)" },

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Infragistics.Win.UltraWinGrid;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
@@ -18,7 +19,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
         private static readonly Guid BrnoServer = new Guid("36000000-0000-0000-0000-000000000002");
 
         /// <summary>
-        /// RequestProcessingEngine.Batches: the user loads the batches and makes a new batch, which
+        /// RequestProcessingEngine.Batches: the user loads the batches of the last 30 days (the two
+        /// seeded ones among them on any day) and makes a new batch, which
         /// takes the waiting requests; keeps only the rename of the Brno report server in it and
         /// saves (the batch is created and locked); then applies the locked batch to the test data,
         /// which writes the request's change: the stored report server has its new name.
@@ -31,6 +33,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
             {
                 var form = G3Ui.Open<BatchesForm>("RequestProcessingEngine.Batches");
                 G3Ui.Click(form, "btnRefresh");
+                var grid = G3Ui.Find<ATGrid>(form, "grdMain");
+                Assert.Subset(grid.Rows.Cast<UltraGridRow>().Select(r => ((BatchVO)r.ListObject).Name).ToHashSet(), new HashSet<string> { "RPE_20261201_admin_01", "RPE_20261210_admin_01" });
                 G3Ui.Click(form, "btnNew");
                 var assigned = G3Ui.Find<ATGrid>(form, "grdAssigned");
                 Assert.Contains(assigned.Rows.Cast<UltraGridRow>(), r => ((RequestVO)r.ListObject).DisplayName == "Report server Brno renamed");
@@ -44,7 +48,6 @@ namespace Dalnetix.AdminTool.Tests.Screens.G3
                 Assert.StartsWith("RPE_" + DateTime.Today.ToString("yyyyMMdd") + "_admin_", batchName);
                 Assert.Empty(G3Ui.ClickAnswering(form, "btnSave"));
 
-                var grid = G3Ui.Find<ATGrid>(form, "grdMain");
                 G3Ui.Choose(grid, r => ((BatchVO)r.ListObject).Name == batchName);
                 Assert.Equal("Unlock", G3Ui.Find<Infragistics.Win.Misc.UltraButton>(form, "btnLock").Text);
                 Assert.Empty(G3Ui.ClickAnswering(form, "btnApplyTest"));
