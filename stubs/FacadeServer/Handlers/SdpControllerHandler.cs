@@ -311,17 +311,18 @@ namespace FacadeServer.Handlers
             return Task.CompletedTask;
         }
 
-        /// <summary>The mapping is undone: the distributor's institution is missing again.</summary>
+        /// <summary>The mapping is undone: the distributor's institution is missing again (no VDL, none assigned).</summary>
         public Task RemovePharmacyConversion(IdQuery conversion, CancellationToken cancellationToken)
         {
             var pharmacy = Store.Find<PharmacyConversion>(conversion.Id) ?? throw new HttpError(HttpStatusCode.NotFound, "No institution mapping " + conversion.Id);
+            pharmacy.PlaceVdl = 0;
             pharmacy.AssignedPharmacy = null;
             pharmacy.Approved = false;
             Store.Save(pharmacy);
             return Task.CompletedTask;
         }
 
-        /// <summary>An accepted mapping is approved; a refused one is undone.</summary>
+        /// <summary>An accepted mapping is approved; a refused one is undone (no VDL, none assigned).</summary>
         public Task ApproveMap(ApproveMapQuery query, CancellationToken cancellationToken)
         {
             var pharmacy = Store.All<PharmacyConversion>().FirstOrDefault(p => p.Uid == query.Id) ?? throw new HttpError(HttpStatusCode.NotFound, "No institution mapping " + query.Id);
@@ -331,6 +332,7 @@ namespace FacadeServer.Handlers
             }
             else
             {
+                pharmacy.PlaceVdl = 0;
                 pharmacy.AssignedPharmacy = null;
                 pharmacy.Approved = false;
             }

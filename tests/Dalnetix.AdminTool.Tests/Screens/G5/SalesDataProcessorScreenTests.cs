@@ -464,7 +464,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
 
         /// <summary>
         /// SalesDataProcessor.Institutions: a chosen mapping is pointed at a Dalnetix institution by
-        /// that institution's "Save to mapping", and undone by its Remove (the place is missing again).
+        /// that institution's "Save to mapping", and undone by its Remove (the place is missing again,
+        /// unmatched as Refresh lists it).
         /// </summary>
         [Fact]
         public void InstitutionsChosenMappingIsRepointedAndRemoved()
@@ -487,12 +488,13 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
             // As RemovePharmacyMapping.
             model.RemovePharmacyMapping(mapping).Wait();
             Assert.DoesNotContain(model.MappedInstitutions, i => i.PlaceCode == code);
-            Assert.Contains(SdpFacade.MissingInstitutionList().Result, i => i.PlaceCode == code);
+            Assert.True(MissingInstitution.CreateMissing(SdpFacade.MissingInstitutionList().Result.Single(i => i.PlaceCode == code)).IsMissing);
         }
 
         /// <summary>
         /// SalesDataProcessor.Institutions: a missing institution marked "Not valid" is saved as mapped
-        /// to none (no longer missing); a wrong mapping's Deny makes its place missing again.
+        /// to none (no longer missing); a wrong mapping's Deny makes its place missing again, unmatched
+        /// as Refresh lists it.
         /// </summary>
         [Fact]
         public void InstitutionsMissingOneIsRefusedAndAWrongMappingDenied()
@@ -516,7 +518,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
             missing[1].Assign(SdpFacade.DalnetixInstitutionList().Result.First(i => i.PlaceVdl != 0), true);
             SdpFacade.SaveMapping(missing[1].Institution).Wait();
             SdpFacade.ApproveMap(SdpFacade.PharmacyConversionList().Result.Single(i => i.PlaceCode == missing[1].Institution.PlaceCode).Uid, false).Wait();
-            Assert.Contains(SdpFacade.MissingInstitutionList().Result, i => i.PlaceCode == missing[1].Institution.PlaceCode);
+            Assert.True(MissingInstitution.CreateMissing(SdpFacade.MissingInstitutionList().Result.Single(i => i.PlaceCode == missing[1].Institution.PlaceCode)).IsMissing);
         }
 
         /// <summary>SalesDataProcessor.Institutions: "Assign VDL" gives a Dalnetix institution without one the next free number.</summary>
