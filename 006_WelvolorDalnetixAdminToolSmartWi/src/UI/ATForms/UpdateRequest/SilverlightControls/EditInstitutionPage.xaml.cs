@@ -101,9 +101,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest.Si
             var institution = Request.CurrentInstitution;
             var requestId = Request.Id;
             string note = Request.Note;
-            // Only stored institutions (non-empty Id) are checked for linked sales. A DateFrom of
+            // Only institutions that the server holds are checked for linked sales. A DateFrom of
             // DateTime.MinValue means no range, and then no confirmation is asked.
-            if (institution.Id != Guid.Empty)
+            if (UpdateRequestServiceFacade.GetInstitution(institution.Id) != null)
             {
                 SalesDataRange range = UpdateRequestServiceFacade.GetSalesDataRange(institution.Id, institution.VDL.GetValueOrDefault(), institution.Address.District.Id);
                 if (range.DateFrom != DateTime.MinValue && MessageBox.Show(string.Format(Texts.msgBreakingSales, range.DateFrom, range.DateTo), "Institution editor", MessageBoxButton.YesNo, MessageBoxImage.Warning) != MessageBoxResult.Yes)
