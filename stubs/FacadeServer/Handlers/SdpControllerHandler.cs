@@ -415,6 +415,8 @@ namespace FacadeServer.Handlers
         /// <summary>A distributor's product code has one mapping: saving replaces it.</summary>
         public Task SaveProductMapping(ProductConversion conversion, CancellationToken cancellationToken)
         {
+            // The mapping names the Dalnetix product of the id it is saved with.
+            conversion.ProductDalnetixName = Store.All<ProductConversion>().FirstOrDefault(p => p.Distributor == null && p.ProductDalnetixId == conversion.ProductDalnetixId)?.ProductDalnetixName ?? conversion.ProductDalnetixName;
             Store.DeleteWhere<ProductConversion>(p => SameProduct(p, conversion));
             Store.Save(conversion);
             return Task.CompletedTask;

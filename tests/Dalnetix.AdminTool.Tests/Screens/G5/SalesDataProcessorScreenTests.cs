@@ -295,7 +295,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
         /// <summary>
         /// SalesDataProcessor.Products, product mapping tab: the chosen distributor's mappings, narrowed
         /// by the code typed; a mapping's Edit and Save stores the Dalnetix product chosen in its combo
-        /// (the products the model has loaded), its Remove makes the distributor's product missing again.
+        /// (the products the model has loaded), which the export names; its Remove makes the
+        /// distributor's product missing again.
         /// </summary>
         [Fact]
         public void ProductsMappingTabEditsAndRemovesTheDistributorsMappings()
@@ -320,6 +321,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
                 mapping.ProductDalnetixId = products.Last().ProductDalnetixId;
                 SdpFacade.SaveProductMapping(mapping).Wait();
                 Assert.Equal(products.Last().ProductDalnetixId, SdpFacade.ProductConversionList(phoenix.Id).Result.Single(p => p.Code == code).ProductDalnetixId);
+                Assert.EndsWith($";{code};Test product;{products.Last().ProductDalnetixId};{products.Last().ProductDalnetixName}\r\n",
+                    System.Text.Encoding.UTF8.GetString(SdpFacade.ExportProductMapping(phoenix, code, null).Result));
                 // As ProductConversionRemove.
                 var removing = model.RemoveProductMapping(mapping);
                 Until(() => removing.IsCompleted);
