@@ -12,6 +12,7 @@ using System.Net;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
+using ClosedXML.Excel;
 using Welvolor.Dalnetix.AdminTool.BLProxy.Contract;
 using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.SalesDataProcessor.Domain;
@@ -568,11 +569,22 @@ namespace FacadeServer.Handlers
             return Task.FromResult(new[] { files.Sum(f => f.RowsProcessed), (int)files.Sum(f => f.UnitsProcessed) });
         }
 
-        /// <summary>The report of the period's distributor branches that sent no sales file, as CSV.</summary>
+        /// <summary>The report of the period's distributor branches that sent no sales file, as an Excel workbook (a heading row, then one branch a row).</summary>
         public async Task<byte[]> DownloadNotificationReport(Period period, CancellationToken cancellationToken)
         {
             var missing = await CheckCompleteness(new DateRangeQuery { DateFrom = period.DateFrom, DateTo = period.DateTo }, cancellationToken);
-            return Encoding.UTF8.GetBytes("Distributor branch without sales data in " + period.Name + "\r\n" + string.Join("\r\n", missing) + "\r\n");
+            using (var workbook = new XLWorkbook())
+            using (var stream = new MemoryStream())
+            {
+                var sheet = workbook.AddWorksheet("Report");
+                sheet.Cell(1, 1).Value = "Distributor branch without sales data in " + period.Name;
+                for (var i = 0; i < missing.Count; i++)
+                {
+                    sheet.Cell(i + 2, 1).Value = missing[i];
+                }
+                workbook.SaveAs(stream);
+                return stream.ToArray();
+            }
         }
 
         /// <summary>

@@ -380,7 +380,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
             Assert.False((bool)asked["SendEmailNotifications"]);
         }
 
-        /// <summary>SalesDataProcessor.Export: "Download report" of the chosen period gives the report of its branches that sent no sales data.</summary>
+        /// <summary>SalesDataProcessor.Export: "Download report" of the chosen period gives the workbook of its branches that sent no sales data.</summary>
         [Fact]
         public void ExportDownloadsTheChosenPeriodsReport()
         {
@@ -389,10 +389,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
             Assert.Equal("{Binding SelectedItem, ElementName=cbPeriod}", (string)button.Attribute("CommandParameter"));
             ScreenTest.Attach();
             var period = SdpFacade.PeriodList().Result.First();
-            // As DownloadReport.
-            var report = System.Text.Encoding.UTF8.GetString(SdpFacade.DownloadNotificationReport(period).Result);
-            Assert.StartsWith("Distributor branch without sales data in " + period.Name, report);
-            Assert.All(SdpFacade.CheckCompleteness(period.DateFrom, period.DateTo).Result, branch => Assert.Contains(branch, report));
+            // As DownloadReport, which opens it as an Excel workbook.
+            var report = new ClosedXML.Excel.XLWorkbook(new MemoryStream(SdpFacade.DownloadNotificationReport(period).Result)).Worksheet(1).Column(1).CellsUsed().Select(c => c.GetString());
+            Assert.Equal(new[] { "Distributor branch without sales data in " + period.Name }.Concat(SdpFacade.CheckCompleteness(period.DateFrom, period.DateTo).Result), report);
         }
 
         /// <summary>SalesDataProcessor.Files: a processed file's row downloads that file's content.</summary>
