@@ -12,6 +12,7 @@ using System.Net;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
+using ClosedXML.Excel;
 using Welvolor.Dalnetix.AdminTool.BLProxy.Contract;
 using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.SalesDataProcessor.Domain;
@@ -311,17 +312,18 @@ namespace FacadeServer.Handlers
             return Task.CompletedTask;
         }
 
-        /// <summary>The mapping is undone: the distributor's institution is missing again.</summary>
+        /// <summary>The mapping is undone: the distributor's institution is missing again (no VDL, none assigned).</summary>
         public Task RemovePharmacyConversion(IdQuery conversion, CancellationToken cancellationToken)
         {
             var pharmacy = Store.Find<PharmacyConversion>(conversion.Id) ?? throw new HttpError(HttpStatusCode.NotFound, "No institution mapping " + conversion.Id);
+            pharmacy.PlaceVdl = 0;
             pharmacy.AssignedPharmacy = null;
             pharmacy.Approved = false;
             Store.Save(pharmacy);
             return Task.CompletedTask;
         }
 
-        /// <summary>An accepted mapping is approved; a refused one is undone.</summary>
+        /// <summary>An accepted mapping is approved; a refused one is undone (no VDL, none assigned).</summary>
         public Task ApproveMap(ApproveMapQuery query, CancellationToken cancellationToken)
         {
             var pharmacy = Store.All<PharmacyConversion>().FirstOrDefault(p => p.Uid == query.Id) ?? throw new HttpError(HttpStatusCode.NotFound, "No institution mapping " + query.Id);
@@ -331,6 +333,7 @@ namespace FacadeServer.Handlers
             }
             else
             {
+                pharmacy.PlaceVdl = 0;
                 pharmacy.AssignedPharmacy = null;
                 pharmacy.Approved = false;
             }
@@ -413,6 +416,8 @@ namespace FacadeServer.Handlers
         /// <summary>A distributor's product code has one mapping: saving replaces it.</summary>
         public Task SaveProductMapping(ProductConversion conversion, CancellationToken cancellationToken)
         {
+            // The mapping names the Dalnetix product of the id it is saved with.
+            conversion.ProductDalnetixName = Store.All<ProductConversion>().FirstOrDefault(p => p.Distributor == null && p.ProductDalnetixId == conversion.ProductDalnetixId)?.ProductDalnetixName ?? conversion.ProductDalnetixName;
             Store.DeleteWhere<ProductConversion>(p => SameProduct(p, conversion));
             Store.Save(conversion);
             return Task.CompletedTask;
@@ -564,11 +569,22 @@ namespace FacadeServer.Handlers
             return Task.FromResult(new[] { files.Sum(f => f.RowsProcessed), (int)files.Sum(f => f.UnitsProcessed) });
         }
 
-        /// <summary>The report of the period's distributor branches that sent no sales file, as CSV.</summary>
+        /// <summary>The report of the period's distributor branches that sent no sales file, as an Excel workbook (a heading row, then one branch a row).</summary>
         public async Task<byte[]> DownloadNotificationReport(Period period, CancellationToken cancellationToken)
         {
             var missing = await CheckCompleteness(new DateRangeQuery { DateFrom = period.DateFrom, DateTo = period.DateTo }, cancellationToken);
-            return Encoding.UTF8.GetBytes("Distributor branch without sales data in " + period.Name + "\r\n" + string.Join("\r\n", missing) + "\r\n");
+            using (var workbook = new XLWorkbook())
+            using (var stream = new MemoryStream())
+            {
+                var sheet = workbook.AddWorksheet("Report");
+                sheet.Cell(1, 1).Value = "Distributor branch without sales data in " + period.Name;
+                for (var i = 0; i < missing.Count; i++)
+                {
+                    sheet.Cell(i + 2, 1).Value = missing[i];
+                }
+                workbook.SaveAs(stream);
+                return stream.ToArray();
+            }
         }
 
         /// <summary>

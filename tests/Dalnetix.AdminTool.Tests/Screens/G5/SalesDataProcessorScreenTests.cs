@@ -295,7 +295,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
         /// <summary>
         /// SalesDataProcessor.Products, product mapping tab: the chosen distributor's mappings, narrowed
         /// by the code typed; a mapping's Edit and Save stores the Dalnetix product chosen in its combo
-        /// (the products the model has loaded), its Remove makes the distributor's product missing again.
+        /// (the products the model has loaded), which the export names; its Remove makes the
+        /// distributor's product missing again.
         /// </summary>
         [Fact]
         public void ProductsMappingTabEditsAndRemovesTheDistributorsMappings()
@@ -320,6 +321,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
                 mapping.ProductDalnetixId = products.Last().ProductDalnetixId;
                 SdpFacade.SaveProductMapping(mapping).Wait();
                 Assert.Equal(products.Last().ProductDalnetixId, SdpFacade.ProductConversionList(phoenix.Id).Result.Single(p => p.Code == code).ProductDalnetixId);
+                Assert.EndsWith($";{code};Test product;{products.Last().ProductDalnetixId};{products.Last().ProductDalnetixName}\r\n",
+                    System.Text.Encoding.UTF8.GetString(SdpFacade.ExportProductMapping(phoenix, code, null).Result));
                 // As ProductConversionRemove.
                 var removing = model.RemoveProductMapping(mapping);
                 Until(() => removing.IsCompleted);
@@ -377,7 +380,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
             Assert.False((bool)asked["SendEmailNotifications"]);
         }
 
-        /// <summary>SalesDataProcessor.Export: "Download report" of the chosen period gives the report of its branches that sent no sales data.</summary>
+        /// <summary>SalesDataProcessor.Export: "Download report" of the chosen period gives the workbook of its branches that sent no sales data.</summary>
         [Fact]
         public void ExportDownloadsTheChosenPeriodsReport()
         {
@@ -386,10 +389,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
             Assert.Equal("{Binding SelectedItem, ElementName=cbPeriod}", (string)button.Attribute("CommandParameter"));
             ScreenTest.Attach();
             var period = SdpFacade.PeriodList().Result.First();
-            // As DownloadReport.
-            var report = System.Text.Encoding.UTF8.GetString(SdpFacade.DownloadNotificationReport(period).Result);
-            Assert.StartsWith("Distributor branch without sales data in " + period.Name, report);
-            Assert.All(SdpFacade.CheckCompleteness(period.DateFrom, period.DateTo).Result, branch => Assert.Contains(branch, report));
+            // As DownloadReport, which opens it as an Excel workbook.
+            var report = new ClosedXML.Excel.XLWorkbook(new MemoryStream(SdpFacade.DownloadNotificationReport(period).Result)).Worksheet(1).Column(1).CellsUsed().Select(c => c.GetString());
+            Assert.Equal(new[] { "Distributor branch without sales data in " + period.Name }.Concat(SdpFacade.CheckCompleteness(period.DateFrom, period.DateTo).Result), report);
         }
 
         /// <summary>SalesDataProcessor.Files: a processed file's row downloads that file's content.</summary>
@@ -464,7 +466,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
 
         /// <summary>
         /// SalesDataProcessor.Institutions: a chosen mapping is pointed at a Dalnetix institution by
-        /// that institution's "Save to mapping", and undone by its Remove (the place is missing again).
+        /// that institution's "Save to mapping", and undone by its Remove (the place is missing again,
+        /// unmatched as Refresh lists it).
         /// </summary>
         [Fact]
         public void InstitutionsChosenMappingIsRepointedAndRemoved()
@@ -487,12 +490,13 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
             // As RemovePharmacyMapping.
             model.RemovePharmacyMapping(mapping).Wait();
             Assert.DoesNotContain(model.MappedInstitutions, i => i.PlaceCode == code);
-            Assert.Contains(SdpFacade.MissingInstitutionList().Result, i => i.PlaceCode == code);
+            Assert.True(MissingInstitution.CreateMissing(SdpFacade.MissingInstitutionList().Result.Single(i => i.PlaceCode == code)).IsMissing);
         }
 
         /// <summary>
         /// SalesDataProcessor.Institutions: a missing institution marked "Not valid" is saved as mapped
-        /// to none (no longer missing); a wrong mapping's Deny makes its place missing again.
+        /// to none (no longer missing); a wrong mapping's Deny makes its place missing again, unmatched
+        /// as Refresh lists it.
         /// </summary>
         [Fact]
         public void InstitutionsMissingOneIsRefusedAndAWrongMappingDenied()
@@ -516,7 +520,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
             missing[1].Assign(SdpFacade.DalnetixInstitutionList().Result.First(i => i.PlaceVdl != 0), true);
             SdpFacade.SaveMapping(missing[1].Institution).Wait();
             SdpFacade.ApproveMap(SdpFacade.PharmacyConversionList().Result.Single(i => i.PlaceCode == missing[1].Institution.PlaceCode).Uid, false).Wait();
-            Assert.Contains(SdpFacade.MissingInstitutionList().Result, i => i.PlaceCode == missing[1].Institution.PlaceCode);
+            Assert.True(MissingInstitution.CreateMissing(SdpFacade.MissingInstitutionList().Result.Single(i => i.PlaceCode == missing[1].Institution.PlaceCode)).IsMissing);
         }
 
         /// <summary>
