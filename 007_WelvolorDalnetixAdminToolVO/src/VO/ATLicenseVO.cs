@@ -8,5 +8,8 @@ namespace Welvolor.Dalnetix.AdminTool.VO
     public class ATLicenseVO : AtVO
     {
         public decimal Discount { get; set; }
+
+        /// <summary>The discount, as a grid cell shows the licence.</summary>
+        public override string ToString() => string.Format("{0:0.##} %", Discount);
     }
 }

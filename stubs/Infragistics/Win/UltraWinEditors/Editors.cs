@@ -500,13 +500,14 @@ namespace Infragistics.Win.UltraWinEditors
         }
 
         /// <summary>
-        /// A disabled editor is not validated (its value not written back), as on .NET, where it
-        /// never has the focus; Mono validates every control when its form closes, and a value
-        /// that cannot be written back (none, for a type the list lacks) stopped the close.
+        /// Only an enabled editor that has the focus is validated (its value written back), as on
+        /// .NET, where an editor is validated as the focus leaves it and a closing form validates
+        /// only the one that has the focus; Mono's closing form validates every control, and an
+        /// editor without the focus (left unchosen, or locked) does not stop the close.
         /// </summary>
         protected override void OnValidating(CancelEventArgs e)
         {
-            if (Enabled) base.OnValidating(e);
+            if (Enabled && ContainsFocus) base.OnValidating(e);
         }
 
         public string GetText(object dataValue, ref int index)

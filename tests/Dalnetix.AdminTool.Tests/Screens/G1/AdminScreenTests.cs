@@ -253,5 +253,27 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
                 Assert.True(form.IsDisposed);
             });
         }
+
+        /// <summary>Admin.Users: a user's licence is shown in the grid by its discount.</summary>
+        [Fact]
+        public void LicenceIsShownByItsDiscount()
+        {
+            var user = Store.All<UserVO>().Single(u => u.Login == "pdvorak");
+            user.License = new ATLicenseVO { Discount = 15 };
+            try
+            {
+                ScreenTest.Run(ctx =>
+                {
+                    var form = ScreenTest.Open<UsersForm>("Admin.Users");
+                    var row = G1Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Single(r => ((UserVO)r.ListObject).Login == "pdvorak");
+                    Assert.Equal("15 %", row.Cells["License"].Text);
+                    form.Close();
+                });
+            }
+            finally
+            {
+                user.License = null;
+            }
+        }
     }
 }

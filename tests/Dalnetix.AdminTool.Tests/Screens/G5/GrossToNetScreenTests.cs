@@ -169,6 +169,22 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
         }
 
         /// <summary>
+        /// GrossToNet.Templates closes after New while no type is chosen: the type combo, open but
+        /// without the focus, is not validated, as on .NET.
+        /// </summary>
+        [Fact]
+        public void NewTemplateWithNoTypeCloses()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var form = G5Ui.Open<Gross2NetForm>("GrossToNet.Templates");
+                G5Ui.Click(form, "btnNew");
+                form.Close();
+                Assert.True(form.IsDisposed);
+            });
+        }
+
+        /// <summary>
         /// GrossToNet.approval opens on a created template, which is not proposed: Approve and
         /// Reject are off.
         /// </summary>
