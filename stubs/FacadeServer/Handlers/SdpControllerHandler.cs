@@ -316,11 +316,17 @@ namespace FacadeServer.Handlers
         public Task RemovePharmacyConversion(IdQuery conversion, CancellationToken cancellationToken)
         {
             var pharmacy = Store.Find<PharmacyConversion>(conversion.Id) ?? throw new HttpError(HttpStatusCode.NotFound, "No institution mapping " + conversion.Id);
+            Unmap(pharmacy);
+            Store.Save(pharmacy);
+            return Task.CompletedTask;
+        }
+
+        /// <summary>Undoes the mapping of the distributor's institution: no VDL, none assigned, not approved.</summary>
+        private static void Unmap(PharmacyConversion pharmacy)
+        {
             pharmacy.PlaceVdl = 0;
             pharmacy.AssignedPharmacy = null;
             pharmacy.Approved = false;
-            Store.Save(pharmacy);
-            return Task.CompletedTask;
         }
 
         /// <summary>An accepted mapping is approved; a refused one is undone (no VDL, none assigned).</summary>
@@ -333,9 +339,7 @@ namespace FacadeServer.Handlers
             }
             else
             {
-                pharmacy.PlaceVdl = 0;
-                pharmacy.AssignedPharmacy = null;
-                pharmacy.Approved = false;
+                Unmap(pharmacy);
             }
             Store.Save(pharmacy);
             return Task.CompletedTask;
@@ -345,7 +349,7 @@ namespace FacadeServer.Handlers
         public Task<BoolResult> MergeInstitutionMapping(MergeInstitutionMapQuery query, CancellationToken token)
         {
             var pharmacy = Store.All<PharmacyConversion>().FirstOrDefault(p => p.Uid == query.MappingId);
-            var target = Store.All<PharmacyConversion>().FirstOrDefault(p => p.Distributor == null && p.PlaceVdl == query.TargetVdl);
+            var target = DalnetixInstitutions(Store, query.TargetVdl).FirstOrDefault();
             if (pharmacy == null || target == null)
             {
                 return Task.FromResult(new BoolResult { Result = false });
