@@ -288,7 +288,7 @@ namespace Infragistics.Win.UltraWinGrid
             box.Enabled = Enabled;
         }
 
-        /// <summary>A disabled combo is not validated, as UltraComboEditor (which see).</summary>
+        /// <summary>A disabled combo is not validated (its value not written back), as on .NET, where it never has the focus.</summary>
         protected override void OnValidating(CancelEventArgs e)
         {
             if (Enabled) base.OnValidating(e);
