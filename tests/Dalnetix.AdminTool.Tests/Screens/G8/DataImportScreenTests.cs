@@ -25,6 +25,27 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
             return Path.Combine(Path.GetTempPath(), "G8_import_" + Guid.NewGuid().ToString("N") + ".xlsx");
         }
 
+        /// <summary>An update request decisions workbook: for each sheet (name, request id, status, operator note) the header row and that decision.</summary>
+        private static string DecisionFile(params string[][] sheets)
+        {
+            var file = TempFile();
+            using (var workbook = new XLWorkbook())
+            {
+                foreach (var decision in sheets)
+                {
+                    var sheet = workbook.AddWorksheet(decision[0]);
+                    sheet.Cell(1, 1).Value = "Id";
+                    sheet.Cell(1, 2).Value = "Status";
+                    sheet.Cell(1, 3).Value = "OperatorNote";
+                    sheet.Cell(2, 1).Value = decision[1];
+                    sheet.Cell(2, 2).Value = decision[2];
+                    sheet.Cell(2, 3).Value = decision[3];
+                }
+                workbook.SaveAs(file);
+            }
+            return file;
+        }
+
         /// <summary>
         /// CoreData.IMPORT (the holidays template): the user generates the Excel file, fills two
         /// holidays in, loads it (both rows checked OK) and processes it; the server then holds a
@@ -139,21 +160,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
         [Fact]
         public void LoadsTheRowsOfEverySheet()
         {
-            var file = TempFile();
-            using (var workbook = new XLWorkbook())
-            {
-                foreach (var week in new[] { new[] { "Week 1", "1a300000-0000-0000-0000-000000000001", "ONAYLANDI" }, new[] { "Week 2", "1a300000-0000-0000-0000-000000000002", "REDDEDİLDİ" } })
-                {
-                    var sheet = workbook.AddWorksheet(week[0]);
-                    sheet.Cell(1, 1).Value = "Id";
-                    sheet.Cell(1, 2).Value = "Status";
-                    sheet.Cell(1, 3).Value = "OperatorNote";
-                    sheet.Cell(2, 1).Value = week[1];
-                    sheet.Cell(2, 2).Value = week[2];
-                    sheet.Cell(2, 3).Value = "checked by " + week[0];
-                }
-                workbook.SaveAs(file);
-            }
+            var file = DecisionFile(new[] { "Week 1", "1a300000-0000-0000-0000-000000000001", "ONAYLANDI", "checked by Week 1" },
+                                    new[] { "Week 2", "1a300000-0000-0000-0000-000000000002", "REDDEDİLDİ", "checked by Week 2" });
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<SingleImportForm>("UpdateRequest.IMPORT");
@@ -233,18 +241,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
         [Fact]
         public void DecisionImportedAgainRequestsNothingMore()
         {
-            var file = TempFile();
-            using (var workbook = new XLWorkbook())
-            {
-                var sheet = workbook.AddWorksheet("Week 3");
-                sheet.Cell(1, 1).Value = "Id";
-                sheet.Cell(1, 2).Value = "Status";
-                sheet.Cell(1, 3).Value = "OperatorNote";
-                sheet.Cell(2, 1).Value = "1a300000-0000-0000-0000-000000000003";
-                sheet.Cell(2, 2).Value = "ONAYLANDI";
-                sheet.Cell(2, 3).Value = "workplace confirmed";
-                workbook.SaveAs(file);
-            }
+            var file = DecisionFile(new[] { "Week 3", "1a300000-0000-0000-0000-000000000003", "ONAYLANDI", "workplace confirmed" });
             var shown = new System.Collections.Generic.List<string>();
             ScreenTest.Run(ctx =>
             {
@@ -273,18 +270,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
             var store = TestServer.Instance.Store;
             var request = new UpdateRequestVO { Id = Guid.NewGuid(), Status = "SUBMIT", ReqActionKey = "UPDPERS", Note = "New e-mail", Created = DateTime.Today.AddHours(9) };
             store.Save(request);
-            var file = TempFile();
-            using (var workbook = new XLWorkbook())
-            {
-                var sheet = workbook.AddWorksheet("Today");
-                sheet.Cell(1, 1).Value = "Id";
-                sheet.Cell(1, 2).Value = "Status";
-                sheet.Cell(1, 3).Value = "OperatorNote";
-                sheet.Cell(2, 1).Value = request.Id.ToString();
-                sheet.Cell(2, 2).Value = "ONAYLANDI";
-                sheet.Cell(2, 3).Value = "e-mail confirmed";
-                workbook.SaveAs(file);
-            }
+            var file = DecisionFile(new[] { "Today", request.Id.ToString(), "ONAYLANDI", "e-mail confirmed" });
             UpdateRequestVO listed = null;
             try
             {
