@@ -15,7 +15,8 @@ namespace FacadeServer
 {
     /// <summary>
     /// On a seeded record type whose dates are the first days of weeks: the seed loader moves them
-    /// by the whole weeks nearest to its move of SeedMonth, so that they stay on their weekday.
+    /// by the whole weeks from the Monday of Store.SeedToday's week to the Monday of today's week, so
+    /// that they stay on their weekday and the seed's latest week (2026-12-07) is the last full week.
     /// </summary>
     [AttributeUsage(AttributeTargets.Class)]
     public class WeeksAttribute : Attribute
@@ -267,7 +268,8 @@ namespace FacadeServer
         /// The day the seed was written on. The seeded records of the types that screens list for
         /// the last days (the runs of the data checks, the request processing engine's batches with
         /// their requests and status steps) move by the whole days from it to today, so that they
-        /// are as many days old on any day.
+        /// are as many days old on any day; those of a [Weeks] type move by the whole weeks from its
+        /// week to today's.
         /// </summary>
         public static readonly DateTime SeedToday = new DateTime(2026, 12, 15);
 
@@ -283,7 +285,7 @@ namespace FacadeServer
         /// { "Welvolor.Dalnetix.AdminTool.VO.SettingsVO": [ { "Key": "...", "Value": "..." } ] }
         /// Every seeded date and month title is moved to today's month (SeedDay), so that what
         /// the seed holds for this month (or for a range across it) is so on any day; the dates of
-        /// DaysTypes move to today by whole days, those of a [Weeks] type by whole weeks.
+        /// DaysTypes move to today by whole days, those of a [Weeks] type to today's week by whole weeks.
         /// </summary>
         public void LoadSeed(string folder)
         {
@@ -321,7 +323,7 @@ namespace FacadeServer
         {
             var seeded = new DateTime(int.Parse(m.Groups[1].Value), int.Parse(m.Groups[2].Value), m.Groups[3].Success ? int.Parse(m.Groups[3].Value) : 1);
             var moved = DaysTypes.Contains(type) ? seeded.AddDays((DateTime.Today - SeedToday).Days)
-                      : type.IsDefined(typeof(WeeksAttribute), false) ? seeded.AddDays(7 * Math.Round((SeedDay(SeedMonth.Year, SeedMonth.Month, 1) - SeedMonth).Days / 7.0))
+                      : type.IsDefined(typeof(WeeksAttribute), false) ? seeded.AddDays(7 * Math.Floor(((DateTime.Today - SeedToday).Days + ((int)SeedToday.DayOfWeek + 6) % 7) / 7.0))
                       : SeedDay(seeded.Year, seeded.Month, seeded.Day);
             return moved.ToString(m.Groups[3].Success ? "yyyy-MM-dd" : "yyyy-MM");
         }

@@ -220,6 +220,23 @@ namespace Dalnetix.AdminTool.Tests.Screens.G5
         }
 
         /// <summary>
+        /// SalesDataProcessor.SalesCheck opens on the last full week (the seeded environment's shortest
+        /// period is a week): the sales data check of that day finds the seeded sales of that week.
+        /// </summary>
+        [Fact]
+        public void SalesCheckFindsTheSalesOfTheLastFullWeekItOpensOn()
+        {
+            var model = Model();
+            // As Initialize sets the day for a week period.
+            model.SelectedDate = (DateTime)typeof(ViewModel).GetMethod("GetLastMonday", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            ScreenTest.Attach();
+            // As CheckSalesData with Sukl and Institution ticked and no weeks chosen.
+            var results = SdpFacade.CheckSalesData(new[] { "Sukl", "Institution" }, model.SelectedDate, 0).Result;
+            Assert.Equal(new[] { "0012345 Lekaren U sv. Michala 8", "0012345 Lekaren Zlaty had 10", "0023456 Lekaren Zlaty had 3" },
+                         results.Select(r => $"{r.Sukl} {r.Institution} {r.Result.Volume}").OrderBy(r => r, StringComparer.Ordinal));
+        }
+
+        /// <summary>
         /// SalesDataProcessor.SalesCheck, input/output analysis: its view model is given the shared
         /// model; Refresh, off while that model is busy (loading), comes on when it is idle and
         /// loads each branch's units of the picked day's month.
