@@ -23,7 +23,11 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraCombo()
         {
             NullValueBinding.Attach(this);
-            box = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDown, FormattingEnabled = false };
+            // The box lists rows, not a data source, so it has a binding context of its own: Mono's
+            // ComboBox reads its parent's when told of a change (as its container is created), and
+            // Mono keeps what it read in every parent up the chain without raising BindingContextChanged,
+            // so their other children never get it and the bindings below them get no manager.
+            box = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDown, FormattingEnabled = false, BindingContext = new BindingContext() };
             Controls.Add(box);
             Height = box.Height;
             box.SelectedIndexChanged += (s, e) =>

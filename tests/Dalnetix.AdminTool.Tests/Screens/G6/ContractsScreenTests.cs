@@ -1,10 +1,13 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.RPE;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Contracts;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Warehouse;
 using Welvolor.Dalnetix.AdminTool.VO.Contracts;
 using Welvolor.Dalnetix.AdminTool.VO.StateMachine;
 using Xunit;
@@ -124,6 +127,32 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
                 G6Ui.Close(form);
             });
             Assert.Empty(G6Ui.Requests<COTemplateVO>());
+        }
+
+        /// <summary>
+        /// Contracts.Templates opened after another screen: a new template takes the name typed
+        /// and the manufacturer picked, and the facade lists it with both.
+        /// </summary>
+        [Fact]
+        public void NewTemplateAfterAnotherScreenKeepsItsNameAndManufacturer()
+        {
+            var cardia = new Guid("b5010000-0000-0000-0000-000000000001");
+            ScreenTest.Run(ctx =>
+            {
+                G6Ui.Close(G6Ui.Open<WarehousesForm>("Warehouse.Warehouses"));
+                var form = G6Ui.Open<COTemplatesForm>("Contracts.Templates");
+                G6Ui.Click(form, "btnNew");
+                G6Ui.Type(G6Ui.Find<ATTextBox>(form, "txtName"), "Service agreement");
+                var manufacturer = G6Ui.Find<UltraComboEditor>(form, "uceManufacturer");
+                manufacturer.Value = cardia;
+                G6Ui.Leave(manufacturer);
+                Assert.Empty(G6Ui.Click(form, "btnSave"));
+                G6Ui.Close(form);
+            });
+
+            var template = ContractFacade.ListTemplates(true, null).Single(t => t.Name == "Service agreement");
+            Assert.Equal(cardia, template.ManufacturerId);
+            G6Ui.ForgetRequests<COTemplateVO>();
         }
 
         /// <summary>
