@@ -27,20 +27,11 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
             ScreenTest.Run(ctx =>
             {
                 var form = G7Ui.Open<TagsForm>("Address.Tags");
-                var row = G7Ui.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().First(r => ((TagVO)r.ListObject).Name == "VIP");
-                row.Activate();
-                Application.DoEvents();
-                listed = (TagVO)row.ListObject;
-
-                G7Ui.Click(form, "btnEdit");
+                listed = EditVip(form);
                 // The institutions' buttons (named as the designer names them) on the "Tagged
                 // objects" tab and its institutions tab.
                 var panel = G7Ui.Find<Control>(form, "panelButtonsPersonTypes");
-                foreach (var name in new[] { "tabControl", "tabControlReceivers" })
-                {
-                    G7Ui.Find<UltraTabControl>(form, name).Tabs.Cast<UltraTab>().First(t => t.TabPage.Contains(panel)).Selected = true;
-                    Application.DoEvents();
-                }
+                ShowTabsOf(form, panel);
                 G7Ui.WithDialogs(() => G7Ui.Click(panel, "btnAdd"),
                                  picker => G7Ui.Pick<InstitutionVO>(picker, i => i.Name == "Hospital Brno"));
                 Assert.Empty(G7Ui.Click(form, "btnSave"));
@@ -64,15 +55,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
             ScreenTest.Run(ctx =>
             {
                 var form = G7Ui.Open<TagsForm>("Address.Tags");
-                G7Ui.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().First(r => ((TagVO)r.ListObject).Name == "VIP").Activate();
-                Application.DoEvents();
-                G7Ui.Click(form, "btnEdit");
+                EditVip(form);
                 var panel = G7Ui.Find<Control>(form, "panelButtonsPersonTypes");
-                foreach (var name in new[] { "tabControl", "tabControlReceivers" })
-                {
-                    G7Ui.Find<UltraTabControl>(form, name).Tabs.Cast<UltraTab>().First(t => t.TabPage.Contains(panel)).Selected = true;
-                    Application.DoEvents();
-                }
+                ShowTabsOf(form, panel);
                 G7Ui.WithDialogs(() => G7Ui.Click(panel, "btnAdd"), picker =>
                 {
                     G7Ui.Find<Control>(picker, "txtSearch").Text = "Brno";
@@ -95,10 +80,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
             ScreenTest.Run(ctx =>
             {
                 var form = G7Ui.Open<TagsForm>("Address.Tags");
-                var row = G7Ui.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().First(r => ((TagVO)r.ListObject).Name == "VIP");
-                row.Activate();
-                Application.DoEvents();
-                G7Ui.Click(form, "btnEdit");
+                EditVip(form);
                 var panel = G7Ui.Find<AddDelClrPanel>(form, "panelButtonUsers");
                 Assert.True(G7Ui.Find<Control>(panel, "btnAdd").Enabled);
                 Assert.True(panel.EnableDelete && panel.EnableClear);
@@ -117,20 +99,34 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
             ScreenTest.Run(ctx =>
             {
                 var form = G7Ui.Open<TagsForm>("Address.Tags");
-                G7Ui.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().First(r => ((TagVO)r.ListObject).Name == "VIP").Activate();
-                Application.DoEvents();
-                G7Ui.Click(form, "btnEdit");
+                EditVip(form);
                 var panel = G7Ui.Find<AddDelClrPanel>(form, "panelButtonUsers");
-                foreach (var name in new[] { "tabControl", "tabControlReceivers" })
-                {
-                    G7Ui.Find<UltraTabControl>(form, name).Tabs.Cast<UltraTab>().First(t => t.TabPage.Contains(panel)).Selected = true;
-                    Application.DoEvents();
-                }
+                ShowTabsOf(form, panel);
                 panel.Grid.Rows[0].Selected = true;
                 asked = G7Ui.Click(panel, "btnDel", DialogResult.No);
                 form.Close();
             });
             Assert.Contains(asked, t => t.Contains("Delete 1 selected item(s)?"));
+        }
+
+        /// <summary>Activates the VIP tag's row, clicks Edit and gives the tag that the row lists.</summary>
+        private static TagVO EditVip(Form form)
+        {
+            var row = G7Ui.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().First(r => ((TagVO)r.ListObject).Name == "VIP");
+            row.Activate();
+            Application.DoEvents();
+            G7Ui.Click(form, "btnEdit");
+            return (TagVO)row.ListObject;
+        }
+
+        /// <summary>Selects the tab, and the inner tab, that hold the panel.</summary>
+        private static void ShowTabsOf(Form form, Control panel)
+        {
+            foreach (var name in new[] { "tabControl", "tabControlReceivers" })
+            {
+                G7Ui.Find<UltraTabControl>(form, name).Tabs.Cast<UltraTab>().First(t => t.TabPage.Contains(panel)).Selected = true;
+                Application.DoEvents();
+            }
         }
     }
 }
