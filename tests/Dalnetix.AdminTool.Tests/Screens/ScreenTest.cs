@@ -109,15 +109,21 @@ namespace Dalnetix.AdminTool.Tests.Screens
 
         private static string CloseDialogs()
         {
+            // The texts are read here, while the held thread cannot change them; each dialog is
+            // closed on the thread that shows it (a worker's message box has its own).
             var texts = new List<string>();
-            Context.MainForm.BeginInvoke((Action)(() =>
+            foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
             {
-                foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                texts.Add(dialog.Text + ": " + string.Join(" ", dialog.Controls.Cast<Control>().Select(c => c.Text)));
+                try
                 {
-                    texts.Add(dialog.Text + ": " + string.Join(" ", dialog.Controls.Cast<Control>().Select(c => c.Text)));
-                    dialog.Close();
+                    dialog.BeginInvoke((Action)dialog.Close);
                 }
-            }));
+                catch (Exception)
+                {
+                    // Its window is gone: it is named all the same.
+                }
+            }
             Thread.Sleep(2000);
             return texts.Count == 0 ? "(none)" : string.Join(" | ", texts);
         }
