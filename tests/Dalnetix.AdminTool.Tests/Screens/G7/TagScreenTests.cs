@@ -32,7 +32,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
                 // objects" tab and its institutions tab.
                 var panel = G7Ui.Find<Control>(form, "panelButtonsPersonTypes");
                 ShowTabsOf(form, panel);
-                G7Ui.WithDialogs(() => G7Ui.Click(panel, "btnAdd"),
+                G7Ui.WithDialogs(() => G7Ui.Find<Infragistics.Win.Misc.UltraButton>(panel, "btnAdd").PerformClick(),
                                  picker => G7Ui.Pick<InstitutionVO>(picker, i => i.Name == "Hospital Brno"));
                 Assert.Empty(G7Ui.Click(form, "btnSave"));
                 form.Close();
@@ -58,7 +58,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
                 EditVip(form);
                 var panel = G7Ui.Find<Control>(form, "panelButtonsPersonTypes");
                 ShowTabsOf(form, panel);
-                G7Ui.WithDialogs(() => G7Ui.Click(panel, "btnAdd"), picker =>
+                G7Ui.WithDialogs(() => G7Ui.Find<Infragistics.Win.Misc.UltraButton>(panel, "btnAdd").PerformClick(), picker =>
                 {
                     G7Ui.Find<Control>(picker, "txtSearch").Text = "Brno";
                     G7Ui.Click(picker, "btnSearch");
