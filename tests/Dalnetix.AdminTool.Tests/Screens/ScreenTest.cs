@@ -57,6 +57,8 @@ namespace Dalnetix.AdminTool.Tests.Screens
                     {
                         form.Dispose();
                     }
+                    // The unload finalizes everything on the finalizer thread: it is let go.
+                    FinalizerGate.Pass(hold: false);
                     Work.Stop();
                 });
                 uiThread.Join(TimeSpan.FromSeconds(10));
@@ -260,6 +262,53 @@ namespace Dalnetix.AdminTool.Tests.Screens
             if (!condition) throw new InvalidOperationException("The server stand-in did not start");
         }
 
+        /// <summary>
+        /// Mono's libgdiplus may not be called from two threads at once, and Mono's finalizer
+        /// thread deletes the fonts and graphics that the screens leave to it (Mono's Form
+        /// constructor too: it measures text on a Graphics that it never disposes). Such a delete
+        /// while the UI thread draws text corrupts the native heap: the test host crashes, or hangs
+        /// in Mono's crash reporter. So the finalizer thread is held at a gate, and let through
+        /// what is pending only while the UI thread waits, before each of its actions.
+        /// </summary>
+        private sealed class FinalizerGate
+        {
+            private static ManualResetEventSlim held;
+            private readonly ManualResetEventSlim entered;
+            private readonly ManualResetEventSlim release;
+
+            private FinalizerGate(ManualResetEventSlim entered, ManualResetEventSlim release)
+            {
+                this.entered = entered;
+                this.release = release;
+            }
+
+            ~FinalizerGate()
+            {
+                entered.Set();
+                release.Wait();
+            }
+
+            /// <summary>On the UI thread: lets the finalizer thread go, and (with hold) waits until it is held again.</summary>
+            public static void Pass(bool hold = true)
+            {
+                var entered = new ManualResetEventSlim();
+                var release = new ManualResetEventSlim();
+                if (hold)
+                {
+                    // Made on a thread of its own, so that no stack of this thread keeps it.
+                    var maker = new Thread(() => new FinalizerGate(entered, release));
+                    maker.Start();
+                    maker.Join();
+                }
+                held?.Set();
+                held = hold ? release : null;
+                while (hold && !entered.Wait(20))
+                {
+                    GC.Collect();
+                }
+            }
+        }
+
         /// <summary>The UI thread's work: runs queued actions and pumps messages in between.</summary>
         private class BlockingQueue
         {
@@ -286,6 +335,7 @@ namespace Dalnetix.AdminTool.Tests.Screens
                 {
                     if (items.TryTake(out var action, 20))
                     {
+                        FinalizerGate.Pass();
                         action();
                     }
                     Application.DoEvents();
