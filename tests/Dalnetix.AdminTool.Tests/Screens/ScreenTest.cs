@@ -57,11 +57,11 @@ namespace Dalnetix.AdminTool.Tests.Screens
                     {
                         form.Dispose();
                     }
-                    // The unload finalizes everything on the finalizer thread: it is let go.
-                    FinalizerGate.Pass(hold: false);
                     Work.Stop();
                 });
                 uiThread.Join(TimeSpan.FromSeconds(10));
+                // The unload finalizes everything on the finalizer thread: it is let go.
+                FinalizerGate.Pass(hold: false);
             };
         }
 
@@ -288,7 +288,7 @@ namespace Dalnetix.AdminTool.Tests.Screens
                 release.Wait();
             }
 
-            /// <summary>On the UI thread: lets the finalizer thread go, and (with hold) waits until it is held again.</summary>
+            /// <summary>Lets the finalizer thread go, and (with hold, on the UI thread) waits until it is held again.</summary>
             public static void Pass(bool hold = true)
             {
                 var entered = new ManualResetEventSlim();
@@ -300,8 +300,7 @@ namespace Dalnetix.AdminTool.Tests.Screens
                     maker.Start();
                     maker.Join();
                 }
-                held?.Set();
-                held = hold ? release : null;
+                Interlocked.Exchange(ref held, hold ? release : null)?.Set();
                 while (hold && !entered.Wait(20))
                 {
                     GC.Collect();
