@@ -61,7 +61,7 @@ namespace Dalnetix.AdminTool.Tests.Screens
                 });
                 uiThread.Join(TimeSpan.FromSeconds(10));
                 // The unload finalizes everything on the finalizer thread: it is let go.
-                FinalizerGate.Pass(hold: false);
+                FinalizerGate.Open();
             };
         }
 
@@ -288,24 +288,24 @@ namespace Dalnetix.AdminTool.Tests.Screens
                 release.Wait();
             }
 
-            /// <summary>Lets the finalizer thread go, and (with hold, on the UI thread) waits until it is held again.</summary>
-            public static void Pass(bool hold = true)
+            /// <summary>On the UI thread: lets the finalizer thread through what is pending, and waits until it is held again.</summary>
+            public static void Pass()
             {
                 var entered = new ManualResetEventSlim();
                 var release = new ManualResetEventSlim();
-                if (hold)
-                {
-                    // Made on a thread of its own, so that no stack of this thread keeps it.
-                    var maker = new Thread(() => new FinalizerGate(entered, release));
-                    maker.Start();
-                    maker.Join();
-                }
-                Interlocked.Exchange(ref held, hold ? release : null)?.Set();
-                while (hold && !entered.Wait(20))
+                // Made on a thread of its own, so that no stack of this thread keeps it.
+                var maker = new Thread(() => new FinalizerGate(entered, release));
+                maker.Start();
+                maker.Join();
+                Interlocked.Exchange(ref held, release)?.Set();
+                while (!entered.Wait(20))
                 {
                     GC.Collect();
                 }
             }
+
+            /// <summary>Lets the finalizer thread go for good.</summary>
+            public static void Open() => Interlocked.Exchange(ref held, null)?.Set();
         }
 
         /// <summary>The UI thread's work: runs queued actions and pumps messages in between.</summary>
