@@ -107,9 +107,8 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport
             switch (cell.ImportAttribute.AttributeType.Key)
             {
                 case "MAP_MULTI":
-                    // Calls ToString on the value without a null check, so an empty MAP_MULTI cell
-                    // with no default reaches this line as null.
-                    cell.CellValue = ExcelImportHelper.mapStringValueToGuidList(cell.ImportAttribute, cell.CellValue.ToString());
+                    // An empty MAP_MULTI cell with no default, null included, maps to an empty list.
+                    cell.CellValue = ExcelImportHelper.mapStringValueToGuidList(cell.ImportAttribute, cell.CellValue);
                     break;
                 case "VALUE_HASH":
                     // Empty passwords are left as they are rather than hashed, so an empty input

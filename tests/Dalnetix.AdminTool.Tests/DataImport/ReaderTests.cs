@@ -34,10 +34,12 @@ namespace Dalnetix.AdminTool.Tests.DataImport
         [Fact]
         public void CsvReaderSplitsOnSemicolonsAndBlankValuesBecomeNull()
         {
+            var roles = ImportTemplates.Attribute("Roles", "Roles");
+            roles.AttributeType.Key = "MAP_MULTI";
             var template = ImportTemplates.Template(null,
                 ImportTemplates.Attribute("Code", "Code"),
-                ImportTemplates.Attribute("Note", "Note"));
-            var file = ImportTemplates.TempFile(".csv", "A1;first, with comma\nA2; \n");
+                ImportTemplates.Attribute("Note", "Note"), roles);
+            var file = ImportTemplates.TempFile(".csv", "A1;first, with comma;\nA2; ;\0\n");
 
             var table = new CSVReader().ReadData(template, file);
 
@@ -45,6 +47,8 @@ namespace Dalnetix.AdminTool.Tests.DataImport
             Assert.Equal("first, with comma", table.Rows[0]["Note"].CellValue);
             Assert.Null(table.Rows[1]["Note"].CellValue);
             Assert.Equal(" ", table.Rows[1]["Note"].OriginalCellValue);
+            // A missing multi-value cell with no default maps to no ids.
+            Assert.Empty((List<System.Guid>)table.Rows[1]["Roles"].CellValue);
         }
 
         [Fact]
