@@ -1,6 +1,6 @@
 // Stand-in for the back-office server's task service (ITaskWS): the stored task definitions, each
 // with the assignment types it may be given; an applied task request writes its task, a new one
-// with a task type of its own that its role assignments name.
+// with a task type of its own.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -29,7 +29,7 @@ namespace FacadeServer.Handlers
 
         /// <summary>
         /// Writes a task change: a new task gets its task type, a type of the TASK_TYPE group with
-        /// its name and key, which its role assignments name as their TaskId.
+        /// its name and key.
         /// </summary>
         private static void WriteTask(Store store, object subject, bool deleted)
         {
@@ -43,7 +43,6 @@ namespace FacadeServer.Handlers
             {
                 var group = store.All<TypeGroupVO>().First(g => g.Key == "TASK_TYPE");
                 task.TaskType = store.Save(new TypeVO { Name = task.Name, Key = task.Key, GroupId = group.Id }).Id;
-                task.TaskRoleAssignments.ForEach(a => a.TaskId = task.TaskType);
             }
             store.Save(task);
         }

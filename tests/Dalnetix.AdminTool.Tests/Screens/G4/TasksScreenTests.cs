@@ -71,7 +71,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
         /// <summary>
         /// CampaignManagement.Tasks: a new task is offered the assignment types of the listed
         /// tasks; saved with a role and its batch applied, it is listed under its own task type,
-        /// which its role assignment names.
+        /// and its role assignment names the task.
         /// </summary>
         [Fact]
         public void NewTaskIsListedAfterItsBatchIsApplied()
@@ -98,7 +98,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
                 form = G4Ui.Open<TasksFrom>("CampaignManagement.Tasks");
                 var task = G4bUi.Rows<TaskVO>(form).Single(t => t.Key == "AUDIT");
                 Assert.Equal("Pharmacy audit", task.Name);
-                Assert.Equal(task.TaskType, task.TaskRoleAssignments.Single().TaskId);
+                Assert.Equal(task.Id, task.TaskRoleAssignments.Single().TaskId);
                 form.Close();
             });
         }

@@ -58,7 +58,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Tasks
                 {
                     TaskRoleAssignmentVO taskRoleAssignmentVO = new TaskRoleAssignmentVO();
                     taskRoleAssignmentVO.RoleId = role.Id;
-                    taskRoleAssignmentVO.TaskId = this.currentTask.TaskType;
+                    taskRoleAssignmentVO.TaskId = this.currentTask.Id;
                     bindingSourceRoleAssignments.Add(taskRoleAssignmentVO);
                 }
             }
