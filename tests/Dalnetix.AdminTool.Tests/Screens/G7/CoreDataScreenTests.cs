@@ -166,6 +166,31 @@ namespace Dalnetix.AdminTool.Tests.Screens.G7
         }
 
         /// <summary>
+        /// CoreData.PreferredTypes: a new preferred type deleted while only its new-object request
+        /// holds it takes that request away and leaves no delete request behind.
+        /// </summary>
+        [Fact]
+        public void DeletedNewPreferredTypeLeavesNoRequest()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var form = G7Ui.Open<PreferredTypesForm>("CoreData.PreferredTypes");
+                G7Ui.Click(form, "btnNew");
+                G7Ui.Find<ATTextBox>(form, "txtName").Text = "Frequent";
+                G7Ui.Find<ATTextBox>(form, "txtKey").Text = "FREQUENT";
+                form.ValidateChildren();
+                Assert.Empty(G7Ui.Click(form, "btnSave"));
+                var grid = G7Ui.Find<UltraGrid>(form, "grdMain");
+                grid.Rows.Cast<UltraGridRow>().First(r => ((PreferredTypeVO)r.ListObject).Key == "FREQUENT").Activate();
+                Application.DoEvents();
+                G7Ui.Click(form, "btnDelete", DialogResult.Yes);
+                form.Close();
+            });
+
+            Assert.DoesNotContain(G7Ui.Requests<PreferredTypeVO>(), r => ((PreferredTypeVO)(r.ModifiedObject ?? r.OriginalObject)).Key == "FREQUENT");
+        }
+
+        /// <summary>
         /// CoreData.ExchangeRates: a rate of a currency pair whose validity overlaps the pair's
         /// stored rate is refused; one for the next year is saved as a new-object request.
         /// </summary>

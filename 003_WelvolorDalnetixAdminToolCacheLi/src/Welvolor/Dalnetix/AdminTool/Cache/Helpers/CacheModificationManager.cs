@@ -79,9 +79,9 @@ namespace Welvolor.Dalnetix.AdminTool.Cache.Helpers
                         // and from the beginning it had never been saved to the DB
                         // the request can be deleted.
                         RequestFacade.Delete(objEditInfo.ManagedRequestId.Value);
-                        // After the pending creation request is removed, execution falls through
-                        // to create a delete request as well.
-                        break;
+                        // Nothing is left to delete in the DB: only the cached copy is removed.
+                        CacheManager.Instance.ProcessItem(obj, false);
+                        return true;
 
                     case RequestChangeType.UNCHANGED:
                         // There shouldn't be any of these
