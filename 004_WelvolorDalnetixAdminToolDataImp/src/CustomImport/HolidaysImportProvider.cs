@@ -49,16 +49,23 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
             var isVacationCell = getCell(pRow, "IsVacation");
             var isHolidayCell = getCell(pRow, "IsHoliday");
 
-            // DateTime.Parse uses the current culture and throws on a cell it cannot read, which
-            // stops the whole import.
-            holiday.Date = DateTime.Parse(dateCell.CellValue.ToString() ?? "");
-            holiday.Name = nameCell.CellValue.ToString() ?? "";
+            // The date is read in the current culture; a row whose date is empty or cannot be read
+            // is refused, and the other rows are still imported.
+            DateTime date;
+            if (!DateTime.TryParse(dateCell.CellValue?.ToString(), out date))
+            {
+                errMsg = string.Format("Could not read the date {0}", dateCell.CellValue);
+                result = ValidationResult.Error;
+                return null;
+            }
+            holiday.Date = date;
+            holiday.Name = nameCell.CellValue?.ToString() ?? "";
             bool isVacation;
-            // A flag that is not literally true or false (case-insensitive) becomes false.
-            bool.TryParse(isVacationCell.CellValue.ToString(), out isVacation);
+            // A flag that is empty or not literally true or false (case-insensitive) becomes false.
+            bool.TryParse(isVacationCell.CellValue?.ToString(), out isVacation);
             holiday.IsVacation = isVacation;
             bool isHoliday;
-            bool.TryParse(isHolidayCell.CellValue.ToString(), out isHoliday);
+            bool.TryParse(isHolidayCell.CellValue?.ToString(), out isHoliday);
             holiday.IsHoliday = isHoliday;
 
             // A row whose date matches an existing holiday takes over that holiday's Id so the

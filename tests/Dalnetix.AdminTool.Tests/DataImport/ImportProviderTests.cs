@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Dalnetix.AdminTool.Tests.Screens;
 using Welvolor.Dalnetix.AdminTool.DataImport;
 using Welvolor.Dalnetix.AdminTool.DataImport.CustomImport;
 using Welvolor.Dalnetix.AdminTool.VO.DataImport;
+using Welvolor.Dalnetix.AdminTool.VO.Holidays;
 using Welvolor.Dalnetix.AdminTool.VO.Institutions;
 using Xunit;
 
@@ -39,6 +41,36 @@ namespace Dalnetix.AdminTool.Tests.DataImport
             // The address along the property path is created on the way.
             Assert.Equal("Prague", institution.Address.City);
             Assert.Null(objects[1]);
+        }
+
+        private class Holidays : HolidaysImportProvider
+        {
+            public List<object> Transform(ImportTemplateVO template, DataTable data)
+            {
+                return TransformData(template, data).ToList();
+            }
+        }
+
+        [Fact]
+        public void HolidayRowsWhoseDateCannotBeReadAreRefusedAndEmptyFlagsAreFalse()
+        {
+            var template = ImportTemplates.Template(null,
+                ImportTemplates.Attribute("Name", "Name"), ImportTemplates.Attribute("Date", "Date"),
+                ImportTemplates.Attribute("IsVacation", "IsVacation"), ImportTemplates.Attribute("IsHoliday", "IsHoliday"));
+            var file = ImportTemplates.TempFile(".csv", "No day;31.13.2026;false;true\nYear end;2026-12-31;;\n");
+            List<object> objects = null;
+
+            ScreenTest.Run(ctx =>
+            {
+                var provider = new Holidays();
+                provider.InitializeData();
+                objects = provider.Transform(template, new CSVReader().ReadData(template, file));
+            });
+
+            Assert.Null(objects[0]);
+            var holiday = Assert.IsType<HolidayVO>(objects[1]);
+            Assert.Equal(new DateTime(2026, 12, 31), holiday.Date);
+            Assert.False(holiday.IsVacation || holiday.IsHoliday);
         }
     }
 }
