@@ -61,7 +61,7 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport
 
         List<Welvolor.Dalnetix.AdminTool.VO.DataImport.DataColumn> cols = new List<Welvolor.Dalnetix.AdminTool.VO.DataImport.DataColumn>();
 
-        for (byte col = 1; col <= lastCol; col++)
+        for (int col = 1; col <= lastCol; col++)
         {
           var dc = GetColumn(sheet, col, lastRow);
           if (dc != null)

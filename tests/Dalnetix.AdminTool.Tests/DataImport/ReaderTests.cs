@@ -91,6 +91,28 @@ namespace Dalnetix.AdminTool.Tests.DataImport
         }
 
         [Fact]
+        public void MultiSheetReaderReadsASheetOf255Columns()
+        {
+            var template = ImportTemplates.Template(null, ImportTemplates.Attribute("C255", "C255"));
+            var file = ImportTemplates.TempFile(".xlsx");
+            using (var book = new XLWorkbook())
+            {
+                var sheet = book.Worksheets.Add("Data");
+                for (var c = 1; c <= 255; c++)
+                {
+                    sheet.Cell(1, c).Value = "C" + c;
+                    sheet.Cell(2, c).Value = "v" + c;
+                }
+                book.SaveAs(file);
+            }
+
+            var table = new MultiSheetExcelReader().ReadData(template, file);
+
+            Assert.Equal(255, table.Columns.Count);
+            Assert.Equal("v255", Assert.Single(table.Rows)["C255"].CellValue);
+        }
+
+        [Fact]
         public void ExcelReaderWritesUnprocessedRowsToAWorkbookWithTheAttributeHeaders()
         {
             var name = ImportTemplates.Attribute("Name", "Name");
