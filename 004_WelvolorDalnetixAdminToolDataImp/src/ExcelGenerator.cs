@@ -69,13 +69,13 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport
                     {
                         var objs = ia.Objects;
                         for (int j = 0; j < pDataTable.Rows.Count; j++)
-                            workbook.Worksheets[0].Range[j + 2, i + 1].Text = objs.Find(delegate (DBObjectVO dbObj) { return dbObj.Id == (Guid)pDataTable.Rows[j].Cells[i].CellValue; })
+                            workbook.Worksheets[0].Range[pTemplate.DefaultStartRow + 1 + j, pTemplate.DefaultStartColumn + i].Text = objs.Find(delegate (DBObjectVO dbObj) { return dbObj.Id == (Guid)pDataTable.Rows[j].Cells[i].CellValue; })
                             .DisplayName;
                     }
                     else
                     {
                         for (int j = 0; j < pDataTable.Rows.Count; j++)
-                            workbook.Worksheets[0].Range[j + 2, i + 1].Value2 = pDataTable.Rows[j].Cells[i].CellValue;
+                            workbook.Worksheets[0].Range[pTemplate.DefaultStartRow + 1 + j, pTemplate.DefaultStartColumn + i].Value2 = pDataTable.Rows[j].Cells[i].CellValue;
                     }
                 }
             }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using ClosedXML.Excel;
 using Welvolor.Dalnetix.AdminTool.DataImport;
@@ -42,6 +43,25 @@ namespace Dalnetix.AdminTool.Tests.DataImport
                 Assert.Equal(new[] { "Name", "Mandatory" }, new[] { help.Cell(2, 1).GetString(), help.Cell(2, 2).GetString() });
                 Assert.Equal("Optional", help.Cell(3, 2).GetString());
                 Assert.Equal(XLColor.Green, help.Cell(2, 2).Style.Font.FontColor);
+            }
+        }
+
+        [Fact]
+        public void TheExportWritesTheRowsUnderTheHeaderWhereTheTemplateStartsIt()
+        {
+            var template = ImportTemplates.Template(null, ImportTemplates.Attribute("Name", "Name"));
+            template.DefaultStartRow = 3;
+            template.DefaultStartColumn = 2;
+            var column = new DataColumn(template.Attributes[0]);
+            column.Cells.Add(new DataCell("Alpha"));
+            var file = ImportTemplates.TempFile(".xlsx");
+
+            ExcelGenerator.ExportExcel(template, new DataTable(new List<DataColumn> { column }), file);
+
+            using (var book = new XLWorkbook(file))
+            {
+                var sheet = book.Worksheet("Export");
+                Assert.Equal(new[] { "Name", "Alpha" }, new[] { sheet.Cell(3, 2).GetString(), sheet.Cell(4, 2).GetString() });
             }
         }
     }
