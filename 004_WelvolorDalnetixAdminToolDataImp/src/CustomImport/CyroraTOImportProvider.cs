@@ -30,6 +30,7 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
     readonly List<ProductVO> products;
     readonly List<TypeVO> productTypes;
     List<TOInstanceVO> instances;
+    TOInstanceVO order;
 
     /// <summary>
     /// Single shared instance; the lists loaded in the constructor are kept for its lifetime.
@@ -57,8 +58,8 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
       productTypes = CoreDataFacade.ListTypes(TypeGroupVO.TypeGroup.ProductType, true);
       toStates = BLProxy.CoreDataFacade.ListTypes(TypeGroupVO.TypeGroup.TOState, true);
       // Only templates from the last ten years are loaded, so older templates cannot be chosen
-      // below.
-      templates = TransferOrdersFacade.ListTemplates(true, DateTime.Today.AddYears(-10), DateTime.MaxValue, null, false);
+      // below; they are loaded with their items, which the rows' products are checked against.
+      templates = TransferOrdersFacade.ListTemplates(true, DateTime.Today.AddYears(-10), DateTime.MaxValue, null, true);
     }
 
     /// <summary>
@@ -172,6 +173,7 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
 
       if (headerRowIndicatorCell.OriginalCellValue == "H")
       {
+        order = null;
         TOInstanceVO toItem = new TOInstanceVO();
 
         toItem.ToNumber = getCell(pRow, 1).OriginalCellValue;
@@ -183,10 +185,14 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
         // "123".
         w14 = w14.TrimStart('0');
         InstitutionVO w14vo = MappingManager.SelectInstitution(null, null, null, w14, false);
-        // When an institution or user cannot be found, the H row is skipped without adding an
-        // order, and its D rows attach to the order added before it.
+        // When an institution or user cannot be found, the H row is refused without adding an
+        // order, and its D rows are refused with it.
         if (w14vo == null)
+        {
+          errMsg = String.Format("Could not find institution with code {0}", w14);
+          result = ValidationResult.Error;
           return null;
+        }
         toItem.InstitutionToBillId = w14vo.Id;
         toItem.InstitutionToBillName = w14vo.Name;
         toItem.InstitutionToBillStreet = w14vo.Address.Line1;
@@ -197,7 +203,11 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
         org = org.TrimStart('0');
         InstitutionVO orgvo = MappingManager.SelectInstitution(null, null, null, org, false);
         if (orgvo == null)
+        {
+          errMsg = String.Format("Could not find institution with code {0}", org);
+          result = ValidationResult.Error;
           return null;
+        }
         toItem.InstitutionId = orgvo.Id;
         toItem.InstitutionName = orgvo.Name;
         toItem.InstitutionStreet = orgvo.Address.Line1;
@@ -224,17 +234,28 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
 
         User2VO user = MappingManager.SelectUser(null, getCell(pRow, 7).OriginalCellValue, false);
         if (user == null)
+        {
+          errMsg = String.Format("Could not find user {0}", getCell(pRow, 7).OriginalCellValue);
+          result = ValidationResult.Error;
           return null;
+        }
         toItem.UserId = user.Id;
 
         instances.Add(toItem);
+        order = toItem;
       }
 
       if (headerRowIndicatorCell.OriginalCellValue == "D")
       {
         // A D row belongs to the last H row read, so rows must stay in file order; a D row before
-        // any H row would have no order to join.
-        TOInstanceVO toItem = instances[instances.Count - 1];
+        // any H row, or after a refused one, has no order to join and is refused.
+        TOInstanceVO toItem = order;
+        if (toItem == null)
+        {
+          errMsg = "The row has no order to join";
+          result = ValidationResult.Error;
+          return null;
+        }
         TOValueVO val = new TOValueVO();
         ProductVO prod = products.Find(p => p.SUKL.ToString() == getCell(pRow, 2).OriginalCellValue);
         TypeVO prodType = productTypes.Find(t => t.Id == prod.ProductTypeId);
@@ -292,6 +313,7 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
 
       base.FinalizeData(pBatchId);
       instances = new List<TOInstanceVO>();
+      order = null;
     }
   }
 }

@@ -2,11 +2,17 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Dalnetix.AdminTool.Tests.Screens;
+using Dalnetix.AdminTool.Tests.Server;
+using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.DataImport;
 using Welvolor.Dalnetix.AdminTool.DataImport.CustomImport;
+using Welvolor.Dalnetix.AdminTool.VO.CoreData;
 using Welvolor.Dalnetix.AdminTool.VO.DataImport;
 using Welvolor.Dalnetix.AdminTool.VO.Holidays;
 using Welvolor.Dalnetix.AdminTool.VO.Institutions;
+using Welvolor.Dalnetix.AdminTool.VO.SalesData;
+using Welvolor.Dalnetix.AdminTool.VO.TransferOrders;
+using Welvolor.Dalnetix.AdminTool.VO.UsrManager;
 using Xunit;
 
 namespace Dalnetix.AdminTool.Tests.DataImport
@@ -71,6 +77,61 @@ namespace Dalnetix.AdminTool.Tests.DataImport
             var holiday = Assert.IsType<HolidayVO>(objects[1]);
             Assert.Equal(new DateTime(2026, 12, 31), holiday.Date);
             Assert.False(holiday.IsVacation || holiday.IsHoliday);
+        }
+
+        /// <summary>Finds the institution of every code but 404, and any user.</summary>
+        private class Mapping : ImportMappingManager
+        {
+            public override InstitutionVO SelectInstitution(string name, string street, string city, string id, bool confirm)
+            {
+                return id == "404" ? null : new InstitutionVO(Guid.NewGuid()) { Name = "Institution " + id, Address = new AddressVO() };
+            }
+
+            public override User2VO SelectUser(string name, string code, bool confirm)
+            {
+                return new User2VO(Guid.NewGuid());
+            }
+
+            public override DistributorVO SelectDistributor(string name, bool confirm) => null;
+
+            public override PersonVO SelectPerson(string first, string last, string street, string city, string id, bool confirm) => null;
+        }
+
+        [Fact]
+        public void ACyroraOrderWhoseInstitutionIsNotFoundIsRefusedWithItsProductRows()
+        {
+            var store = TestServer.Instance.Store;
+            var closed = new TypeVO(Guid.NewGuid()) { Key = "CLOSED", Name = "Closed", GroupName = "TOState" };
+            // The template the transfer order settings name, holding the product of the rows.
+            var standard = new TOTemplateVO(Guid.NewGuid()) { Name = "Standard" };
+            standard.Products.Add(new TOTemplateItemVO { Id = Guid.NewGuid(), ProductId = new Guid("b5190000-0000-0000-0000-000000000001"), TemplateId = standard.Id });
+            store.Save(closed);
+            store.Save(standard);
+            var file = ImportTemplates.TempFile(".csv", "H;CY-1;111;111;20260301;;;U1\nD;CY-1;0001005;3;2\nH;CY-2;404;111;20260302;;;U1\nD;CY-2;0001005;7;2\n");
+            var template = ImportTemplates.Template(null);
+            List<TOInstanceVO> imported = null;
+            try
+            {
+                ScreenTest.Run(ctx =>
+                {
+                    var provider = CyroraTOImportProvider.Instance;
+                    provider.MappingManager = new Mapping();
+                    var data = provider.LoadData(template, file);
+                    Assert.Equal(ImportProvider.ValidationResult.OK, provider.ValidateData(data, out _));
+                    provider.Import(template, data);
+                    imported = store.All<FacadeServer.StoredRequest>().Where(r => r.ObjectType.Contains("TOInstanceVO")).Select(r => RequestFacade.LoadRequest(r.Id.Value).ModifiedObject)
+                        .OfType<TOInstanceVO>().Where(o => o.ToNumber.StartsWith("CY-")).ToList();
+                });
+            }
+            finally
+            {
+                store.DeleteWhere<FacadeServer.StoredRequest>(r => r.Xml.Contains("CY-1"));
+                store.Delete<TOTemplateVO>(standard.Id);
+                store.Delete<TypeVO>(closed.Id);
+            }
+            var first = Assert.Single(imported);
+            Assert.Equal("CY-1", first.ToNumber);
+            Assert.Equal(new[] { 3 }, first.Values.Select(v => v.Value));
         }
     }
 }
