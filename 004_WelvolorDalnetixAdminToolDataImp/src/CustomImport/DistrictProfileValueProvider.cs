@@ -102,6 +102,7 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
             value.InstitutionId = institution.Id;
 
             requests.Add(AutoCreateRequest(value, null, null));
+            resultStatus = ItemStatus.Success;
             return requests;
         }
     }
