@@ -125,8 +125,7 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport
             int totalColumns = (pTemplate.Generated ? pTemplate.Attributes.Count : GetLastColNo(sheet));
             int totalRows = GetLastRowNo(sheet, totalColumns);
 
-            // A byte counter means more than 255 columns would overflow and loop forever.
-            for (byte i = 1; i <= totalColumns; i++)
+            for (int i = 1; i <= totalColumns; i++)
             {
                 var column = GetColumn(sheet, i, totalRows);
                 if (column != null)

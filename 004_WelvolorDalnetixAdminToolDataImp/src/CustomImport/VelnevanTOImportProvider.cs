@@ -47,8 +47,8 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
       products = SalesDataFacade.ListProducts(Guid.Empty, Guid.Empty, false, true, false, false);
       toStates = CoreDataFacade.ListTypes(TypeGroupVO.TypeGroup.TO_STATE, true);
       // Only templates starting within the last ten years are listed, so an older default template
-      // name will not be resolved.
-      templates = TransferOrdersFacade.ListTemplates(true, DateTime.Today.AddYears(-10), DateTime.MaxValue, null, false);
+      // name will not be resolved; they are listed with their items, which the products are checked against.
+      templates = TransferOrdersFacade.ListTemplates(true, DateTime.Today.AddYears(-10), DateTime.MaxValue, null, true);
     }
     public static VelnevanTOImportProvider Instance
     {

@@ -79,7 +79,7 @@ namespace Dalnetix.AdminTool.Tests.DataImport
             Assert.False(holiday.IsVacation || holiday.IsHoliday);
         }
 
-        /// <summary>Finds the institution of every code but 404, and any user.</summary>
+        /// <summary>Finds the institution of every code but 404, and any user and distributor.</summary>
         private class Mapping : ImportMappingManager
         {
             public override InstitutionVO SelectInstitution(string name, string street, string city, string id, bool confirm)
@@ -89,10 +89,10 @@ namespace Dalnetix.AdminTool.Tests.DataImport
 
             public override User2VO SelectUser(string name, string code, bool confirm)
             {
-                return new User2VO(Guid.NewGuid());
+                return new User2VO(Guid.NewGuid()) { Details = new UserDetailsVO() };
             }
 
-            public override DistributorVO SelectDistributor(string name, bool confirm) => null;
+            public override DistributorVO SelectDistributor(string name, bool confirm) => new DistributorVO(Guid.NewGuid());
 
             public override PersonVO SelectPerson(string first, string last, string street, string city, string id, bool confirm) => null;
         }
@@ -132,6 +132,38 @@ namespace Dalnetix.AdminTool.Tests.DataImport
             var first = Assert.Single(imported);
             Assert.Equal("CY-1", first.ToNumber);
             Assert.Equal(new[] { 3 }, first.Values.Select(v => v.Value));
+        }
+
+        [Fact]
+        public void AVelnevanOrderWhoseProductsTheTemplateHoldsIsValid()
+        {
+            var store = TestServer.Instance.Store;
+            var closed = new TypeVO(Guid.NewGuid()) { Key = "CLOSED", Name = "Closed", GroupName = "TO_STATE" };
+            var standard = new TOTemplateVO(Guid.NewGuid()) { Name = "Standard" };
+            standard.Products.Add(new TOTemplateItemVO { Id = Guid.NewGuid(), ProductId = new Guid("b5190000-0000-0000-0000-000000000001"), TemplateId = standard.Id });
+            store.Save(closed);
+            store.Save(standard);
+            var template = ImportTemplates.Template(null, new[] { "DATE", "INSTITUTION_CODE", "INSTITUTION_NAME", "INSTITUTION_STREET", "INSTITUTION_CITY", "DISTRIBUTOR", "USER", "TONUMBER", "PRODUCT" }
+                .Select(name => ImportTemplates.Attribute(name, name)).ToArray());
+            var file = ImportTemplates.TempFile(".csv", "2026-03-01;111;Pharmacy;Main 1;Brno;Distrib;U1;;0001005\n");
+            var result = ImportProvider.ValidationResult.Error;
+            string errMsg = null;
+            try
+            {
+                ScreenTest.Run(ctx =>
+                {
+                    var provider = VelnevanTOImportProvider.Instance;
+                    provider.MappingManager = new Mapping();
+                    result = provider.ValidateData(new CSVReader().ReadData(template, file), out errMsg);
+                });
+            }
+            finally
+            {
+                store.Delete<TOTemplateVO>(standard.Id);
+                store.Delete<TypeVO>(closed.Id);
+            }
+            Assert.Equal(string.Empty, errMsg);
+            Assert.Equal(ImportProvider.ValidationResult.OK, result);
         }
     }
 }

@@ -91,7 +91,7 @@ namespace Dalnetix.AdminTool.Tests.DataImport
         }
 
         [Fact]
-        public void MultiSheetReaderReadsASheetOf255Columns()
+        public void BothExcelReadersReadASheetOf255Columns()
         {
             var template = ImportTemplates.Template(null, ImportTemplates.Attribute("C255", "C255"));
             var file = ImportTemplates.TempFile(".xlsx");
@@ -106,10 +106,11 @@ namespace Dalnetix.AdminTool.Tests.DataImport
                 book.SaveAs(file);
             }
 
-            var table = new MultiSheetExcelReader().ReadData(template, file);
-
-            Assert.Equal(255, table.Columns.Count);
-            Assert.Equal("v255", Assert.Single(table.Rows)["C255"].CellValue);
+            foreach (var table in new[] { new MultiSheetExcelReader().ReadData(template, file), new ExcelReader().ReadData(template, file) })
+            {
+                Assert.Equal(255, table.Columns.Count);
+                Assert.Equal("v255", Assert.Single(table.Rows)["C255"].CellValue);
+            }
         }
 
         [Fact]
