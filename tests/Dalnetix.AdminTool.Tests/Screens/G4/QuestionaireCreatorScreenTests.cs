@@ -6,6 +6,7 @@ using Welvolor.Dalnetix.AdminTool.BLHelper;
 using Welvolor.Dalnetix.AdminTool.RPE;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.QuestionaireCreator;
+using Welvolor.Dalnetix.AdminTool.VO.CoreData;
 using Welvolor.Dalnetix.AdminTool.VO.QuestionaireCreator;
 using Xunit;
 
@@ -54,6 +55,22 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
             Assert.Equal(new[] { "Was the product on the shelf?", "How many packs were sold?", "Was a sample given?" },
                          saved.Questions.Select(q => q.Name).ToArray());
             Assert.Equal(3, saved.Questions[2].QuestionNumber);
+        }
+
+        /// <summary>
+        /// CampaignManagement.CallReports: the person types a call report is assigned to are
+        /// chosen from the person types.
+        /// </summary>
+        [Fact]
+        public void PersonTypesAreOfferedForTheAssignment()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var form = G4Ui.Open<QuestionaireCreatorForm>("CampaignManagement.CallReports");
+                var grid = G4Ui.Find<UltraGrid>(form, "grdPersonTypes");
+                Assert.Equal(new[] { "DOCTOR", "PHARMACIST" }, grid.Rows.Cast<UltraGridRow>().Select(r => ((TypeVO)r.ListObject).Key).ToArray());
+                form.Close();
+            });
         }
 
         /// <summary>

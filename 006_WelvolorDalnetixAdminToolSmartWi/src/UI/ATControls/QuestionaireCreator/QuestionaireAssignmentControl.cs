@@ -234,7 +234,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireC
             bindingSourceSpecializations.DataSource = CoreDataFacade.ListSpecializations(true);
             bindingSourceUserTypes.DataSource = CoreDataFacade.ListTypes(TypeGroupVO.TypeGroup.OrgUnit_Party_User,
                                                                          true);
-            bindingSourcePersonTypes.DataSource = CoreDataFacade.ListTypes(TypeGroupVO.TypeGroup.OrgUnit_Party_User,
+            bindingSourcePersonTypes.DataSource = CoreDataFacade.ListTypes(TypeGroupVO.TypeGroup.PersonType,
                 true);
             bindingSourceInstitutionTypes.DataSource = CoreDataFacade.ListTypes(TypeGroupVO.TypeGroup.Institution,
                 true);
