@@ -13,6 +13,20 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
     public class TrialsScreenTests
     {
         private static readonly Guid HypertensionStudy = new Guid("a4100000-0000-0000-0000-000000000001");
+        private static readonly Guid Kral = new Guid("0d000000-0000-0000-0000-000000000001");
+
+        /// <summary>A second open trial of Kral's, whose enrollment period has no questionnaire.</summary>
+        private static TrialVO SaveRegistry()
+        {
+            var id = Guid.NewGuid();
+            return G6Ui.Store.Save(new TrialVO(id)
+            {
+                Name = "Asthma follow-up", Active = true, OpenFrom = SeedDay(2026, 1, 1), OpenTo = SeedDay(2027, 12, 31),
+                Periods = { new TrialPeriodVO(Guid.NewGuid()) { Name = "Enrollment", TrialId = id, Active = true } },
+                Doctors = { new DoctorInTrialVO { TrialId = id, DocPersonId = Kral } },
+                Attachments = { new TrialAttachmentVO(Guid.NewGuid()) { TrialId = id, BinaryDataId = Guid.NewGuid(), Name = "Diary", FileName = "diary.pdf" } },
+            });
+        }
 
         /// <summary>
         /// Trials.Notifications: the chosen trial's notifications are listed; a notification added
@@ -112,6 +126,41 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
             Assert.Equal(Welvolor.Dalnetix.AdminTool.Cache.CacheManager.Instance.GetItem<TrialVO>(HypertensionStudy).OpenTo, ((ResultVO)request.ModifiedObject).FillDeadline);
             Assert.NotNull(((ResultVO)request.ModifiedObject).FillDeadline);
             G6Ui.ForgetRequests<ResultVO>();
+        }
+
+        /// <summary>
+        /// Trials.Reopen: the results shown for one trial are dropped when another trial is chosen
+        /// (they would be reopened with its end and name), and a period without a questionnaire
+        /// shows no results.
+        /// </summary>
+        [Fact]
+        public void AnotherTrialShowsNoResultsOfTheFirstNorOfAPeriodWithoutQuestionnaire()
+        {
+            var registry = SaveRegistry();
+            try
+            {
+                ScreenTest.Run(ctx =>
+                {
+                    var form = G6Ui.Open<TrialReopenForm>("Trials.Reopen");
+                    G6Ui.Find<UltraCombo>(form, "cmbTrial").Value = HypertensionStudy;
+                    G6Ui.Find<UltraCombo>(form, "cmbQuestionnaire").Value = new Guid("a4110000-0000-0000-0000-000000000001");
+                    G6Ui.Find<UltraCombo>(form, "cmbDoctors").Value = Kral;
+                    Assert.Empty(G6Ui.Click(form, "btnDisplay"));
+                    var grid = G6Ui.Find<UltraGrid>(form, "grdMain");
+                    Assert.Single(G6Ui.Rows<ResultVO>(grid));
+
+                    G6Ui.Find<UltraCombo>(form, "cmbTrial").Value = registry.Id;
+                    Assert.Empty(G6Ui.Rows<ResultVO>(grid));
+                    G6Ui.Find<UltraCombo>(form, "cmbQuestionnaire").Value = registry.Periods[0].Id;
+                    Assert.Empty(G6Ui.Click(form, "btnDisplay"));
+                    Assert.Empty(G6Ui.Rows<ResultVO>(grid));
+                    G6Ui.Close(form);
+                });
+            }
+            finally
+            {
+                G6Ui.Store.Delete<TrialVO>(registry.Id);
+            }
         }
 
         /// <summary>

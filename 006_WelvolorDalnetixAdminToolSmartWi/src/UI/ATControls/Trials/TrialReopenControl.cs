@@ -99,6 +99,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Trials
                 // read from the cache.
                 currentTrial = CacheManager.Instance.GetItem<TrialVO>((Guid)cmbTrial.Value);                
 
+                // The results shown belong to the previous trial, so they are not kept to be
+                // reopened with this trial's end date and name.
+                bindingSource.DataSource = new List<ResultVO>();
                 bindingSourceQuestionnaires.DataSource = currentTrial.Periods;
 
                 //we only want the doctors for this trial in the list 
@@ -135,13 +138,13 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Trials
             {
                 return;
             }
-            // Find returns null when no period with a questionnaire matches the chosen period, and
-            // the .Questionaire.Id access then throws.
-            Guid qstId = currentTrial.Periods.Find(delegate(TrialPeriodVO period) 
+            // Find returns null when no period with a questionnaire matches the chosen period; such
+            // a period has no results to show.
+            TrialPeriodVO selectedPeriod = currentTrial.Periods.Find(delegate(TrialPeriodVO period) 
             {
                 return period.Questionaire != null && period.Id == (Guid)cmbQuestionnaire.Value; 
-            }).Questionaire.Id;
-            bindingSource.DataSource = TrialFacade.ListResults(qstId, (Guid)cmbDoctors.Value);
+            });
+            bindingSource.DataSource = selectedPeriod != null ? TrialFacade.ListResults(selectedPeriod.Questionaire.Id, (Guid)cmbDoctors.Value) : new List<ResultVO>();
         }        
 	}
 }
