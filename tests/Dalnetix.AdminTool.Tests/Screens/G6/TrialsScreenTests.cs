@@ -164,6 +164,35 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
         }
 
         /// <summary>
+        /// Trials.AttachmentTemplates: an attachment of a trial with a period that has no
+        /// questionnaire yet is renamed and saved as an update request.
+        /// </summary>
+        [Fact]
+        public void AttachmentOfATrialWithAPeriodWithoutQuestionnaireIsSaved()
+        {
+            var registry = SaveRegistry();
+            try
+            {
+                ScreenTest.Run(ctx =>
+                {
+                    var form = G6Ui.Open<TrialAttachmentsForm>("Trials.AttachmentTemplates");
+                    G6Ui.Find<UltraCombo>(form, "cmbTrial").Value = registry.Id;
+                    G6Ui.Type(G6Ui.Find<ATTextBox>(form, "txtName"), "diary-2027.pdf");
+                    Assert.Empty(G6Ui.Click(form, "btnSave"));
+                    G6Ui.Close(form);
+                });
+
+                var request = G6Ui.Requests<TrialVO>().Single();
+                Assert.Equal("diary-2027.pdf", ((TrialVO)request.ModifiedObject).Attachments.Single().FileName);
+            }
+            finally
+            {
+                G6Ui.ForgetRequests<TrialVO>();
+                G6Ui.Store.Delete<TrialVO>(registry.Id);
+            }
+        }
+
+        /// <summary>
         /// Trials.Trials: recruitment may not go on after the trial closes: a trial shortened to
         /// end before its recruitment is refused; ending after it, it is saved as an update request.
         /// </summary>

@@ -171,12 +171,16 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Trials
 
             foreach (TrialPeriodVO period in this.currentTrial.Periods)
             {
+                // A period without a questionnaire has no sections to clean.
+                if (period.Questionaire == null)
+                    continue;
+
                 foreach (TrialQuestionnaireSectionVO pVO in period.Questionaire.AllSections)
                 {
                     // This must run after the empty entries are removed, so section links to those
                     // entries are also dropped. A link survives only while some remaining
                     // attachment has its Id.
-                    pVO.Attachments.RemoveAll(pVO => (! this.currentTrial.Attachments.Exists(attVO => attVO.Id == pVO.TrialAttachmentId)));
+                    pVO.Attachments.RemoveAll(linkVO => (! this.currentTrial.Attachments.Exists(attVO => attVO.Id == linkVO.TrialAttachmentId)));
                 }
             }
         }
