@@ -2,6 +2,7 @@ using System.Linq;
 using Infragistics.Win.UltraWinGrid;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Welvolor.Dalnetix.AdminTool.VO;
+using Welvolor.Dalnetix.AdminTool.VO.Common;
 using System.Windows.Forms;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.ProfilesEditor;
 using Welvolor.Dalnetix.AdminTool.VO.ProfilesEditor;
@@ -96,6 +97,38 @@ namespace Dalnetix.AdminTool.Tests.Screens.G4
                 Assert.Contains("Visit notes", G4bUi.Rows<DFGroupVO>(form).Select(g => g.Name));
                 form.Close();
             });
+        }
+
+        /// <summary>
+        /// A field whose stored icon the format tab cannot show (a GIF): the user edits the
+        /// field's description and saves; the update request still holds the icon.
+        /// </summary>
+        [Fact]
+        public void StoredIconTheFormatTabCannotShowIsSavedWithTheField()
+        {
+            var icon = System.Convert.FromBase64String("R0lGODlhAQABAIAAAP///wAAACH5BAEAAAAALAAAAAABAAEAAAICRAEAOw==");
+            G4Ui.Store.Save(new DFItemVO
+            {
+                Id = System.Guid.NewGuid(), Name = "Shelf photo", Type = DFItemVO.DynFldValueType.String, GroupId = new System.Guid("24000000-0000-0000-0000-000000000002"),
+                Active = true, DateValidFrom = new System.DateTime(2020, 1, 1), Format = new FormatVO { Icon = icon, IconMimeType = ".gif" }
+            });
+            ScreenTest.Run(ctx =>
+            {
+                var form = G4bUi.Open<ProfilesEditorForm>("CampaignManagement.Profiles");
+                var grid = G4Ui.Find<ATGrid>(form, "grdMain");
+                var itemRow = AllRows(grid.Rows).Single(r => (r.ListObject as DFItemVO)?.Name == "Shelf photo");
+                grid.ActiveRow = itemRow;
+                itemRow.Selected = true;
+                Application.DoEvents();
+                Assert.Empty(G4Ui.Click(form, "btnEdit"));
+                G4Ui.Type(G4Ui.Find<Control>(form, "txtDescription"), "Counted weekly");
+                Assert.Empty(G4Ui.Click(form, "btnSave"));
+                form.Close();
+            });
+
+            var field = G4Ui.Requests<DFItemVO>().Select(r => (DFItemVO)r.ModifiedObject).Single(i => i.Name == "Shelf photo");
+            Assert.Equal("Counted weekly", field.Description);
+            Assert.Equal(icon, field.Format.Icon);
         }
 
         private static System.Collections.Generic.IEnumerable<UltraGridRow> AllRows(RowsCollection rows)

@@ -497,6 +497,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
 						try
 						{
 							stream.Write(pVO.Icon, 0, pVO.Icon.Length);
+							stream.Position = 0;
 							image = Image.FromStream(stream);
 						}
 						catch
@@ -520,6 +521,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
 						{
 							imageCollection.Write(pngStream, ImageMagick.MagickFormat.Png);
 						}
+						pngStream.Position = 0;
 						image = new Bitmap(pngStream);
 						break;
 				}
@@ -527,7 +529,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
 
 			if (image == null)
 			{
-				icon = null;
+				// An icon that cannot be shown is kept, so saving does not drop it.
+				icon = pVO.Icon;
+				iconMimeType = pVO.IconMimeType;
 				pictureIcon.Image = null;
 				lblIconNull.Visible = true;
 			}
@@ -592,7 +596,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
 			pVO.BgColorArgb = ((Color)colorPickerBackground.Value).ToArgb();
 			pVO.FontColorArgb = ((Color)colorPickerFont.Value).ToArgb();
 
-			if (pictureIcon.Image == null)
+			if (icon == null)
 			{
 				pVO.Icon = new byte[0];
 			}
@@ -646,6 +650,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
 							{
 								imageCollection.Write(stream, ImageMagick.MagickFormat.Png);
 							}
+							stream.Position = 0;
 							foundImage = new Bitmap(stream);
 							break;
 						default:
