@@ -6,11 +6,13 @@ using ClosedXML.Excel;
 using Dalnetix.AdminTool.Tests.Server;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinTree;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataImport;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.DataImport;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest;
+using Welvolor.Dalnetix.AdminTool.VO.CoreData;
 using Welvolor.Dalnetix.AdminTool.VO.DataImport;
 using Welvolor.Dalnetix.AdminTool.VO.DataProcess;
 using Welvolor.Dalnetix.AdminTool.VO.UpdateRequest;
@@ -88,6 +90,38 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
             var requests = TestServer.Instance.Store.All<FacadeServer.StoredRequest>().Where(r => r.ObjectType.Contains("HolidayVO") && r.Xml.Contains(name)).ToList();
             Assert.Equal(2, requests.Count);
             File.Delete(file);
+        }
+
+        /// <summary>
+        /// CoreData.IMPORT, a template's tree option (a store under its region and country): the
+        /// user checks the store, goes on to the next option and back, and checks the store
+        /// again; the tree still names the store, which is chosen under its path once.
+        /// </summary>
+        [Fact]
+        public void TreeOptionShownAgainKeepsItsNames()
+        {
+            var country = new DBHierarchyObjectVO(Guid.NewGuid(), "Czechia") { Type = "COUNTRY" };
+            var region = new DBHierarchyObjectVO(Guid.NewGuid(), "Moravia") { Type = "REGION", ParentId = country.Id };
+            var store = new DBHierarchyObjectVO(Guid.NewGuid(), "Brno store") { Type = "STORE", ParentId = region.Id };
+            var stores = new ImportOptionVO { Key = "STORE", OptionType = new TypeVO { Key = "DATA_OPTION_TREE" }, Reload = false, Objects = { country, region, store } };
+            var template = new ImportTemplateVO { Options = { stores, new ImportOptionVO { Key = "REGION", OptionType = new TypeVO { Key = "DATA_OPTION_TREE" }, Reload = false } } };
+            ScreenTest.Run(ctx =>
+            {
+                var form = ScreenTest.Open<SingleImportForm>("CoreData.IMPORT");
+                var wizard = G8Ui.Find<WizardControl>(form, "wizardControl");
+                wizard.Visible = true;
+                wizard.ShowWizard(template);
+                var tree = G8Ui.Find<UltraTree>(wizard, "tree");
+                tree.Nodes[0].Nodes[0].Nodes[0].CheckedState = CheckState.Checked;
+                G8Ui.Click(wizard, "btnNext");
+                G8Ui.Click(wizard, "btnBack");
+                var storeNode = tree.Nodes[0].Nodes[0].Nodes[0];
+                storeNode.CheckedState = CheckState.Unchecked;
+                storeNode.CheckedState = CheckState.Checked;
+                Assert.Equal("Brno store", storeNode.Text);
+                Assert.Equal(new[] { @"Czechia\Moravia\Brno store" }, stores.ValueObjects.Select(o => o.DisplayName));
+                form.Close();
+            });
         }
 
         /// <summary>

@@ -94,7 +94,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataImport.Op
 				// Only checked nodes whose Type equals the option Key are reported; checked group
 				// nodes are skipped but still searched below.
 				if (pNode.CheckedState == CheckState.Checked && pNode.Tag is DBHierarchyObjectVO && ((DBHierarchyObjectVO)pNode.Tag).Type == this.currentOption.Key) {
-					var obj = (DBHierarchyObjectVO)pNode.Tag;
+					// A copy is reported, so the option's objects keep their own names for the next
+					// showing of the tree.
+					var obj = (DBHierarchyObjectVO)((DBHierarchyObjectVO)pNode.Tag).Clone(true);
 					var parent = pNode.Parent;
 					// Assumes a reported node is never a root: parent must exist, or Parent.Parent
 					// throws.
