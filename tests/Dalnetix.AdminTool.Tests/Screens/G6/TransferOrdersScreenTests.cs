@@ -1,12 +1,19 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
+using Dalnetix.AdminTool.Tests.Screens.G4;
 using Dalnetix.AdminTool.Tests.Screens.G5;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinTabControl;
 using Welvolor.Dalnetix.AdminTool.RPE;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ModuleSettings;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.TransferOrders;
+using Welvolor.Dalnetix.AdminTool.VO.CoreData;
 using Welvolor.Dalnetix.AdminTool.VO.ModuleSettings;
+using Welvolor.Dalnetix.AdminTool.VO.SalesData;
 using Welvolor.Dalnetix.AdminTool.VO.TransferOrders;
 using Xunit;
 
@@ -44,6 +51,92 @@ namespace Dalnetix.AdminTool.Tests.Screens.G6
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
             Assert.Equal(Sent, ((TOInstanceVO)request.ModifiedObject).StateId);
             G5Ui.ForgetRequests<TOInstanceVO>();
+        }
+
+        /// <summary>
+        /// TransferOrders.Templates: a distributor added to the template is not offered again when
+        /// the user adds more distributors.
+        /// </summary>
+        [Fact]
+        public void DistributorOfTheTemplateIsNotOfferedAgain()
+        {
+            List<string> offered = null;
+            ScreenTest.Run(ctx =>
+            {
+                var panel = EditTemplate("Cardio standard", "Distributors", "addDelClrPanel6");
+                G4Ui.Click(panel, "btnAdd", dialog => G4Ui.Pick<DistributorVO>(dialog, d => d.Name == "Pharmos"));
+                G4Ui.Click(panel, "btnAdd", dialog =>
+                {
+                    offered = G5Ui.Rows<DistributorVO>(G5Ui.Grid(dialog)).Select(d => d.Name).ToList();
+                    dialog.DialogResult = DialogResult.Cancel;
+                });
+                G5Ui.Close(panel.FindForm());
+            });
+            Assert.Equal(new[] { "Alliance Healthcare", "Old Distribution" }, offered.OrderBy(n => n));
+        }
+
+        /// <summary>
+        /// TransferOrders.Templates: the user clears the template's distributors, adds one and
+        /// saves; the update request holds the template with that distributor.
+        /// </summary>
+        [Fact]
+        public void DistributorAddedAfterClearingIsSaved()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var panel = EditTemplate("Respiratory standard", "Distributors", "addDelClrPanel6");
+                G4Ui.Click(panel, "btnAdd", dialog => G4Ui.Pick<DistributorVO>(dialog, d => d.Name == "Pharmos"));
+                G5Ui.Click(panel, "btnClr");
+                G4Ui.Click(panel, "btnAdd", dialog => G4Ui.Pick<DistributorVO>(dialog, d => d.Name == "Alliance Healthcare"));
+                Assert.Empty(G5Ui.Click(panel.FindForm(), "btnSave"));
+                G5Ui.Close(panel.FindForm());
+            });
+
+            var template = (TOTemplateVO)G5Ui.Requests<TOTemplateVO>().Single().ModifiedObject;
+            Assert.Equal(new[] { "Alliance Healthcare" }, template.DistributorsRelations.Select(r => r.Distributor.Name));
+            G5Ui.ForgetRequests<TOTemplateVO>();
+        }
+
+        /// <summary>
+        /// TransferOrders.Templates: a product added with "Prefill prices" gets its own production
+        /// price, not that of another product.
+        /// </summary>
+        [Fact]
+        public void AddedProductIsPrefilledWithItsOwnPrice()
+        {
+            var priceType = G5Ui.Store.Save(new TypeVO(Guid.NewGuid(), "Production price") { Key = "ProductionPrice", GroupName = "ProductPriceType" });
+            var price = G5Ui.Store.Save(new ProductPriceVO { Id = Guid.NewGuid(), ProductId = new Guid("b5190000-0000-0000-0000-000000000001"), PriceTypeId = priceType.Id, Price = 89.9m, Currency = "CZK" });
+            decimal? prefilled = null;
+            ScreenTest.Run(ctx =>
+            {
+                var panel = EditTemplate("Respiratory standard", "Products", "buttonsPanelProducts");
+                G4Ui.Click(panel, "btnAdd", dialog =>
+                {
+                    ((BoolPickerForm)dialog).SelectedValue = true;
+                    dialog.DialogResult = DialogResult.OK;
+                }, dialog => G4Ui.Pick<ProductVO>(dialog, p => p.Name == "Cardiopril 5 mg"));
+                prefilled = G5Ui.Rows<TOTemplateItemVO>(G5Ui.Grid(panel.FindForm(), "grdProducts")).Single(i => i.ProductId == price.ProductId).Price;
+                G5Ui.Close(panel.FindForm());
+            });
+            G5Ui.Store.Delete<ProductPriceVO>(price.Id);
+            G5Ui.Store.Delete<TypeVO>(priceType.Id);
+            Assert.Equal(89.9m, prefilled);
+        }
+
+        /// <summary>Opens the template in TransferOrders.Templates for editing, on the tab; gives the tab's button panel.</summary>
+        private static Control EditTemplate(string name, string tab, string panel)
+        {
+            var form = G5Ui.Open<TOTemplatesForm>("TransferOrders.Templates");
+            var grid = G5Ui.Grid(form);
+            var row = grid.Rows.Cast<UltraGridRow>().Single(r => ((TOTemplateVO)r.ListObject).Name == name);
+            grid.ActiveRow = row;
+            row.Selected = true;
+            Application.DoEvents();
+            G5Ui.Click(form, "btnEdit");
+            var tabs = G5Ui.Find<UltraTabControl>(form, "tabControlDetail");
+            tabs.SelectedTab = tabs.Tabs[tab];
+            Application.DoEvents();
+            return G5Ui.Find<Control>(form, panel);
         }
 
         /// <summary>

@@ -78,7 +78,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TransferOrder
 
                     if (prefillPricesForm.SelectedValue)
                     {
-                        ProductPriceVO currentPrice = prices.FirstOrDefault(pr => pr.IsValid(DateTime.Now));
+                        ProductPriceVO currentPrice = prices.FirstOrDefault(pr => pr.ProductId == item.Id && pr.IsValid(DateTime.Now));
                         // When no valid price is found, the item is prefilled with zero rather
                         // than left without a price.
                         decimal productPrice = currentPrice != null ? currentPrice.Price : Decimal.Zero;
@@ -298,7 +298,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TransferOrder
         private void addDelClrPanel6_Click_Add(object sender, EventArgs e)
         {
 
-            List<DistributorTOTemplateRelVO> relations = bsDistributorTOTemplate.List as List<DistributorTOTemplateRelVO>;
+            List<DistributorTOTemplateRelVO> relations = bsDistributors2.List as List<DistributorTOTemplateRelVO>;
 
             List<DistributorVO> skipDistributor = null;
             if (relations != null && relations.Count > 0)
@@ -308,7 +308,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TransferOrder
                 skipDistributor = relations.Select(distributorRel => new DistributorVO(distributorRel.Distributor.Id)).ToList();
             }
 
-            DistributorPickerForm dialog = new DistributorPickerForm();
+            DistributorPickerForm dialog = new DistributorPickerForm(SalesDataFacade.ListDistributors(true, false)
+                .Where(distributor => skipDistributor == null || !skipDistributor.Exists(skip => skip.Id == distributor.Id)).ToList());
 
 
             if (dialog.ShowDialog() == DialogResult.OK)
@@ -326,8 +327,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TransferOrder
 
         private void addDelClrPanel6_Click_Clr(object sender, EventArgs e)
         {
-            // Clearing sets the template's relation collection to null, not to an empty list.
-            CurrentTemplate.DistributorsRelations = null;
+            // Clearing empties the template's relation collection in place, so it stays the list the
+            // grid adds to and deletes from.
+            CurrentTemplate.DistributorsRelations.Clear();
             bsDistributors2.Clear();
         }
 
