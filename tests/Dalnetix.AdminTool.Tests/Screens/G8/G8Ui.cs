@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Core;
@@ -29,10 +30,11 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
 
         /// <summary>
         /// Answers the next file dialog the action opens as a user would: types the path into its
-        /// file name box and presses Open or Save.
+        /// file name box and presses Open or Save; the file dialogs after it are given the more paths in turn.
         /// </summary>
-        public static void AnswerFileDialog(string path, Action action)
+        public static void AnswerFileDialog(string path, Action action, params string[] more)
         {
+            var paths = new Queue<string>(new[] { path }.Concat(more));
             var timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
@@ -42,8 +44,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
                     var ok = All(form).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Open" || b.Text.Replace("&", "") == "Save");
                     if (name != null && ok != null)
                     {
-                        timer.Stop();
-                        name.Text = path;
+                        name.Text = paths.Dequeue();
+                        if (paths.Count == 0)
+                            timer.Stop();
                         ok.PerformClick();
                         return;
                     }

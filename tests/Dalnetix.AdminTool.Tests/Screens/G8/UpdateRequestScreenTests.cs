@@ -410,6 +410,70 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
             }
         }
 
+        /// <summary>
+        /// UpdateRequest.Requests: Export with the Triton (CSV) provider of a person merge and an
+        /// institution merge, whose original detail lists the kept record and two duplicates, writes
+        /// a row for each duplicate but the kept one.
+        /// </summary>
+        [Fact]
+        public void TritonCSVExportWritesEachDuplicateOfAMerge()
+        {
+            var store = TestServer.Instance.Store;
+            string Person(int n, string name) => $"<duplicit-person><person id=\"7d000000-0000-0000-0000-00000000000{n}\"><last-name>{name}</last-name></person></duplicit-person>";
+            string Inst(int n, string name) => $"<duplicit-institution><institution id=\"0e000000-0000-0000-0000-00000000000{n}\"><company-name>{name}</company-name></institution></duplicit-institution>";
+            var actions = new[] { new UpdateRequestActionVO { Id = Guid.NewGuid(), Key = "MRGPERS", Action = UpdateRequestAction.MergeDuplicitPers },
+                                  new UpdateRequestActionVO { Id = Guid.NewGuid(), Key = "MRGINST", Action = UpdateRequestAction.MergeDuplicitInsts } };
+            var requests = new[]
+            {
+                new UpdateRequestVO { Id = Guid.NewGuid(), Status = "SUBMIT", ReqActionKey = "MRGPERS", Note = "Merge Kral", Created = new DateTime(2026, 5, 7, 9, 0, 0),
+                    UpdateRequestType = new Guid("1a800000-0000-0000-0000-000000000002"),
+                    Data = "<update-request><detail><updated><duplicit-persons>" + Person(1, "Kral") + "</duplicit-persons></updated><original><duplicit-persons>"
+                           + Person(1, "Kral") + Person(2, "Kralik") + Person(3, "Krall") + "</duplicit-persons></original></detail></update-request>" },
+                new UpdateRequestVO { Id = Guid.NewGuid(), Status = "SUBMIT", ReqActionKey = "MRGINST", Note = "Merge pharmacy", Created = new DateTime(2026, 5, 7, 10, 0, 0),
+                    UpdateRequestType = new Guid("1a800000-0000-0000-0000-000000000001"),
+                    Data = "<update-request><detail><updated><duplicit-institutions>" + Inst(1, "Pharmacy Na Mustku") + "</duplicit-institutions></updated><original><duplicit-institutions>"
+                           + Inst(1, "Pharmacy Na Mustku") + Inst(2, "Lekarna Na Mustku") + Inst(3, "Pharmacy Mustek") + "</duplicit-institutions></original></detail></update-request>" },
+            };
+            Array.ForEach(actions, a => store.Save(a));
+            Array.ForEach(requests, r => store.Save(r));
+            var persons = Path.Combine(Path.GetTempPath(), "G8_csv_" + Guid.NewGuid().ToString("N") + ".txt");
+            var institutions = Path.Combine(Path.GetTempPath(), "G8_csv_" + Guid.NewGuid().ToString("N") + ".txt");
+            try
+            {
+                ScreenTest.Run(ctx =>
+                {
+                    var form = ScreenTest.Open<UpdateRequestForm>("UpdateRequest.Requests");
+                    ShowRange(form, new DateTime(2026, 5, 7), new DateTime(2026, 5, 7));
+                    using (var timer = new Timer { Interval = 100 })
+                    {
+                        timer.Tick += (s, e) =>
+                        {
+                            var dialog = Application.OpenForms.OfType<ProviderSelectorDialogForm>().FirstOrDefault();
+                            if (dialog != null)
+                            {
+                                var providers = G8Ui.Find<ComboBox>(dialog, "cmbProvider");
+                                providers.SelectedItem = providers.Items.Cast<UpdateRequestProviderVO>().First(p => p.Provider == Provider.TritonCSV);
+                                dialog.DialogResult = DialogResult.OK;
+                            }
+                        };
+                        timer.Start();
+                        G8Ui.AnswerFileDialog(persons, () => G8Ui.Click(G8Ui.Find<Panel>(form, "pnlButtons"), "btnExport"), institutions);
+                    }
+                    form.Close();
+                });
+
+                Assert.Equal(new[] { "Kralik", "Krall" }, File.ReadAllLines(persons).Skip(1).Select(l => l.Split('|')[4]));
+                Assert.Equal(new[] { "Lekarna Na Mustku", "Pharmacy Mustek" }, File.ReadAllLines(institutions).Skip(1).Select(l => l.Split('|')[1]));
+            }
+            finally
+            {
+                Array.ForEach(requests, r => store.Delete<UpdateRequestVO>(r.Id));
+                Array.ForEach(actions, a => store.Delete<UpdateRequestActionVO>(a.Id));
+                File.Delete(persons);
+                File.Delete(institutions);
+            }
+        }
+
         /// <summary>Exports the seeded requests, submitted and approved, with the provider; the messages shown are added to shown.</summary>
         private static string ExportSeeded(Provider provider, List<string> shown)
         {

@@ -100,43 +100,43 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UpdateRequest
     }
 
     /// <summary>
-    /// Writes one row per original duplicate, skipping any group whose first person has the same id
-    /// as the updated person. Empty duplicate groups are skipped too.
+    /// Writes one row per original duplicate, skipping the one whose person has the same id as the
+    /// updated person. Empty duplicates are skipped too.
     /// </summary>
     protected override void writePersonDuplicitiesUpdReq(Guid urId, XmlDocument pDoc, 
       UpdateRequestAction pAction, UpdateRequestStatus pStatus, String pNote)
     {
       // Only the first updated duplicate person is compared against.
       var lId = pDoc.SelectSingleNode("/update-request/detail/updated/duplicit-persons/duplicit-person/person").Attributes["id"].Value;
-      foreach (XmlNode lNode in pDoc.SelectNodes("/update-request/detail/original/duplicit-persons"))
+      foreach (XmlNode lNode in pDoc.SelectNodes("/update-request/detail/original/duplicit-persons/duplicit-person"))
       {
-        if (lNode.InnerXml != string.Empty && lId != lNode.SelectSingleNode("duplicit-person/person").Attributes["id"].Value)
+        if (lNode.InnerXml != string.Empty && lId != lNode.SelectSingleNode("person").Attributes["id"].Value)
         {
           writeDataToStringBuilder(PersonFile, urId.ToString());
-          writeDataToStringBuilder(lNode, "duplicit-person/person/title-before", PersonFile);
-          writeDataToStringBuilder(lNode, "duplicit-person/person/first-name", PersonFile);
-          writeDataToStringBuilder(lNode, "duplicit-person/person/middle-name", PersonFile);
-          writeDataToStringBuilder(lNode, "duplicit-person/person/last-name", PersonFile);
-          writeDataToStringBuilder(lNode, "duplicit-person/person/title-after", PersonFile);
-          writeDataToStringBuilder(lNode, "duplicit-person/person/person-type", PersonFile);
-          writeDataToStringBuilder(lNode, "duplicit-person/workplace/spec-1", PersonFile);
-          writeDataToStringBuilder(lNode, "duplicit-person/workplace/spec-2", PersonFile);
-          writeDataToStringBuilder(lNode, "duplicit-person/workplace/spec-3", PersonFile);
-          writeDataToStringBuilder(lNode, "duplicit-person/workplace/institution", PersonFile);
-          writeDataToStringBuilder(lNode, "duplicit-person/workplace/institution-unit", PersonFile);
-          writeDataToStringBuilder(lNode, "duplicit-person/address/district", PersonFile);
-          writeDataToStringBuilder(lNode, "duplicit-person/contact-info/add-line1", PersonFile);
-          writeDataToStringBuilder(lNode, "duplicit-person/contact-info/add-line2", PersonFile);
-          writeDataToStringBuilder(lNode, "duplicit-person/contact-info/add-line3", PersonFile);
-          writeDataToStringBuilder(lNode, "duplicit-person/contact-info/zip", PersonFile);
-          writeDataToStringBuilder(lNode, "duplicit-person/contact-info/city", PersonFile);
-          writeDataToStringBuilder(lNode, "duplicit-person/contact-info/parish", PersonFile);
-          writeDataToStringBuilder(lNode, "duplicit-person/contact-info/phone-work-1", PersonFile);
-          writeDataToStringBuilder(lNode, "duplicit-person/contact-info/phone-work-2", PersonFile);
-          writeDataToStringBuilder(lNode, "duplicit-person/contact-info/phone-home", PersonFile);
-          writeDataToStringBuilder(lNode, "duplicit-person/contact-info/phone-cell", PersonFile);
-          writeDataToStringBuilder(lNode, "duplicit-person/contact-info/fax-work", PersonFile);
-          writeDataToStringBuilder(lNode, "duplicit-person/contact-info/email-work", PersonFile);
+          writeDataToStringBuilder(lNode, "person/title-before", PersonFile);
+          writeDataToStringBuilder(lNode, "person/first-name", PersonFile);
+          writeDataToStringBuilder(lNode, "person/middle-name", PersonFile);
+          writeDataToStringBuilder(lNode, "person/last-name", PersonFile);
+          writeDataToStringBuilder(lNode, "person/title-after", PersonFile);
+          writeDataToStringBuilder(lNode, "person/person-type", PersonFile);
+          writeDataToStringBuilder(lNode, "workplace/spec-1", PersonFile);
+          writeDataToStringBuilder(lNode, "workplace/spec-2", PersonFile);
+          writeDataToStringBuilder(lNode, "workplace/spec-3", PersonFile);
+          writeDataToStringBuilder(lNode, "workplace/institution", PersonFile);
+          writeDataToStringBuilder(lNode, "workplace/institution-unit", PersonFile);
+          writeDataToStringBuilder(lNode, "address/district", PersonFile);
+          writeDataToStringBuilder(lNode, "contact-info/add-line1", PersonFile);
+          writeDataToStringBuilder(lNode, "contact-info/add-line2", PersonFile);
+          writeDataToStringBuilder(lNode, "contact-info/add-line3", PersonFile);
+          writeDataToStringBuilder(lNode, "contact-info/zip", PersonFile);
+          writeDataToStringBuilder(lNode, "contact-info/city", PersonFile);
+          writeDataToStringBuilder(lNode, "contact-info/parish", PersonFile);
+          writeDataToStringBuilder(lNode, "contact-info/phone-work-1", PersonFile);
+          writeDataToStringBuilder(lNode, "contact-info/phone-work-2", PersonFile);
+          writeDataToStringBuilder(lNode, "contact-info/phone-home", PersonFile);
+          writeDataToStringBuilder(lNode, "contact-info/phone-cell", PersonFile);
+          writeDataToStringBuilder(lNode, "contact-info/fax-work", PersonFile);
+          writeDataToStringBuilder(lNode, "contact-info/email-work", PersonFile);
           writeDataToStringBuilder(PersonFile, pAction.ToString());
           writeDataToStringBuilder(PersonFile, pStatus.ToString());
           String note = Regex.Replace(pNote, "\n", " ");
@@ -204,33 +204,33 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UpdateRequest
 
     /// <summary>
     /// Same rule as the person variant: rows for original duplicates, skipping the one matching the
-    /// first updated institution and any empty group.
+    /// first updated institution and any empty one.
     /// </summary>
     protected override void writeInstitutionDuplicitiesUpdReq(Guid urId, XmlDocument pDoc, 
       UpdateRequestAction pAction, UpdateRequestStatus pStatus, String pNote)
     {
       var lNode = pDoc.SelectSingleNode("/update-request/detail/updated/duplicit-institutions/duplicit-institution/institution").Attributes["id"].Value;
-      foreach (XmlNode lInstNode in pDoc.SelectNodes("/update-request/detail/original/duplicit-institutions"))
+      foreach (XmlNode lInstNode in pDoc.SelectNodes("/update-request/detail/original/duplicit-institutions/duplicit-institution"))
       {
-        if (lInstNode.InnerXml != string.Empty && lNode != lInstNode.SelectSingleNode("duplicit-institution/institution").Attributes["id"].Value)
+        if (lInstNode.InnerXml != string.Empty && lNode != lInstNode.SelectSingleNode("institution").Attributes["id"].Value)
         {
           writeDataToStringBuilder(InstFile, urId.ToString());
-          writeDataToStringBuilder(lInstNode, "duplicit-institution/institution/company-name", InstFile);
-          writeDataToStringBuilder(lInstNode, "duplicit-institution/institution/institution-type", InstFile);
-          writeDataToStringBuilder(lInstNode, "duplicit-institution/institution-unit/instunit-name", InstFile);
-          writeDataToStringBuilder(lInstNode, "duplicit-institution/address/district", InstFile);
-          writeDataToStringBuilder(lInstNode, "duplicit-institution/contact-info/add-line1", InstFile);
-          writeDataToStringBuilder(lInstNode, "duplicit-institution/contact-info/add-line2", InstFile);
-          writeDataToStringBuilder(lInstNode, "duplicit-institution/contact-info/add-line3", InstFile);
-          writeDataToStringBuilder(lInstNode, "duplicit-institution/contact-info/zip", InstFile);
-          writeDataToStringBuilder(lInstNode, "duplicit-institution/contact-info/city", InstFile);
-          writeDataToStringBuilder(lInstNode, "duplicit-institution/contact-info/parish", InstFile);
-          writeDataToStringBuilder(lInstNode, "duplicit-institution/contact-info/phone-work-1", InstFile);
-          writeDataToStringBuilder(lInstNode, "duplicit-institution/contact-info/phone-work-2", InstFile);
-          writeDataToStringBuilder(lInstNode, "duplicit-institution/contact-info/phone-home", InstFile);
-          writeDataToStringBuilder(lInstNode, "duplicit-institution/contact-info/phone-cell", InstFile);
-          writeDataToStringBuilder(lInstNode, "duplicit-institution/contact-info/fax-work", InstFile);
-          writeDataToStringBuilder(lInstNode, "duplicit-institution/contact-info/email-work", InstFile);
+          writeDataToStringBuilder(lInstNode, "institution/company-name", InstFile);
+          writeDataToStringBuilder(lInstNode, "institution/institution-type", InstFile);
+          writeDataToStringBuilder(lInstNode, "institution-unit/instunit-name", InstFile);
+          writeDataToStringBuilder(lInstNode, "address/district", InstFile);
+          writeDataToStringBuilder(lInstNode, "contact-info/add-line1", InstFile);
+          writeDataToStringBuilder(lInstNode, "contact-info/add-line2", InstFile);
+          writeDataToStringBuilder(lInstNode, "contact-info/add-line3", InstFile);
+          writeDataToStringBuilder(lInstNode, "contact-info/zip", InstFile);
+          writeDataToStringBuilder(lInstNode, "contact-info/city", InstFile);
+          writeDataToStringBuilder(lInstNode, "contact-info/parish", InstFile);
+          writeDataToStringBuilder(lInstNode, "contact-info/phone-work-1", InstFile);
+          writeDataToStringBuilder(lInstNode, "contact-info/phone-work-2", InstFile);
+          writeDataToStringBuilder(lInstNode, "contact-info/phone-home", InstFile);
+          writeDataToStringBuilder(lInstNode, "contact-info/phone-cell", InstFile);
+          writeDataToStringBuilder(lInstNode, "contact-info/fax-work", InstFile);
+          writeDataToStringBuilder(lInstNode, "contact-info/email-work", InstFile);
           writeDataToStringBuilder(InstFile, pAction.ToString());
           writeDataToStringBuilder(InstFile, pStatus.ToString());
           String note = Regex.Replace(pNote, "\n", " ");
