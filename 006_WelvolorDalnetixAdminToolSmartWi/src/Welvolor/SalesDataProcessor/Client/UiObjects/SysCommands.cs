@@ -100,7 +100,7 @@ public static class SysCommands
         {
             ViewModel.RunAsync("Approving mapping", SdpFacade.ApproveMap(conversion.Uid, approve), () =>
             {
-                conversion.Approved = true;
+                conversion.Approved = approve;
                 ViewModel.Instance.RefreshMappedInstitutions();
             });
         }
