@@ -103,8 +103,8 @@ public partial class FileLastDateOfSale : UserControl
                     PeriodType = PeriodType.Daily;
                     break;
                 case "CbiTenDays":
-                    // Start 1 Jan ends 11 Jan.
-                    DateEnd = DateStart.AddDays(10);
+                    // Start 1 Jan ends 10 Jan.
+                    DateEnd = DateStart.AddDays(9);
                     PeriodType = PeriodType.TenDaily;
                     break;
                 case "CbiYear":
