@@ -2,8 +2,11 @@ using System.Linq;
 using System.Windows.Forms;
 using Dalnetix.AdminTool.Tests.Server;
 using FacadeServer;
+using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinTabControl;
+using Infragistics.Win.UltraWinTree;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Admin;
@@ -61,6 +64,43 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
             });
             Assert.Equal("Set the name", refused);
             Assert.Equal("Read only", Store.All<GroupVO>().Single(g => g.Name == "Auditors").Note);
+        }
+
+        /// <summary>
+        /// Admin.Groups: a section picked under a group's rights is saved with the group.
+        /// </summary>
+        [Fact]
+        public void PickedRightIsSavedWithTheGroup()
+        {
+            var group = Store.All<GroupVO>().Single(g => g.Name == "Users");
+            var section = Store.All<AppSectionVO>().Single(s => s.Key == "Admin.Settings");
+            var granted = Store.All<GroupRightVO>().Where(r => r.Group?.Id == group.Id).Select(r => r.AppSection.Id).ToList();
+            try
+            {
+                ScreenTest.Run(ctx =>
+                {
+                    var form = ScreenTest.Open<GroupsForm>("Admin.Groups");
+                    var grid = G1Ui.Find<ATGrid>(form, "grdMain");
+                    grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => ((GroupVO)r.ListObject).Name == "Users");
+                    Application.DoEvents();
+                    G1Ui.Click(form, "btnEdit");
+                    var tabs = G1Ui.Find<UltraTabControl>(form, "tabControlDetail");
+                    tabs.SelectedTab = tabs.Tabs["Rights"];
+                    G1Ui.Answer<AppSectionPickerDialogForm>(d =>
+                    {
+                        G1Ui.Find<UltraTree>(d, "tvSections").GetNodeByKey(section.Id.ToString()).Selected = true;
+                        d.DialogResult = DialogResult.OK;
+                    });
+                    G1Ui.Find<UltraButton>(G1Ui.Find<AddDelClrPanel>(form, "buttonsPanelRights"), "btnAdd").PerformClick();
+                    G1Ui.Click(form, "btnSave");
+                    form.Close();
+                });
+                Assert.Contains(Store.All<GroupRightVO>(), r => r.Group?.Id == group.Id && r.AppSection?.Id == section.Id);
+            }
+            finally
+            {
+                Store.DeleteWhere<GroupRightVO>(r => r.Group?.Id == group.Id && !granted.Contains(r.AppSection?.Id));
+            }
         }
 
         /// <summary>

@@ -34,9 +34,10 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Admin
                     {
                         GroupRightVO groupRightVO = new GroupRightVO();
                         groupRightVO.AppSection = appSection;
-                        // New rights point at the group currently bound, so populateForm must run
-                        // before Add is clicked.
-                        groupRightVO.Group = selectedGroup;
+                        // New rights point at the group currently bound by its id alone, as the
+                        // group holds them and would otherwise be sent inside itself; populateForm
+                        // must run before Add is clicked.
+                        groupRightVO.Group = new GroupVO { Id = selectedGroup.Id };
                         bindingSourceRights.Add(groupRightVO);
                     }
                 }
@@ -49,7 +50,6 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Admin
         public void populateForm(GroupVO pGroup)
         {
             bindingSourceGroups.DataSource = pGroup;
-            bindingSourceRights.Clear();
             // The grid edits pGroup.Rights directly, so rights added or removed in the grid are
             // already on the returned group.
             bindingSourceRights.DataSource = pGroup.Rights;
