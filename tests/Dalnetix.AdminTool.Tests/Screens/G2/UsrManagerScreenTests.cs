@@ -7,6 +7,7 @@ using Dalnetix.AdminTool.Tests.Server;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinTabControl;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.BLProxy.Contract;
 using Welvolor.Dalnetix.AdminTool.BLProxy.Core.ProxyManager;
@@ -18,6 +19,7 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Reports;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UsrManager;
 using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.VO.Activities;
+using Welvolor.Dalnetix.AdminTool.VO.Tag;
 using Welvolor.Dalnetix.AdminTool.VO.UsrManager;
 using Xunit;
 using static FacadeServer.Store;
@@ -105,6 +107,40 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
             var request = G2Ui.Requests<User2VO>().Single(r => ((User2VO)r.ModifiedObject).LoginName == "akrasna");
             Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
             Assert.Equal("Krasna Alena", ((User2VO)request.ModifiedObject).PersonSortname);
+        }
+
+        /// <summary>
+        /// UserManager.Users: a tag made and given to a user after the screen was opened is shown
+        /// on the user's tags tab (the tab the MOBILE_SETTINGS filter-by-tags setting shows).
+        /// </summary>
+        [Fact]
+        public void TagMadeAfterOpeningIsShownWithTheUser()
+        {
+            var user = G2Ui.Store.All<User2VO>().Single(u => u.LoginName == "pdvorak");
+            TagVO tag = null;
+            UserTagVO userTag = null;
+            string shown = null;
+            try
+            {
+                G2Ui.Run(ctx =>
+                {
+                    var form = ScreenTest.Open<UsrsForm>("UserManager.Users");
+                    var tabs = G2Ui.Find<UltraTabControl>(form, "tabControl");
+                    tabs.Tabs["Tags"].Visible = true;
+                    tabs.SelectedTab = tabs.Tabs["Tags"];
+                    tag = G2Ui.Store.Save(new TagVO { Name = "Trade fair" });
+                    userTag = G2Ui.Store.Save(new UserTagVO { TagId = tag.Id, TagName = tag.Name, UserId = user.Id, ValidFrom = DateTime.Today });
+                    G2Ui.Select(form, "grdMain", r => ((User2VO)r.ListObject).LoginName == "pdvorak");
+                    shown = G2Ui.Find<UltraGrid>(form, "grdTags").Rows.Cast<UltraGridRow>().Single().Cells["TagName"].Text;
+                    form.Close();
+                });
+            }
+            finally
+            {
+                G2Ui.Store.Delete<UserTagVO>(userTag?.Id);
+                G2Ui.Store.Delete<TagVO>(tag?.Id);
+            }
+            Assert.Equal("Trade fair", shown);
         }
 
         /// <summary>Reports.UserInfoLog: the log filtered by a user shows only that user's reports, newest first.</summary>

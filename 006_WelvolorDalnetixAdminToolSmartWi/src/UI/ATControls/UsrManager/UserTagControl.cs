@@ -48,8 +48,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UsrManager
         }
 
         /// <summary>
-        /// Tag names are filled in from the list loaded at construction before binding. Find
-        /// returns null for a TagId not in that list, so such a tag throws here.
+        /// Tag names are filled in from the list loaded at construction before binding. A TagId
+        /// not in that list (a tag made after it was loaded) keeps the name it came with.
         /// </summary>
         public void populate(User2VO user)
         {
@@ -57,7 +57,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UsrManager
 
             foreach (UserTagVO userTag in selectedUser.Tags)
             {
-                userTag.TagName = tags.Find(t => t.Id == userTag.TagId).Name;
+                userTag.TagName = tags.Find(t => t.Id == userTag.TagId)?.Name ?? userTag.TagName;
             }
 
             SelectedUserTags = user.Tags;
