@@ -411,12 +411,12 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
         }
 
         /// <summary>
-        /// UpdateRequest.Requests: Export with the Triton (CSV) provider of a person merge and an
-        /// institution merge, whose original detail lists the kept record and two duplicates, writes
-        /// a row for each duplicate but the kept one.
+        /// UpdateRequest.Requests: Export with the Triton (CSV) provider and with the Triton provider
+        /// of a person merge and an institution merge, whose original detail lists the kept record
+        /// and two duplicates, writes a row for each duplicate but the kept one.
         /// </summary>
         [Fact]
-        public void TritonCSVExportWritesEachDuplicateOfAMerge()
+        public void TritonExportsWriteEachDuplicateOfAMerge()
         {
             var store = TestServer.Instance.Store;
             string Person(int n, string name) => $"<duplicit-person><person id=\"7d000000-0000-0000-0000-00000000000{n}\"><last-name>{name}</last-name></person></duplicit-person>";
@@ -438,6 +438,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
             Array.ForEach(requests, r => store.Save(r));
             var persons = Path.Combine(Path.GetTempPath(), "G8_csv_" + Guid.NewGuid().ToString("N") + ".txt");
             var institutions = Path.Combine(Path.GetTempPath(), "G8_csv_" + Guid.NewGuid().ToString("N") + ".txt");
+            var file = Path.Combine(Path.GetTempPath(), "G8_triton_" + Guid.NewGuid().ToString("N") + ".xlsx");
+            var provider = Provider.TritonCSV;
             try
             {
                 ScreenTest.Run(ctx =>
@@ -452,18 +454,25 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
                             if (dialog != null)
                             {
                                 var providers = G8Ui.Find<ComboBox>(dialog, "cmbProvider");
-                                providers.SelectedItem = providers.Items.Cast<UpdateRequestProviderVO>().First(p => p.Provider == Provider.TritonCSV);
+                                providers.SelectedItem = providers.Items.Cast<UpdateRequestProviderVO>().First(p => p.Provider == provider);
                                 dialog.DialogResult = DialogResult.OK;
                             }
                         };
                         timer.Start();
                         G8Ui.AnswerFileDialog(persons, () => G8Ui.Click(G8Ui.Find<Panel>(form, "pnlButtons"), "btnExport"), institutions);
+                        provider = Provider.Triton;
+                        G8Ui.AnswerFileDialog(file, () => G8Ui.Click(G8Ui.Find<Panel>(form, "pnlButtons"), "btnExport"));
                     }
                     form.Close();
                 });
 
                 Assert.Equal(new[] { "Kralik", "Krall" }, File.ReadAllLines(persons).Skip(1).Select(l => l.Split('|')[4]));
                 Assert.Equal(new[] { "Lekarna Na Mustku", "Pharmacy Mustek" }, File.ReadAllLines(institutions).Skip(1).Select(l => l.Split('|')[1]));
+                using (var workbook = new XLWorkbook(file))
+                {
+                    Assert.Equal(new[] { "Kralik", "Krall", "" }, new[] { 3, 4, 5 }.Select(r => workbook.Worksheet(1).Cell(r, 5).GetString()));
+                    Assert.Equal(new[] { "Lekarna Na Mustku", "Pharmacy Mustek", "" }, new[] { 3, 4, 5 }.Select(r => workbook.Worksheet(2).Cell(r, 2).GetString()));
+                }
             }
             finally
             {
@@ -471,6 +480,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
                 Array.ForEach(actions, a => store.Delete<UpdateRequestActionVO>(a.Id));
                 File.Delete(persons);
                 File.Delete(institutions);
+                File.Delete(file);
             }
         }
 

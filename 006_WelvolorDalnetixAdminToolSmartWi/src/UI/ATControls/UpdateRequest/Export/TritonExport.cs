@@ -95,42 +95,41 @@ public class TritonExport : UpdateRequestExport
 	{
 		// Id of the record that survives the merge; duplicates carrying this id are not exported.
 		string publicPersonId = pDoc.SelectSingleNode("/update-request/detail/updated/duplicit-persons/duplicit-person/person").Attributes["id"].Value;
-		// Each duplicit-persons node in the original data is treated as one duplicate, and only
-		// its first duplicit-person is read.
-		foreach (XmlNode duplicitDetail in pDoc.SelectNodes("/update-request/detail/original/duplicit-persons"))
+		// Each duplicit-person node in the original data is one duplicate, and the paths are
+		// relative to each one.
+		foreach (XmlNode duplicitDetail in pDoc.SelectNodes("/update-request/detail/original/duplicit-persons/duplicit-person"))
 		{
-			// Empty nodes are skipped; a non-empty node without duplicit-person/person or without
-			// an id throws.
-			if (duplicitDetail.InnerXml != string.Empty && publicPersonId != duplicitDetail.SelectSingleNode("duplicit-person/person").Attributes["id"].Value)
+			// Empty nodes are skipped; a non-empty node without person or without an id throws.
+			if (duplicitDetail.InnerXml != string.Empty && publicPersonId != duplicitDetail.SelectSingleNode("person").Attributes["id"].Value)
 			{
 				// Same column layout as writePersonUpdReq, but with no IdNo1 column.
 				var column = 1;
 
 				PersonSheet.Range[PersonRow, column++].Text = urId.ToString();
-				writeDataToCell(duplicitDetail, "duplicit-person/person/title-before", PersonSheet, PersonRow, column++);
-				writeDataToCell(duplicitDetail, "duplicit-person/person/first-name", PersonSheet, PersonRow, column++);
-				writeDataToCell(duplicitDetail, "duplicit-person/person/middle-name", PersonSheet, PersonRow, column++);
-				writeDataToCell(duplicitDetail, "duplicit-person/person/last-name", PersonSheet, PersonRow, column++);
-				writeDataToCell(duplicitDetail, "duplicit-person/person/title-after", PersonSheet, PersonRow, column++);
-				writeDataToCell(duplicitDetail, "duplicit-person/person/person-type", PersonSheet, PersonRow, column++);
-				writeDataToCell(duplicitDetail, "duplicit-person/workplace/spec-1", PersonSheet, PersonRow, column++);
-				writeDataToCell(duplicitDetail, "duplicit-person/workplace/spec-2", PersonSheet, PersonRow, column++);
-				writeDataToCell(duplicitDetail, "duplicit-person/workplace/spec-3", PersonSheet, PersonRow, column++);
-				writeDataToCell(duplicitDetail, "duplicit-person/workplace/institution", PersonSheet, PersonRow, column++);
-				writeDataToCell(duplicitDetail, "duplicit-person/workplace/institution-unit", PersonSheet, PersonRow, column++);
-				writeDataToCell(duplicitDetail, "duplicit-person/address/district", PersonSheet, PersonRow, column++);
-				writeDataToCell(duplicitDetail, "duplicit-person/contact-info/add-line1", PersonSheet, PersonRow, column++);
-				writeDataToCell(duplicitDetail, "duplicit-person/contact-info/add-line2", PersonSheet, PersonRow, column++);
-				writeDataToCell(duplicitDetail, "duplicit-person/contact-info/add-line3", PersonSheet, PersonRow, column++);
-				writeDataToCell(duplicitDetail, "duplicit-person/contact-info/zip", PersonSheet, PersonRow, column++);
-				writeDataToCell(duplicitDetail, "duplicit-person/contact-info/city", PersonSheet, PersonRow, column++);
-				writeDataToCell(duplicitDetail, "duplicit-person/contact-info/parish", PersonSheet, PersonRow, column++);
-				writeDataToCell(duplicitDetail, "duplicit-person/contact-info/phone-work-1", PersonSheet, PersonRow, column++);
-				writeDataToCell(duplicitDetail, "duplicit-person/contact-info/phone-work-2", PersonSheet, PersonRow, column++);
-				writeDataToCell(duplicitDetail, "duplicit-person/contact-info/phone-home", PersonSheet, PersonRow, column++);
-				writeDataToCell(duplicitDetail, "duplicit-person/contact-info/phone-cell", PersonSheet, PersonRow, column++);
-				writeDataToCell(duplicitDetail, "duplicit-person/contact-info/fax-work", PersonSheet, PersonRow, column++);
-				writeDataToCell(duplicitDetail, "duplicit-person/contact-info/email-work", PersonSheet, PersonRow, column++);
+				writeDataToCell(duplicitDetail, "person/title-before", PersonSheet, PersonRow, column++);
+				writeDataToCell(duplicitDetail, "person/first-name", PersonSheet, PersonRow, column++);
+				writeDataToCell(duplicitDetail, "person/middle-name", PersonSheet, PersonRow, column++);
+				writeDataToCell(duplicitDetail, "person/last-name", PersonSheet, PersonRow, column++);
+				writeDataToCell(duplicitDetail, "person/title-after", PersonSheet, PersonRow, column++);
+				writeDataToCell(duplicitDetail, "person/person-type", PersonSheet, PersonRow, column++);
+				writeDataToCell(duplicitDetail, "workplace/spec-1", PersonSheet, PersonRow, column++);
+				writeDataToCell(duplicitDetail, "workplace/spec-2", PersonSheet, PersonRow, column++);
+				writeDataToCell(duplicitDetail, "workplace/spec-3", PersonSheet, PersonRow, column++);
+				writeDataToCell(duplicitDetail, "workplace/institution", PersonSheet, PersonRow, column++);
+				writeDataToCell(duplicitDetail, "workplace/institution-unit", PersonSheet, PersonRow, column++);
+				writeDataToCell(duplicitDetail, "address/district", PersonSheet, PersonRow, column++);
+				writeDataToCell(duplicitDetail, "contact-info/add-line1", PersonSheet, PersonRow, column++);
+				writeDataToCell(duplicitDetail, "contact-info/add-line2", PersonSheet, PersonRow, column++);
+				writeDataToCell(duplicitDetail, "contact-info/add-line3", PersonSheet, PersonRow, column++);
+				writeDataToCell(duplicitDetail, "contact-info/zip", PersonSheet, PersonRow, column++);
+				writeDataToCell(duplicitDetail, "contact-info/city", PersonSheet, PersonRow, column++);
+				writeDataToCell(duplicitDetail, "contact-info/parish", PersonSheet, PersonRow, column++);
+				writeDataToCell(duplicitDetail, "contact-info/phone-work-1", PersonSheet, PersonRow, column++);
+				writeDataToCell(duplicitDetail, "contact-info/phone-work-2", PersonSheet, PersonRow, column++);
+				writeDataToCell(duplicitDetail, "contact-info/phone-home", PersonSheet, PersonRow, column++);
+				writeDataToCell(duplicitDetail, "contact-info/phone-cell", PersonSheet, PersonRow, column++);
+				writeDataToCell(duplicitDetail, "contact-info/fax-work", PersonSheet, PersonRow, column++);
+				writeDataToCell(duplicitDetail, "contact-info/email-work", PersonSheet, PersonRow, column++);
 
 				PersonSheet.Range[PersonRow, column++].Text = pAction.ToString();
 				PersonSheet.Range[PersonRow, column++].Text = pStatus.ToString();
@@ -209,7 +208,7 @@ public class TritonExport : UpdateRequestExport
 	protected override void writeInstitutionDuplicitiesUpdReq(Guid urId, XmlDocument pDoc, UpdateRequestAction pAction, UpdateRequestStatus pStatus, string pNote)
 	{
 		string publicInstitutionId = pDoc.SelectSingleNode("/update-request/detail/updated/duplicit-institutions/duplicit-institution/institution").Attributes["id"].Value;
-		// Unlike the person variant, this iterates over every duplicit-institution node, and the
+		// As in the person variant, this iterates over every duplicit-institution node, and the
 		// paths are relative to each one.
 		foreach (XmlNode duplicitDetail in pDoc.SelectNodes("/update-request/detail/original/duplicit-institutions/duplicit-institution"))
 		{
