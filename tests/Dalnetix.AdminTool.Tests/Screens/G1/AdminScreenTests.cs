@@ -67,10 +67,11 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
         }
 
         /// <summary>
-        /// Admin.Groups: a section picked under a group's rights is saved with the group.
+        /// Admin.Groups: a section picked under a group's rights is saved with the group, and a
+        /// clone of the group is saved with the same rights.
         /// </summary>
         [Fact]
-        public void PickedRightIsSavedWithTheGroup()
+        public void PickedRightIsSavedWithTheGroupAndItsClone()
         {
             var group = Store.All<GroupVO>().Single(g => g.Name == "Users");
             var section = Store.All<AppSectionVO>().Single(s => s.Key == "Admin.Settings");
@@ -93,13 +94,20 @@ namespace Dalnetix.AdminTool.Tests.Screens.G1
                     });
                     G1Ui.Find<UltraButton>(G1Ui.Find<AddDelClrPanel>(form, "buttonsPanelRights"), "btnAdd").PerformClick();
                     G1Ui.Click(form, "btnSave");
+                    G1Ui.Click(form, "btnClone");
+                    G1Ui.Type(form, "tbxGroupName", "Users copy");
+                    G1Ui.Click(form, "btnSave");
                     form.Close();
                 });
                 Assert.Contains(Store.All<GroupRightVO>(), r => r.Group?.Id == group.Id && r.AppSection?.Id == section.Id);
+                var clone = Store.All<GroupVO>().Single(g => g.Name == "Users copy");
+                Assert.Contains(Store.All<GroupRightVO>(), r => r.Group?.Id == clone.Id && r.AppSection?.Id == section.Id);
             }
             finally
             {
                 Store.DeleteWhere<GroupRightVO>(r => r.Group?.Id == group.Id && !granted.Contains(r.AppSection?.Id));
+                Store.DeleteWhere<GroupRightVO>(r => Store.All<GroupVO>().Any(g => g.Id == r.Group?.Id && g.Name == "Users copy"));
+                Store.DeleteWhere<GroupVO>(g => g.Name == "Users copy");
             }
         }
 

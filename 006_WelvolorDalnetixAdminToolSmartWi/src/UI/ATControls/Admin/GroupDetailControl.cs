@@ -34,10 +34,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Admin
                     {
                         GroupRightVO groupRightVO = new GroupRightVO();
                         groupRightVO.AppSection = appSection;
-                        // New rights point at the group currently bound by its id alone, as the
-                        // group holds them and would otherwise be sent inside itself; populateForm
-                        // must run before Add is clicked.
-                        groupRightVO.Group = new GroupVO { Id = selectedGroup.Id };
+                        // New rights point at the group currently bound, so populateForm must run
+                        // before Add is clicked.
+                        groupRightVO.Group = selectedGroup;
                         bindingSourceRights.Add(groupRightVO);
                     }
                 }
@@ -50,6 +49,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Admin
         public void populateForm(GroupVO pGroup)
         {
             bindingSourceGroups.DataSource = pGroup;
+            // The rows are unbound from the group shown before, whose rights stay as they are.
+            bindingSourceRights.DataSource = null;
             // The grid edits pGroup.Rights directly, so rights added or removed in the grid are
             // already on the returned group.
             bindingSourceRights.DataSource = pGroup.Rights;
