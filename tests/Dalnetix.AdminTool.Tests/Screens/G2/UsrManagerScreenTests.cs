@@ -130,6 +130,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.G2
                     tabs.SelectedTab = tabs.Tabs["Tags"];
                     tag = G2Ui.Store.Save(new TagVO { Name = "Trade fair" });
                     userTag = G2Ui.Store.Save(new UserTagVO { TagId = tag.Id, TagName = tag.Name, UserId = user.Id, ValidFrom = DateTime.Today });
+                    // Another user first, so pdvorak is loaded afresh even if he was the row shown on opening.
+                    G2Ui.Select(form, "grdMain", r => ((User2VO)r.ListObject).LoginName != "pdvorak");
                     G2Ui.Select(form, "grdMain", r => ((User2VO)r.ListObject).LoginName == "pdvorak");
                     shown = G2Ui.Find<UltraGrid>(form, "grdTags").Rows.Cast<UltraGridRow>().Single().Cells["TagName"].Text;
                     form.Close();
