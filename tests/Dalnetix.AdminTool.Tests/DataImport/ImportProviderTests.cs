@@ -97,22 +97,40 @@ namespace Dalnetix.AdminTool.Tests.DataImport
             public override PersonVO SelectPerson(string first, string last, string street, string city, string id, bool confirm) => null;
         }
 
-        [Fact]
-        public void ACyroraOrderWhoseInstitutionIsNotFoundIsRefusedWithItsProductRows()
+        /// <summary>
+        /// Runs the body on the screen thread with a CLOSED transfer order state in the state group
+        /// and the template the transfer order settings name, "Standard", holding the product of the
+        /// rows; both are deleted afterwards.
+        /// </summary>
+        private static void RunWithStandardTemplate(string stateGroup, Action body)
         {
             var store = TestServer.Instance.Store;
-            var closed = new TypeVO(Guid.NewGuid()) { Key = "CLOSED", Name = "Closed", GroupName = "TOState" };
-            // The template the transfer order settings name, holding the product of the rows.
+            var closed = new TypeVO(Guid.NewGuid()) { Key = "CLOSED", Name = "Closed", GroupName = stateGroup };
             var standard = new TOTemplateVO(Guid.NewGuid()) { Name = "Standard" };
             standard.Products.Add(new TOTemplateItemVO { Id = Guid.NewGuid(), ProductId = new Guid("b5190000-0000-0000-0000-000000000001"), TemplateId = standard.Id });
             store.Save(closed);
             store.Save(standard);
+            try
+            {
+                ScreenTest.Run(ctx => body());
+            }
+            finally
+            {
+                store.Delete<TOTemplateVO>(standard.Id);
+                store.Delete<TypeVO>(closed.Id);
+            }
+        }
+
+        [Fact]
+        public void ACyroraOrderWhoseInstitutionIsNotFoundIsRefusedWithItsProductRows()
+        {
+            var store = TestServer.Instance.Store;
             var file = ImportTemplates.TempFile(".csv", "H;CY-1;111;111;20260301;;;U1\nD;CY-1;0001005;3;2\nH;CY-2;404;111;20260302;;;U1\nD;CY-2;0001005;7;2\n");
             var template = ImportTemplates.Template(null);
             List<TOInstanceVO> imported = null;
             try
             {
-                ScreenTest.Run(ctx =>
+                RunWithStandardTemplate("TOState", () =>
                 {
                     var provider = CyroraTOImportProvider.Instance;
                     provider.MappingManager = new Mapping();
@@ -126,8 +144,6 @@ namespace Dalnetix.AdminTool.Tests.DataImport
             finally
             {
                 store.DeleteWhere<FacadeServer.StoredRequest>(r => r.Xml.Contains("CY-1"));
-                store.Delete<TOTemplateVO>(standard.Id);
-                store.Delete<TypeVO>(closed.Id);
             }
             var first = Assert.Single(imported);
             Assert.Equal("CY-1", first.ToNumber);
@@ -137,31 +153,17 @@ namespace Dalnetix.AdminTool.Tests.DataImport
         [Fact]
         public void AVelnevanOrderWhoseProductsTheTemplateHoldsIsValid()
         {
-            var store = TestServer.Instance.Store;
-            var closed = new TypeVO(Guid.NewGuid()) { Key = "CLOSED", Name = "Closed", GroupName = "TO_STATE" };
-            var standard = new TOTemplateVO(Guid.NewGuid()) { Name = "Standard" };
-            standard.Products.Add(new TOTemplateItemVO { Id = Guid.NewGuid(), ProductId = new Guid("b5190000-0000-0000-0000-000000000001"), TemplateId = standard.Id });
-            store.Save(closed);
-            store.Save(standard);
             var template = ImportTemplates.Template(null, new[] { "DATE", "INSTITUTION_CODE", "INSTITUTION_NAME", "INSTITUTION_STREET", "INSTITUTION_CITY", "DISTRIBUTOR", "USER", "TONUMBER", "PRODUCT" }
                 .Select(name => ImportTemplates.Attribute(name, name)).ToArray());
             var file = ImportTemplates.TempFile(".csv", "2026-03-01;111;Pharmacy;Main 1;Brno;Distrib;U1;;0001005\n");
             var result = ImportProvider.ValidationResult.Error;
             string errMsg = null;
-            try
+            RunWithStandardTemplate("TO_STATE", () =>
             {
-                ScreenTest.Run(ctx =>
-                {
-                    var provider = VelnevanTOImportProvider.Instance;
-                    provider.MappingManager = new Mapping();
-                    result = provider.ValidateData(new CSVReader().ReadData(template, file), out errMsg);
-                });
-            }
-            finally
-            {
-                store.Delete<TOTemplateVO>(standard.Id);
-                store.Delete<TypeVO>(closed.Id);
-            }
+                var provider = VelnevanTOImportProvider.Instance;
+                provider.MappingManager = new Mapping();
+                result = provider.ValidateData(new CSVReader().ReadData(template, file), out errMsg);
+            });
             Assert.Equal(string.Empty, errMsg);
             Assert.Equal(ImportProvider.ValidationResult.OK, result);
         }

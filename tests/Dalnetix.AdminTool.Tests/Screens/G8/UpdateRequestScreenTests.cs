@@ -374,21 +374,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
                 {
                     var form = ScreenTest.Open<UpdateRequestForm>("UpdateRequest.Requests");
                     ShowRange(form, new DateTime(2026, 5, 4), new DateTime(2026, 5, 4));
-                    using (var timer = new Timer { Interval = 100 })
-                    {
-                        timer.Tick += (s, e) =>
-                        {
-                            var dialog = Application.OpenForms.OfType<ProviderSelectorDialogForm>().FirstOrDefault();
-                            if (dialog != null)
-                            {
-                                var providers = G8Ui.Find<ComboBox>(dialog, "cmbProvider");
-                                providers.SelectedItem = providers.Items.Cast<UpdateRequestProviderVO>().First(p => p.Provider == Provider.Triton);
-                                dialog.DialogResult = DialogResult.OK;
-                            }
-                        };
-                        timer.Start();
-                        G8Ui.AnswerFileDialog(file, () => G8Ui.Click(G8Ui.Find<Panel>(form, "pnlButtons"), "btnExport"));
-                    }
+                    Export(form, Provider.Triton, file);
                     form.Close();
                 });
 
@@ -439,30 +425,14 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
             var persons = Path.Combine(Path.GetTempPath(), "G8_csv_" + Guid.NewGuid().ToString("N") + ".txt");
             var institutions = Path.Combine(Path.GetTempPath(), "G8_csv_" + Guid.NewGuid().ToString("N") + ".txt");
             var file = Path.Combine(Path.GetTempPath(), "G8_triton_" + Guid.NewGuid().ToString("N") + ".xlsx");
-            var provider = Provider.TritonCSV;
             try
             {
                 ScreenTest.Run(ctx =>
                 {
                     var form = ScreenTest.Open<UpdateRequestForm>("UpdateRequest.Requests");
                     ShowRange(form, new DateTime(2026, 5, 7), new DateTime(2026, 5, 7));
-                    using (var timer = new Timer { Interval = 100 })
-                    {
-                        timer.Tick += (s, e) =>
-                        {
-                            var dialog = Application.OpenForms.OfType<ProviderSelectorDialogForm>().FirstOrDefault();
-                            if (dialog != null)
-                            {
-                                var providers = G8Ui.Find<ComboBox>(dialog, "cmbProvider");
-                                providers.SelectedItem = providers.Items.Cast<UpdateRequestProviderVO>().First(p => p.Provider == provider);
-                                dialog.DialogResult = DialogResult.OK;
-                            }
-                        };
-                        timer.Start();
-                        G8Ui.AnswerFileDialog(persons, () => G8Ui.Click(G8Ui.Find<Panel>(form, "pnlButtons"), "btnExport"), institutions);
-                        provider = Provider.Triton;
-                        G8Ui.AnswerFileDialog(file, () => G8Ui.Click(G8Ui.Find<Panel>(form, "pnlButtons"), "btnExport"));
-                    }
+                    Export(form, Provider.TritonCSV, persons, institutions);
+                    Export(form, Provider.Triton, file);
                     form.Close();
                 });
 
@@ -481,6 +451,26 @@ namespace Dalnetix.AdminTool.Tests.Screens.G8
                 File.Delete(persons);
                 File.Delete(institutions);
                 File.Delete(file);
+            }
+        }
+
+        /// <summary>Exports the requests shown with the provider chosen in the provider dialog; the save dialogs are given the paths in turn.</summary>
+        private static void Export(Form form, Provider provider, string path, params string[] more)
+        {
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var dialog = Application.OpenForms.OfType<ProviderSelectorDialogForm>().FirstOrDefault();
+                    if (dialog != null)
+                    {
+                        var providers = G8Ui.Find<ComboBox>(dialog, "cmbProvider");
+                        providers.SelectedItem = providers.Items.Cast<UpdateRequestProviderVO>().First(p => p.Provider == provider);
+                        dialog.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                G8Ui.AnswerFileDialog(path, () => G8Ui.Click(G8Ui.Find<Panel>(form, "pnlButtons"), "btnExport"), more);
             }
         }
 
