@@ -300,7 +300,7 @@ namespace Infragistics.Win.UltraWinGrid
                     UltraGridColumn column = (UltraGridColumn)view.Columns[viewCell.ColumnIndex].Tag;
                     UltraGridCell cell = row.Cells[column];
                     object value = cell.Value;
-                    viewCell.Value = column.IsCheckBox ? (object)(value is bool b ? b : value is CheckState cs ? cs == CheckState.Checked : (object)false) : cell.Text;
+                    viewCell.Value = column.IsCheckBox ? (value is bool b ? b : value is CheckState cs ? cs == CheckState.Checked : (object)false) : cell.Text;
                     cell.Appearance.ApplyTo(viewCell.Style, Font);
                     viewCell.ReadOnly = !CanEdit(cell);
                 }
