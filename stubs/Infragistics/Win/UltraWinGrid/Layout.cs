@@ -469,7 +469,7 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Converts a value to a type, null and empty text giving null.</summary>
         internal static object ConvertTo(object value, Type type)
         {
-            if (value == null || value is DBNull || (value is string s0 && s0.Length == 0 && type != typeof(string))) return type == typeof(string) ? value as string : null;
+            if (value == null || value is DBNull || (value is string text && text.Length == 0 && type != typeof(string))) return type == typeof(string) ? value as string : null;
             Type target = System.Nullable.GetUnderlyingType(type) ?? type;
             if (target.IsInstanceOfType(value)) return value;
             if (target.IsEnum) return value is string es ? Enum.Parse(target, es) : Enum.ToObject(target, value);
@@ -585,8 +585,8 @@ namespace Infragistics.Win.UltraWinGrid
             if (b == null || b is DBNull) return 1;
             try
             {
-                object bb = b.GetType() == a.GetType() ? b : UltraGridColumn.ConvertTo(b, a.GetType());
-                if (a is IComparable ca && bb != null) return ca.CompareTo(bb);
+                object converted = b.GetType() == a.GetType() ? b : UltraGridColumn.ConvertTo(b, a.GetType());
+                if (a is IComparable ca && converted != null) return ca.CompareTo(converted);
             }
             catch (Exception) { }
             return string.Compare(a.ToString(), b.ToString(), StringComparison.CurrentCultureIgnoreCase);
