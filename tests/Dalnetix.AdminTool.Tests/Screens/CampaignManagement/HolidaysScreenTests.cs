@@ -1,0 +1,45 @@
+using System;
+using System.Linq;
+using Infragistics.Win.UltraWinGrid;
+using Welvolor.Dalnetix.AdminTool.RPE;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Holidays;
+using Welvolor.Dalnetix.AdminTool.VO.Holidays;
+using Xunit;
+
+namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
+{
+    public class HolidaysScreenTests
+    {
+        /// <summary>
+        /// CampaignManagement.Holidays: the screen lists the current year's days; the user adds
+        /// a named vacation day and saves it, which the server keeps as a new-object change
+        /// request (the day itself is not written until its batch is applied).
+        /// </summary>
+        [Fact]
+        public void NewHolidayIsSavedAsAChangeRequest()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var form = G4Ui.Open<HolidaysForm>("CampaignManagement.Holidays");
+                var grid = G4Ui.Find<ATGrid>(form, "grdMain");
+                var names = grid.Rows.Cast<UltraGridRow>().Select(r => ((HolidayVO)r.ListObject).Name).ToList();
+                Assert.Contains("Christmas Eve", names);
+                Assert.DoesNotContain(grid.Rows.Cast<UltraGridRow>(), r => ((HolidayVO)r.ListObject).Date.Year != DateTime.Today.Year);
+
+                G4Ui.Click(form, "btnNew");
+                G4Ui.Type(G4Ui.Find<ATTextBox>(form, "txtName"), "Founders' day");
+                var vacation = G4Ui.Find<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(form, "cbxVacation");
+                vacation.Checked = true;
+                G4Ui.Leave(vacation);
+                Assert.Empty(G4Ui.Click(form, "btnSave"));
+                form.Close();
+            });
+
+            var request = G4Ui.Requests<HolidayVO>().Single(r => ((HolidayVO)r.ModifiedObject).Name == "Founders' day");
+            Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
+            Assert.True(((HolidayVO)request.ModifiedObject).IsVacation);
+            Assert.DoesNotContain(G4Ui.Store.All<HolidayVO>(), h => h.Name == "Founders' day");
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using System;
+using System.IO;
+using System.Linq;
+using FacadeServer;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.MediaUpload;
+using Welvolor.Dalnetix.AdminTool.VO.CLM;
+using Welvolor.Dalnetix.AdminTool.VO.CoreData;
+using Xunit;
+
+namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
+{
+    public class MediaUploadScreenTests
+    {
+        /// <summary>
+        /// CampaignManagement.MediaUpload: the user chooses a file and its group, turns sharing on
+        /// and picks an activity type, and uploads; the server registers a presentation named
+        /// after the file with those settings and holds the file's content.
+        /// </summary>
+        [Fact]
+        public void UploadedFileIsRegisteredAsAPresentationWithItsContent()
+        {
+            var name = "g4-leaflet-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var file = Path.Combine(Path.GetTempPath(), name + ".pdf");
+            var content = Enumerable.Range(0, 150 * 1024).Select(i => (byte)(i % 253)).ToArray();
+            File.WriteAllBytes(file, content);
+            try
+            {
+                ScreenTest.Run(ctx =>
+                {
+                    var form = G4Ui.Open<MediaUploadForm>("CampaignManagement.MediaUpload");
+                    Assert.False(G4Ui.Find<Infragistics.Win.Misc.UltraButton>(form, "btnUpload").Enabled);
+                    G4Ui.Find<ATTextBox>(form, "txtFile").Text = file;
+                    G4Ui.Find<ATTextBox>(form, "txtGroup").Text = "Leaflets";
+                    G4Ui.Find<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(form, "cbxSharingActive").Checked = true;
+                    G4Ui.Click(form, "btnActivityTypes", d => G4Ui.Pick<TypeVO>(d, t => t.Key == "VISIT"));
+                    var messages = G4Ui.Click(form, "btnUpload");
+                    Assert.Contains(messages, m => m.Contains("uploaded"));
+                    form.Close();
+                });
+
+                var presentation = G4Ui.Store.All<PresentationVO>().Single(p => p.Name == name);
+                Assert.Equal("PDF", presentation.Type);
+                Assert.Equal(content.LongLength, presentation.DataSize);
+                var settings = G4Ui.Store.All<MediaUploadSettings>().Single(s => s.PresentationId == presentation.Id);
+                Assert.Equal("Leaflets", settings.Group);
+                Assert.True(settings.SharingActive);
+                Assert.Equal("25000000-0000-0000-0000-000000000001", settings.ActivityTypes);
+                Assert.Equal(content, G4Ui.Store.All<PresentationFile>().Single(f => f.PresentationId == presentation.Id).Data);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+    }
+}

@@ -1,0 +1,149 @@
+using System.Linq;
+using Infragistics.Win.UltraWinGrid;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
+using Welvolor.Dalnetix.AdminTool.VO;
+using Welvolor.Dalnetix.AdminTool.VO.Common;
+using System.Windows.Forms;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.ProfilesEditor;
+using Welvolor.Dalnetix.AdminTool.VO.ProfilesEditor;
+using Xunit;
+
+namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
+{
+    public class ProfilesEditorScreenTests
+    {
+        /// <summary>
+        /// CampaignManagement.Profiles: the screen lists the active profile groups; in the sort
+        /// dialog the user moves the doctor profile above the pharmacy profile, and the moved
+        /// group's new position is saved as an update change request.
+        /// </summary>
+        [Fact]
+        public void MovingAProfileGroupUpSavesItsNewSortOrder()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var form = G4bUi.Open<ProfilesEditorForm>("CampaignManagement.Profiles");
+                var names = G4bUi.Rows<DFGroupVO>(form).Select(g => g.Name).ToList();
+                Assert.Contains("Pharmacy profile", names);
+                Assert.DoesNotContain("Old survey", names);
+
+                G4Ui.Click(form, "btnSortMove", dialog =>
+                {
+                    var tree = G4Ui.Find<TreeView>(dialog, "tvProfiles");
+                    tree.SelectedNode = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "Doctor profile");
+                    ((IButtonControl)dialog.Controls.Find("btnUp", true).Single()).PerformClick();
+                    Assert.Equal("Doctor profile", tree.Nodes[0].Text);
+                    dialog.DialogResult = DialogResult.OK;
+                }, dialog => dialog.DialogResult = DialogResult.OK);
+                form.Close();
+            });
+
+            var doctor = G4Ui.Requests<DFGroupVO>().Select(r => (DFGroupVO)r.ModifiedObject).Single(g => g.Name == "Doctor profile");
+            Assert.Equal(0, doctor.SortOrder);
+        }
+
+        /// <summary>
+        /// A select field's choices: the user edits the shelf placement field, adds a choice in
+        /// the values dialog and saves; the update request holds the field with the new choice
+        /// after the old ones.
+        /// </summary>
+        [Fact]
+        public void ChoiceAddedInTheValuesDialogIsSavedWithTheField()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var form = G4bUi.Open<ProfilesEditorForm>("CampaignManagement.Profiles");
+                var grid = G4Ui.Find<ATGrid>(form, "grdMain");
+                var itemRow = AllRows(grid.Rows).Single(r => (r.ListObject as DFItemVO)?.Name == "Shelf placement");
+                // A click activates and selects the row; the selection shows its detail.
+                grid.ActiveRow = itemRow;
+                itemRow.Selected = true;
+                Application.DoEvents();
+                Assert.Empty(G4Ui.Click(form, "btnEdit"));
+
+                var shown = false;
+                G4Ui.Click(form, "btnEditValues", dialog =>
+                {
+                    shown = true;
+                    ((IButtonControl)dialog.Controls.Find("btnAdd", true).Single()).PerformClick();
+                    var values = G4Ui.Find<ATGrid>(dialog, "grdItems");
+                    ((Pair<int, string>)values.Rows[values.Rows.Count - 1].ListObject).Item2 = "Window";
+                    dialog.DialogResult = DialogResult.OK;
+                });
+                Assert.True(shown);
+                Assert.Empty(G4Ui.Click(form, "btnSave"));
+                form.Close();
+            });
+
+            var field = G4Ui.Requests<DFItemVO>().Select(r => (DFItemVO)r.ModifiedObject).Single(i => i.Name == "Shelf placement");
+            Assert.Equal(new[] { "Eye level", "Bottom", "Counter", "Window" }, field.ListData.ToArray());
+        }
+
+        /// <summary>
+        /// A new profile group (name, for persons, readable by an org unit) is saved active: the
+        /// list, which hides deactivated groups, shows it after the save.
+        /// </summary>
+        [Fact]
+        public void NewProfileGroupIsListedAsActive()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var form = G4bUi.Open<ProfilesEditorForm>("CampaignManagement.Profiles");
+                Assert.Empty(G4Ui.Click(form, "btnAddGroup"));
+                G4Ui.Type(G4Ui.Find<Control>(form, "txtGroupCaption"), "Visit notes");
+                G4Ui.Find<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(form, "checkIsForPerson").Checked = true;
+                G4Ui.Find<UltraGrid>(form, "grdAccessRights").Rows[0].Cells["CanRead"].Value = true;
+                Assert.Empty(G4Ui.Click(form, "btnSave"));
+                Assert.Contains("Visit notes", G4bUi.Rows<DFGroupVO>(form).Select(g => g.Name));
+                form.Close();
+            });
+        }
+
+        /// <summary>
+        /// A field whose stored icon the format tab cannot show (a GIF): the user edits the
+        /// field's description and saves; the update request still holds the icon.
+        /// </summary>
+        [Fact]
+        public void StoredIconTheFormatTabCannotShowIsSavedWithTheField()
+        {
+            var icon = System.Convert.FromBase64String("R0lGODlhAQABAIAAAP///wAAACH5BAEAAAAALAAAAAABAAEAAAICRAEAOw==");
+            G4Ui.Store.Save(new DFItemVO
+            {
+                Id = System.Guid.NewGuid(), Name = "Shelf photo", Type = DFItemVO.DynFldValueType.String, GroupId = new System.Guid("24000000-0000-0000-0000-000000000002"),
+                Active = true, DateValidFrom = new System.DateTime(2020, 1, 1), Format = new FormatVO { Icon = icon, IconMimeType = ".gif" }
+            });
+            ScreenTest.Run(ctx =>
+            {
+                var form = G4bUi.Open<ProfilesEditorForm>("CampaignManagement.Profiles");
+                var grid = G4Ui.Find<ATGrid>(form, "grdMain");
+                var itemRow = AllRows(grid.Rows).Single(r => (r.ListObject as DFItemVO)?.Name == "Shelf photo");
+                grid.ActiveRow = itemRow;
+                itemRow.Selected = true;
+                Application.DoEvents();
+                Assert.Empty(G4Ui.Click(form, "btnEdit"));
+                G4Ui.Type(G4Ui.Find<Control>(form, "txtDescription"), "Counted weekly");
+                Assert.Empty(G4Ui.Click(form, "btnSave"));
+                form.Close();
+            });
+
+            var field = G4Ui.Requests<DFItemVO>().Select(r => (DFItemVO)r.ModifiedObject).Single(i => i.Name == "Shelf photo");
+            Assert.Equal("Counted weekly", field.Description);
+            Assert.Equal(icon, field.Format.Icon);
+        }
+
+        private static System.Collections.Generic.IEnumerable<UltraGridRow> AllRows(RowsCollection rows)
+        {
+            foreach (UltraGridRow row in rows)
+            {
+                yield return row;
+                foreach (UltraGridChildBand band in row.ChildBands)
+                {
+                    foreach (UltraGridRow child in AllRows(band.Rows))
+                    {
+                        yield return child;
+                    }
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,91 @@
+using System.Linq;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinTabControl;
+using Infragistics.Win.UltraWinTree;
+using Welvolor.Dalnetix.AdminTool.BLHelper;
+using Welvolor.Dalnetix.AdminTool.RPE;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.QuestionaireCreator;
+using Welvolor.Dalnetix.AdminTool.VO.CoreData;
+using Welvolor.Dalnetix.AdminTool.VO.QuestionaireCreator;
+using Xunit;
+
+namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
+{
+    public class QuestionaireCreatorScreenTests
+    {
+        /// <summary>
+        /// CampaignManagement.CallReports: the user opens a live call report, edits it (and is
+        /// warned that it is in use), adds a
+        /// question under its questions and saves; the server keeps an update request whose
+        /// report carries the new question in its XML, after the report's own questions.
+        /// </summary>
+        [Fact]
+        public void QuestionAddedToACallReportIsSavedInItsXml()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var form = G4Ui.Open<QuestionaireCreatorForm>("CampaignManagement.CallReports");
+                var grid = G4Ui.Find<ATGrid>(form, "grdMain");
+                var row = grid.Rows.Cast<UltraGridRow>().Single(r => ((QuestionaireVO)r.ListObject).Key == "PHARMACY_VISIT");
+                grid.ActiveRow = row;
+                row.Selected = true;
+                System.Windows.Forms.Application.DoEvents();
+
+                var tree = G4Ui.Find<UltraTree>(form, "treeViewQA");
+                Assert.Equal(new[] { "(1) Was the product on the shelf?", "(2) How many packs were sold?" },
+                             tree.Nodes[0].Nodes.Cast<UltraTreeNode>().Select(n => n.Text).ToArray());
+
+                // The report is already live: editing it warns that the applications use it.
+                Assert.Single(G4Ui.Click(form, "btnEdit"));
+                // The questions are on their own tab.
+                var tabs = G4Ui.Find<UltraTabControl>(form, "tabQuestionaireCreator");
+                tabs.Tabs.Cast<UltraTab>().Single(t => t.TabPage.Contains(tree)).Selected = true;
+                System.Windows.Forms.Application.DoEvents();
+                tree.ActiveNode = tree.Nodes[0].Nodes[1];
+                G4Ui.Click(form, "btnAddQuestion");
+                G4Ui.Type(G4Ui.Find<ATTextBox>(form, "txtNameForQuestion"), "Was a sample given?");
+                Assert.Empty(G4Ui.Click(form, "btnSave"));
+                form.Close();
+            });
+
+            var request = G4Ui.Requests<QuestionaireVO>().Single();
+            Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
+            var saved = (QuestionaireVO)QuestionaireCreatorHelper.parseQuestionaire((QuestionaireVO)request.ModifiedObject);
+            Assert.Equal(new[] { "Was the product on the shelf?", "How many packs were sold?", "Was a sample given?" },
+                         saved.Questions.Select(q => q.Name).ToArray());
+            Assert.Equal(3, saved.Questions[2].QuestionNumber);
+        }
+
+        /// <summary>
+        /// CampaignManagement.CallReports: the person types a call report is assigned to are
+        /// chosen from the person types.
+        /// </summary>
+        [Fact]
+        public void PersonTypesAreOfferedForTheAssignment()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var form = G4Ui.Open<QuestionaireCreatorForm>("CampaignManagement.CallReports");
+                var grid = G4Ui.Find<UltraGrid>(form, "grdPersonTypes");
+                Assert.Equal(new[] { "DOCTOR", "PHARMACIST" }, grid.Rows.Cast<UltraGridRow>().Select(r => ((TypeVO)r.ListObject).Key).ToArray());
+                form.Close();
+            });
+        }
+
+        /// <summary>
+        /// CampaignManagement.CallReportTemplates closes on the template it shows (its file
+        /// control, showing no file, writes none as null).
+        /// </summary>
+        [Fact]
+        public void CallReportTemplatesScreenCloses()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var form = G4Ui.Open<TemplatesForm>("CampaignManagement.CallReportTemplates");
+                form.Close();
+                Assert.True(form.IsDisposed);
+            });
+        }
+    }
+}

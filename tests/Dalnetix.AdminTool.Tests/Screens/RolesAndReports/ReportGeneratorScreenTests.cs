@@ -1,0 +1,45 @@
+using System;
+using System.IO;
+using System.Linq;
+using ClosedXML.Excel;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
+using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.ReportGenerator;
+using Xunit;
+
+namespace Dalnetix.AdminTool.Tests.Screens.RolesAndReports
+{
+    public class ReportGeneratorScreenTests
+    {
+        /// <summary>
+        /// Reports.ReportGenerator: the user ticks the groups report for a business unit, gives
+        /// the file and presses Go; the workbook written there has the report's sheet with the
+        /// stored user groups; the program then hands the file to the shell, which has no program
+        /// here that opens it, and the screen goes on.
+        /// </summary>
+        [Fact]
+        public void GroupsReportIsWrittenToTheWorkbook()
+        {
+            var file = Path.Combine(Path.GetTempPath(), "G3_report_" + Guid.NewGuid().ToString("N") + ".xlsx");
+            G3Ui.Run(ctx =>
+            {
+                var form = G3Ui.Open<ReportGeneratorForm>("Reports.ReportGenerator");
+                G3Ui.Find<UltraCheckEditor>(form, "checkBoxGroupsToBUReport").Checked = true;
+                var businessUnits = G3Ui.Find<UltraCombo>(form, "cmbBUGroupsForOrgUnits");
+                businessUnits.SelectedRow = businessUnits.Rows.Cast<UltraGridRow>().First();
+                G3Ui.Find<ATTextBox>(form, "txtPathAndFile").Text = file;
+                G3Ui.Click(form, "btnGo");
+                form.Close();
+            });
+
+            using (var workbook = new XLWorkbook(file))
+            {
+                var cells = workbook.Worksheets.SelectMany(s => s.CellsUsed()).Select(c => c.GetString()).ToList();
+                Assert.Contains("Field force", cells);
+                Assert.Contains("Back office", cells);
+            }
+            File.Delete(file);
+        }
+    }
+}
