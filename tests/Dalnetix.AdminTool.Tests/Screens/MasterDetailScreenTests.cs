@@ -42,11 +42,11 @@ namespace Dalnetix.AdminTool.Tests.Screens
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G6Ui.Open(formType, key);
-                var control = G2Ui.All(form).OfType<TopGridBottomDetailMasterControl>().Single();
-                var rows = G6Ui.Find<UltraGrid>(control, "grdMain").Rows.Count;
-                var save = G6Ui.Find<Control>(control, "btnSave").Enabled;
-                G6Ui.Close(form);
+                var form = FinanceUi.Open(formType, key);
+                var control = UsersUi.All(form).OfType<TopGridBottomDetailMasterControl>().Single();
+                var rows = FinanceUi.Find<UltraGrid>(control, "grdMain").Rows.Count;
+                var save = FinanceUi.Find<Control>(control, "btnSave").Enabled;
+                FinanceUi.Close(form);
                 Assert.True(rows > 0);
                 Assert.False(save);
             });
@@ -67,11 +67,11 @@ namespace Dalnetix.AdminTool.Tests.Screens
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G6Ui.Open(formType, key);
-                var control = G2Ui.All(form).OfType<TopGridBottomDetailControlRPE>().Single();
-                var texts = G6Ui.Click(control, "btnNew");
+                var form = FinanceUi.Open(formType, key);
+                var control = UsersUi.All(form).OfType<TopGridBottomDetailControlRPE>().Single();
+                var texts = FinanceUi.Click(control, "btnNew");
                 var request = control.CurrentRequest;
-                G6Ui.Close(form);
+                FinanceUi.Close(form);
                 Assert.Empty(texts);
                 Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
             });

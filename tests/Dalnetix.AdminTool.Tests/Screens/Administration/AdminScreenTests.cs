@@ -32,11 +32,11 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<AdminSettingsForm>("Admin.Settings");
-                var timeout = G1Ui.Find<UltraNumericEditor>(form, "neWsConnectionTimeout");
+                var timeout = AdministrationUi.Find<UltraNumericEditor>(form, "neWsConnectionTimeout");
                 Assert.Equal("300", timeout.Value?.ToString());
                 timeout.Value = 120;
-                G1Ui.Answer<ConfirmForm>(c => c.DialogResult = DialogResult.Yes);
-                G1Ui.Click(form, "ultraButton1");
+                AdministrationUi.Answer<ConfirmForm>(c => c.DialogResult = DialogResult.Yes);
+                AdministrationUi.Click(form, "ultraButton1");
                 form.Close();
             });
             Assert.Equal("120", Store.All<SettingsVO>().Single(s => s.Key == "WS_TIMEOUT").Value);
@@ -53,13 +53,13 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<GroupsForm>("Admin.Groups");
-                G1Ui.Click(form, "btnNew");
-                G1Ui.Answer<MessageForm>(m => { refused = G1Ui.Find<Label>(m, "lblConfirmText").Text; m.Close(); });
-                G1Ui.Click(form, "btnSave");
+                AdministrationUi.Click(form, "btnNew");
+                AdministrationUi.Answer<MessageForm>(m => { refused = AdministrationUi.Find<Label>(m, "lblConfirmText").Text; m.Close(); });
+                AdministrationUi.Click(form, "btnSave");
 
-                G1Ui.Type(form, "tbxGroupName", "Auditors");
-                G1Ui.Type(form, "tbxNote", "Read only");
-                G1Ui.Click(form, "btnSave");
+                AdministrationUi.Type(form, "tbxGroupName", "Auditors");
+                AdministrationUi.Type(form, "tbxNote", "Read only");
+                AdministrationUi.Click(form, "btnSave");
                 form.Close();
             });
             Assert.Equal("Set the name", refused);
@@ -81,22 +81,22 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
                 ScreenTest.Run(ctx =>
                 {
                     var form = ScreenTest.Open<GroupsForm>("Admin.Groups");
-                    var grid = G1Ui.Find<ATGrid>(form, "grdMain");
+                    var grid = AdministrationUi.Find<ATGrid>(form, "grdMain");
                     grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => ((GroupVO)r.ListObject).Name == "Users");
                     Application.DoEvents();
-                    G1Ui.Click(form, "btnEdit");
-                    var tabs = G1Ui.Find<UltraTabControl>(form, "tabControlDetail");
+                    AdministrationUi.Click(form, "btnEdit");
+                    var tabs = AdministrationUi.Find<UltraTabControl>(form, "tabControlDetail");
                     tabs.SelectedTab = tabs.Tabs["Rights"];
-                    G1Ui.Answer<AppSectionPickerDialogForm>(d =>
+                    AdministrationUi.Answer<AppSectionPickerDialogForm>(d =>
                     {
-                        G1Ui.Find<UltraTree>(d, "tvSections").GetNodeByKey(section.Id.ToString()).Selected = true;
+                        AdministrationUi.Find<UltraTree>(d, "tvSections").GetNodeByKey(section.Id.ToString()).Selected = true;
                         d.DialogResult = DialogResult.OK;
                     });
-                    G1Ui.Find<UltraButton>(G1Ui.Find<AddDelClrPanel>(form, "buttonsPanelRights"), "btnAdd").PerformClick();
-                    G1Ui.Click(form, "btnSave");
-                    G1Ui.Click(form, "btnClone");
-                    G1Ui.Type(form, "tbxGroupName", "Users copy");
-                    G1Ui.Click(form, "btnSave");
+                    AdministrationUi.Find<UltraButton>(AdministrationUi.Find<AddDelClrPanel>(form, "buttonsPanelRights"), "btnAdd").PerformClick();
+                    AdministrationUi.Click(form, "btnSave");
+                    AdministrationUi.Click(form, "btnClone");
+                    AdministrationUi.Type(form, "tbxGroupName", "Users copy");
+                    AdministrationUi.Click(form, "btnSave");
                     form.Close();
                 });
                 Assert.Contains(Store.All<GroupRightVO>(), r => r.Group?.Id == group.Id && r.AppSection?.Id == section.Id);
@@ -122,13 +122,13 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<UsersInGroupsForm>("Admin.UsersInGroups");
-                var groups = G1Ui.Find<UltraComboEditor>(form, "cmbGroup");
+                var groups = AdministrationUi.Find<UltraComboEditor>(form, "cmbGroup");
                 groups.Value = group.Id;
                 Application.DoEvents();
-                var others = G1Ui.Find<ATGrid>(form, "grdUnassigned");
+                var others = AdministrationUi.Find<ATGrid>(form, "grdUnassigned");
                 others.Rows.Cast<UltraGridRow>().First(r => ((UserVO)r.ListObject).Login == "admin").Selected = true;
-                G1Ui.Click(form, "btnAdd");
-                Assert.Contains(G1Ui.Find<ATGrid>(form, "grdAssigned").Rows.Cast<UltraGridRow>(), r => ((UserVO)r.ListObject).Login == "admin");
+                AdministrationUi.Click(form, "btnAdd");
+                Assert.Contains(AdministrationUi.Find<ATGrid>(form, "grdAssigned").Rows.Cast<UltraGridRow>(), r => ((UserVO)r.ListObject).Login == "admin");
                 form.Close();
             });
             Assert.Contains(Store.All<GroupMember>(), m => m.GroupId == group.Id && m.UserId == 1);
@@ -149,13 +149,13 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
                 var form = ScreenTest.Open<ChangePasswordForm>("Admin.ChangePassword");
                 void Change(string old, string now)
                 {
-                    G1Ui.Type(form, "tbxOldPassword", old);
-                    G1Ui.Type(form, "tbxNewPassword", now);
-                    G1Ui.Type(form, "tbxConfirmPassword", now);
-                    G1Ui.Click(form, "btnSave");
+                    AdministrationUi.Type(form, "tbxOldPassword", old);
+                    AdministrationUi.Type(form, "tbxNewPassword", now);
+                    AdministrationUi.Type(form, "tbxConfirmPassword", now);
+                    AdministrationUi.Click(form, "btnSave");
                 }
-                G1Ui.AnswerMessageBoxNo(text => asked = text);
-                G1Ui.Answer<ErrorForm>(e => { error = G1Ui.Find<TextBox>(e, "txtError").Text; e.Close(); });
+                AdministrationUi.AnswerMessageBoxNo(text => asked = text);
+                AdministrationUi.Answer<ErrorForm>(e => { error = AdministrationUi.Find<TextBox>(e, "txtError").Text; e.Close(); });
                 Change("wrong", "admin3");
                 Change("admin", "admin2");
                 changed = Store.Find<UserVO>(1).Password;
@@ -178,15 +178,15 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<AdmintoolMessagesForm>("Admin.AdminToolMessages");
-                G1Ui.Click(form, "btnNew");
-                G1Ui.Find<Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.HtmlEditor>(form, "htmlContent").FormatedText = "Maintenance tonight";
-                var tabs = G1Ui.Find<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "tabControlReceivers");
+                AdministrationUi.Click(form, "btnNew");
+                AdministrationUi.Find<Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.HtmlEditor>(form, "htmlContent").FormatedText = "Maintenance tonight";
+                var tabs = AdministrationUi.Find<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "tabControlReceivers");
                 tabs.SelectedTab = tabs.Tabs["Groups"];
                 Application.DoEvents();
-                var groups = G1Ui.Find<ATGrid>(form, "allGroupsGrid");
+                var groups = AdministrationUi.Find<ATGrid>(form, "allGroupsGrid");
                 groups.Rows.Cast<UltraGridRow>().First(r => ((GroupVO)r.ListObject).Name == "Administrators").Selected = true;
-                G1Ui.Click(form, "btnOrgUnitAdd");
-                G1Ui.Click(form, "btnSave");
+                AdministrationUi.Click(form, "btnOrgUnitAdd");
+                AdministrationUi.Click(form, "btnSave");
                 form.Close();
             });
             var message = Store.All<Welvolor.Dalnetix.AdminTool.VO.HomePageAT.MessageATVO>().Single(m => m.Content != null && m.Content.Contains("Maintenance tonight"));
@@ -206,19 +206,19 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<RedButtonForm>("Admin.RedButton");
-                G1Ui.Type(form, "txtScript", "DELETE FROM visits WHERE draft = 1");
-                G1Ui.Answer<ConfirmForm>(c =>
+                AdministrationUi.Type(form, "txtScript", "DELETE FROM visits WHERE draft = 1");
+                AdministrationUi.Answer<ConfirmForm>(c =>
                 {
                     c.DialogResult = DialogResult.Yes;
-                    G1Ui.Answer<Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common.UserPickerTreeForm>(picker =>
+                    AdministrationUi.Answer<Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common.UserPickerTreeForm>(picker =>
                     {
                         picker.Behavior = Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common.SelectedItemsBehavior.Check;
                         picker.SelectedItems = Welvolor.Dalnetix.AdminTool.Cache.CacheManager.Instance.GetList<Welvolor.Dalnetix.AdminTool.VO.UsrManager.User2VO>().Where(u => u.LoginName == "jnovak").ToList();
                         picker.DialogResult = DialogResult.OK;
                     });
                 });
-                G1Ui.Click(form, "btnSend");
-                status = G1Ui.Find<Infragistics.Win.Misc.UltraLabel>(form, "lblStatus").Text;
+                AdministrationUi.Click(form, "btnSend");
+                status = AdministrationUi.Find<Infragistics.Win.Misc.UltraLabel>(form, "lblStatus").Text;
                 form.Close();
             });
             Assert.Equal("The emergency script was sent to 1 clients.", status);
@@ -238,9 +238,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<AdmintoolMessagesForm>("Admin.AdminToolMessages");
-                G1Ui.Click(form, "btnNew");
-                G1Ui.Answer<MessageForm>(m => { refused = G1Ui.Find<Label>(m, "lblConfirmText").Text; m.Close(); });
-                G1Ui.Click(form, "btnSave");
+                AdministrationUi.Click(form, "btnNew");
+                AdministrationUi.Answer<MessageForm>(m => { refused = AdministrationUi.Find<Label>(m, "lblConfirmText").Text; m.Close(); });
+                AdministrationUi.Click(form, "btnSave");
                 form.Close();
             });
             Assert.Equal("Write the message", refused);
@@ -261,14 +261,14 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<AttachmentForm>("Admin.Attachment");
-                var grid = G1Ui.Find<ATGrid>(form, "grdMain");
+                var grid = AdministrationUi.Find<ATGrid>(form, "grdMain");
                 listed = grid.Rows.Cast<UltraGridRow>().Select(r => ((AttachmentVO)r.ListObject).Filename).ToArray();
                 grid.ActiveRow = grid.Rows[0];
                 Application.DoEvents();
-                G1Ui.Click(form, "btnEdit");
-                DataExchange.G8Ui.AnswerFileDialog(file, () => DataExchange.G8Ui.Click(form, "btnAttachment"));
-                DataExchange.G8Ui.WaitFor(() => !G1Ui.Find<Control>(form, "lblCompressMessage").Visible);
-                G1Ui.Click(form, "btnSave");
+                AdministrationUi.Click(form, "btnEdit");
+                DataExchange.DataExchangeUi.AnswerFileDialog(file, () => DataExchange.DataExchangeUi.Click(form, "btnAttachment"));
+                DataExchange.DataExchangeUi.WaitFor(() => !AdministrationUi.Find<Control>(form, "lblCompressMessage").Visible);
+                AdministrationUi.Click(form, "btnSave");
                 saved = grid.Rows.Cast<UltraGridRow>().Select(r => ((AttachmentVO)r.ListObject).Filename).ToArray();
                 form.Close();
             });
@@ -292,7 +292,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<UsersForm>("Admin.Users");
-                var grid = G1Ui.Find<ATGrid>(form, "grdMain");
+                var grid = AdministrationUi.Find<ATGrid>(form, "grdMain");
                 var logins = grid.Rows.Cast<UltraGridRow>().Select(r => ((UserVO)r.ListObject).Login).ToList();
                 grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().First(r => ((UserVO)r.ListObject).HideFavoriteWarning == null);
                 Application.DoEvents();
@@ -313,7 +313,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
                 ScreenTest.Run(ctx =>
                 {
                     var form = ScreenTest.Open<UsersForm>("Admin.Users");
-                    var row = G1Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Single(r => ((UserVO)r.ListObject).Login == "pdvorak");
+                    var row = AdministrationUi.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Single(r => ((UserVO)r.ListObject).Login == "pdvorak");
                     Assert.Equal("15 %", row.Cells["License"].Text);
                     form.Close();
                 });

@@ -26,19 +26,19 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<BatchVisibilityForm>("Admin.BatchVisibility");
-                listed = G1Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>()
+                listed = AdministrationUi.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>()
                              .Select(r => ((BatchVisibilityVO)r.ListObject).GroupName + ">" + ((BatchVisibilityVO)r.ListObject).VisibleGroupName).ToArray();
 
-                G1Ui.Click(form, "btnNew");
-                G1Ui.Find<UltraComboEditor>(form, "cmbGroup").Value = 2;
-                G1Ui.Find<UltraComboEditor>(form, "cmbVisibleGroup").Value = 1;
-                G1Ui.Click(form, "btnSave");
+                AdministrationUi.Click(form, "btnNew");
+                AdministrationUi.Find<UltraComboEditor>(form, "cmbGroup").Value = 2;
+                AdministrationUi.Find<UltraComboEditor>(form, "cmbVisibleGroup").Value = 1;
+                AdministrationUi.Click(form, "btnSave");
 
-                G1Ui.Click(form, "btnNew");
-                G1Ui.Find<UltraComboEditor>(form, "cmbGroup").Value = 1;
-                G1Ui.Find<UltraComboEditor>(form, "cmbVisibleGroup").Value = 2;
-                G1Ui.Answer<MessageForm>(m => { refused = G1Ui.Find<Label>(m, "lblConfirmText").Text; m.Close(); });
-                G1Ui.Click(form, "btnSave");
+                AdministrationUi.Click(form, "btnNew");
+                AdministrationUi.Find<UltraComboEditor>(form, "cmbGroup").Value = 1;
+                AdministrationUi.Find<UltraComboEditor>(form, "cmbVisibleGroup").Value = 2;
+                AdministrationUi.Answer<MessageForm>(m => { refused = AdministrationUi.Find<Label>(m, "lblConfirmText").Text; m.Close(); });
+                AdministrationUi.Click(form, "btnSave");
                 form.Close();
             });
             Assert.Contains("Administrators>Users", listed);
@@ -62,21 +62,21 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<BatchVisibilityForm>("Admin.BatchVisibility");
-                var grid = G1Ui.Find<ATGrid>(form, "grdMain");
+                var grid = AdministrationUi.Find<ATGrid>(form, "grdMain");
                 grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().First(r => ((BatchVisibilityVO)r.ListObject).Id == first.Id);
                 Application.DoEvents();
-                G1Ui.Answer<ConfirmForm>(c => c.DialogResult = DialogResult.Yes);
-                G1Ui.Click(form, "btnDelete");
+                AdministrationUi.Answer<ConfirmForm>(c => c.DialogResult = DialogResult.Yes);
+                AdministrationUi.Click(form, "btnDelete");
 
                 store.Delete<BatchVisibilityVO>(gone.Id);
                 grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().First(r => ((BatchVisibilityVO)r.ListObject).Id == gone.Id);
                 Application.DoEvents();
-                G1Ui.Answer<ConfirmForm>(c =>
+                AdministrationUi.Answer<ConfirmForm>(c =>
                 {
-                    G1Ui.Answer<MessageForm>(m => { refused = G1Ui.Find<Label>(m, "lblConfirmText").Text; m.Close(); });
+                    AdministrationUi.Answer<MessageForm>(m => { refused = AdministrationUi.Find<Label>(m, "lblConfirmText").Text; m.Close(); });
                     c.DialogResult = DialogResult.Yes;
                 });
-                G1Ui.Click(form, "btnDelete");
+                AdministrationUi.Click(form, "btnDelete");
                 form.Close();
             });
             Assert.Null(store.Find<BatchVisibilityVO>(first.Id));

@@ -25,12 +25,12 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<HPLayoutForm>("HPManager.Layout");
-                Assert.Contains(G1Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>(), r => ((HPLayoutVO)r.ListObject).Name == "Field force");
-                G1Ui.Click(form, "btnNew");
-                G1Ui.Type(form, "tbxName", "Pharmacists");
-                G1Ui.Type(form, "tbxAuthor", "admin");
-                G1Ui.Type(form, "tbxLayoutDefinition", "<layout><tile key=\"stock\" /></layout>");
-                G1Ui.Click(form, "btnSave");
+                Assert.Contains(AdministrationUi.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>(), r => ((HPLayoutVO)r.ListObject).Name == "Field force");
+                AdministrationUi.Click(form, "btnNew");
+                AdministrationUi.Type(form, "tbxName", "Pharmacists");
+                AdministrationUi.Type(form, "tbxAuthor", "admin");
+                AdministrationUi.Type(form, "tbxLayoutDefinition", "<layout><tile key=\"stock\" /></layout>");
+                AdministrationUi.Click(form, "btnSave");
                 form.Close();
             });
             Assert.Contains(TestServer.Instance.Store.All<StoredRequest>(), r => r.ChangeType == RequestChangeType.NEW && r.ObjectType.StartsWith(typeof(HPLayoutVO).FullName) && r.Xml.Contains("Pharmacists"));
@@ -49,10 +49,10 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<HPLayoutForm>("HPManager.Layout");
-                G1Ui.Click(form, "btnNew");
-                G1Ui.Type(form, "tbxName", "Nobody's");
-                G1Ui.Answer<MessageForm>(m => { shown = G1Ui.Find<Label>(m, "lblConfirmText").Text; m.Close(); });
-                G1Ui.Click(form, "btnSave");
+                AdministrationUi.Click(form, "btnNew");
+                AdministrationUi.Type(form, "tbxName", "Nobody's");
+                AdministrationUi.Answer<MessageForm>(m => { shown = AdministrationUi.Find<Label>(m, "lblConfirmText").Text; m.Close(); });
+                AdministrationUi.Click(form, "btnSave");
                 form.Close();
             });
             Assert.Equal("Set the author", shown);
@@ -69,12 +69,12 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<HPLinksForm>("HPManager.Links");
-                var grid = G1Ui.Find<ATGrid>(form, "grdMain");
+                var grid = AdministrationUi.Find<ATGrid>(form, "grdMain");
                 grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().First(r => ((HPLinkVO)r.ListObject).Name == "Intranet");
                 Application.DoEvents();
-                G1Ui.Click(form, "btnEdit");
-                G1Ui.Type(form, "tbxUrl", "http://127.0.0.1/intranet/new");
-                G1Ui.Click(form, "btnSave");
+                AdministrationUi.Click(form, "btnEdit");
+                AdministrationUi.Type(form, "tbxUrl", "http://127.0.0.1/intranet/new");
+                AdministrationUi.Click(form, "btnSave");
                 form.Close();
             });
             var request = TestServer.Instance.Store.All<StoredRequest>().Single(r => r.ObjectType.StartsWith(typeof(HPLinkVO).FullName));
@@ -93,13 +93,13 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<HPMessagesForm>("HPManager.Messages");
-                var grid = G1Ui.Find<ATGrid>(form, "grdMain");
+                var grid = AdministrationUi.Find<ATGrid>(form, "grdMain");
                 grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().First(r => ((HPMessageVO)r.ListObject).Name == "New price list");
                 Application.DoEvents();
-                Assert.Equal(new[] { "Novak Jan" }, G1Ui.Find<ATGrid>(form, "messageUsersGrid").Rows.Cast<UltraGridRow>().Select(r => ((HPMessageRelationVO)r.ListObject).User).ToArray());
-                G1Ui.Click(form, "btnEdit");
-                G1Ui.Type(form, "tbxText", "The 2026 price list is on the intranet.");
-                G1Ui.Click(form, "btnSave");
+                Assert.Equal(new[] { "Novak Jan" }, AdministrationUi.Find<ATGrid>(form, "messageUsersGrid").Rows.Cast<UltraGridRow>().Select(r => ((HPMessageRelationVO)r.ListObject).User).ToArray());
+                AdministrationUi.Click(form, "btnEdit");
+                AdministrationUi.Type(form, "tbxText", "The 2026 price list is on the intranet.");
+                AdministrationUi.Click(form, "btnSave");
                 form.Close();
             });
             var pending = HPManagerFacade.ListMessages(true).Single(m => m.Name == "New price list");
@@ -119,10 +119,10 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<HPLinksForm>("HPManager.Links");
-                G1Ui.Click(form, "btnNew");
-                G1Ui.Type(form, "tbxTitle", "Untyped link");
-                G1Ui.Answer<MessageForm>(m => { shown = G1Ui.Find<Label>(m, "lblConfirmText").Text; m.Close(); });
-                G1Ui.Click(form, "btnSave");
+                AdministrationUi.Click(form, "btnNew");
+                AdministrationUi.Type(form, "tbxTitle", "Untyped link");
+                AdministrationUi.Answer<MessageForm>(m => { shown = AdministrationUi.Find<Label>(m, "lblConfirmText").Text; m.Close(); });
+                AdministrationUi.Click(form, "btnSave");
                 form.Close();
             });
             Assert.Equal("Select the type", shown);

@@ -16,7 +16,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
     {
         private static void Activate(Form form, Func<UltraGridRow, bool> which)
         {
-            var grid = G1Ui.Find<ATGrid>(form, "grdMain");
+            var grid = AdministrationUi.Find<ATGrid>(form, "grdMain");
             grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().First(which);
             Application.DoEvents();
         }
@@ -32,9 +32,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             {
                 var form = ScreenTest.Open<MRUsersForm>("MobileReport.Users");
                 Activate(form, r => (string)r.Cells["Name"].Value == "esvobodova");
-                G1Ui.Click(form, "btnEdit");
-                G1Ui.Type(form, "txtDisplayName", "Eva Svobodova-Mala");
-                G1Ui.Click(form, "btnSave");
+                AdministrationUi.Click(form, "btnEdit");
+                AdministrationUi.Type(form, "txtDisplayName", "Eva Svobodova-Mala");
+                AdministrationUi.Click(form, "btnSave");
                 form.Close();
             });
             Assert.Equal("Eva Svobodova-Mala", TestServer.Instance.Store.All<MRUserVO>().Single(u => u.Name == "esvobodova").DisplayName);
@@ -51,11 +51,11 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<MRUsersForm>("MobileReport.Users");
-                G1Ui.Click(form, "btnNew");
-                G1Ui.Type(form, "txtName", "nopassword");
-                G1Ui.Type(form, "txtDisplayName", "No Password");
-                G1Ui.Answer<MessageForm>(m => { shown = G1Ui.Find<Label>(m, "lblConfirmText").Text; m.Close(); });
-                G1Ui.Click(form, "btnSave");
+                AdministrationUi.Click(form, "btnNew");
+                AdministrationUi.Type(form, "txtName", "nopassword");
+                AdministrationUi.Type(form, "txtDisplayName", "No Password");
+                AdministrationUi.Answer<MessageForm>(m => { shown = AdministrationUi.Find<Label>(m, "lblConfirmText").Text; m.Close(); });
+                AdministrationUi.Click(form, "btnSave");
                 form.Close();
             });
             Assert.Equal("You have to enter name, display name and password!", shown);
@@ -72,12 +72,12 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<MRRolesForm>("MobileReport.Roles");
-                G1Ui.Click(form, "btnNew");
-                G1Ui.Type(form, "txtName", "Auditors");
-                var customers = G1Ui.Find<UltraComboEditor>(form, "cmbCustomer");
+                AdministrationUi.Click(form, "btnNew");
+                AdministrationUi.Type(form, "txtName", "Auditors");
+                var customers = AdministrationUi.Find<UltraComboEditor>(form, "cmbCustomer");
                 customers.SelectedItem = customers.Items.Cast<Infragistics.Win.ValueListItem>().First(i => i.DisplayText == "Welvolor SK");
                 customers.DataBindings[0].WriteValue();
-                G1Ui.Click(form, "btnSave");
+                AdministrationUi.Click(form, "btnSave");
                 form.Close();
             });
             var role = TestServer.Instance.Store.All<MRRoleVO>().Single(r => r.Name == "Auditors");
@@ -97,8 +97,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             {
                 var form = ScreenTest.Open<MRReportsForm>("MobileReport.Reports");
                 Activate(form, r => (string)r.Cells["Key"].Value == "VISITS_WEEK");
-                G1Ui.Answer<ConfirmForm>(c => { c.DialogResult = DialogResult.Yes; G1Ui.Answer<ConfirmForm>(c2 => c2.DialogResult = DialogResult.Yes); });
-                G1Ui.Click(form, "btnDelete");
+                AdministrationUi.Answer<ConfirmForm>(c => { c.DialogResult = DialogResult.Yes; AdministrationUi.Answer<ConfirmForm>(c2 => c2.DialogResult = DialogResult.Yes); });
+                AdministrationUi.Click(form, "btnDelete");
                 form.Close();
             });
             Assert.DoesNotContain(TestServer.Instance.Store.All<MRReportVO>(), r => r.Key == "VISITS_WEEK");
@@ -111,10 +111,10 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<MRCategoryForm>("MobileReport.Categories");
-                G1Ui.Click(form, "btnNew");
-                G1Ui.Type(form, "txtName", "Stock");
-                G1Ui.Click(form, "btnSave");
-                Assert.Contains(G1Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>(), r => (string)r.Cells["Name"].Value == "Stock");
+                AdministrationUi.Click(form, "btnNew");
+                AdministrationUi.Type(form, "txtName", "Stock");
+                AdministrationUi.Click(form, "btnSave");
+                Assert.Contains(AdministrationUi.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>(), r => (string)r.Cells["Name"].Value == "Stock");
                 form.Close();
             });
             Assert.Single(TestServer.Instance.Store.All<MRCategoryVO>(), c => c.Name == "Stock");
@@ -128,9 +128,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             {
                 var form = ScreenTest.Open<MRCustomerForm>("MobileReport.Customer");
                 Activate(form, r => (string)r.Cells["Name"].Value == "Welvolor CZ");
-                G1Ui.Click(form, "btnEdit");
-                G1Ui.Type(form, "txtName", "Welvolor Czechia");
-                G1Ui.Click(form, "btnSave");
+                AdministrationUi.Click(form, "btnEdit");
+                AdministrationUi.Type(form, "txtName", "Welvolor Czechia");
+                AdministrationUi.Click(form, "btnSave");
                 form.Close();
             });
             Assert.Equal("Welvolor Czechia", TestServer.Instance.Store.Find<MRCustomerVO>(new Guid("61000000-0000-0000-0000-000000000001")).Name);
@@ -148,20 +148,20 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<MRUsersForm>("MobileReport.Users");
-                G1Ui.Click(form, "btnNew");
-                G1Ui.Type(form, "txtName", "pdvorak");
-                G1Ui.Type(form, "txtDisplayName", "Petr Dvorak");
-                G1Ui.Answer<MRPasswordForm>(dialog =>
+                AdministrationUi.Click(form, "btnNew");
+                AdministrationUi.Type(form, "txtName", "pdvorak");
+                AdministrationUi.Type(form, "txtDisplayName", "Petr Dvorak");
+                AdministrationUi.Answer<MRPasswordForm>(dialog =>
                 {
-                    G1Ui.Find<UltraTextEditor>(dialog, "txtPassword").Text = "Secret-2026";
-                    G1Ui.Find<UltraTextEditor>(dialog, "txtConfirm").Text = "Secret-2025";
-                    G1Ui.Answer<MessageForm>(m => { warning = G1Ui.Find<Label>(m, "lblConfirmText").Text; m.Close(); });
-                    G1Ui.Click(dialog, "btnOK");
-                    G1Ui.Find<UltraTextEditor>(dialog, "txtConfirm").Text = "Secret-2026";
-                    G1Ui.Click(dialog, "btnOK");
+                    AdministrationUi.Find<UltraTextEditor>(dialog, "txtPassword").Text = "Secret-2026";
+                    AdministrationUi.Find<UltraTextEditor>(dialog, "txtConfirm").Text = "Secret-2025";
+                    AdministrationUi.Answer<MessageForm>(m => { warning = AdministrationUi.Find<Label>(m, "lblConfirmText").Text; m.Close(); });
+                    AdministrationUi.Click(dialog, "btnOK");
+                    AdministrationUi.Find<UltraTextEditor>(dialog, "txtConfirm").Text = "Secret-2026";
+                    AdministrationUi.Click(dialog, "btnOK");
                 });
-                G1Ui.Click(form, "btnSetPassword");
-                G1Ui.Click(form, "btnSave");
+                AdministrationUi.Click(form, "btnSetPassword");
+                AdministrationUi.Click(form, "btnSave");
                 form.Close();
             });
             Assert.Equal("The password must not be empty and both entries must be equal.", warning);

@@ -24,11 +24,11 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
                 var settings = ScreenTest.Open<AdminSettingsForm>("Admin.Settings");
                 var speed = ScreenTest.Open<SpeedTestForm>("Admin.SpeedTest");
                 var form = ScreenTest.Open<ModuleMonitorForm>("Admin.ModuleMonitor");
-                var grid = G1Ui.Find<ATGrid>(form, "grdModules");
+                var grid = AdministrationUi.Find<ATGrid>(form, "grdModules");
                 listed = grid.Rows.Cast<UltraGridRow>().Select(r => ((ModuleMonitorControl.OpenModule)r.ListObject).Title + "|" + ((ModuleMonitorControl.OpenModule)r.ListObject).SectionKey).ToArray();
                 var row = grid.Rows.Cast<UltraGridRow>().First(r => ((ModuleMonitorControl.OpenModule)r.ListObject).SectionKey == "Admin.SpeedTest");
                 grid.ActiveRow = row;
-                G1Ui.Click(form, "btnCloseModule");
+                AdministrationUi.Click(form, "btnCloseModule");
                 closed = speed.IsDisposed || !speed.Visible;
                 after = grid.Rows.Cast<UltraGridRow>().Select(r => ((ModuleMonitorControl.OpenModule)r.ListObject).SectionKey).ToArray();
                 form.Close();

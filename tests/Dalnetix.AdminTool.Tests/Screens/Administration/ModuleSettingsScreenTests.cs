@@ -37,16 +37,16 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<ModuleSettingsForm>("Admin.ModuleSettings");
-                var list = G1Ui.Find<ATGrid>(form, "grdSearch");
+                var list = AdministrationUi.Find<ATGrid>(form, "grdSearch");
                 list.ActiveRow = list.Rows.Cast<UltraGridRow>().First(r => (string)r.Cells["SectionKey"].Value == "MOBILE_SYNC");
                 Application.DoEvents();
-                Assert.IsType<BoolSettingControl>(G1Ui.Find<Control>(form, "enabled"));
-                var interval = G1Ui.Find<TextSettingControl>(form, "interval");
+                Assert.IsType<BoolSettingControl>(AdministrationUi.Find<Control>(form, "enabled"));
+                var interval = AdministrationUi.Find<TextSettingControl>(form, "interval");
                 Assert.False(interval.Parent.Enabled);
 
-                G1Ui.Click(form, "btnEdit");
-                G1Ui.Type(interval, "txtValue", "45");
-                G1Ui.Click(form, "btnSave");
+                AdministrationUi.Click(form, "btnEdit");
+                AdministrationUi.Type(interval, "txtValue", "45");
+                AdministrationUi.Click(form, "btnSave");
                 form.Close();
             });
             var request = PendingRequestOf("MOBILE_SYNC");
@@ -73,10 +73,10 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<ClientModuleSettingForm>("Admin.ClientModuleSetting");
-                var keys = G1Ui.Find<ATGrid>(form, "grdSearch").Rows.Cast<UltraGridRow>().Select(r => (string)r.Cells["SectionKey"].Value).ToList();
+                var keys = AdministrationUi.Find<ATGrid>(form, "grdSearch").Rows.Cast<UltraGridRow>().Select(r => (string)r.Cells["SectionKey"].Value).ToList();
                 Assert.Contains("MOBILE_SYNC", keys);
                 Assert.DoesNotContain("VISIT_SETTINGS", keys);
-                Assert.False(G1Ui.Find<Control>(form, "cbModuleSettings").Visible);
+                Assert.False(AdministrationUi.Find<Control>(form, "cbModuleSettings").Visible);
                 form.Close();
             });
         }
@@ -91,12 +91,12 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<XmlEditModuleSettingForm>("Admin.XmlModuleSettings");
-                var grid = G1Ui.Find<ATGrid>(form, "grdMain");
+                var grid = AdministrationUi.Find<ATGrid>(form, "grdMain");
                 grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().First(r => ((ModuleSettingsVO)r.ListObject).Key == "VISIT_SETTINGS");
                 Application.DoEvents();
-                G1Ui.Click(form, "btnEdit");
-                G1Ui.Find<Control>(form, "xmlMsEditor").Text = "<settings><max-visits>15</max-visits></settings>";
-                G1Ui.Click(form, "btnSave");
+                AdministrationUi.Click(form, "btnEdit");
+                AdministrationUi.Find<Control>(form, "xmlMsEditor").Text = "<settings><max-visits>15</max-visits></settings>";
+                AdministrationUi.Click(form, "btnSave");
                 form.Close();
             });
             var changed = (ModuleSettingsVO)RequestWSHandlerRead(PendingRequestOf("VISIT_SETTINGS")).ModifiedObject;
@@ -116,12 +116,12 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<ModuleSettingsForm>("Admin.ModuleSettings");
-                var list = G1Ui.Find<ATGrid>(form, "grdSearch");
+                var list = AdministrationUi.Find<ATGrid>(form, "grdSearch");
                 list.ActiveRow = list.Rows.Cast<UltraGridRow>().First(r => (string)r.Cells["SectionKey"].Value == "PROFILES_SETTINGS");
                 Application.DoEvents();
-                G1Ui.Click(form, "btnEdit");
-                G1Ui.Answer<MessageForm>(m => { warning = G1Ui.Find<Label>(m, "lblConfirmText").Text; m.Close(); });
-                G1Ui.Click(form, "btnSave");
+                AdministrationUi.Click(form, "btnEdit");
+                AdministrationUi.Answer<MessageForm>(m => { warning = AdministrationUi.Find<Label>(m, "lblConfirmText").Text; m.Close(); });
+                AdministrationUi.Click(form, "btnSave");
                 form.Close();
             });
             Assert.Equal("No changes has been made", warning);
@@ -138,8 +138,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<DiscountModuleSettingsForm>("SalesData.SalesDiscountSettings");
-                var editor = G1Ui.Find<ComplexSettingControl>(form, "mandatoryProfileItems");
-                var grid = G1Ui.Find<ATGrid>(editor, "grdData");
+                var editor = AdministrationUi.Find<ComplexSettingControl>(form, "mandatoryProfileItems");
+                var grid = AdministrationUi.Find<ATGrid>(editor, "grdData");
                 Assert.Equal(new[] { "Packs in stock" }, grid.Rows.Cast<UltraGridRow>().Select(r => r.Cells["DisplayName"].Text));
                 Assert.False(grid.Rows.Band.Columns["DisplayName"].Hidden);
                 form.Close();
@@ -156,12 +156,12 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<DiscountModuleSettingsForm>("SalesData.SalesDiscountSettings");
-                G1Ui.Click(form, "btnEdit");
-                var editor = G1Ui.Find<ComplexSettingControl>(form, "mandatoryProfileItems");
-                G1Ui.Find<ATGrid>(editor, "grdData").Rows[0].Selected = true;
-                G1Ui.Answer<ConfirmForm>(c => c.DialogResult = DialogResult.Yes);
-                G1Ui.Click(editor, "btnDel");
-                G1Ui.Click(form, "btnSave");
+                AdministrationUi.Click(form, "btnEdit");
+                var editor = AdministrationUi.Find<ComplexSettingControl>(form, "mandatoryProfileItems");
+                AdministrationUi.Find<ATGrid>(editor, "grdData").Rows[0].Selected = true;
+                AdministrationUi.Answer<ConfirmForm>(c => c.DialogResult = DialogResult.Yes);
+                AdministrationUi.Click(editor, "btnDel");
+                AdministrationUi.Click(form, "btnSave");
                 form.Close();
             });
             var request = PendingRequestOf("CFG_SALESDISCOUNTS_AT");
@@ -180,10 +180,10 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<DiscountModuleSettingsForm>("SalesData.SalesDiscountSettings");
-                G1Ui.Click(form, "btnEdit");
-                var editor = G1Ui.Find<ComplexSettingControl>(form, "mandatoryProfileItems");
-                G1Ui.Find<ATGrid>(editor, "grdData").Rows[0].Cells["displayName"].Value = "Packs on the shelf";
-                G1Ui.Click(form, "btnSave");
+                AdministrationUi.Click(form, "btnEdit");
+                var editor = AdministrationUi.Find<ComplexSettingControl>(form, "mandatoryProfileItems");
+                AdministrationUi.Find<ATGrid>(editor, "grdData").Rows[0].Cells["displayName"].Value = "Packs on the shelf";
+                AdministrationUi.Click(form, "btnSave");
                 form.Close();
             });
             var request = PendingRequestOf("CFG_SALESDISCOUNTS_AT");
@@ -205,13 +205,13 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<DiscountModuleSettingsForm>("SalesData.SalesDiscountSettings");
-                G1Ui.Click(form, "btnEdit");
-                var editor = G1Ui.Find<ComplexSettingControl>(form, "mandatoryProfileItems");
-                var grid = G1Ui.Find<ATGrid>(editor, "grdData");
-                G1Ui.Click(editor, "btnAdd");
+                AdministrationUi.Click(form, "btnEdit");
+                var editor = AdministrationUi.Find<ComplexSettingControl>(form, "mandatoryProfileItems");
+                var grid = AdministrationUi.Find<ATGrid>(editor, "grdData");
+                AdministrationUi.Click(editor, "btnAdd");
                 var offered = (UltraCombo)grid.Rows.Band.Columns["Value"].EditorComponent;
                 grid.Rows[1].Cells["Value"].Value = offered.Rows.Cast<UltraGridRow>().Single(r => r.Cells["DisplayName"].Text == "Shelf placement").Cells["Value"].Value;
-                G1Ui.Click(form, "btnSave");
+                AdministrationUi.Click(form, "btnSave");
                 form.Close();
                 var batch = BatchFacade.BatchCreate("Discount items", null, null, null, new List<RequestVO> { new RequestVO { Id = PendingRequestOf("CFG_SALESDISCOUNTS_AT").Id } });
                 BatchFacade.BatchLock(batch);
@@ -239,13 +239,13 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<ModuleSettingsForm>("Admin.ModuleSettings");
-                var list = G1Ui.Find<ATGrid>(form, "grdSearch");
+                var list = AdministrationUi.Find<ATGrid>(form, "grdSearch");
                 list.ActiveRow = list.Rows.Cast<UltraGridRow>().First(r => (string)r.Cells["SectionKey"].Value == "IMPORT_SETTINGS");
                 Application.DoEvents();
-                G1Ui.Click(form, "btnEdit");
-                G1Ui.Type(G1Ui.Find<TextSettingControl>(form, "duplicity-check-domain-name"), "txtValue", "1");
-                G1Ui.Click(form, "btnSave");
-                shown = G1Ui.Find<Control>(G1Ui.Find<TextSettingControl>(form, "duplicity-check-domain-name"), "txtValue").Text;
+                AdministrationUi.Click(form, "btnEdit");
+                AdministrationUi.Type(AdministrationUi.Find<TextSettingControl>(form, "duplicity-check-domain-name"), "txtValue", "1");
+                AdministrationUi.Click(form, "btnSave");
+                shown = AdministrationUi.Find<Control>(AdministrationUi.Find<TextSettingControl>(form, "duplicity-check-domain-name"), "txtValue").Text;
                 form.Close();
             });
             Assert.Equal("1", shown);

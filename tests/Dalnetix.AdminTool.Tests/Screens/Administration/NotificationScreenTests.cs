@@ -23,10 +23,10 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<NotificationTemplatesForm>("Notifications.Templates");
-                Assert.Contains(G1Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>(), r => ((NotificationTemplateVO)r.ListObject).Key == "TRIAL_STARTED");
-                G1Ui.Click(form, "btnNew");
-                G1Ui.Type(form, "tbxKey", "TRIAL_REOPENED");
-                G1Ui.Click(form, "btnSave");
+                Assert.Contains(AdministrationUi.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>(), r => ((NotificationTemplateVO)r.ListObject).Key == "TRIAL_STARTED");
+                AdministrationUi.Click(form, "btnNew");
+                AdministrationUi.Type(form, "tbxKey", "TRIAL_REOPENED");
+                AdministrationUi.Click(form, "btnSave");
                 form.Close();
             });
             Assert.Contains(TestServer.Instance.Store.All<StoredRequest>(), r => r.ChangeType == RequestChangeType.NEW && r.Xml.Contains("TRIAL_REOPENED"));
@@ -44,13 +44,13 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Admin.NotificationJobForm>("Admin.NotificationJobs");
-                var grid = G1Ui.Find<ATGrid>(form, "grdMain");
+                var grid = AdministrationUi.Find<ATGrid>(form, "grdMain");
                 Assert.Equal(2, grid.Rows.Count);
-                G1Ui.Click(form, "btnEdit");
+                AdministrationUi.Click(form, "btnEdit");
                 grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().First(r => ((Welvolor.Dalnetix.AdminTool.VO.NotificationJobVO)r.ListObject).Identity == 2);
                 System.Windows.Forms.Application.DoEvents();
-                G1Ui.Click(form, "btnDelete");
-                G1Ui.Click(form, "btnSave");
+                AdministrationUi.Click(form, "btnDelete");
+                AdministrationUi.Click(form, "btnSave");
                 form.Close();
             });
             var jobs = TestServer.Instance.Store.All<Welvolor.Dalnetix.AdminTool.VO.NotificationJobVO>().ToList();

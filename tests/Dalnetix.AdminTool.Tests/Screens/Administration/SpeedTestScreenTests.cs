@@ -23,11 +23,11 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<SpeedTestForm>("Admin.SpeedTest");
-                var history = G1Ui.Find<ATGrid>(form, "grdHistory");
+                var history = AdministrationUi.Find<ATGrid>(form, "grdHistory");
                 before = history.Rows.Count;
-                G1Ui.Find<NumericUpDown>(form, "numCalls").Value = 3;
-                G1Ui.Click(form, "btnStart");
-                result = G1Ui.Find<UltraLabel>(form, "lblResult").Text;
+                AdministrationUi.Find<NumericUpDown>(form, "numCalls").Value = 3;
+                AdministrationUi.Click(form, "btnStart");
+                result = AdministrationUi.Find<UltraLabel>(form, "lblResult").Text;
                 after = history.Rows.Count;
                 form.Close();
             });

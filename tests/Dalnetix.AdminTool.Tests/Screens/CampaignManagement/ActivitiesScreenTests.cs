@@ -27,8 +27,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G4Ui.Open<ActivitiesForm>("CampaignManagement.Activities");
-                var grid = G4Ui.Find<ATGrid>(form, "grdMain");
+                var form = CampaignManagementUi.Open<ActivitiesForm>("CampaignManagement.Activities");
+                var grid = CampaignManagementUi.Find<ATGrid>(form, "grdMain");
                 var names = grid.Rows.Cast<UltraGridRow>().Select(r => ((ActivityVO)r.ListObject).Name).ToList();
                 Assert.Contains("Doctor visit", names);
                 Assert.Contains("Training", names);
@@ -36,22 +36,22 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
                 grid.ActiveRow = row;
                 row.Selected = true;
                 System.Windows.Forms.Application.DoEvents();
-                Assert.Equal(1, G4Ui.Find<ATGrid>(form, "grdRoleAssignments").Rows.Count);
+                Assert.Equal(1, CampaignManagementUi.Find<ATGrid>(form, "grdRoleAssignments").Rows.Count);
 
-                Assert.Empty(G4Ui.Click(form, "btnEdit"));
-                G4Ui.Type(G4Ui.Find<ATTextBox>(form, "txtShortcut"), "TRN");
-                var roles = G4Ui.Find<AddDelClrPanel>(form, "buttonsPanelRoles");
-                G4Ui.Click(roles, "btnAdd", d => G4Ui.Pick<ATRoleVO>(d, r => r.Id == SalesRepresentative));
-                Assert.Equal(2, G4Ui.Find<ATGrid>(form, "grdRoleAssignments").Rows.Count);
-                Assert.Empty(G4Ui.Click(form, "btnSave"));
+                Assert.Empty(CampaignManagementUi.Click(form, "btnEdit"));
+                CampaignManagementUi.Type(CampaignManagementUi.Find<ATTextBox>(form, "txtShortcut"), "TRN");
+                var roles = CampaignManagementUi.Find<AddDelClrPanel>(form, "buttonsPanelRoles");
+                CampaignManagementUi.Click(roles, "btnAdd", d => CampaignManagementUi.Pick<ATRoleVO>(d, r => r.Id == SalesRepresentative));
+                Assert.Equal(2, CampaignManagementUi.Find<ATGrid>(form, "grdRoleAssignments").Rows.Count);
+                Assert.Empty(CampaignManagementUi.Click(form, "btnSave"));
                 form.Close();
             });
 
-            var activity = G4Ui.Requests<ActivityVO>().Single(r => ((ActivityVO)r.ModifiedObject).Id == Training);
+            var activity = CampaignManagementUi.Requests<ActivityVO>().Single(r => ((ActivityVO)r.ModifiedObject).Id == Training);
             Assert.Equal(RequestChangeType.UPDATE, activity.RequestChangeType);
             Assert.Equal("TRN", ((ActivityVO)activity.ModifiedObject).Detail.Shortcut);
             Assert.Equal("TRN", ((ActivityVO)activity.ModifiedObject).Shortcut);
-            var assignment = G4Ui.Requests<ActivityRoleAssignmentVO>().Single(r => r.RequestChangeType == RequestChangeType.NEW);
+            var assignment = CampaignManagementUi.Requests<ActivityRoleAssignmentVO>().Single(r => r.RequestChangeType == RequestChangeType.NEW);
             var added = (ActivityRoleAssignmentVO)assignment.ModifiedObject;
             Assert.Equal(Training, added.ActivityId);
             Assert.Equal(SalesRepresentative, added.RoleId);
@@ -67,28 +67,28 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G4Ui.Open<ActivitiesForm>("CampaignManagement.Activities");
-                Assert.Empty(G4Ui.Click(form, "btnNew"));
-                G4Ui.Type(G4Ui.Find<ATTextBox>(form, "txtName"), "Webinar");
-                Assert.Contains(G4Ui.Click(form, "btnSave"), m => m.Contains("Set the key"));
+                var form = CampaignManagementUi.Open<ActivitiesForm>("CampaignManagement.Activities");
+                Assert.Empty(CampaignManagementUi.Click(form, "btnNew"));
+                CampaignManagementUi.Type(CampaignManagementUi.Find<ATTextBox>(form, "txtName"), "Webinar");
+                Assert.Contains(CampaignManagementUi.Click(form, "btnSave"), m => m.Contains("Set the key"));
 
-                G4Ui.Type(G4Ui.Find<ATTextBox>(form, "txtKey"), "WEBINAR");
-                var defaultPercentage = G4Ui.Find<UltraCombo>(form, "ultraCombo1");
+                CampaignManagementUi.Type(CampaignManagementUi.Find<ATTextBox>(form, "txtKey"), "WEBINAR");
+                var defaultPercentage = CampaignManagementUi.Find<UltraCombo>(form, "ultraCombo1");
                 defaultPercentage.Value = 30;
-                G4Ui.Leave(defaultPercentage);
-                Assert.Contains(G4Ui.Click(form, "btnSave"), m => m.Contains("The default percentage must be one of the percentages"));
+                CampaignManagementUi.Leave(defaultPercentage);
+                Assert.Contains(CampaignManagementUi.Click(form, "btnSave"), m => m.Contains("The default percentage must be one of the percentages"));
 
-                var percentages = G4Ui.Find<AddDelClrSmallPanel>(form, "addDelClrSmallPanelPercentages");
-                G4Ui.Click(percentages, "btnAdd", d =>
+                var percentages = CampaignManagementUi.Find<AddDelClrSmallPanel>(form, "addDelClrSmallPanelPercentages");
+                CampaignManagementUi.Click(percentages, "btnAdd", d =>
                 {
                     d.Controls.Find("txtValue", true).First().Text = "30";
                     d.DialogResult = System.Windows.Forms.DialogResult.OK;
                 });
-                Assert.Empty(G4Ui.Click(form, "btnSave"));
+                Assert.Empty(CampaignManagementUi.Click(form, "btnSave"));
                 form.Close();
             });
 
-            var request = G4Ui.Requests<ActivityVO>().Single(r => ((ActivityVO)r.ModifiedObject).Key == "WEBINAR");
+            var request = CampaignManagementUi.Requests<ActivityVO>().Single(r => ((ActivityVO)r.ModifiedObject).Key == "WEBINAR");
             Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
             var detail = ((ActivityVO)request.ModifiedObject).Detail;
             Assert.Equal("Webinar", detail.Name);
@@ -106,28 +106,28 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
             var assignmentId = new Guid("27200000-0000-0000-0000-000000000001");
             ScreenTest.Run(ctx =>
             {
-                var form = G4Ui.Open<ActivitiesForm>("CampaignManagement.Activities");
-                var grid = G4Ui.Find<ATGrid>(form, "grdMain");
+                var form = CampaignManagementUi.Open<ActivitiesForm>("CampaignManagement.Activities");
+                var grid = CampaignManagementUi.Find<ATGrid>(form, "grdMain");
                 var row = grid.Rows.Cast<UltraGridRow>().Single(r => ((ActivityVO)r.ListObject).Id == doctorVisit);
                 grid.ActiveRow = row;
                 row.Selected = true;
                 System.Windows.Forms.Application.DoEvents();
 
-                Assert.Empty(G4Ui.Click(form, "btnEdit"));
-                var roles = G4Ui.Find<ATGrid>(form, "grdRoleAssignments");
-                var panel = G4Ui.Find<AddDelClrPanel>(form, "buttonsPanelRoles");
+                Assert.Empty(CampaignManagementUi.Click(form, "btnEdit"));
+                var roles = CampaignManagementUi.Find<ATGrid>(form, "grdRoleAssignments");
+                var panel = CampaignManagementUi.Find<AddDelClrPanel>(form, "buttonsPanelRoles");
                 roles.ActiveRow = roles.Rows[0];
                 roles.Rows[0].Selected = true;
                 System.Windows.Forms.Application.DoEvents();
-                Assert.Single(G4Ui.Click(panel, "btnDel", System.Windows.Forms.DialogResult.Yes));
+                Assert.Single(CampaignManagementUi.Click(panel, "btnDel", System.Windows.Forms.DialogResult.Yes));
                 Assert.Equal(0, roles.Rows.Count);
-                Assert.Empty(G4Ui.Click(form, "btnSave"));
+                Assert.Empty(CampaignManagementUi.Click(form, "btnSave"));
                 form.Close();
             });
 
-            var request = G4Ui.Requests<ActivityRoleAssignmentVO>().Single(r => r.RequestChangeType == RequestChangeType.DELETE);
+            var request = CampaignManagementUi.Requests<ActivityRoleAssignmentVO>().Single(r => r.RequestChangeType == RequestChangeType.DELETE);
             Assert.Equal(assignmentId, ((ActivityRoleAssignmentVO)request.OriginalObject).Id);
-            Assert.Contains(G4Ui.Store.All<ActivityRoleAssignmentVO>(), a => a.Id == assignmentId);
+            Assert.Contains(CampaignManagementUi.Store.All<ActivityRoleAssignmentVO>(), a => a.Id == assignmentId);
         }
 
         /// <summary>
@@ -140,16 +140,16 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
             var visitActivityType = new Guid("25000000-0000-0000-0000-000000000011");
             ScreenTest.Run(ctx =>
             {
-                var form = G4Ui.Open<ActivitiesForm>("CampaignManagement.Activities");
-                Assert.Empty(G4Ui.Click(form, "btnNew"));
-                G4Ui.Type(G4Ui.Find<ATTextBox>(form, "txtName"), "Home visit");
-                G4Ui.Type(G4Ui.Find<ATTextBox>(form, "txtKey"), "HOME_VISIT");
-                G4Ui.Click(form, "btnChoose", d => G4Ui.Pick<TypeVO>(d, t => t.Key == "VISIT"));
-                Assert.Empty(G4Ui.Click(form, "btnSave"));
+                var form = CampaignManagementUi.Open<ActivitiesForm>("CampaignManagement.Activities");
+                Assert.Empty(CampaignManagementUi.Click(form, "btnNew"));
+                CampaignManagementUi.Type(CampaignManagementUi.Find<ATTextBox>(form, "txtName"), "Home visit");
+                CampaignManagementUi.Type(CampaignManagementUi.Find<ATTextBox>(form, "txtKey"), "HOME_VISIT");
+                CampaignManagementUi.Click(form, "btnChoose", d => CampaignManagementUi.Pick<TypeVO>(d, t => t.Key == "VISIT"));
+                Assert.Empty(CampaignManagementUi.Click(form, "btnSave"));
                 form.Close();
             });
 
-            var request = G4Ui.Requests<ActivityVO>().Single(r => ((ActivityVO)r.ModifiedObject).Key == "HOME_VISIT");
+            var request = CampaignManagementUi.Requests<ActivityVO>().Single(r => ((ActivityVO)r.ModifiedObject).Key == "HOME_VISIT");
             Assert.Equal(visitActivityType, ((ActivityVO)request.ModifiedObject).Detail.ActivityType.Id);
         }
     }

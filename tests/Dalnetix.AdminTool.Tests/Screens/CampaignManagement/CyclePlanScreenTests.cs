@@ -26,19 +26,19 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G4bUi.Open<CyclePlanPeriodsForm>("CyclePlan.Periods");
-                Assert.Equal(new[] { "Cycle 1/2026", "Rolling cycle" }, G4bUi.Rows<CyclePlanVO>(form).Select(c => c.Period.Name).ToArray());
+                var form = ListScreenUi.Open<CyclePlanPeriodsForm>("CyclePlan.Periods");
+                Assert.Equal(new[] { "Cycle 1/2026", "Rolling cycle" }, ListScreenUi.Rows<CyclePlanVO>(form).Select(c => c.Period.Name).ToArray());
 
-                G4Ui.Click(form, "btnNew");
-                G4bUi.Choose<PeriodVO>(form, "cmbPeriod", p => p.Name == "Cycle 1/2026");
-                Assert.Contains(G4Ui.Click(form, "btnSave"), t => t.Contains("already has a cycle plan"));
+                CampaignManagementUi.Click(form, "btnNew");
+                ListScreenUi.Choose<PeriodVO>(form, "cmbPeriod", p => p.Name == "Cycle 1/2026");
+                Assert.Contains(CampaignManagementUi.Click(form, "btnSave"), t => t.Contains("already has a cycle plan"));
 
-                G4bUi.Choose<PeriodVO>(form, "cmbPeriod", p => p.Name == "Cycle 2/2026");
-                Assert.Empty(G4Ui.Click(form, "btnSave"));
+                ListScreenUi.Choose<PeriodVO>(form, "cmbPeriod", p => p.Name == "Cycle 2/2026");
+                Assert.Empty(CampaignManagementUi.Click(form, "btnSave"));
                 form.Close();
             });
 
-            var requests = G4Ui.Requests<CyclePlanVO>();
+            var requests = CampaignManagementUi.Requests<CyclePlanVO>();
             var request = Assert.Single(requests);
             Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
             Assert.Equal("Cycle 2/2026", ((CyclePlanVO)request.ModifiedObject).Period.Name);
@@ -53,21 +53,21 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G4bUi.Open<CyclePlanVisitFrequencyForm>("CyclePlan.VisitFrequency");
-                Assert.Equal(2, G4bUi.Rows<VisitFrequencyVO>(form).Length);
+                var form = ListScreenUi.Open<CyclePlanVisitFrequencyForm>("CyclePlan.VisitFrequency");
+                Assert.Equal(2, ListScreenUi.Rows<VisitFrequencyVO>(form).Length);
 
-                G4Ui.Click(form, "btnNew");
-                G4bUi.Choose<TargetType>(form, "cmbCustomerType", t => t == TargetType.institution);
-                G4bUi.Choose<RatingVO>(form, "cmbRating", r => r.Name == "Potential");
-                var values = G4Ui.Find<ComboBox>(form, "cmbTargetRating");
+                CampaignManagementUi.Click(form, "btnNew");
+                ListScreenUi.Choose<TargetType>(form, "cmbCustomerType", t => t == TargetType.institution);
+                ListScreenUi.Choose<RatingVO>(form, "cmbRating", r => r.Name == "Potential");
+                var values = CampaignManagementUi.Find<ComboBox>(form, "cmbTargetRating");
                 Assert.Equal(new[] { "A", "B", "C" }, values.Items.Cast<string>().ToArray());
                 values.SelectedItem = "B";
-                G4Ui.Find<NumericUpDown>(form, "nudTargetFrequency").Value = 4;
-                Assert.Empty(G4Ui.Click(form, "btnSave"));
+                CampaignManagementUi.Find<NumericUpDown>(form, "nudTargetFrequency").Value = 4;
+                Assert.Empty(CampaignManagementUi.Click(form, "btnSave"));
                 form.Close();
             });
 
-            var frequency = (VisitFrequencyVO)G4Ui.Requests<VisitFrequencyVO>().Single().ModifiedObject;
+            var frequency = (VisitFrequencyVO)CampaignManagementUi.Requests<VisitFrequencyVO>().Single().ModifiedObject;
             Assert.Equal(TargetType.institution, frequency.CustomerType);
             Assert.Equal("Potential", frequency.Rating.Name);
             Assert.Equal("B", frequency.TargetRating);
@@ -85,20 +85,20 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
             var doctorVisit = new Guid("27000000-0000-0000-0000-000000000001");
             ScreenTest.Run(ctx =>
             {
-                var form = G4bUi.Open<CyclePlanCallRatesForm>("CyclePlan.CallRate");
-                Assert.Equal(new[] { "Visit", "Visit" }, G4bUi.Rows<CallRateVO>(form).Select(c => c.ActivityTypeName).ToArray());
-                Assert.Equal(G4bUi.Rows<CallRateVO>(form).Select(c => c.OrgUnit.Name), G4Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Select(r => r.Cells["OrgUnit"].Text));
+                var form = ListScreenUi.Open<CyclePlanCallRatesForm>("CyclePlan.CallRate");
+                Assert.Equal(new[] { "Visit", "Visit" }, ListScreenUi.Rows<CallRateVO>(form).Select(c => c.ActivityTypeName).ToArray());
+                Assert.Equal(ListScreenUi.Rows<CallRateVO>(form).Select(c => c.OrgUnit.Name), CampaignManagementUi.Find<ATGrid>(form, "grdMain").Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Select(r => r.Cells["OrgUnit"].Text));
 
-                G4Ui.Click(form, "btnNew");
-                Assert.Equal(new[] { "Region North", "Region South" }, G4Ui.Find<ComboBox>(form, "cmbOrgUnit").Items.Cast<OrgUnitVO>().Select(o => o.Name).ToArray());
-                G4bUi.Choose<OrgUnitVO>(form, "cmbOrgUnit", o => o.Name == "Region South");
-                G4Ui.Find<ComboBox>(form, "cmbActivity").SelectedValue = doctorVisit;
-                G4Ui.Find<NumericUpDown>(form, "nudRate").Value = 4;
-                Assert.Empty(G4Ui.Click(form, "btnSave"));
+                CampaignManagementUi.Click(form, "btnNew");
+                Assert.Equal(new[] { "Region North", "Region South" }, CampaignManagementUi.Find<ComboBox>(form, "cmbOrgUnit").Items.Cast<OrgUnitVO>().Select(o => o.Name).ToArray());
+                ListScreenUi.Choose<OrgUnitVO>(form, "cmbOrgUnit", o => o.Name == "Region South");
+                CampaignManagementUi.Find<ComboBox>(form, "cmbActivity").SelectedValue = doctorVisit;
+                CampaignManagementUi.Find<NumericUpDown>(form, "nudRate").Value = 4;
+                Assert.Empty(CampaignManagementUi.Click(form, "btnSave"));
                 form.Close();
             });
 
-            var rate = (CallRateVO)G4Ui.Requests<CallRateVO>().Single().ModifiedObject;
+            var rate = (CallRateVO)CampaignManagementUi.Requests<CallRateVO>().Single().ModifiedObject;
             Assert.Equal("Region South", rate.OrgUnit.Name);
             Assert.Equal(doctorVisit, rate.Activity.Id);
             Assert.Equal(4, rate.Rate);
@@ -131,11 +131,11 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G4bUi.Open<CyclePlanItemForm>("CyclePlan.Item");
-                var columns = G4Ui.Find<ATGrid>(form, "grdMain").DisplayLayout.Bands[0].Columns;
+                var form = ListScreenUi.Open<CyclePlanItemForm>("CyclePlan.Item");
+                var columns = CampaignManagementUi.Find<ATGrid>(form, "grdMain").DisplayLayout.Bands[0].Columns;
                 Assert.NotEmpty(((Infragistics.Win.ValueList)columns["District"].ValueList).ValueListItems);
                 Assert.NotEmpty(((Infragistics.Win.ValueList)columns["Specialization"].ValueList).ValueListItems);
-                var templates = G4Ui.Find<ComboBox>(form, "cmbTemplate");
+                var templates = CampaignManagementUi.Find<ComboBox>(form, "cmbTemplate");
                 Assert.NotEmpty(templates.Items);
                 Assert.Equal(templates.Items.Cast<CyclePlanVO>().Select(c => c.Period.Name), templates.Items.Cast<object>().Select(templates.GetItemText));
                 form.Close();

@@ -22,20 +22,20 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G4Ui.Open<EventTypesForm>("CampaignManagement.EventTypes");
-                var grid = G4Ui.Find<ATGrid>(form, "grdMain");
+                var form = CampaignManagementUi.Open<EventTypesForm>("CampaignManagement.EventTypes");
+                var grid = CampaignManagementUi.Find<ATGrid>(form, "grdMain");
                 var names = grid.Rows.Cast<UltraGridRow>().Select(r => ((EventTypeVO)r.ListObject).Name).ToList();
                 Assert.Contains("Congress", names);
                 Assert.Contains("Workshop", names);
 
-                G4Ui.Click(form, "btnNew");
-                G4Ui.Type(G4Ui.Find<ATTextBox>(form, "txtKey"), "TRAINING");
-                G4Ui.Type(G4Ui.Find<ATTextBox>(form, "txtName"), "Training");
-                Assert.Empty(G4Ui.Click(form, "btnSave"));
+                CampaignManagementUi.Click(form, "btnNew");
+                CampaignManagementUi.Type(CampaignManagementUi.Find<ATTextBox>(form, "txtKey"), "TRAINING");
+                CampaignManagementUi.Type(CampaignManagementUi.Find<ATTextBox>(form, "txtName"), "Training");
+                Assert.Empty(CampaignManagementUi.Click(form, "btnSave"));
                 form.Close();
             });
 
-            var request = G4Ui.Requests<EventTypeVO>().Single(r => ((EventTypeVO)r.ModifiedObject).Key == "TRAINING");
+            var request = CampaignManagementUi.Requests<EventTypeVO>().Single(r => ((EventTypeVO)r.ModifiedObject).Key == "TRAINING");
             Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
             var saved = (EventTypeVO)request.ModifiedObject;
             Assert.Equal("Training", saved.Name);
@@ -52,21 +52,21 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
             var targets = new Guid("17100000-0000-0000-0000-000000000002");
             ScreenTest.Run(ctx =>
             {
-                var form = G4Ui.Open<EventTypesForm>("CampaignManagement.EventTypes");
-                var grid = G4Ui.Find<ATGrid>(form, "grdMain");
+                var form = CampaignManagementUi.Open<EventTypesForm>("CampaignManagement.EventTypes");
+                var grid = CampaignManagementUi.Find<ATGrid>(form, "grdMain");
                 var row = grid.Rows.Cast<UltraGridRow>().Single(r => ((EventTypeVO)r.ListObject).Id == congress);
                 grid.ActiveRow = row;
                 row.Selected = true;
                 System.Windows.Forms.Application.DoEvents();
 
-                Assert.Empty(G4Ui.Click(form, "btnEdit"));
-                var groups = G4Ui.Find<AddDelClrPanel>(form, "buttonsPanelUPGroups");
-                G4Ui.Click(groups, "btnAdd", d => G4Ui.Pick<UPGroupVO>(d, g => g.Id == targets));
-                Assert.Empty(G4Ui.Click(form, "btnSave"));
+                Assert.Empty(CampaignManagementUi.Click(form, "btnEdit"));
+                var groups = CampaignManagementUi.Find<AddDelClrPanel>(form, "buttonsPanelUPGroups");
+                CampaignManagementUi.Click(groups, "btnAdd", d => CampaignManagementUi.Pick<UPGroupVO>(d, g => g.Id == targets));
+                Assert.Empty(CampaignManagementUi.Click(form, "btnSave"));
                 form.Close();
             });
 
-            var request = G4Ui.Requests<EventTypeVO>().Single(r => ((EventTypeVO)r.ModifiedObject).Id == congress);
+            var request = CampaignManagementUi.Requests<EventTypeVO>().Single(r => ((EventTypeVO)r.ModifiedObject).Id == congress);
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
             var assignments = ((EventTypeVO)request.ModifiedObject).Assignments;
             Assert.Equal(2, assignments.Count);

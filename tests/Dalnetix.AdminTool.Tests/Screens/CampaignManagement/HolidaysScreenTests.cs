@@ -21,25 +21,25 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G4Ui.Open<HolidaysForm>("CampaignManagement.Holidays");
-                var grid = G4Ui.Find<ATGrid>(form, "grdMain");
+                var form = CampaignManagementUi.Open<HolidaysForm>("CampaignManagement.Holidays");
+                var grid = CampaignManagementUi.Find<ATGrid>(form, "grdMain");
                 var names = grid.Rows.Cast<UltraGridRow>().Select(r => ((HolidayVO)r.ListObject).Name).ToList();
                 Assert.Contains("Christmas Eve", names);
                 Assert.DoesNotContain(grid.Rows.Cast<UltraGridRow>(), r => ((HolidayVO)r.ListObject).Date.Year != DateTime.Today.Year);
 
-                G4Ui.Click(form, "btnNew");
-                G4Ui.Type(G4Ui.Find<ATTextBox>(form, "txtName"), "Founders' day");
-                var vacation = G4Ui.Find<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(form, "cbxVacation");
+                CampaignManagementUi.Click(form, "btnNew");
+                CampaignManagementUi.Type(CampaignManagementUi.Find<ATTextBox>(form, "txtName"), "Founders' day");
+                var vacation = CampaignManagementUi.Find<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(form, "cbxVacation");
                 vacation.Checked = true;
-                G4Ui.Leave(vacation);
-                Assert.Empty(G4Ui.Click(form, "btnSave"));
+                CampaignManagementUi.Leave(vacation);
+                Assert.Empty(CampaignManagementUi.Click(form, "btnSave"));
                 form.Close();
             });
 
-            var request = G4Ui.Requests<HolidayVO>().Single(r => ((HolidayVO)r.ModifiedObject).Name == "Founders' day");
+            var request = CampaignManagementUi.Requests<HolidayVO>().Single(r => ((HolidayVO)r.ModifiedObject).Name == "Founders' day");
             Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
             Assert.True(((HolidayVO)request.ModifiedObject).IsVacation);
-            Assert.DoesNotContain(G4Ui.Store.All<HolidayVO>(), h => h.Name == "Founders' day");
+            Assert.DoesNotContain(CampaignManagementUi.Store.All<HolidayVO>(), h => h.Name == "Founders' day");
         }
     }
 }

@@ -28,25 +28,25 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
             {
                 ScreenTest.Run(ctx =>
                 {
-                    var form = G4Ui.Open<MediaUploadForm>("CampaignManagement.MediaUpload");
-                    Assert.False(G4Ui.Find<Infragistics.Win.Misc.UltraButton>(form, "btnUpload").Enabled);
-                    G4Ui.Find<ATTextBox>(form, "txtFile").Text = file;
-                    G4Ui.Find<ATTextBox>(form, "txtGroup").Text = "Leaflets";
-                    G4Ui.Find<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(form, "cbxSharingActive").Checked = true;
-                    G4Ui.Click(form, "btnActivityTypes", d => G4Ui.Pick<TypeVO>(d, t => t.Key == "VISIT"));
-                    var messages = G4Ui.Click(form, "btnUpload");
+                    var form = CampaignManagementUi.Open<MediaUploadForm>("CampaignManagement.MediaUpload");
+                    Assert.False(CampaignManagementUi.Find<Infragistics.Win.Misc.UltraButton>(form, "btnUpload").Enabled);
+                    CampaignManagementUi.Find<ATTextBox>(form, "txtFile").Text = file;
+                    CampaignManagementUi.Find<ATTextBox>(form, "txtGroup").Text = "Leaflets";
+                    CampaignManagementUi.Find<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(form, "cbxSharingActive").Checked = true;
+                    CampaignManagementUi.Click(form, "btnActivityTypes", d => CampaignManagementUi.Pick<TypeVO>(d, t => t.Key == "VISIT"));
+                    var messages = CampaignManagementUi.Click(form, "btnUpload");
                     Assert.Contains(messages, m => m.Contains("uploaded"));
                     form.Close();
                 });
 
-                var presentation = G4Ui.Store.All<PresentationVO>().Single(p => p.Name == name);
+                var presentation = CampaignManagementUi.Store.All<PresentationVO>().Single(p => p.Name == name);
                 Assert.Equal("PDF", presentation.Type);
                 Assert.Equal(content.LongLength, presentation.DataSize);
-                var settings = G4Ui.Store.All<MediaUploadSettings>().Single(s => s.PresentationId == presentation.Id);
+                var settings = CampaignManagementUi.Store.All<MediaUploadSettings>().Single(s => s.PresentationId == presentation.Id);
                 Assert.Equal("Leaflets", settings.Group);
                 Assert.True(settings.SharingActive);
                 Assert.Equal("25000000-0000-0000-0000-000000000001", settings.ActivityTypes);
-                Assert.Equal(content, G4Ui.Store.All<PresentationFile>().Single(f => f.PresentationId == presentation.Id).Data);
+                Assert.Equal(content, CampaignManagementUi.Store.All<PresentationFile>().Single(f => f.PresentationId == presentation.Id).Data);
             }
             finally
             {

@@ -21,24 +21,24 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G4bUi.Open<PeriodsDefinitionForm>("CampaignManagement.PeriodsDefinition");
-                Assert.Contains(G4bUi.Rows<PeriodVO>(form), p => p.Name == "Cycle 1/2026");
+                var form = ListScreenUi.Open<PeriodsDefinitionForm>("CampaignManagement.PeriodsDefinition");
+                Assert.Contains(ListScreenUi.Rows<PeriodVO>(form), p => p.Name == "Cycle 1/2026");
 
-                G4Ui.Click(form, "btnNew");
-                G4Ui.Find<TextBox>(form, "txtName").Text = "Q2 2026";
-                G4Ui.Find<TextBox>(form, "txtKey").Text = "Q2026-2";
-                G4bUi.Choose<TypeVO>(form, "cmbPeriodType", t => t.Name == "Quarter");
+                CampaignManagementUi.Click(form, "btnNew");
+                CampaignManagementUi.Find<TextBox>(form, "txtName").Text = "Q2 2026";
+                CampaignManagementUi.Find<TextBox>(form, "txtKey").Text = "Q2026-2";
+                ListScreenUi.Choose<TypeVO>(form, "cmbPeriodType", t => t.Name == "Quarter");
                 SetDate(form, "dtDateFrom", new DateTime(2026, 4, 1));
                 SetDate(form, "dtDateTo", new DateTime(2026, 6, 30));
-                Assert.Empty(G4Ui.Click(form, "btnSave"));
+                Assert.Empty(CampaignManagementUi.Click(form, "btnSave"));
                 form.Close();
             });
 
-            var period = (PeriodVO)G4Ui.Requests<PeriodVO>().Single(r => ((PeriodVO)r.ModifiedObject).Name == "Q2 2026").ModifiedObject;
+            var period = (PeriodVO)CampaignManagementUi.Requests<PeriodVO>().Single(r => ((PeriodVO)r.ModifiedObject).Name == "Q2 2026").ModifiedObject;
             Assert.Equal("Quarter", period.PeriodType.Name);
             Assert.Equal(new DateTime(2026, 4, 1), period.DateFrom);
             Assert.Equal(new DateTime(2026, 6, 30), period.DateTo);
-            Assert.DoesNotContain(G4Ui.Store.All<PeriodVO>(), p => p.Name == "Q2 2026");
+            Assert.DoesNotContain(CampaignManagementUi.Store.All<PeriodVO>(), p => p.Name == "Q2 2026");
         }
 
         /// <summary>A period that ends before it starts is refused with a message and nothing is saved.</summary>
@@ -47,16 +47,16 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G4bUi.Open<PeriodsDefinitionForm>("CampaignManagement.PeriodsDefinition");
-                G4Ui.Click(form, "btnNew");
-                G4Ui.Find<TextBox>(form, "txtName").Text = "Backwards";
+                var form = ListScreenUi.Open<PeriodsDefinitionForm>("CampaignManagement.PeriodsDefinition");
+                CampaignManagementUi.Click(form, "btnNew");
+                CampaignManagementUi.Find<TextBox>(form, "txtName").Text = "Backwards";
                 SetDate(form, "dtDateFrom", new DateTime(2026, 6, 1));
                 SetDate(form, "dtDateTo", new DateTime(2026, 5, 1));
-                Assert.Contains(G4Ui.Click(form, "btnSave"), t => t.Contains("ends before it starts"));
+                Assert.Contains(CampaignManagementUi.Click(form, "btnSave"), t => t.Contains("ends before it starts"));
                 form.Close();
             });
 
-            Assert.DoesNotContain(G4Ui.Requests<PeriodVO>(), r => ((PeriodVO)r.ModifiedObject)?.Name == "Backwards");
+            Assert.DoesNotContain(CampaignManagementUi.Requests<PeriodVO>(), r => ((PeriodVO)r.ModifiedObject)?.Name == "Backwards");
         }
 
         /// <summary>
@@ -67,8 +67,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G4bUi.Open<GeneralPeriodsForm>("CampaignManagement.PeriodsAssignment");
-                var periods = G4bUi.Rows<PeriodVO>(form);
+                var form = ListScreenUi.Open<GeneralPeriodsForm>("CampaignManagement.PeriodsAssignment");
+                var periods = ListScreenUi.Rows<PeriodVO>(form);
                 Assert.Equal(1, periods.Single(p => p.Name == "Cycle 1/2026").AssignmentsCount);
                 Assert.Equal(0, periods.Single(p => p.Name == "Q1 2026").AssignmentsCount);
                 form.Close();
@@ -81,15 +81,15 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G4bUi.Open<PeriodTypesDefinitionForm>("CampaignManagement.PeriodTypesDefinition");
-                Assert.Equal(new[] { "Month", "Quarter", "Cycle" }, G4bUi.Rows<TypeVO>(form).Select(t => t.Name).ToArray());
+                var form = ListScreenUi.Open<PeriodTypesDefinitionForm>("CampaignManagement.PeriodTypesDefinition");
+                Assert.Equal(new[] { "Month", "Quarter", "Cycle" }, ListScreenUi.Rows<TypeVO>(form).Select(t => t.Name).ToArray());
                 form.Close();
             });
         }
 
         private static void SetDate(Form form, string name, DateTime date)
         {
-            var picker = G4Ui.Find<DateTimePicker>(form, name);
+            var picker = CampaignManagementUi.Find<DateTimePicker>(form, name);
             picker.Value = date;
             picker.Checked = true;
         }

@@ -24,8 +24,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G4Ui.Open<PresentationForm>("CampaignManagement.Presentations");
-                var grid = G4Ui.Find<ATGrid>(form, "grdMain");
+                var form = CampaignManagementUi.Open<PresentationForm>("CampaignManagement.Presentations");
+                var grid = CampaignManagementUi.Find<ATGrid>(form, "grdMain");
                 var names = grid.Rows.Cast<UltraGridRow>().Select(r => ((PresentationVO)r.ListObject).Name).ToList();
                 Assert.Contains("Cardio launch", names);
                 Assert.Contains("Dosage leaflet", names);
@@ -34,13 +34,13 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
                 row.Selected = true;
                 System.Windows.Forms.Application.DoEvents();
 
-                Assert.Empty(G4Ui.Click(form, "btnEdit"));
-                G4Ui.Type(G4Ui.Find<ATTextBox>(form, "txtDescription"), "Dosage table for adults and children");
-                Assert.Empty(G4Ui.Click(form, "btnSave"));
+                Assert.Empty(CampaignManagementUi.Click(form, "btnEdit"));
+                CampaignManagementUi.Type(CampaignManagementUi.Find<ATTextBox>(form, "txtDescription"), "Dosage table for adults and children");
+                Assert.Empty(CampaignManagementUi.Click(form, "btnSave"));
                 form.Close();
             });
 
-            var request = G4Ui.Requests<PresentationVO>().Single(r => ((PresentationVO)r.ModifiedObject).Id == DosageLeaflet);
+            var request = CampaignManagementUi.Requests<PresentationVO>().Single(r => ((PresentationVO)r.ModifiedObject).Id == DosageLeaflet);
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
             Assert.Equal("Dosage table for adults and children", ((PresentationVO)request.ModifiedObject).Description);
         }

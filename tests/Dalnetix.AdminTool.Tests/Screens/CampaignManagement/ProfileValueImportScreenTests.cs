@@ -23,8 +23,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G4bUi.Open<ProfileValueImportForm>("CampaignManagement.ProfilesValueImport");
-                Assert.True(G4Ui.Find<UltraButton>(form, "btnGenerate").Enabled);
+                var form = ListScreenUi.Open<ProfileValueImportForm>("CampaignManagement.ProfilesValueImport");
+                Assert.True(CampaignManagementUi.Find<UltraButton>(form, "btnGenerate").Enabled);
                 form.Close();
             });
         }
@@ -51,16 +51,16 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
             }
             ScreenTest.Run(ctx =>
             {
-                var form = G4bUi.Open<ProfileValueImportForm>("CampaignManagement.ProfilesValueImport");
-                G8Ui.AnswerFileDialog(file, () => G8Ui.Click(form, "btnLoad"));
-                var rows = G4Ui.Find<ATGrid>(form, "grdImport").Rows.Cast<UltraGridRow>();
+                var form = ListScreenUi.Open<ProfileValueImportForm>("CampaignManagement.ProfilesValueImport");
+                DataExchangeUi.AnswerFileDialog(file, () => DataExchangeUi.Click(form, "btnLoad"));
+                var rows = CampaignManagementUi.Find<ATGrid>(form, "grdImport").Rows.Cast<UltraGridRow>();
                 Assert.Equal(new[] { "OK" }, rows.Select(r => (string)r.Cells["Status"].Value).ToArray());
-                G8Ui.Click(form, "btnProcess");
+                DataExchangeUi.Click(form, "btnProcess");
                 form.Close();
             });
             File.Delete(file);
 
-            var value = (ItemValueVO)G4Ui.Requests<ItemValueVO>().Single(r => ((ItemValueVO)r.ModifiedObject).Value == "7-19").ModifiedObject;
+            var value = (ItemValueVO)CampaignManagementUi.Requests<ItemValueVO>().Single(r => ((ItemValueVO)r.ModifiedObject).Value == "7-19").ModifiedObject;
             Assert.Equal(new Guid("0e000000-0000-0000-0000-000000000001"), value.OwnerId);
         }
     }

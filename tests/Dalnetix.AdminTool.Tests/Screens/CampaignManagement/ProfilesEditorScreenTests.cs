@@ -22,14 +22,14 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G4bUi.Open<ProfilesEditorForm>("CampaignManagement.Profiles");
-                var names = G4bUi.Rows<DFGroupVO>(form).Select(g => g.Name).ToList();
+                var form = ListScreenUi.Open<ProfilesEditorForm>("CampaignManagement.Profiles");
+                var names = ListScreenUi.Rows<DFGroupVO>(form).Select(g => g.Name).ToList();
                 Assert.Contains("Pharmacy profile", names);
                 Assert.DoesNotContain("Old survey", names);
 
-                G4Ui.Click(form, "btnSortMove", dialog =>
+                CampaignManagementUi.Click(form, "btnSortMove", dialog =>
                 {
-                    var tree = G4Ui.Find<TreeView>(dialog, "tvProfiles");
+                    var tree = CampaignManagementUi.Find<TreeView>(dialog, "tvProfiles");
                     tree.SelectedNode = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "Doctor profile");
                     ((IButtonControl)dialog.Controls.Find("btnUp", true).Single()).PerformClick();
                     Assert.Equal("Doctor profile", tree.Nodes[0].Text);
@@ -38,7 +38,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
                 form.Close();
             });
 
-            var doctor = G4Ui.Requests<DFGroupVO>().Select(r => (DFGroupVO)r.ModifiedObject).Single(g => g.Name == "Doctor profile");
+            var doctor = CampaignManagementUi.Requests<DFGroupVO>().Select(r => (DFGroupVO)r.ModifiedObject).Single(g => g.Name == "Doctor profile");
             Assert.Equal(0, doctor.SortOrder);
         }
 
@@ -52,30 +52,30 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G4bUi.Open<ProfilesEditorForm>("CampaignManagement.Profiles");
-                var grid = G4Ui.Find<ATGrid>(form, "grdMain");
+                var form = ListScreenUi.Open<ProfilesEditorForm>("CampaignManagement.Profiles");
+                var grid = CampaignManagementUi.Find<ATGrid>(form, "grdMain");
                 var itemRow = AllRows(grid.Rows).Single(r => (r.ListObject as DFItemVO)?.Name == "Shelf placement");
                 // A click activates and selects the row; the selection shows its detail.
                 grid.ActiveRow = itemRow;
                 itemRow.Selected = true;
                 Application.DoEvents();
-                Assert.Empty(G4Ui.Click(form, "btnEdit"));
+                Assert.Empty(CampaignManagementUi.Click(form, "btnEdit"));
 
                 var shown = false;
-                G4Ui.Click(form, "btnEditValues", dialog =>
+                CampaignManagementUi.Click(form, "btnEditValues", dialog =>
                 {
                     shown = true;
                     ((IButtonControl)dialog.Controls.Find("btnAdd", true).Single()).PerformClick();
-                    var values = G4Ui.Find<ATGrid>(dialog, "grdItems");
+                    var values = CampaignManagementUi.Find<ATGrid>(dialog, "grdItems");
                     ((Pair<int, string>)values.Rows[values.Rows.Count - 1].ListObject).Item2 = "Window";
                     dialog.DialogResult = DialogResult.OK;
                 });
                 Assert.True(shown);
-                Assert.Empty(G4Ui.Click(form, "btnSave"));
+                Assert.Empty(CampaignManagementUi.Click(form, "btnSave"));
                 form.Close();
             });
 
-            var field = G4Ui.Requests<DFItemVO>().Select(r => (DFItemVO)r.ModifiedObject).Single(i => i.Name == "Shelf placement");
+            var field = CampaignManagementUi.Requests<DFItemVO>().Select(r => (DFItemVO)r.ModifiedObject).Single(i => i.Name == "Shelf placement");
             Assert.Equal(new[] { "Eye level", "Bottom", "Counter", "Window" }, field.ListData.ToArray());
         }
 
@@ -88,13 +88,13 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G4bUi.Open<ProfilesEditorForm>("CampaignManagement.Profiles");
-                Assert.Empty(G4Ui.Click(form, "btnAddGroup"));
-                G4Ui.Type(G4Ui.Find<Control>(form, "txtGroupCaption"), "Visit notes");
-                G4Ui.Find<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(form, "checkIsForPerson").Checked = true;
-                G4Ui.Find<UltraGrid>(form, "grdAccessRights").Rows[0].Cells["CanRead"].Value = true;
-                Assert.Empty(G4Ui.Click(form, "btnSave"));
-                Assert.Contains("Visit notes", G4bUi.Rows<DFGroupVO>(form).Select(g => g.Name));
+                var form = ListScreenUi.Open<ProfilesEditorForm>("CampaignManagement.Profiles");
+                Assert.Empty(CampaignManagementUi.Click(form, "btnAddGroup"));
+                CampaignManagementUi.Type(CampaignManagementUi.Find<Control>(form, "txtGroupCaption"), "Visit notes");
+                CampaignManagementUi.Find<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(form, "checkIsForPerson").Checked = true;
+                CampaignManagementUi.Find<UltraGrid>(form, "grdAccessRights").Rows[0].Cells["CanRead"].Value = true;
+                Assert.Empty(CampaignManagementUi.Click(form, "btnSave"));
+                Assert.Contains("Visit notes", ListScreenUi.Rows<DFGroupVO>(form).Select(g => g.Name));
                 form.Close();
             });
         }
@@ -107,26 +107,26 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
         public void StoredIconTheFormatTabCannotShowIsSavedWithTheField()
         {
             var icon = System.Convert.FromBase64String("R0lGODlhAQABAIAAAP///wAAACH5BAEAAAAALAAAAAABAAEAAAICRAEAOw==");
-            G4Ui.Store.Save(new DFItemVO
+            CampaignManagementUi.Store.Save(new DFItemVO
             {
                 Id = System.Guid.NewGuid(), Name = "Shelf photo", Type = DFItemVO.DynFldValueType.String, GroupId = new System.Guid("24000000-0000-0000-0000-000000000002"),
                 Active = true, DateValidFrom = new System.DateTime(2020, 1, 1), Format = new FormatVO { Icon = icon, IconMimeType = ".gif" }
             });
             ScreenTest.Run(ctx =>
             {
-                var form = G4bUi.Open<ProfilesEditorForm>("CampaignManagement.Profiles");
-                var grid = G4Ui.Find<ATGrid>(form, "grdMain");
+                var form = ListScreenUi.Open<ProfilesEditorForm>("CampaignManagement.Profiles");
+                var grid = CampaignManagementUi.Find<ATGrid>(form, "grdMain");
                 var itemRow = AllRows(grid.Rows).Single(r => (r.ListObject as DFItemVO)?.Name == "Shelf photo");
                 grid.ActiveRow = itemRow;
                 itemRow.Selected = true;
                 Application.DoEvents();
-                Assert.Empty(G4Ui.Click(form, "btnEdit"));
-                G4Ui.Type(G4Ui.Find<Control>(form, "txtDescription"), "Counted weekly");
-                Assert.Empty(G4Ui.Click(form, "btnSave"));
+                Assert.Empty(CampaignManagementUi.Click(form, "btnEdit"));
+                CampaignManagementUi.Type(CampaignManagementUi.Find<Control>(form, "txtDescription"), "Counted weekly");
+                Assert.Empty(CampaignManagementUi.Click(form, "btnSave"));
                 form.Close();
             });
 
-            var field = G4Ui.Requests<DFItemVO>().Select(r => (DFItemVO)r.ModifiedObject).Single(i => i.Name == "Shelf photo");
+            var field = CampaignManagementUi.Requests<DFItemVO>().Select(r => (DFItemVO)r.ModifiedObject).Single(i => i.Name == "Shelf photo");
             Assert.Equal("Counted weekly", field.Description);
             Assert.Equal(icon, field.Format.Icon);
         }

@@ -25,31 +25,31 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G4Ui.Open<QuestionaireCreatorForm>("CampaignManagement.CallReports");
-                var grid = G4Ui.Find<ATGrid>(form, "grdMain");
+                var form = CampaignManagementUi.Open<QuestionaireCreatorForm>("CampaignManagement.CallReports");
+                var grid = CampaignManagementUi.Find<ATGrid>(form, "grdMain");
                 var row = grid.Rows.Cast<UltraGridRow>().Single(r => ((QuestionaireVO)r.ListObject).Key == "PHARMACY_VISIT");
                 grid.ActiveRow = row;
                 row.Selected = true;
                 System.Windows.Forms.Application.DoEvents();
 
-                var tree = G4Ui.Find<UltraTree>(form, "treeViewQA");
+                var tree = CampaignManagementUi.Find<UltraTree>(form, "treeViewQA");
                 Assert.Equal(new[] { "(1) Was the product on the shelf?", "(2) How many packs were sold?" },
                              tree.Nodes[0].Nodes.Cast<UltraTreeNode>().Select(n => n.Text).ToArray());
 
                 // The report is already live: editing it warns that the applications use it.
-                Assert.Single(G4Ui.Click(form, "btnEdit"));
+                Assert.Single(CampaignManagementUi.Click(form, "btnEdit"));
                 // The questions are on their own tab.
-                var tabs = G4Ui.Find<UltraTabControl>(form, "tabQuestionaireCreator");
+                var tabs = CampaignManagementUi.Find<UltraTabControl>(form, "tabQuestionaireCreator");
                 tabs.Tabs.Cast<UltraTab>().Single(t => t.TabPage.Contains(tree)).Selected = true;
                 System.Windows.Forms.Application.DoEvents();
                 tree.ActiveNode = tree.Nodes[0].Nodes[1];
-                G4Ui.Click(form, "btnAddQuestion");
-                G4Ui.Type(G4Ui.Find<ATTextBox>(form, "txtNameForQuestion"), "Was a sample given?");
-                Assert.Empty(G4Ui.Click(form, "btnSave"));
+                CampaignManagementUi.Click(form, "btnAddQuestion");
+                CampaignManagementUi.Type(CampaignManagementUi.Find<ATTextBox>(form, "txtNameForQuestion"), "Was a sample given?");
+                Assert.Empty(CampaignManagementUi.Click(form, "btnSave"));
                 form.Close();
             });
 
-            var request = G4Ui.Requests<QuestionaireVO>().Single();
+            var request = CampaignManagementUi.Requests<QuestionaireVO>().Single();
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
             var saved = (QuestionaireVO)QuestionaireCreatorHelper.parseQuestionaire((QuestionaireVO)request.ModifiedObject);
             Assert.Equal(new[] { "Was the product on the shelf?", "How many packs were sold?", "Was a sample given?" },
@@ -66,8 +66,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G4Ui.Open<QuestionaireCreatorForm>("CampaignManagement.CallReports");
-                var grid = G4Ui.Find<UltraGrid>(form, "grdPersonTypes");
+                var form = CampaignManagementUi.Open<QuestionaireCreatorForm>("CampaignManagement.CallReports");
+                var grid = CampaignManagementUi.Find<UltraGrid>(form, "grdPersonTypes");
                 Assert.Equal(new[] { "DOCTOR", "PHARMACIST" }, grid.Rows.Cast<UltraGridRow>().Select(r => ((TypeVO)r.ListObject).Key).ToArray());
                 form.Close();
             });
@@ -82,7 +82,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G4Ui.Open<TemplatesForm>("CampaignManagement.CallReportTemplates");
+                var form = CampaignManagementUi.Open<TemplatesForm>("CampaignManagement.CallReportTemplates");
                 form.Close();
                 Assert.True(form.IsDisposed);
             });

@@ -18,9 +18,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G4Ui.Open<QuestionaireReportForm>("CampaignManagement.CallReportExport");
-                Assert.Empty(G4Ui.Click(form, "btnDisplay"));
-                var lines = G4Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>()
+                var form = CampaignManagementUi.Open<QuestionaireReportForm>("CampaignManagement.CallReportExport");
+                Assert.Empty(CampaignManagementUi.Click(form, "btnDisplay"));
+                var lines = CampaignManagementUi.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>()
                                 .Select(r => (QuestionaireReportLine)r.ListObject).ToList();
                 var pharmacy = lines.Where(l => l.ReportKey == "PHARMACY_VISIT").Select(l => l.QuestionNumber + " " + l.Question + " / " + l.Answer).ToArray();
                 Assert.Equal(new[]
@@ -31,7 +31,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
                     "2 How many packs were sold? / "
                 }, pharmacy);
                 Assert.True(lines.Single(l => l.ReportKey == "PHARMACY_VISIT" && l.Answer == "No").IsFinal);
-                Assert.True(G4Ui.Find<Infragistics.Win.Misc.UltraButton>(form, "btnExport").Enabled);
+                Assert.True(CampaignManagementUi.Find<Infragistics.Win.Misc.UltraButton>(form, "btnExport").Enabled);
                 form.Close();
             });
         }

@@ -23,11 +23,11 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G4bUi.Open<TargetGroupForm>("CampaignManagement.TargetGroup");
-                G4Ui.Find<DateTimePicker>(form, "dateTimePickerFrom").Value = SeedDay(2026, 7, 1);
-                G4Ui.Find<DateTimePicker>(form, "dateTimePickerTo").Value = SeedDay(2026, 7, 31);
-                G4Ui.Click(form, "btnRefresh");
-                var names = G4bUi.Rows<TargetGroupVO>(form).Select(g => g.Name).ToList();
+                var form = ListScreenUi.Open<TargetGroupForm>("CampaignManagement.TargetGroup");
+                CampaignManagementUi.Find<DateTimePicker>(form, "dateTimePickerFrom").Value = SeedDay(2026, 7, 1);
+                CampaignManagementUi.Find<DateTimePicker>(form, "dateTimePickerTo").Value = SeedDay(2026, 7, 31);
+                CampaignManagementUi.Click(form, "btnRefresh");
+                var names = ListScreenUi.Rows<TargetGroupVO>(form).Select(g => g.Name).ToList();
                 Assert.Contains("Key pharmacies H2", names);
                 Assert.DoesNotContain("Cardiologists H1", names);
                 form.Close();

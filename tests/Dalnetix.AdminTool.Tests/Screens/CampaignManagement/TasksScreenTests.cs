@@ -27,20 +27,20 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G4Ui.Open<TasksFrom>("CampaignManagement.Tasks");
-                var grid = G4Ui.Find<ATGrid>(form, "grdMain");
+                var form = CampaignManagementUi.Open<TasksFrom>("CampaignManagement.Tasks");
+                var grid = CampaignManagementUi.Find<ATGrid>(form, "grdMain");
                 grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => ((TaskVO)r.ListObject).Name == "Visit follow-up");
                 Application.DoEvents();
-                Assert.Empty(G4Ui.Click(form, "btnEdit"));
-                var assignmentType = G4Ui.Find<UltraCombo>(form, "cmbAssignmentType");
+                Assert.Empty(CampaignManagementUi.Click(form, "btnEdit"));
+                var assignmentType = CampaignManagementUi.Find<UltraCombo>(form, "cmbAssignmentType");
                 Assert.Equal(new[] { "USER", "ROLE", "ORG_UNIT" }, ((BindingSource)assignmentType.DataSource).List.Cast<string>().ToArray());
                 assignmentType.Value = "ROLE";
-                G4Ui.Leave(assignmentType);
-                Assert.Empty(G4Ui.Click(form, "btnSave"));
+                CampaignManagementUi.Leave(assignmentType);
+                Assert.Empty(CampaignManagementUi.Click(form, "btnSave"));
                 form.Close();
             });
 
-            var request = G4Ui.Requests<TaskVO>().Single();
+            var request = CampaignManagementUi.Requests<TaskVO>().Single();
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
             Assert.Equal("ROLE", ((TaskVO)request.ModifiedObject).AssignmentType);
         }
@@ -55,11 +55,11 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
             string counted = null;
             ScreenTest.Run(ctx =>
             {
-                var form = G4Ui.Open<TasksFrom>("CampaignManagement.Tasks");
-                Assert.Empty(G4Ui.Click(form, "btnNew"));
-                G4Ui.Click(G4Ui.Find<AddDelClrPanel>(form, "buttonsPanelRoles"), "btnAdd", d =>
+                var form = CampaignManagementUi.Open<TasksFrom>("CampaignManagement.Tasks");
+                Assert.Empty(CampaignManagementUi.Click(form, "btnNew"));
+                CampaignManagementUi.Click(CampaignManagementUi.Find<AddDelClrPanel>(form, "buttonsPanelRoles"), "btnAdd", d =>
                 {
-                    var grid = G4Ui.Find<ATGrid>(d, "grdMain");
+                    var grid = CampaignManagementUi.Find<ATGrid>(d, "grdMain");
                     counted = grid.Rows.Count + ": " + grid.LblText.Text;
                     d.DialogResult = DialogResult.Cancel;
                 });
@@ -78,25 +78,25 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G4Ui.Open<TasksFrom>("CampaignManagement.Tasks");
-                Assert.Empty(G4Ui.Click(form, "btnNew"));
-                G4Ui.Type(G4Ui.Find<ATTextBox>(form, "txtName"), "Pharmacy audit");
-                G4Ui.Type(G4Ui.Find<ATTextBox>(form, "txtKey"), "AUDIT");
-                var assignmentType = G4Ui.Find<UltraCombo>(form, "cmbAssignmentType");
+                var form = CampaignManagementUi.Open<TasksFrom>("CampaignManagement.Tasks");
+                Assert.Empty(CampaignManagementUi.Click(form, "btnNew"));
+                CampaignManagementUi.Type(CampaignManagementUi.Find<ATTextBox>(form, "txtName"), "Pharmacy audit");
+                CampaignManagementUi.Type(CampaignManagementUi.Find<ATTextBox>(form, "txtKey"), "AUDIT");
+                var assignmentType = CampaignManagementUi.Find<UltraCombo>(form, "cmbAssignmentType");
                 Assert.Equal(new[] { "USER", "ROLE", "ORG_UNIT" }, ((BindingSource)assignmentType.DataSource).List.Cast<string>().ToArray());
                 assignmentType.Value = "ROLE";
-                G4Ui.Leave(assignmentType);
-                G4Ui.Click(G4Ui.Find<AddDelClrPanel>(form, "buttonsPanelRoles"), "btnAdd", d => G4Ui.Pick<ATRoleVO>(d, r => r.Name == "Task manager"));
-                Assert.Empty(G4Ui.Click(form, "btnSave"));
+                CampaignManagementUi.Leave(assignmentType);
+                CampaignManagementUi.Click(CampaignManagementUi.Find<AddDelClrPanel>(form, "buttonsPanelRoles"), "btnAdd", d => CampaignManagementUi.Pick<ATRoleVO>(d, r => r.Name == "Task manager"));
+                Assert.Empty(CampaignManagementUi.Click(form, "btnSave"));
                 form.Close();
 
-                var request = G4Ui.Requests<TaskVO>().Single(r => ((TaskVO)r.ModifiedObject).Key == "AUDIT");
+                var request = CampaignManagementUi.Requests<TaskVO>().Single(r => ((TaskVO)r.ModifiedObject).Key == "AUDIT");
                 var batch = BatchFacade.BatchCreate("Pharmacy audit", null, null, null, new List<RequestVO> { new RequestVO { Id = request.RequestId } });
                 BatchFacade.BatchLock(batch);
                 BatchFacade.BatchExecuteSripts(batch, ExecutionType.TestApplication, ConnectionType.Test, false, false);
 
-                form = G4Ui.Open<TasksFrom>("CampaignManagement.Tasks");
-                var task = G4bUi.Rows<TaskVO>(form).Single(t => t.Key == "AUDIT");
+                form = CampaignManagementUi.Open<TasksFrom>("CampaignManagement.Tasks");
+                var task = ListScreenUi.Rows<TaskVO>(form).Single(t => t.Key == "AUDIT");
                 Assert.Equal("Pharmacy audit", task.Name);
                 Assert.Equal(task.Id, task.TaskRoleAssignments.Single().TaskId);
                 form.Close();

@@ -24,25 +24,25 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
             var brno = new Guid("7b000000-0000-0000-0000-000000000003");
             ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open<StreetForm>("Address.Streets");
-                G7Ui.Find<UltraCombo>(form, "cmbGeoUnit").Value = SouthMoravia;
+                var form = CoreDataUi.Open<StreetForm>("Address.Streets");
+                CoreDataUi.Find<UltraCombo>(form, "cmbGeoUnit").Value = SouthMoravia;
                 Application.DoEvents();
-                G7Ui.Find<UltraCombo>(form, "cmbCity").Value = brno;
-                G7Ui.Click(form, "btnDisplay");
-                var grid = G7Ui.Find<UltraGrid>(form, "grdMain");
+                CoreDataUi.Find<UltraCombo>(form, "cmbCity").Value = brno;
+                CoreDataUi.Click(form, "btnDisplay");
+                var grid = CoreDataUi.Find<UltraGrid>(form, "grdMain");
                 Assert.Equal(new[] { "Jihlavska", "Kounicova" }, grid.Rows.Cast<UltraGridRow>().Select(r => ((StreetVO)r.ListObject).Name).OrderBy(n => n));
 
-                G7Ui.Click(form, "btnEdit");
-                G7Ui.Click(form, "btnNew");
+                CoreDataUi.Click(form, "btnEdit");
+                CoreDataUi.Click(form, "btnNew");
                 var row = grid.ActiveRow;
                 row.Cells["Name"].Value = "Udolni";
                 row.Cells["IdNo1"].Value = "4711";
                 row.Cells["Zip"].Value = "60200";
-                Assert.Empty(G7Ui.Click(form, "btnSave"));
+                Assert.Empty(CoreDataUi.Click(form, "btnSave"));
                 form.Close();
             });
 
-            var street = (StreetVO)G7Ui.Requests<StreetVO>().Single(r => ((StreetVO)r.ModifiedObject).Name == "Udolni").ModifiedObject;
+            var street = (StreetVO)CoreDataUi.Requests<StreetVO>().Single(r => ((StreetVO)r.ModifiedObject).Name == "Udolni").ModifiedObject;
             Assert.Equal(brno, street.CityId);
             Assert.Equal("60200", street.Zip);
         }
@@ -59,19 +59,19 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
             var zbraslav = new Guid("7b000000-0000-0000-0000-000000000002");
             ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open<CitiesForm>("Address.Cities");
-                G7Ui.Find<UltraCombo>(form, "cmbGeoUnit").Value = Praha;
-                G7Ui.Click(form, "btnDisplay");
-                Assert.Equal(new[] { "Praha", "Praha-Zbraslav" }, G7Ui.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => ((CityVO)r.ListObject).Name));
+                var form = CoreDataUi.Open<CitiesForm>("Address.Cities");
+                CoreDataUi.Find<UltraCombo>(form, "cmbGeoUnit").Value = Praha;
+                CoreDataUi.Click(form, "btnDisplay");
+                Assert.Equal(new[] { "Praha", "Praha-Zbraslav" }, CoreDataUi.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => ((CityVO)r.ListObject).Name));
 
-                G7Ui.WithDialogs(() => G7Ui.Find<Infragistics.Win.Misc.UltraButton>(form, "btnMerge").PerformClick(),
-                                 picker => G7Ui.Pick<CityVO>(picker, c => true),
-                                 picker => G7Ui.Pick<CityVO>(picker, c => c.Id == prague));
+                CoreDataUi.WithDialogs(() => CoreDataUi.Find<Infragistics.Win.Misc.UltraButton>(form, "btnMerge").PerformClick(),
+                                 picker => CoreDataUi.Pick<CityVO>(picker, c => true),
+                                 picker => CoreDataUi.Pick<CityVO>(picker, c => c.Id == prague));
                 form.Close();
             });
 
-            Assert.Null(G7Ui.Store.Find<CityVO>(zbraslav));
-            Assert.Equal(prague, G7Ui.Store.Find<StreetVO>(new Guid("7c000000-0000-0000-0000-000000000003")).CityId);
+            Assert.Null(CoreDataUi.Store.Find<CityVO>(zbraslav));
+            Assert.Equal(prague, CoreDataUi.Store.Find<StreetVO>(new Guid("7c000000-0000-0000-0000-000000000003")).CityId);
         }
 
         /// <summary>Address.GeoUnitCitiesOverview: Display lists the streets of all the chosen geo unit's cities.</summary>
@@ -80,10 +80,10 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open<GeoUnitStreetsOverviewForm>("Address.GeoUnitCitiesOverview");
-                G7Ui.Find<UltraCombo>(form, "cmbGeoUnit").Value = SouthMoravia;
-                G7Ui.Click(form, "btnDisplay");
-                var streets = G7Ui.Find<UltraGrid>(form, "grdStreets").Rows.Cast<UltraGridRow>().Select(r => (StreetVO)r.ListObject).ToList();
+                var form = CoreDataUi.Open<GeoUnitStreetsOverviewForm>("Address.GeoUnitCitiesOverview");
+                CoreDataUi.Find<UltraCombo>(form, "cmbGeoUnit").Value = SouthMoravia;
+                CoreDataUi.Click(form, "btnDisplay");
+                var streets = CoreDataUi.Find<UltraGrid>(form, "grdStreets").Rows.Cast<UltraGridRow>().Select(r => (StreetVO)r.ListObject).ToList();
                 Assert.Equal(new[] { "Brno Jihlavska", "Brno Kounicova" }, streets.Select(s => s.CityName + " " + s.Name).Where(s => !s.EndsWith("Udolni")));
                 form.Close();
             });
@@ -98,19 +98,19 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open<StreetForm>("Address.Streets");
-                G7Ui.Find<UltraCombo>(form, "cmbGeoUnit").Value = SouthMoravia;
+                var form = CoreDataUi.Open<StreetForm>("Address.Streets");
+                CoreDataUi.Find<UltraCombo>(form, "cmbGeoUnit").Value = SouthMoravia;
                 Application.DoEvents();
-                G7Ui.Find<UltraCombo>(form, "cmbCity").Value = new Guid("7b000000-0000-0000-0000-000000000003");
-                G7Ui.Click(form, "btnDisplay");
-                var grid = G7Ui.Find<UltraGrid>(form, "grdMain");
+                CoreDataUi.Find<UltraCombo>(form, "cmbCity").Value = new Guid("7b000000-0000-0000-0000-000000000003");
+                CoreDataUi.Click(form, "btnDisplay");
+                var grid = CoreDataUi.Find<UltraGrid>(form, "grdMain");
                 var streets = grid.Rows.Count;
 
-                G7Ui.Click(form, "btnEdit");
-                G7Ui.Click(form, "btnNew");
-                Assert.Empty(G7Ui.Click(form, "btnEdit"));
+                CoreDataUi.Click(form, "btnEdit");
+                CoreDataUi.Click(form, "btnNew");
+                Assert.Empty(CoreDataUi.Click(form, "btnEdit"));
                 Assert.Equal(streets, grid.Rows.Count);
-                Assert.False(G7Ui.Find<Control>(form, "btnSave").Enabled);
+                Assert.False(CoreDataUi.Find<Control>(form, "btnSave").Enabled);
                 form.Close();
             });
         }

@@ -20,7 +20,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
     {
         private static object[] Listed(Form form)
         {
-            return G7Ui.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => r.ListObject).ToArray();
+            return CoreDataUi.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => r.ListObject).ToArray();
         }
 
         /// <summary>
@@ -41,7 +41,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open(formType, key);
+                var form = CoreDataUi.Open(formType, key);
                 Assert.Equal(keys.Split(','), Listed(form).Cast<TypeVO>().Select(t => t.Key).Where(k => k != "HOLIDAY" && k != "MR"));
                 form.Close();
             });
@@ -56,16 +56,16 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open<AddressTypesForm>("CoreData.AddressTypes");
-                G7Ui.Click(form, "btnNew");
-                G7Ui.Find<ATTextBox>(form, "txtName").Text = "Holiday home";
-                G7Ui.Find<ATTextBox>(form, "txtKey").Text = "HOLIDAY";
+                var form = CoreDataUi.Open<AddressTypesForm>("CoreData.AddressTypes");
+                CoreDataUi.Click(form, "btnNew");
+                CoreDataUi.Find<ATTextBox>(form, "txtName").Text = "Holiday home";
+                CoreDataUi.Find<ATTextBox>(form, "txtKey").Text = "HOLIDAY";
                 form.ValidateChildren();
-                Assert.Empty(G7Ui.Click(form, "btnSave"));
+                Assert.Empty(CoreDataUi.Click(form, "btnSave"));
                 form.Close();
             });
 
-            var request = G7Ui.Requests<TypeVO>().Single(r => ((TypeVO)r.ModifiedObject).Key == "HOLIDAY");
+            var request = CoreDataUi.Requests<TypeVO>().Single(r => ((TypeVO)r.ModifiedObject).Key == "HOLIDAY");
             Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
             Assert.Equal("Holiday home", ((TypeVO)request.ModifiedObject).Name);
             Assert.Equal(new Guid("70000000-0000-0000-0000-000000000001"), ((TypeVO)request.ModifiedObject).GroupId);
@@ -81,17 +81,17 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
             System.Collections.Generic.List<string> messages = null;
             ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open<TitleBeforeNameTypesForm>("CoreData.TitleBeforeName");
-                G7Ui.Click(form, "btnNew");
-                G7Ui.Find<ATTextBox>(form, "txtName").Text = "Doctor";
-                G7Ui.Find<ATTextBox>(form, "txtKey").Text = "MUDR";
+                var form = CoreDataUi.Open<TitleBeforeNameTypesForm>("CoreData.TitleBeforeName");
+                CoreDataUi.Click(form, "btnNew");
+                CoreDataUi.Find<ATTextBox>(form, "txtName").Text = "Doctor";
+                CoreDataUi.Find<ATTextBox>(form, "txtKey").Text = "MUDR";
                 form.ValidateChildren();
-                messages = G7Ui.Click(form, "btnSave");
+                messages = CoreDataUi.Click(form, "btnSave");
                 form.Close();
             });
 
             Assert.Contains(messages, m => m.Contains("The key MUDR is already used"));
-            Assert.DoesNotContain(G7Ui.Requests<TypeVO>(), r => ((TypeVO)r.ModifiedObject).Name == "Doctor");
+            Assert.DoesNotContain(CoreDataUi.Requests<TypeVO>(), r => ((TypeVO)r.ModifiedObject).Name == "Doctor");
         }
 
         /// <summary>CoreData.Positions: a position renamed and saved becomes an update request.</summary>
@@ -100,18 +100,18 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open<PositionsForm>("CoreData.Positions");
-                var grid = G7Ui.Find<UltraGrid>(form, "grdMain");
+                var form = CoreDataUi.Open<PositionsForm>("CoreData.Positions");
+                var grid = CoreDataUi.Find<UltraGrid>(form, "grdMain");
                 grid.Rows.Cast<UltraGridRow>().First(r => ((PositionVO)r.ListObject).Key == "PHYS").Activate();
                 Application.DoEvents();
-                G7Ui.Click(form, "btnEdit");
-                G7Ui.Find<ATTextBox>(form, "txtName").Text = "Senior physician";
+                CoreDataUi.Click(form, "btnEdit");
+                CoreDataUi.Find<ATTextBox>(form, "txtName").Text = "Senior physician";
                 form.ValidateChildren();
-                Assert.Empty(G7Ui.Click(form, "btnSave"));
+                Assert.Empty(CoreDataUi.Click(form, "btnSave"));
                 form.Close();
             });
 
-            var request = G7Ui.Requests<PositionVO>().Single(r => ((PositionVO)r.ModifiedObject).Key == "PHYS");
+            var request = CoreDataUi.Requests<PositionVO>().Single(r => ((PositionVO)r.ModifiedObject).Key == "PHYS");
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
             Assert.Equal("Senior physician", ((PositionVO)request.ModifiedObject).Name);
             Assert.Equal("Physician", ((PositionVO)request.OriginalObject).Name);
@@ -127,24 +127,24 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
             System.Collections.Generic.List<string> refused = null;
             ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open<SpecializationsForm>("CoreData.Specializations");
-                G7Ui.Click(form, "btnNew");
-                G7Ui.Find<ATTextBox>(form, "txtName").Text = "Neurology";
-                G7Ui.Find<ATTextBox>(form, "txtKey").Text = "NEURO";
+                var form = CoreDataUi.Open<SpecializationsForm>("CoreData.Specializations");
+                CoreDataUi.Click(form, "btnNew");
+                CoreDataUi.Find<ATTextBox>(form, "txtName").Text = "Neurology";
+                CoreDataUi.Find<ATTextBox>(form, "txtKey").Text = "NEURO";
                 form.ValidateChildren();
-                Assert.Empty(G7Ui.Click(form, "btnSave"));
+                Assert.Empty(CoreDataUi.Click(form, "btnSave"));
 
-                G7Ui.Click(form, "btnNew");
-                G7Ui.Find<ATTextBox>(form, "txtName").Text = "Cardiology 2";
-                G7Ui.Find<ATTextBox>(form, "txtKey").Text = "CARD";
+                CoreDataUi.Click(form, "btnNew");
+                CoreDataUi.Find<ATTextBox>(form, "txtName").Text = "Cardiology 2";
+                CoreDataUi.Find<ATTextBox>(form, "txtKey").Text = "CARD";
                 form.ValidateChildren();
-                refused = G7Ui.Click(form, "btnSave");
+                refused = CoreDataUi.Click(form, "btnSave");
                 form.Close();
             });
 
-            Assert.Equal(RequestChangeType.NEW, G7Ui.Requests<SpecializationVO>().Single(r => ((SpecializationVO)r.ModifiedObject).Key == "NEURO").RequestChangeType);
+            Assert.Equal(RequestChangeType.NEW, CoreDataUi.Requests<SpecializationVO>().Single(r => ((SpecializationVO)r.ModifiedObject).Key == "NEURO").RequestChangeType);
             Assert.Contains(refused, m => m.Contains("The key CARD is already used"));
-            Assert.DoesNotContain(G7Ui.Requests<SpecializationVO>(), r => ((SpecializationVO)r.ModifiedObject).Key == "CARD");
+            Assert.DoesNotContain(CoreDataUi.Requests<SpecializationVO>(), r => ((SpecializationVO)r.ModifiedObject).Key == "CARD");
         }
 
         /// <summary>CoreData.PreferredTypes: deleting a preferred type makes a delete request.</summary>
@@ -153,15 +153,15 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open<PreferredTypesForm>("CoreData.PreferredTypes");
-                var grid = G7Ui.Find<UltraGrid>(form, "grdMain");
+                var form = CoreDataUi.Open<PreferredTypesForm>("CoreData.PreferredTypes");
+                var grid = CoreDataUi.Find<UltraGrid>(form, "grdMain");
                 grid.Rows.Cast<UltraGridRow>().First(r => ((PreferredTypeVO)r.ListObject).Key == "OCCASIONAL").Activate();
                 Application.DoEvents();
-                G7Ui.Click(form, "btnDelete", DialogResult.Yes);
+                CoreDataUi.Click(form, "btnDelete", DialogResult.Yes);
                 form.Close();
             });
 
-            var request = G7Ui.Requests<PreferredTypeVO>().Single(r => ((PreferredTypeVO)r.OriginalObject)?.Key == "OCCASIONAL");
+            var request = CoreDataUi.Requests<PreferredTypeVO>().Single(r => ((PreferredTypeVO)r.OriginalObject)?.Key == "OCCASIONAL");
             Assert.Equal(RequestChangeType.DELETE, request.RequestChangeType);
         }
 
@@ -174,20 +174,20 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open<PreferredTypesForm>("CoreData.PreferredTypes");
-                G7Ui.Click(form, "btnNew");
-                G7Ui.Find<ATTextBox>(form, "txtName").Text = "Frequent";
-                G7Ui.Find<ATTextBox>(form, "txtKey").Text = "FREQUENT";
+                var form = CoreDataUi.Open<PreferredTypesForm>("CoreData.PreferredTypes");
+                CoreDataUi.Click(form, "btnNew");
+                CoreDataUi.Find<ATTextBox>(form, "txtName").Text = "Frequent";
+                CoreDataUi.Find<ATTextBox>(form, "txtKey").Text = "FREQUENT";
                 form.ValidateChildren();
-                Assert.Empty(G7Ui.Click(form, "btnSave"));
-                var grid = G7Ui.Find<UltraGrid>(form, "grdMain");
+                Assert.Empty(CoreDataUi.Click(form, "btnSave"));
+                var grid = CoreDataUi.Find<UltraGrid>(form, "grdMain");
                 grid.Rows.Cast<UltraGridRow>().First(r => ((PreferredTypeVO)r.ListObject).Key == "FREQUENT").Activate();
                 Application.DoEvents();
-                G7Ui.Click(form, "btnDelete", DialogResult.Yes);
+                CoreDataUi.Click(form, "btnDelete", DialogResult.Yes);
                 form.Close();
             });
 
-            Assert.DoesNotContain(G7Ui.Requests<PreferredTypeVO>(), r => ((PreferredTypeVO)(r.ModifiedObject ?? r.OriginalObject)).Key == "FREQUENT");
+            Assert.DoesNotContain(CoreDataUi.Requests<PreferredTypeVO>(), r => ((PreferredTypeVO)(r.ModifiedObject ?? r.OriginalObject)).Key == "FREQUENT");
         }
 
         /// <summary>
@@ -200,26 +200,26 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
             System.Collections.Generic.List<string> refused = null;
             ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open<ExchangeRatesForm>("CoreData.ExchangeRates");
+                var form = CoreDataUi.Open<ExchangeRatesForm>("CoreData.ExchangeRates");
                 Action<string, DateTime, DateTime> fill = (rate, from, to) =>
                 {
-                    G7Ui.Find<ATTextBox>(form, "txtCurrencyFrom").Text = "EUR";
-                    G7Ui.Find<ATTextBox>(form, "txtCurrencyTo").Text = "CZK";
-                    G7Ui.Find<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(form, "neRate").Value = double.Parse(rate, System.Globalization.CultureInfo.InvariantCulture);
-                    G7Ui.Find<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(form, "dtDateValidFrom").Value = from;
-                    G7Ui.Find<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(form, "dtDateValidTo").Value = to;
+                    CoreDataUi.Find<ATTextBox>(form, "txtCurrencyFrom").Text = "EUR";
+                    CoreDataUi.Find<ATTextBox>(form, "txtCurrencyTo").Text = "CZK";
+                    CoreDataUi.Find<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(form, "neRate").Value = double.Parse(rate, System.Globalization.CultureInfo.InvariantCulture);
+                    CoreDataUi.Find<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(form, "dtDateValidFrom").Value = from;
+                    CoreDataUi.Find<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(form, "dtDateValidTo").Value = to;
                     form.ValidateChildren();
                 };
-                G7Ui.Click(form, "btnNew");
+                CoreDataUi.Click(form, "btnNew");
                 fill("24.9", SeedDay(2026, 6, 1), SeedDay(2027, 5, 31));
-                refused = G7Ui.Click(form, "btnSave");
+                refused = CoreDataUi.Click(form, "btnSave");
                 fill("24.7", SeedDay(2027, 1, 1), SeedDay(2027, 12, 31));
-                Assert.Empty(G7Ui.Click(form, "btnSave"));
+                Assert.Empty(CoreDataUi.Click(form, "btnSave"));
                 form.Close();
             });
 
             Assert.Contains(refused, m => m.Contains("overlaps the rate 25.1") || m.Contains("overlaps the rate 25,1"));
-            var saved = G7Ui.Requests<ExchangeRateVO>().Select(r => (ExchangeRateVO)r.ModifiedObject).Where(r => r != null && r.CurrencyFrom == "EUR").ToList();
+            var saved = CoreDataUi.Requests<ExchangeRateVO>().Select(r => (ExchangeRateVO)r.ModifiedObject).Where(r => r != null && r.CurrencyFrom == "EUR").ToList();
             Assert.Equal(24.7, saved.Single().Rate, 3);
             Assert.Equal(SeedDay(2027, 1, 1), saved.Single().DateValidFrom);
         }
@@ -232,16 +232,16 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
             File.WriteAllText(file, "{\\rtf1 Order}");
             ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open<PrintTemplatesForm>("CoreData.Templates");
-                G7Ui.Click(form, "btnNew");
-                G7Ui.Find<PrintTemplateDetailControl>(form, "detailControl").LoadFile(file);
-                G7Ui.Find<UltraCombo>(form, "cmbType").Value = new Guid("71000000-0000-0000-0000-000000000051");
+                var form = CoreDataUi.Open<PrintTemplatesForm>("CoreData.Templates");
+                CoreDataUi.Click(form, "btnNew");
+                CoreDataUi.Find<PrintTemplateDetailControl>(form, "detailControl").LoadFile(file);
+                CoreDataUi.Find<UltraCombo>(form, "cmbType").Value = new Guid("71000000-0000-0000-0000-000000000051");
                 form.ValidateChildren();
-                Assert.Empty(G7Ui.Click(form, "btnSave"));
+                Assert.Empty(CoreDataUi.Click(form, "btnSave"));
                 form.Close();
             });
 
-            var template = (PrintTemplateVO)G7Ui.Requests<PrintTemplateVO>().Single(r => ((PrintTemplateVO)r.ModifiedObject).Name == "G7 order template").ModifiedObject;
+            var template = (PrintTemplateVO)CoreDataUi.Requests<PrintTemplateVO>().Single(r => ((PrintTemplateVO)r.ModifiedObject).Name == "G7 order template").ModifiedObject;
             Assert.Equal(".rtf", template.Extension);
             Assert.Equal("{\\rtf1 Order}", System.Text.Encoding.UTF8.GetString(template.Data));
             Assert.Equal(new Guid("71000000-0000-0000-0000-000000000051"), template.TypeId);
@@ -261,23 +261,23 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
             }
             ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open<BackgroundPhotosForm>("CoreData.BackgroundPhotos");
-                Assert.NotNull(G7Ui.Find<PictureBox>(form, "pictureBoxPhoto").Image);
+                var form = CoreDataUi.Open<BackgroundPhotosForm>("CoreData.BackgroundPhotos");
+                Assert.NotNull(CoreDataUi.Find<PictureBox>(form, "pictureBoxPhoto").Image);
 
-                G7Ui.Click(form, "btnNew");
-                G7Ui.Find<BackgroundPhotosControl>(form, "backgroundPhotosControl1").LoadFile(file);
+                CoreDataUi.Click(form, "btnNew");
+                CoreDataUi.Find<BackgroundPhotosControl>(form, "backgroundPhotosControl1").LoadFile(file);
                 form.ValidateChildren();
-                Assert.Empty(G7Ui.Click(form, "btnSave"));
-                Assert.Equal(3, G7Ui.Find<PictureBox>(form, "pictureBoxPhoto").Image.Width);
+                Assert.Empty(CoreDataUi.Click(form, "btnSave"));
+                Assert.Equal(3, CoreDataUi.Find<PictureBox>(form, "pictureBoxPhoto").Image.Width);
 
-                var grid = G7Ui.Find<UltraGrid>(form, "grdMain");
+                var grid = CoreDataUi.Find<UltraGrid>(form, "grdMain");
                 grid.Rows.Cast<UltraGridRow>().First(r => ((BackgroundPhotoVO)r.ListObject).Name == "Red square").Activate();
                 Application.DoEvents();
-                G7Ui.Click(form, "btnDelete", DialogResult.Yes);
+                CoreDataUi.Click(form, "btnDelete", DialogResult.Yes);
                 form.Close();
             });
 
-            var photos = G7Ui.Store.All<BackgroundPhotoVO>().ToList();
+            var photos = CoreDataUi.Store.All<BackgroundPhotoVO>().ToList();
             Assert.Equal(File.ReadAllBytes(file), photos.Single(p => p.Name == "G7 blue").Image);
             Assert.DoesNotContain(photos, p => p.Name == "Red square");
         }

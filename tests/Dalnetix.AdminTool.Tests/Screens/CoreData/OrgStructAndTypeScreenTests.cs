@@ -28,19 +28,19 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open<OrgUnitsForm>("OrgStructManager.OrgUnits");
-                Assert.Contains(G7Ui.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>(), r => ((OrgUnitVO)r.ListObject).Name == "Prague team");
-                G7Ui.Click(form, "btnNew");
-                G7Ui.Find<ATTextBox>(form, "tbxName").Text = "Liberec team";
+                var form = CoreDataUi.Open<OrgUnitsForm>("OrgStructManager.OrgUnits");
+                Assert.Contains(CoreDataUi.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>(), r => ((OrgUnitVO)r.ListObject).Name == "Prague team");
+                CoreDataUi.Click(form, "btnNew");
+                CoreDataUi.Find<ATTextBox>(form, "tbxName").Text = "Liberec team";
                 form.ValidateChildren();
-                G7Ui.Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(form, "optionOrgUnitType").Value = OuType;
-                G7Ui.Find<UltraCombo>(form, "cmbParentOrgUnit").Value = RegionNorth;
+                CoreDataUi.Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(form, "optionOrgUnitType").Value = OuType;
+                CoreDataUi.Find<UltraCombo>(form, "cmbParentOrgUnit").Value = RegionNorth;
                 form.ValidateChildren();
-                Assert.Empty(G7Ui.Click(form, "btnSave"));
+                Assert.Empty(CoreDataUi.Click(form, "btnSave"));
                 form.Close();
             });
 
-            var unit = (OrgUnitVO)G7Ui.Requests<OrgUnitVO>().Single(r => ((OrgUnitVO)r.ModifiedObject).Name == "Liberec team").ModifiedObject;
+            var unit = (OrgUnitVO)CoreDataUi.Requests<OrgUnitVO>().Single(r => ((OrgUnitVO)r.ModifiedObject).Name == "Liberec team").ModifiedObject;
             Assert.Equal(RegionNorth, unit.ParentId);
             Assert.Equal(RegionNorth, unit.OrgUnitRelations.ParentOrgUnitId);
             Assert.Equal(Company, unit.OrgUnitRelations.RootOrgUnitId);
@@ -57,22 +57,22 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
             System.Collections.Generic.List<string> noParent = null, secondCompany = null;
             ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open<OrgUnitsForm>("OrgStructManager.OrgUnits");
-                G7Ui.Click(form, "btnNew");
-                G7Ui.Find<ATTextBox>(form, "tbxName").Text = "Orphans";
+                var form = CoreDataUi.Open<OrgUnitsForm>("OrgStructManager.OrgUnits");
+                CoreDataUi.Click(form, "btnNew");
+                CoreDataUi.Find<ATTextBox>(form, "tbxName").Text = "Orphans";
                 form.ValidateChildren();
-                G7Ui.Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(form, "optionOrgUnitType").Value = OuType;
+                CoreDataUi.Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(form, "optionOrgUnitType").Value = OuType;
                 form.ValidateChildren();
-                noParent = G7Ui.Click(form, "btnSave");
-                G7Ui.Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(form, "optionOrgUnitType").Value = new Guid("0b000000-0000-0000-0000-000000000001");
+                noParent = CoreDataUi.Click(form, "btnSave");
+                CoreDataUi.Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(form, "optionOrgUnitType").Value = new Guid("0b000000-0000-0000-0000-000000000001");
                 form.ValidateChildren();
-                secondCompany = G7Ui.Click(form, "btnSave");
+                secondCompany = CoreDataUi.Click(form, "btnSave");
                 form.Close();
             });
 
             Assert.Contains(noParent, m => m.Contains("Select the parent org unit"));
             Assert.Contains(secondCompany, m => m.Contains("Only one \"Company Type\" org unit can exist"));
-            Assert.DoesNotContain(G7Ui.Requests<OrgUnitVO>(), r => ((OrgUnitVO)r.ModifiedObject).Name == "Orphans");
+            Assert.DoesNotContain(CoreDataUi.Requests<OrgUnitVO>(), r => ((OrgUnitVO)r.ModifiedObject).Name == "Orphans");
         }
 
         /// <summary>CoreData.Currency: a currency renamed and saved becomes an update request.</summary>
@@ -81,17 +81,17 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open<CurrencyForm>("CoreData.Currency");
-                G7Ui.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().First(r => ((CurrencyVO)r.ListObject).Code == "EUR").Activate();
+                var form = CoreDataUi.Open<CurrencyForm>("CoreData.Currency");
+                CoreDataUi.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().First(r => ((CurrencyVO)r.ListObject).Code == "EUR").Activate();
                 Application.DoEvents();
-                G7Ui.Click(form, "btnEdit");
-                G7Ui.Find<Infragistics.Win.UltraWinEditors.UltraTextEditor>(form, "txtName").Text = "Euro (EU)";
+                CoreDataUi.Click(form, "btnEdit");
+                CoreDataUi.Find<Infragistics.Win.UltraWinEditors.UltraTextEditor>(form, "txtName").Text = "Euro (EU)";
                 form.ValidateChildren();
-                Assert.Empty(G7Ui.Click(form, "btnSave"));
+                Assert.Empty(CoreDataUi.Click(form, "btnSave"));
                 form.Close();
             });
 
-            var request = G7Ui.Requests<CurrencyVO>().Single(r => ((CurrencyVO)r.ModifiedObject).Code == "EUR");
+            var request = CoreDataUi.Requests<CurrencyVO>().Single(r => ((CurrencyVO)r.ModifiedObject).Code == "EUR");
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
             Assert.Equal("Euro (EU)", ((CurrencyVO)request.ModifiedObject).Name);
         }
@@ -108,21 +108,21 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
             var backOffice = new Guid("32000000-0000-0000-0000-000000000003");
             ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open<TypeAssignmentForm>("CoreData.TypeAssignments");
-                G7Ui.Find<UltraCombo>(form, "cmbTypeGroup").Value = new Guid("70000000-0000-0000-0000-000000000006");
-                G7Ui.Click(form, "btnDisplay");
-                var grid = G7Ui.Find<UltraGrid>(form, "grdMain");
+                var form = CoreDataUi.Open<TypeAssignmentForm>("CoreData.TypeAssignments");
+                CoreDataUi.Find<UltraCombo>(form, "cmbTypeGroup").Value = new Guid("70000000-0000-0000-0000-000000000006");
+                CoreDataUi.Click(form, "btnDisplay");
+                var grid = CoreDataUi.Find<UltraGrid>(form, "grdMain");
                 Assert.Equal(new Guid?[] { new Guid("71000000-0000-0000-0000-000000000012") }, grid.Rows.Cast<UltraGridRow>().Select(r => ((TypeAssignmentVO)r.ListObject).TypeId));
 
-                G7Ui.Click(form, "btnEdit");
-                G7Ui.Click(form, "btnNew");
+                CoreDataUi.Click(form, "btnEdit");
+                CoreDataUi.Click(form, "btnNew");
                 grid.ActiveRow.Cells["TypeId"].Value = pharmacist;
                 grid.ActiveRow.Cells["UserGroupId"].Value = backOffice;
-                Assert.Empty(G7Ui.Click(form, "btnSave"));
+                Assert.Empty(CoreDataUi.Click(form, "btnSave"));
                 form.Close();
             });
 
-            var assignment = (TypeAssignmentVO)G7Ui.Requests<TypeAssignmentVO>().Single(r => ((TypeAssignmentVO)r.ModifiedObject).TypeId == pharmacist).ModifiedObject;
+            var assignment = (TypeAssignmentVO)CoreDataUi.Requests<TypeAssignmentVO>().Single(r => ((TypeAssignmentVO)r.ModifiedObject).TypeId == pharmacist).ModifiedObject;
             Assert.Equal(backOffice, assignment.UserGroupId);
         }
 
@@ -136,17 +136,17 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
             var pragueTeam = new Guid("0a000000-0000-0000-0000-000000000004");
             ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open<OrgUnitsForm>("OrgStructManager.OrgUnits");
-                G7Ui.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Single(r => ((OrgUnitVO)r.ListObject).Id == pragueTeam).Activate();
+                var form = CoreDataUi.Open<OrgUnitsForm>("OrgStructManager.OrgUnits");
+                CoreDataUi.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Single(r => ((OrgUnitVO)r.ListObject).Id == pragueTeam).Activate();
                 Application.DoEvents();
-                G7Ui.Click(form, "btnEdit");
-                G7Ui.Find<ATTextBox>(form, "tbxName").Text = "Prague city team";
+                CoreDataUi.Click(form, "btnEdit");
+                CoreDataUi.Find<ATTextBox>(form, "tbxName").Text = "Prague city team";
                 form.ValidateChildren();
-                Assert.Empty(G7Ui.Click(form, "btnSave"));
+                Assert.Empty(CoreDataUi.Click(form, "btnSave"));
                 form.Close();
             });
 
-            var request = G7Ui.Requests<OrgUnitVO>().Single(r => ((OrgUnitVO)r.ModifiedObject).Id == pragueTeam);
+            var request = CoreDataUi.Requests<OrgUnitVO>().Single(r => ((OrgUnitVO)r.ModifiedObject).Id == pragueTeam);
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
             var unit = (OrgUnitVO)request.ModifiedObject;
             Assert.Equal("Prague city team", unit.Name);

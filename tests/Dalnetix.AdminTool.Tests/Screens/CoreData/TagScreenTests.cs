@@ -26,21 +26,21 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
             TagVO listed = null;
             ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open<TagsForm>("Address.Tags");
+                var form = CoreDataUi.Open<TagsForm>("Address.Tags");
                 listed = EditVip(form);
                 // The institutions' buttons (named as the designer names them) on the "Tagged
                 // objects" tab and its institutions tab.
-                var panel = G7Ui.Find<Control>(form, "panelButtonsPersonTypes");
+                var panel = CoreDataUi.Find<Control>(form, "panelButtonsPersonTypes");
                 ShowTabsOf(form, panel);
-                G7Ui.WithDialogs(() => G7Ui.Find<Infragistics.Win.Misc.UltraButton>(panel, "btnAdd").PerformClick(),
-                                 picker => G7Ui.Pick<InstitutionVO>(picker, i => i.Name == "Hospital Brno"));
-                Assert.Empty(G7Ui.Click(form, "btnSave"));
+                CoreDataUi.WithDialogs(() => CoreDataUi.Find<Infragistics.Win.Misc.UltraButton>(panel, "btnAdd").PerformClick(),
+                                 picker => CoreDataUi.Pick<InstitutionVO>(picker, i => i.Name == "Hospital Brno"));
+                Assert.Empty(CoreDataUi.Click(form, "btnSave"));
                 form.Close();
             });
 
             Assert.Equal(new[] { new Guid("7a100000-0000-0000-0000-000000000004") }, listed.PersonTags.Select(t => t.AddressId));
             Assert.Equal(new[] { new Guid("7a100000-0000-0000-0000-000000000001") }, listed.InstitutionTags.Select(t => t.AddressId));
-            var tag = (TagVO)G7Ui.Requests<TagVO>().Single(r => ((TagVO)r.ModifiedObject).Name == "VIP").ModifiedObject;
+            var tag = (TagVO)CoreDataUi.Requests<TagVO>().Single(r => ((TagVO)r.ModifiedObject).Name == "VIP").ModifiedObject;
             Assert.Equal(new[] { "7a100000-0000-0000-0000-000000000001", "7a100000-0000-0000-0000-000000000002" },
                          tag.InstitutionTags.Select(t => t.AddressId.ToString()).OrderBy(a => a));
         }
@@ -54,15 +54,15 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
             string[] found = null;
             ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open<TagsForm>("Address.Tags");
+                var form = CoreDataUi.Open<TagsForm>("Address.Tags");
                 EditVip(form);
-                var panel = G7Ui.Find<Control>(form, "panelButtonsPersonTypes");
+                var panel = CoreDataUi.Find<Control>(form, "panelButtonsPersonTypes");
                 ShowTabsOf(form, panel);
-                G7Ui.WithDialogs(() => G7Ui.Find<Infragistics.Win.Misc.UltraButton>(panel, "btnAdd").PerformClick(), picker =>
+                CoreDataUi.WithDialogs(() => CoreDataUi.Find<Infragistics.Win.Misc.UltraButton>(panel, "btnAdd").PerformClick(), picker =>
                 {
-                    G7Ui.Find<Control>(picker, "txtSearch").Text = "Brno";
-                    G7Ui.Click(picker, "btnSearch");
-                    found = G7Ui.Find<UltraGrid>(picker, "grdMain").Rows.Cast<UltraGridRow>().Select(r => ((InstitutionVO)r.ListObject).Name).ToArray();
+                    CoreDataUi.Find<Control>(picker, "txtSearch").Text = "Brno";
+                    CoreDataUi.Click(picker, "btnSearch");
+                    found = CoreDataUi.Find<UltraGrid>(picker, "grdMain").Rows.Cast<UltraGridRow>().Select(r => ((InstitutionVO)r.ListObject).Name).ToArray();
                     picker.DialogResult = DialogResult.Cancel;
                 });
                 form.Close();
@@ -79,10 +79,10 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open<TagsForm>("Address.Tags");
+                var form = CoreDataUi.Open<TagsForm>("Address.Tags");
                 EditVip(form);
-                var panel = G7Ui.Find<AddDelClrPanel>(form, "panelButtonUsers");
-                Assert.True(G7Ui.Find<Control>(panel, "btnAdd").Enabled);
+                var panel = CoreDataUi.Find<AddDelClrPanel>(form, "panelButtonUsers");
+                Assert.True(CoreDataUi.Find<Control>(panel, "btnAdd").Enabled);
                 Assert.True(panel.EnableDelete && panel.EnableClear);
                 form.Close();
             });
@@ -98,12 +98,12 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
             List<string> asked = null;
             ScreenTest.Run(ctx =>
             {
-                var form = G7Ui.Open<TagsForm>("Address.Tags");
+                var form = CoreDataUi.Open<TagsForm>("Address.Tags");
                 EditVip(form);
-                var panel = G7Ui.Find<AddDelClrPanel>(form, "panelButtonUsers");
+                var panel = CoreDataUi.Find<AddDelClrPanel>(form, "panelButtonUsers");
                 ShowTabsOf(form, panel);
                 panel.Grid.Rows[0].Selected = true;
-                asked = G7Ui.Click(panel, "btnDel", DialogResult.No);
+                asked = CoreDataUi.Click(panel, "btnDel", DialogResult.No);
                 form.Close();
             });
             Assert.Contains(asked, t => t.Contains("Delete 1 selected item(s)?"));
@@ -112,10 +112,10 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
         /// <summary>Activates the VIP tag's row, clicks Edit and gives the tag that the row lists.</summary>
         private static TagVO EditVip(Form form)
         {
-            var row = G7Ui.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().First(r => ((TagVO)r.ListObject).Name == "VIP");
+            var row = CoreDataUi.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().First(r => ((TagVO)r.ListObject).Name == "VIP");
             row.Activate();
             Application.DoEvents();
-            G7Ui.Click(form, "btnEdit");
+            CoreDataUi.Click(form, "btnEdit");
             return (TagVO)row.ListObject;
         }
 
@@ -124,7 +124,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
         {
             foreach (var name in new[] { "tabControl", "tabControlReceivers" })
             {
-                G7Ui.Find<UltraTabControl>(form, name).Tabs.Cast<UltraTab>().First(t => t.TabPage.Contains(panel)).Selected = true;
+                CoreDataUi.Find<UltraTabControl>(form, name).Tabs.Cast<UltraTab>().First(t => t.TabPage.Contains(panel)).Selected = true;
                 Application.DoEvents();
             }
         }

@@ -16,33 +16,33 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
     {
         private static TerritoryManagerForm Open(string sectionKey)
         {
-            return G7Ui.Open<TerritoryManagerForm>(sectionKey);
+            return CoreDataUi.Open<TerritoryManagerForm>(sectionKey);
         }
 
         private static List<string> Names(Form form)
         {
-            return G7Ui.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => ((ATConfigVO)r.ListObject).Name).OrderBy(n => n).ToList();
+            return CoreDataUi.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => ((ATConfigVO)r.ListObject).Name).OrderBy(n => n).ToList();
         }
 
         private static void Choose(Form form, string configName)
         {
-            G7Ui.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().First(r => ((ATConfigVO)r.ListObject).Name == configName).Activate();
+            CoreDataUi.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().First(r => ((ATConfigVO)r.ListObject).Name == configName).Activate();
             Application.DoEvents();
         }
 
         /// <summary>Adds the tree's field of that key as a column, as the user does with Add.</summary>
         private static void AddField(Form form, string key)
         {
-            var design = G7Ui.Find<Control>(form, "searchConfigDefinitionControl");
+            var design = CoreDataUi.Find<Control>(form, "searchConfigDefinitionControl");
             // The design is on the "Config" tab.
-            var tabs = G7Ui.Find<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "tabControlDetail");
+            var tabs = CoreDataUi.Find<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "tabControlDetail");
             tabs.Tabs.Cast<Infragistics.Win.UltraWinTabControl.UltraTab>().First(t => t.TabPage.Contains(design)).Selected = true;
             Application.DoEvents();
-            var tree = G7Ui.Find<UltraTree>(design, "treeFields");
+            var tree = CoreDataUi.Find<UltraTree>(design, "treeFields");
             var node = tree.Nodes.Cast<UltraTreeNode>().SelectMany(g => g.Nodes.Cast<UltraTreeNode>()).First(n => ((ATConfigItemVO)n.Tag).Key == key);
             tree.SelectedNodes.Clear();
             tree.SelectedNodes.Add(node);
-            G7Ui.Click(design, "btnAddColumn");
+            CoreDataUi.Click(design, "btnAddColumn");
             Application.DoEvents();
         }
 
@@ -98,14 +98,14 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
             {
                 var form = Open("TerritoryManager.TerritoryManager");
                 Choose(form, "Territory of the field force");
-                G7Ui.Click(form, "btnEdit");
+                CoreDataUi.Click(form, "btnEdit");
                 AddField(form, "TM_TARGET");
-                Assert.Empty(G7Ui.Click(form, "btnSave"));
+                Assert.Empty(CoreDataUi.Click(form, "btnSave"));
                 form.Close();
                 Assert.True(form.IsDisposed);
             });
 
-            var request = G7Ui.Requests<ATConfigVO>().Single(r => ((ATConfigVO)r.ModifiedObject).Name == "Territory of the field force");
+            var request = CoreDataUi.Requests<ATConfigVO>().Single(r => ((ATConfigVO)r.ModifiedObject).Name == "Territory of the field force");
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
             Assert.Equal(new[] { "TM_NAME", "TM_TARGET" }, Columns((ATConfigVO)request.ModifiedObject).Select(c => c.Key));
         }
@@ -121,13 +121,13 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
             {
                 var form = Open("Configs.Export");
                 Choose(form, "Visits of the month");
-                G7Ui.Click(form, "btnEdit");
+                CoreDataUi.Click(form, "btnEdit");
                 AddField(form, "VISIT_NOTE");
-                Assert.Empty(G7Ui.Click(form, "btnSave"));
+                Assert.Empty(CoreDataUi.Click(form, "btnSave"));
                 form.Close();
             });
 
-            var export = (ATConfigVO)G7Ui.Requests<ATConfigVO>().Single(r => ((ATConfigVO)r.ModifiedObject).Name == "Visits of the month").ModifiedObject;
+            var export = (ATConfigVO)CoreDataUi.Requests<ATConfigVO>().Single(r => ((ATConfigVO)r.ModifiedObject).Name == "Visits of the month").ModifiedObject;
             Assert.Equal("EXP_VISITS", export.Type);
             Assert.Equal(new[] { "VISIT_DATE", "VISIT_PERSON", "VISIT_NOTE" }, Columns(export).Select(c => c.Key));
         }
@@ -143,22 +143,22 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
             ScreenTest.Run(ctx =>
             {
                 var form = Open("Configs.Search");
-                G7Ui.Click(form, "btnNew");
-                var detail = G7Ui.Find<Control>(form, "searchConfigDetailControl");
-                G7Ui.Find<Control>(detail, "txtName").Text = "Nurses";
-                G7Ui.Find<UltraCombo>(detail, "cmbPeriod").Value = Period;
+                CoreDataUi.Click(form, "btnNew");
+                var detail = CoreDataUi.Find<Control>(form, "searchConfigDetailControl");
+                CoreDataUi.Find<Control>(detail, "txtName").Text = "Nurses";
+                CoreDataUi.Find<UltraCombo>(detail, "cmbPeriod").Value = Period;
                 form.ValidateChildren();
-                refused = G7Ui.Click(form, "btnSave");
-                G7Ui.Find<UltraCombo>(detail, "cmbType").Value = "CFG_PERSON";
+                refused = CoreDataUi.Click(form, "btnSave");
+                CoreDataUi.Find<UltraCombo>(detail, "cmbType").Value = "CFG_PERSON";
                 Application.DoEvents();
                 AddField(form, "FIRST_NAME");
                 form.ValidateChildren();
-                Assert.Empty(G7Ui.Click(form, "btnSave"));
+                Assert.Empty(CoreDataUi.Click(form, "btnSave"));
                 form.Close();
             });
 
             Assert.Contains(refused, m => m.Contains("Select a config type"));
-            var request = G7Ui.Requests<ATConfigVO>().Single(r => ((ATConfigVO)r.ModifiedObject).Name == "Nurses");
+            var request = CoreDataUi.Requests<ATConfigVO>().Single(r => ((ATConfigVO)r.ModifiedObject).Name == "Nurses");
             var created = (ATConfigVO)request.ModifiedObject;
             Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
             Assert.Equal("CFG_PERSON", created.Type);
@@ -180,17 +180,17 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
             {
                 var form = Open("Configs.Export");
                 Choose(form, "Visits of the month");
-                G7Ui.Click(form, "btnEdit");
-                var tree = G7Ui.Find<UltraTree>(G7Ui.Find<Control>(form, "orgUnitTreeControl1"), "tvOrgUnits");
+                CoreDataUi.Click(form, "btnEdit");
+                var tree = CoreDataUi.Find<UltraTree>(CoreDataUi.Find<Control>(form, "orgUnitTreeControl1"), "tvOrgUnits");
                 Func<IEnumerable<UltraTreeNode>, IEnumerable<UltraTreeNode>> all = null;
                 all = nodes => nodes.SelectMany(n => new[] { n }.Concat(all(n.Nodes.Cast<UltraTreeNode>())));
                 all(tree.Nodes.Cast<UltraTreeNode>()).Single(n => new Guid(n.Key) == added).CheckedState = CheckState.Checked;
                 Application.DoEvents();
-                Assert.Empty(G7Ui.Click(form, "btnSave"));
+                Assert.Empty(CoreDataUi.Click(form, "btnSave"));
                 form.Close();
             });
 
-            var export = (ATConfigVO)G7Ui.Requests<ATConfigVO>().Single(r => ((ATConfigVO)r.ModifiedObject).Name == "Visits of the month").ModifiedObject;
+            var export = (ATConfigVO)CoreDataUi.Requests<ATConfigVO>().Single(r => ((ATConfigVO)r.ModifiedObject).Name == "Visits of the month").ModifiedObject;
             Assert.Contains(export.OrgUnits, o => o.OrgUnitId == added);
             Assert.Contains(export.OrgUnits, o => o.OrgUnitId == new Guid("0a000000-0000-0000-0000-000000000004"));
         }
@@ -208,32 +208,32 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
             {
                 var form = Open("Configs.Search");
                 Choose(form, "Pharmacies");
-                G7Ui.Click(form, "btnEdit");
-                var design = G7Ui.Find<Control>(form, "searchConfigDefinitionControl");
+                CoreDataUi.Click(form, "btnEdit");
+                var design = CoreDataUi.Find<Control>(form, "searchConfigDefinitionControl");
                 AddField(form, "INST_CITY");
-                var columns = G7Ui.Find<UltraGrid>(design, "grdItems");
+                var columns = CoreDataUi.Find<UltraGrid>(design, "grdItems");
                 var row = columns.Rows.Cast<UltraGridRow>().Single(r => ((ATConfigItemVO)r.ListObject).Key == "INST_CITY");
                 ((ATConfigItemVO)row.ListObject).Origin = ATConfigItemVO.ItemOrigin.MD_FROM_RR_CC_CONTRACT;
                 columns.Rows[0].Activate();
                 row.Activate();
                 Application.DoEvents();
-                var item = G7Ui.Find<Control>(design, "searchConfigItemDetailControl1");
+                var item = CoreDataUi.Find<Control>(design, "searchConfigItemDetailControl1");
                 // The type is picked from the combo's list, as the user does.
-                var types = G7Ui.Find<UltraCombo>(item, "cmbType").Controls.OfType<ComboBox>().Single();
+                var types = CoreDataUi.Find<UltraCombo>(item, "cmbType").Controls.OfType<ComboBox>().Single();
                 types.SelectedIndex = types.FindStringExact("Calculated");
                 Application.DoEvents();
-                var formula = G7Ui.Find<Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.ATTextBox>(item, "txtFormula");
+                var formula = CoreDataUi.Find<Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.ATTextBox>(item, "txtFormula");
                 formula.Text = "[NOPE] * 2";
                 form.ValidateChildren();
-                refused = G7Ui.Click(form, "btnSave");
+                refused = CoreDataUi.Click(form, "btnSave");
                 formula.Text = "[INST_NAME] + 1";
                 form.ValidateChildren();
-                Assert.Empty(G7Ui.Click(form, "btnSave"));
+                Assert.Empty(CoreDataUi.Click(form, "btnSave"));
                 form.Close();
             });
 
             Assert.Contains(refused, m => m.Contains("uses NOPE, which is no other column"));
-            var columns = Columns((ATConfigVO)G7Ui.Requests<ATConfigVO>().Single(r => ((ATConfigVO)r.ModifiedObject).Name == "Pharmacies").ModifiedObject);
+            var columns = Columns((ATConfigVO)CoreDataUi.Requests<ATConfigVO>().Single(r => ((ATConfigVO)r.ModifiedObject).Name == "Pharmacies").ModifiedObject);
             var calculated = Assert.IsType<CalculatedItemVO>(columns.Single(c => c.Key == "INST_CITY"));
             Assert.Equal("[INST_NAME] + 1", calculated.Formula);
         }
@@ -248,18 +248,18 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
             ScreenTest.Run(ctx =>
             {
                 var form = Open("Configs.Search");
-                G7Ui.WithDialogs(() => G7Ui.Find<Infragistics.Win.Misc.UltraButton>(form, "btnSort").PerformClick(),
+                CoreDataUi.WithDialogs(() => CoreDataUi.Find<Infragistics.Win.Misc.UltraButton>(form, "btnSort").PerformClick(),
                     dialog =>
                     {
-                        var grid = G7Ui.Find<UltraGrid>(dialog, "grdAssignments");
+                        var grid = CoreDataUi.Find<UltraGrid>(dialog, "grdAssignments");
                         grid.Rows.Cast<UltraGridRow>().First(r => ((TMSortDialog.SortRow)r.ListObject).Config == "Pharmacies").Activate();
-                        G7Ui.Find<Infragistics.Win.Misc.UltraButton>(dialog, "btnUp").PerformClick();
+                        CoreDataUi.Find<Infragistics.Win.Misc.UltraButton>(dialog, "btnUp").PerformClick();
                         dialog.DialogResult = DialogResult.OK;
                     });
                 form.Close();
             });
 
-            Func<string, int> position = name => ((ATConfigVO)G7Ui.Requests<ATConfigVO>().Single(r => ((ATConfigVO)r.ModifiedObject).Name == name).ModifiedObject).OrgUnits.Single().Sorder;
+            Func<string, int> position = name => ((ATConfigVO)CoreDataUi.Requests<ATConfigVO>().Single(r => ((ATConfigVO)r.ModifiedObject).Name == name).ModifiedObject).OrgUnits.Single().Sorder;
             Assert.Equal(1, position("Pharmacies"));
             Assert.Equal(2, position("Doctors in Prague"));
         }

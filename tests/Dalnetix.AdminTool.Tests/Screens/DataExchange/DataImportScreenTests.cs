@@ -62,7 +62,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
             {
                 var form = ScreenTest.Open<SingleImportForm>("CoreData.IMPORT");
 
-                G8Ui.AnswerFileDialog(file, () => G8Ui.Click(form, "btnGenerate"));
+                DataExchangeUi.AnswerFileDialog(file, () => DataExchangeUi.Click(form, "btnGenerate"));
                 Assert.True(File.Exists(file));
 
                 using (var workbook = new XLWorkbook(file))
@@ -80,11 +80,11 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
                     workbook.Save();
                 }
 
-                G8Ui.AnswerFileDialog(file, () => G8Ui.Click(form, "btnLoad"));
-                var grid = G8Ui.Find<ATGrid>(form, "grdImport");
+                DataExchangeUi.AnswerFileDialog(file, () => DataExchangeUi.Click(form, "btnLoad"));
+                var grid = DataExchangeUi.Find<ATGrid>(form, "grdImport");
                 Assert.Equal(new[] { "OK", "OK" }, grid.Rows.Cast<UltraGridRow>().Select(r => (string)r.Cells["Status"].Value).ToArray());
 
-                G8Ui.Click(form, "btnProcess");
+                DataExchangeUi.Click(form, "btnProcess");
                 form.Close();
             });
             var requests = TestServer.Instance.Store.All<FacadeServer.StoredRequest>().Where(r => r.ObjectType.Contains("HolidayVO") && r.Xml.Contains(name)).ToList();
@@ -108,13 +108,13 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<SingleImportForm>("CoreData.IMPORT");
-                var wizard = G8Ui.Find<WizardControl>(form, "wizardControl");
+                var wizard = DataExchangeUi.Find<WizardControl>(form, "wizardControl");
                 wizard.Visible = true;
                 wizard.ShowWizard(template);
-                var tree = G8Ui.Find<UltraTree>(wizard, "tree");
+                var tree = DataExchangeUi.Find<UltraTree>(wizard, "tree");
                 tree.Nodes[0].Nodes[0].Nodes[0].CheckedState = CheckState.Checked;
-                G8Ui.Click(wizard, "btnNext");
-                G8Ui.Click(wizard, "btnBack");
+                DataExchangeUi.Click(wizard, "btnNext");
+                DataExchangeUi.Click(wizard, "btnBack");
                 var storeNode = tree.Nodes[0].Nodes[0].Nodes[0];
                 storeNode.CheckedState = CheckState.Unchecked;
                 storeNode.CheckedState = CheckState.Checked;
@@ -140,8 +140,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<SingleImportForm>("SalesData.IMPORT");
-                Assert.False(G8Ui.Find<Control>(form, "btnLoad").Visible);
-                G8Ui.AnswerFileDialog(file, () => G8Ui.Click(form, "btnSchedule"));
+                Assert.False(DataExchangeUi.Find<Control>(form, "btnLoad").Visible);
+                DataExchangeUi.AnswerFileDialog(file, () => DataExchangeUi.Click(form, "btnSchedule"));
                 form.Close();
             });
             var bytes = File.ReadAllBytes(file);
@@ -159,13 +159,13 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<ImportJobForm>("CoreData.ImportJobs");
-                var grid = G8Ui.Find<ATGrid>(form, "grdMain");
+                var grid = DataExchangeUi.Find<ATGrid>(form, "grdMain");
                 var row = grid.Rows.Cast<UltraGridRow>().First(r => ((ImportJobVO)r.ListObject).Id == 1);
                 grid.ActiveRow = row;
                 Application.DoEvents();
-                Assert.Equal("Sales data (server)", G8Ui.Find<TextBox>(form, "txtTemplate").Text);
-                G8Ui.Click(form, "btnScript");
-                Assert.StartsWith("INSERT INTO SALES", G8Ui.Find<TextBox>(form, "txtText").Text);
+                Assert.Equal("Sales data (server)", DataExchangeUi.Find<TextBox>(form, "txtTemplate").Text);
+                DataExchangeUi.Click(form, "btnScript");
+                Assert.StartsWith("INSERT INTO SALES", DataExchangeUi.Find<TextBox>(form, "txtText").Text);
                 form.Close();
             });
         }
@@ -179,7 +179,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<ImportJobForm>("CoreData.ImportJobs");
-                var rows = G8Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().ToList();
+                var rows = DataExchangeUi.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().ToList();
                 Assert.NotEmpty(rows);
                 Assert.All(rows, r => Assert.Equal(((ImportJobVO)r.ListObject).Template.Name, r.Cells["TemplateId"].Text));
                 form.Close();
@@ -199,12 +199,12 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<SingleImportForm>("UpdateRequest.IMPORT");
-                G8Ui.AnswerFileDialog(file, () => G8Ui.Click(form, "btnLoad"));
-                var rows = G8Ui.Find<ATGrid>(form, "grdImport").Rows.Cast<UltraGridRow>().ToList();
+                DataExchangeUi.AnswerFileDialog(file, () => DataExchangeUi.Click(form, "btnLoad"));
+                var rows = DataExchangeUi.Find<ATGrid>(form, "grdImport").Rows.Cast<UltraGridRow>().ToList();
                 Assert.Equal(new[] { "checked by Week 1", "checked by Week 2" }, rows.Select(r => (string)r.Cells["OperatorNote"].Value).ToArray());
                 Assert.Equal(new[] { "Approved", "Cancel" }, rows.Select(r => (string)r.Cells["Status"].Value).ToArray());
 
-                G8Ui.Click(form, "btnProcess");
+                DataExchangeUi.Click(form, "btnProcess");
                 form.Close();
             });
             var requests = TestServer.Instance.Store.All<FacadeServer.StoredRequest>().Where(r => r.ObjectType.Contains("UpdateRequestVO") && r.Xml.Contains("checked by Week")).ToList();
@@ -226,12 +226,12 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
             {
                 var model = new FileImportViewModel();
                 model.Initialize();
-                G8Ui.WaitFor(() => model.ImportTypes.Count > 0 && model.ProcessFiles.Count > 0);
+                DataExchangeUi.WaitFor(() => model.ImportTypes.Count > 0 && model.ProcessFiles.Count > 0);
 
                 model.SelectedFileType = model.ImportTypes.First(t => t.Key == "HOLIDAYS");
                 model.SelectedFilename = file;
                 model.UploadImportFileCommand.Execute(null);
-                G8Ui.WaitFor(() => model.ProcessFiles.Any(f => f.Filename == file));
+                DataExchangeUi.WaitFor(() => model.ProcessFiles.Any(f => f.Filename == file));
                 Assert.Equal("Upload successful", model.UploadResultStatus);
                 var uploaded = model.ProcessFiles.First(f => f.Filename == file);
                 var record = TestServer.Instance.Store.All<FacadeServer.ProcessFileRecord>().Single(r => r.ProcessFileId == uploaded.Id);
@@ -240,7 +240,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
 
                 model.SelectedProcessFile = uploaded;
                 model.DeleteProcessFileCommand.Execute(null);
-                G8Ui.WaitFor(() => !model.ProcessFiles.Contains(uploaded));
+                DataExchangeUi.WaitFor(() => !model.ProcessFiles.Contains(uploaded));
                 Assert.DoesNotContain(TestServer.Instance.Store.All<ProcessFile>(), f => f.Id == uploaded.Id);
             });
             File.Delete(file);
@@ -258,7 +258,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
             {
                 var model = new FileImportViewModel();
                 model.Initialize();
-                G8Ui.WaitFor(() => model.ProcessFiles.Any(f => f.Filename == "holidays-2026.xlsx"));
+                DataExchangeUi.WaitFor(() => model.ProcessFiles.Any(f => f.Filename == "holidays-2026.xlsx"));
                 model.SelectedProcessFile = model.ProcessFiles.First(f => f.Filename == "holidays-2026.xlsx");
                 using (var workbook = new XLWorkbook(new MemoryStream(DataImportFacade.DownloadImportFile(model.SelectedProcessFile.Id))))
                 {
@@ -282,8 +282,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
                 foreach (var time in new[] { 1, 2 })
                 {
                     var form = ScreenTest.Open<SingleImportForm>("UpdateRequest.IMPORT");
-                    G8Ui.AnswerFileDialog(file, () => G8Ui.Click(form, "btnLoad"));
-                    shown.AddRange(SalesData.G5Ui.AnswerDialogs(DialogResult.OK, () => G8Ui.Click(form, "btnProcess")));
+                    DataExchangeUi.AnswerFileDialog(file, () => DataExchangeUi.Click(form, "btnLoad"));
+                    shown.AddRange(SalesData.SalesDataUi.AnswerDialogs(DialogResult.OK, () => DataExchangeUi.Click(form, "btnProcess")));
                     form.Close();
                 }
             });
@@ -311,14 +311,14 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
                 ScreenTest.Run(ctx =>
                 {
                     Form form = ScreenTest.Open<SingleImportForm>("UpdateRequest.IMPORT");
-                    G8Ui.AnswerFileDialog(file, () => G8Ui.Click(form, "btnLoad"));
-                    G8Ui.Click(form, "btnProcess");
+                    DataExchangeUi.AnswerFileDialog(file, () => DataExchangeUi.Click(form, "btnLoad"));
+                    DataExchangeUi.Click(form, "btnProcess");
                     form.Close();
                     form = ScreenTest.Open<UpdateRequestForm>("UpdateRequest.Requests");
-                    G8Ui.Find<UltraDateTimeEditor>(form, "dateTimePickerFrom").Value = DateTime.Today;
-                    G8Ui.Find<UltraDateTimeEditor>(form, "dateTimePickerTo").Value = DateTime.Today;
-                    G8Ui.Click(form, "btnDisplay");
-                    listed = G8Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => (UpdateRequestVO)r.ListObject).Single(r => r.Id == request.Id);
+                    DataExchangeUi.Find<UltraDateTimeEditor>(form, "dateTimePickerFrom").Value = DateTime.Today;
+                    DataExchangeUi.Find<UltraDateTimeEditor>(form, "dateTimePickerTo").Value = DateTime.Today;
+                    DataExchangeUi.Click(form, "btnDisplay");
+                    listed = DataExchangeUi.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => (UpdateRequestVO)r.ListObject).Single(r => r.Id == request.Id);
                     form.Close();
                 });
             }
@@ -362,13 +362,13 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
             {
                 var model = new FileImportViewModel();
                 model.Initialize();
-                G8Ui.WaitFor(() => model.ImportTypes.Count > 0);
+                DataExchangeUi.WaitFor(() => model.ImportTypes.Count > 0);
                 model.SelectedFileType = model.ImportTypes.First(t => t.Key == "HOLIDAYS");
                 foreach (var file in new[] { text, holidays })
                 {
                     model.SelectedFilename = file;
                     model.UploadImportFileCommand.Execute(null);
-                    G8Ui.WaitFor(() => model.ProcessFiles.Any(f => f.Filename == file));
+                    DataExchangeUi.WaitFor(() => model.ProcessFiles.Any(f => f.Filename == file));
                 }
                 textFile = model.ProcessFiles.First(f => f.Filename == text);
                 holidaysFile = model.ProcessFiles.First(f => f.Filename == holidays);

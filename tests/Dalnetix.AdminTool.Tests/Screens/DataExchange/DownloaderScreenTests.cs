@@ -22,19 +22,19 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<DownloaderForm>("Tools.Downloader");
-                var folders = G8Ui.Find<UltraCombo>(form, "cmbFolder");
+                var folders = DataExchangeUi.Find<UltraCombo>(form, "cmbFolder");
                 folders.SelectedRow = folders.Rows.Cast<UltraGridRow>().First(r => (string)r.Cells["Title"].Value == "Seed files");
-                G8Ui.Find<UltraTextEditor>(form, "txtSearchInFiles").Text = "DownloaderFolder";
-                G8Ui.Click(form, "btnSearch");
+                DataExchangeUi.Find<UltraTextEditor>(form, "txtSearchInFiles").Text = "DownloaderFolder";
+                DataExchangeUi.Click(form, "btnSearch");
 
-                var files = G8Ui.Find<UltraGrid>(form, "grdFiles");
+                var files = DataExchangeUi.Find<UltraGrid>(form, "grdFiles");
                 Assert.Equal(new[] { "Tools.json" }, files.Rows.Cast<UltraGridRow>().Select(r => (string)r.Cells["Name"].Value).ToArray());
 
                 files.Rows[0].Selected = true;
-                G8Ui.Find<UltraTextEditor>(form, "txtDownloadFolder").Text = target;
-                G8Ui.Click(form, "btnDownload");
+                DataExchangeUi.Find<UltraTextEditor>(form, "txtDownloadFolder").Text = target;
+                DataExchangeUi.Click(form, "btnDownload");
 
-                Assert.Equal("Downloaded 1 files to " + target + ".", G8Ui.Find<UltraLabel>(form, "lblStatusInfo").Text);
+                Assert.Equal("Downloaded 1 files to " + target + ".", DataExchangeUi.Find<UltraLabel>(form, "lblStatusInfo").Text);
                 form.Close();
             });
             var served = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Seed", "Tools.json");

@@ -27,19 +27,19 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<SyncClientsForm>("Sync.Clients");
-                G8Ui.Click(G8Ui.Find<GridFilterPanel>(form, "gridFilterPanel"), "btnRefresh");
-                var grid = G8Ui.Find<ATGrid>(form, "grdMain");
+                DataExchangeUi.Click(DataExchangeUi.Find<GridFilterPanel>(form, "gridFilterPanel"), "btnRefresh");
+                var grid = DataExchangeUi.Find<ATGrid>(form, "grdMain");
                 Assert.Contains("jnovak", grid.Rows.Cast<UltraGridRow>().Select(r => ((SyncClientVO)r.ListObject).Login));
 
                 var row = grid.Rows.Cast<UltraGridRow>().First(r => ((SyncClientVO)r.ListObject).Id == Novak);
                 grid.ActiveRow = row;
                 row.Selected = true;
                 Application.DoEvents();
-                Assert.Equal(TestServer.Instance.Store.All<SyncPackageVO>().Count(p => p.SyncClientId == Novak), G8Ui.Find<ATGrid>(form, "grdPackages").Rows.Count);
+                Assert.Equal(TestServer.Instance.Store.All<SyncPackageVO>().Count(p => p.SyncClientId == Novak), DataExchangeUi.Find<ATGrid>(form, "grdPackages").Rows.Count);
 
-                G8Ui.Click(form, "btnEdit");
-                G8Ui.Find<NumericUpDown>(form, "numericUpDownChunkSize").Value = 750;
-                G8Ui.Click(form, "btnSave");
+                DataExchangeUi.Click(form, "btnEdit");
+                DataExchangeUi.Find<NumericUpDown>(form, "numericUpDownChunkSize").Value = 750;
+                DataExchangeUi.Click(form, "btnSave");
                 form.Close();
             });
             Assert.Equal(750, TestServer.Instance.Store.Find<SyncClientVO>(Novak).ChunkSize);
@@ -57,14 +57,14 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
             {
                 var form = ScreenTest.Open<SQLExecuteForm>("Sync.SQL");
                 form.Controls.Find("txtScript", true).First().Text = text;
-                G8Ui.Find<ATTextBox>(form, "txtDescription").Text = "G8 test";
-                G8Ui.Click(form, "btnTest");
-                Assert.Equal("Test", G8Ui.Find<UltraLabel>(form, "lblModeValue").Text);
+                DataExchangeUi.Find<ATTextBox>(form, "txtDescription").Text = "G8 test";
+                DataExchangeUi.Click(form, "btnTest");
+                Assert.Equal("Test", DataExchangeUi.Find<UltraLabel>(form, "lblModeValue").Text);
                 form.Close();
 
                 var history = ScreenTest.Open<SQLHistoryForm>("Sync.History");
-                G8Ui.Click(G8Ui.Find<GridFilterPanel>(history, "gridFilterPanel"), "btnRefresh");
-                var scripts = G8Ui.Find<ATGrid>(history, "grdMain").Rows.Cast<UltraGridRow>().Select(r => (SqlScriptInfo)r.ListObject).ToList();
+                DataExchangeUi.Click(DataExchangeUi.Find<GridFilterPanel>(history, "gridFilterPanel"), "btnRefresh");
+                var scripts = DataExchangeUi.Find<ATGrid>(history, "grdMain").Rows.Cast<UltraGridRow>().Select(r => (SqlScriptInfo)r.ListObject).ToList();
                 Assert.Contains(scripts, s => s.GetText() == text && s.TestOnly && s.Description == "G8 test");
                 history.Close();
             });
@@ -98,23 +98,23 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<SyncClientsForm>("Sync.Clients");
-                var filter = G8Ui.Find<GridFilterPanel>(form, "gridFilterPanel");
+                var filter = DataExchangeUi.Find<GridFilterPanel>(form, "gridFilterPanel");
                 filter.CbxHideDeactivatedChecked = false;
-                G8Ui.Click(filter, "btnRefresh");
-                var grid = G8Ui.Find<ATGrid>(form, "grdMain");
+                DataExchangeUi.Click(filter, "btnRefresh");
+                var grid = DataExchangeUi.Find<ATGrid>(form, "grdMain");
                 Func<string, UltraGridRow> row = login => grid.Rows.Cast<UltraGridRow>().First(r => ((SyncClientVO)r.ListObject).Login == login);
 
                 grid.ActiveRow = row("jnovak");
                 Application.DoEvents();
-                G8Ui.Click(form, "btnEdit");
-                G8Ui.Find<NumericUpDown>(form, "numericUpDownChunkSize").Value = 640;
-                G8Ui.Click(form, "btnSave");
+                DataExchangeUi.Click(form, "btnEdit");
+                DataExchangeUi.Find<NumericUpDown>(form, "numericUpDownChunkSize").Value = 640;
+                DataExchangeUi.Click(form, "btnSave");
 
                 grid.ActiveRow = row("esvobodova");
                 Application.DoEvents();
-                Assert.Equal("esvobodova", G8Ui.Find<Control>(form, "ultraEditLogin").Text);
-                G8Ui.Click(form, "btnEdit");
-                G8Ui.Click(form, "btnSave");
+                Assert.Equal("esvobodova", DataExchangeUi.Find<Control>(form, "ultraEditLogin").Text);
+                DataExchangeUi.Click(form, "btnEdit");
+                DataExchangeUi.Click(form, "btnSave");
                 form.Close();
             });
             var saved = TestServer.Instance.Store.Find<SyncClientVO>(other.Id);

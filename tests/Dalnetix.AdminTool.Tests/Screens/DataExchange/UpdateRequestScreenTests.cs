@@ -26,9 +26,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
     {
         private static void ShowRange(Form form, DateTime from, DateTime to)
         {
-            G8Ui.Find<UltraDateTimeEditor>(form, "dateTimePickerFrom").Value = from;
-            G8Ui.Find<UltraDateTimeEditor>(form, "dateTimePickerTo").Value = to;
-            G8Ui.Click(form, "btnDisplay");
+            DataExchangeUi.Find<UltraDateTimeEditor>(form, "dateTimePickerFrom").Value = from;
+            DataExchangeUi.Find<UltraDateTimeEditor>(form, "dateTimePickerTo").Value = to;
+            DataExchangeUi.Click(form, "btnDisplay");
         }
 
         /// <summary>The names of the properties that the objects tell a bound view (as WPF listens) have changed.</summary>
@@ -53,7 +53,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
             {
                 var form = ScreenTest.Open<UpdateRequestForm>("UpdateRequest.Requests");
                 ShowRange(form, SeedDay(2026, 3, 1), SeedDay(2026, 3, 10));
-                var rows = G8Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => (UpdateRequestVO)r.ListObject).ToList();
+                var rows = DataExchangeUi.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => (UpdateRequestVO)r.ListObject).ToList();
                 Assert.Equal(new[] { "New pharmacy in Brno" }, rows.Select(r => r.Note).ToArray());
                 form.Close();
             });
@@ -70,7 +70,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
             {
                 var form = ScreenTest.Open<ChangesOverviewForm>("UpdateRequest.ChangesOverview");
                 ShowRange(form, SeedDay(2026, 3, 5), SeedDay(2026, 3, 5));
-                var rows = G8Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => (ChangeLogOverviewDto)r.ListObject).ToList();
+                var rows = DataExchangeUi.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => (ChangeLogOverviewDto)r.ListObject).ToList();
                 var change = Assert.Single(rows);
                 Assert.Equal("INST-0001", change.IdNo1);
                 Assert.Equal("Lekarna Na Nabrezi", change.ChangedColumns.Single().CurrentValue);
@@ -164,7 +164,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
             string note = null;
             ScreenTest.Run(ctx =>
             {
-                G8Ui.WaitFor(() => UpdateRequestSession.Instance.Users != null);
+                DataExchangeUi.WaitFor(() => UpdateRequestSession.Instance.Users != null);
                 Assert.Contains(UpdateRequestSession.Instance.Users, u => u.Id == applicant);
                 var request = (InstitutionUpdateRequest)UpdateRequestServiceFacade.UpdateRequestList(new UpdateRequestSearch { OwnerId = applicant, UnprocessedOnly = true })
                                                                                   .Select(r => r.Create()).Single(r => r.Id == id);
@@ -246,7 +246,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
                 var settings = AddressSettings.Instance;
                 Assert.True(settings.LoadCitiesFromTable && settings.LoadStreetsFromTable);
                 var session = UpdateRequestSession.Instance;
-                G8Ui.WaitFor(() => session.Users != null);
+                DataExchangeUi.WaitFor(() => session.Users != null);
                 var seeded = UpdateRequestServiceFacade.InstitutionList("INST-0001", Guid.Empty, false, false).Single();
                 Assert.Contains(seeded.Type, session.InstitutionTypeList);
                 Assert.Contains(seeded.Address.District, session.DistrictList);
@@ -289,7 +289,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
             ScreenTest.Run(ctx =>
             {
                 var session = UpdateRequestSession.Instance;
-                G8Ui.WaitFor(() => session.Users != null);
+                DataExchangeUi.WaitFor(() => session.Users != null);
                 var person = Person.NewPerson();
                 var request = new PersonUpdateRequest();
                 var workplace = new Workplace { Id = Guid.NewGuid(), Address = new Address { Id = Guid.NewGuid(), Active = true } };
@@ -464,13 +464,13 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
                     var dialog = Application.OpenForms.OfType<ProviderSelectorDialogForm>().FirstOrDefault();
                     if (dialog != null)
                     {
-                        var providers = G8Ui.Find<ComboBox>(dialog, "cmbProvider");
+                        var providers = DataExchangeUi.Find<ComboBox>(dialog, "cmbProvider");
                         providers.SelectedItem = providers.Items.Cast<UpdateRequestProviderVO>().First(p => p.Provider == provider);
                         dialog.DialogResult = DialogResult.OK;
                     }
                 };
                 timer.Start();
-                G8Ui.AnswerFileDialog(path, () => G8Ui.Click(G8Ui.Find<Panel>(form, "pnlButtons"), "btnExport"), more);
+                DataExchangeUi.AnswerFileDialog(path, () => DataExchangeUi.Click(DataExchangeUi.Find<Panel>(form, "pnlButtons"), "btnExport"), more);
             }
         }
 
@@ -482,7 +482,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<UpdateRequestForm>("UpdateRequest.Requests");
-                G8Ui.Find<MultiSelectComboString>(form, "cmbStatus").SelectedKeys = new List<string> { "SUBMIT", "APPROVED" };
+                DataExchangeUi.Find<MultiSelectComboString>(form, "cmbStatus").SelectedKeys = new List<string> { "SUBMIT", "APPROVED" };
                 ShowRange(form, seeded.Min(), seeded.Max());
                 using (var timer = new Timer { Interval = 100 })
                 {
@@ -501,7 +501,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
                         }
                     };
                     timer.Start();
-                    G8Ui.AnswerFileDialog(file, () => G8Ui.Click(G8Ui.Find<Panel>(form, "pnlButtons"), "btnExport"));
+                    DataExchangeUi.AnswerFileDialog(file, () => DataExchangeUi.Click(DataExchangeUi.Find<Panel>(form, "pnlButtons"), "btnExport"));
                 }
                 form.Close();
             });

@@ -26,25 +26,25 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<BudgetTemplateForm>("Budget.BudgetTemplates");
-                var grid = G5Ui.Grid(form);
-                var budgets = G5Ui.Rows<BudgetVO>(grid);
+                var form = SalesDataUi.Open<BudgetTemplateForm>("Budget.BudgetTemplates");
+                var grid = SalesDataUi.Grid(form);
+                var budgets = SalesDataUi.Rows<BudgetVO>(grid);
                 Assert.Equal(new[] { "Events budget", "Field budget" }, budgets.Select(b => b.Name));
                 Assert.Equal(2, budgets.Single(b => b.Name == "Field budget").AssignmentCount);
-                G5Ui.Click(form, "btnEdit");
-                G5Ui.Click(form, "btnNew");
+                SalesDataUi.Click(form, "btnEdit");
+                SalesDataUi.Click(form, "btnNew");
                 grid.ActiveRow.Cells["Name"].Value = "Field budget";
-                Assert.Contains(G5Ui.Click(form, "btnSave"), t => t.Contains("already exists"));
+                Assert.Contains(SalesDataUi.Click(form, "btnSave"), t => t.Contains("already exists"));
 
                 grid.ActiveRow.Cells["Name"].Value = "Congress budget";
-                Assert.Empty(G5Ui.Click(form, "btnSave"));
-                G5Ui.Close(form);
+                Assert.Empty(SalesDataUi.Click(form, "btnSave"));
+                SalesDataUi.Close(form);
             });
 
-            var request = G5Ui.Requests<BudgetVO>().Single();
+            var request = SalesDataUi.Requests<BudgetVO>().Single();
             Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
             Assert.Equal("Congress budget", ((BudgetVO)request.ModifiedObject).Name);
-            G5Ui.ForgetRequests<BudgetVO>();
+            SalesDataUi.ForgetRequests<BudgetVO>();
         }
 
         /// <summary>
@@ -56,20 +56,20 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<BudgetTemplateForm>("Budget.BudgetTemplates");
-                var grid = G5Ui.Grid(form);
-                G5Ui.Click(form, "btnEdit");
+                var form = SalesDataUi.Open<BudgetTemplateForm>("Budget.BudgetTemplates");
+                var grid = SalesDataUi.Grid(form);
+                SalesDataUi.Click(form, "btnEdit");
                 var field = grid.Rows.Cast<UltraGridRow>().Single(r => ((BudgetVO)r.ListObject).Name == "Field budget");
                 grid.ActiveRow = field;
                 Application.DoEvents();
-                Assert.Contains(G5Ui.Click(form, "btnDelete"), t => t.Contains("assigned to users, cannot delete"));
+                Assert.Contains(SalesDataUi.Click(form, "btnDelete"), t => t.Contains("assigned to users, cannot delete"));
                 var item = field.ChildBands["Items"].Rows[0];
                 item.Cells["BudgetItem"].Value = "Petrol";
                 Assert.Equal("Fuel", ((BudgetItemVO)item.ListObject).BudgetItem);
-                G5Ui.Click(form, "btnSave");
-                G5Ui.Close(form);
+                SalesDataUi.Click(form, "btnSave");
+                SalesDataUi.Close(form);
             });
-            Assert.Empty(G5Ui.Requests<BudgetVO>());
+            Assert.Empty(SalesDataUi.Requests<BudgetVO>());
         }
 
         /// <summary>
@@ -84,26 +84,26 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
             {
                 ScreenTest.Run(ctx =>
                 {
-                    var form = G5Ui.Open<BudgetTemplateForm>("Budget.BudgetTemplates");
-                    var grid = G5Ui.Grid(form);
+                    var form = SalesDataUi.Open<BudgetTemplateForm>("Budget.BudgetTemplates");
+                    var grid = SalesDataUi.Grid(form);
                     Func<UltraGridRow> events = () => grid.Rows.Cast<UltraGridRow>().Single(r => ((BudgetVO)r.ListObject).Name.StartsWith("Events"));
-                    G5Ui.Click(form, "btnEdit");
+                    SalesDataUi.Click(form, "btnEdit");
                     grid.ActiveRow = events();
                     events().Cells["Name"].Value = "Events and congress budget";
-                    Assert.Empty(G5Ui.Click(form, "btnSave"));
-                    var batch = BatchFacade.BatchCreate("Budget rename", null, null, null, new List<RequestVO> { new RequestVO { Id = G5Ui.Requests<BudgetVO>().Single().RequestId } });
+                    Assert.Empty(SalesDataUi.Click(form, "btnSave"));
+                    var batch = BatchFacade.BatchCreate("Budget rename", null, null, null, new List<RequestVO> { new RequestVO { Id = SalesDataUi.Requests<BudgetVO>().Single().RequestId } });
                     BatchFacade.BatchLock(batch);
 
-                    G5Ui.Click(form, "btnEdit");
+                    SalesDataUi.Click(form, "btnEdit");
                     var row = grid.ActiveRow = events();
-                    refused.AddRange(G5Ui.AnswerDialogs(DialogResult.OK, () => row.Cells["Name"].Value = "Congress budget"));
+                    refused.AddRange(SalesDataUi.AnswerDialogs(DialogResult.OK, () => row.Cells["Name"].Value = "Congress budget"));
                     Assert.Equal("Events and congress budget", ((BudgetVO)row.ListObject).Name);
-                    G5Ui.Close(form);
+                    SalesDataUi.Close(form);
                 });
             }
             finally
             {
-                G5Ui.ForgetRequests<BudgetVO>();
+                SalesDataUi.ForgetRequests<BudgetVO>();
             }
             Assert.Contains(refused, t => t.Contains("of a locked batch"));
         }
@@ -118,28 +118,28 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<BudgetPeriodForm>("Budget.BudgetPeriods");
-                var grid = G5Ui.Grid(form);
-                Assert.Equal(new[] { "Budget 2026 H1", "Budget 2026 H2" }, G5Ui.Rows<BudgetPeriodVO>(grid).Select(p => p.Name));
-                G5Ui.Click(form, "btnEdit");
-                G5Ui.Click(form, "btnNew");
+                var form = SalesDataUi.Open<BudgetPeriodForm>("Budget.BudgetPeriods");
+                var grid = SalesDataUi.Grid(form);
+                Assert.Equal(new[] { "Budget 2026 H1", "Budget 2026 H2" }, SalesDataUi.Rows<BudgetPeriodVO>(grid).Select(p => p.Name));
+                SalesDataUi.Click(form, "btnEdit");
+                SalesDataUi.Click(form, "btnNew");
                 Assert.Equal(SeedDay(2027, 1, 1), ((BudgetPeriodVO)grid.ActiveRow.ListObject).DateValidFrom);
                 grid.ActiveRow.Cells["Name"].Value = "Budget 2027 H1";
                 grid.ActiveRow.Cells["DateValidFrom"].Value = SeedDay(2026, 12, 1);
                 grid.ActiveRow.Cells["DateValidTo"].Value = SeedDay(2027, 6, 30);
-                Assert.Contains(G5Ui.Click(form, "btnSave"), t => t.Contains("overlaps the period Budget 2026 H2"));
+                Assert.Contains(SalesDataUi.Click(form, "btnSave"), t => t.Contains("overlaps the period Budget 2026 H2"));
 
                 grid.ActiveRow.Cells["DateValidFrom"].Value = SeedDay(2027, 1, 1);
-                Assert.Empty(G5Ui.Click(form, "btnSave"));
-                G5Ui.Close(form);
+                Assert.Empty(SalesDataUi.Click(form, "btnSave"));
+                SalesDataUi.Close(form);
             });
 
-            var request = G5Ui.Requests<BudgetPeriodVO>().Single();
+            var request = SalesDataUi.Requests<BudgetPeriodVO>().Single();
             Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
             var created = (BudgetPeriodVO)request.ModifiedObject;
             Assert.Equal("Budget 2027 H1", created.Name);
             Assert.Equal(SeedDay(2027, 6, 30), created.DateValidTo);
-            G5Ui.ForgetRequests<BudgetPeriodVO>();
+            SalesDataUi.ForgetRequests<BudgetPeriodVO>();
         }
     }
 }

@@ -19,23 +19,23 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<CostCentersForm>("CCManager.CostCenters");
-                var grid = G5Ui.Grid(form);
-                Assert.Equal(new[] { "1001", "1002", "2001" }, G5Ui.Rows<CostCenterVO>(grid).Select(c => c.Number));
+                var form = SalesDataUi.Open<CostCentersForm>("CCManager.CostCenters");
+                var grid = SalesDataUi.Grid(form);
+                Assert.Equal(new[] { "1001", "1002", "2001" }, SalesDataUi.Rows<CostCenterVO>(grid).Select(c => c.Number));
                 grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => ((CostCenterVO)r.ListObject).Number == "2001");
-                G5Ui.Click(form, "btnEdit");
-                var name = G5Ui.Find<System.Windows.Forms.Control>(form, "tbxName");
-                G5Ui.Type(name, "");
-                Assert.Contains(G5Ui.Click(form, "btnSave"), t => t.Contains("Set a name"));
-                G5Ui.Type(name, "Campaigns and events");
-                Assert.Empty(G5Ui.Click(form, "btnSave"));
-                G5Ui.Close(form);
+                SalesDataUi.Click(form, "btnEdit");
+                var name = SalesDataUi.Find<System.Windows.Forms.Control>(form, "tbxName");
+                SalesDataUi.Type(name, "");
+                Assert.Contains(SalesDataUi.Click(form, "btnSave"), t => t.Contains("Set a name"));
+                SalesDataUi.Type(name, "Campaigns and events");
+                Assert.Empty(SalesDataUi.Click(form, "btnSave"));
+                SalesDataUi.Close(form);
             });
 
-            var request = G5Ui.Requests<CostCenterVO>().Single();
+            var request = SalesDataUi.Requests<CostCenterVO>().Single();
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
             Assert.Equal("Campaigns and events", ((CostCenterVO)request.ModifiedObject).Name);
-            G5Ui.ForgetRequests<CostCenterVO>();
+            SalesDataUi.ForgetRequests<CostCenterVO>();
         }
     }
 }

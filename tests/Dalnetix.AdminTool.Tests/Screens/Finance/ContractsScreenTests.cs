@@ -27,23 +27,23 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G6Ui.Open<ContractTypesForm>("Contracts.Types");
-                Assert.Equal(new[] { "Lecture contract", "Sponsoring contract" }, G6Ui.Rows<COTypeVO>(G6Ui.Find<UltraGrid>(form, "grdMain")).Select(t => t.Name));
-                G6Ui.Click(form, "btnNew");
-                G6Ui.Type(G6Ui.Find<ATTextBox>(form, "txtName"), "Advisory contract");
-                Assert.Contains(G6Ui.Click(form, "btnSave"), t => t.Contains("Set the key"));
-                Assert.Empty(G6Ui.Requests<COTypeVO>());
+                var form = FinanceUi.Open<ContractTypesForm>("Contracts.Types");
+                Assert.Equal(new[] { "Lecture contract", "Sponsoring contract" }, FinanceUi.Rows<COTypeVO>(FinanceUi.Find<UltraGrid>(form, "grdMain")).Select(t => t.Name));
+                FinanceUi.Click(form, "btnNew");
+                FinanceUi.Type(FinanceUi.Find<ATTextBox>(form, "txtName"), "Advisory contract");
+                Assert.Contains(FinanceUi.Click(form, "btnSave"), t => t.Contains("Set the key"));
+                Assert.Empty(FinanceUi.Requests<COTypeVO>());
 
-                G6Ui.Type(G6Ui.Find<ATTextBox>(form, "txtKey"), "ADVISORY");
-                Assert.Empty(G6Ui.Click(form, "btnSave"));
-                G6Ui.Close(form);
+                FinanceUi.Type(FinanceUi.Find<ATTextBox>(form, "txtKey"), "ADVISORY");
+                Assert.Empty(FinanceUi.Click(form, "btnSave"));
+                FinanceUi.Close(form);
             });
 
-            var request = G6Ui.Requests<COTypeVO>().Single();
+            var request = FinanceUi.Requests<COTypeVO>().Single();
             Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
             Assert.Equal("Advisory contract", ((COTypeVO)request.ModifiedObject).Name);
             Assert.Equal("ADVISORY", ((COTypeVO)request.ModifiedObject).Key);
-            G6Ui.ForgetRequests<COTypeVO>();
+            FinanceUi.ForgetRequests<COTypeVO>();
         }
 
         /// <summary>
@@ -55,14 +55,14 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G6Ui.Open<ChangeStateForm>("Contracts.ChangeState");
-                Assert.Empty(G6Ui.Click(form, "btnDisplay"));
+                var form = FinanceUi.Open<ChangeStateForm>("Contracts.ChangeState");
+                Assert.Empty(FinanceUi.Click(form, "btnDisplay"));
                 Assert.Equal(new[] { "LC2026-1 Approved", "LC2026-2 Draft" },
-                    G6Ui.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => r.Cells["ContractNumber"].Text + " " + r.Cells["COStateTypeId"].Text));
-                G6Ui.Find<ATTextBox>(form, "txtNumber").Text = "2026-2";
-                Assert.Empty(G6Ui.Click(form, "btnDisplay"));
-                Assert.Equal(new[] { "LC2026-2" }, G6Ui.Rows<ContractVO>(G6Ui.Find<UltraGrid>(form, "grdMain")).Select(c => c.ContractNumber));
-                G6Ui.Close(form);
+                    FinanceUi.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => r.Cells["ContractNumber"].Text + " " + r.Cells["COStateTypeId"].Text));
+                FinanceUi.Find<ATTextBox>(form, "txtNumber").Text = "2026-2";
+                Assert.Empty(FinanceUi.Click(form, "btnDisplay"));
+                Assert.Equal(new[] { "LC2026-2" }, FinanceUi.Rows<ContractVO>(FinanceUi.Find<UltraGrid>(form, "grdMain")).Select(c => c.ContractNumber));
+                FinanceUi.Close(form);
             });
         }
 
@@ -74,11 +74,11 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G6Ui.Open<ContractBudgetForm>("Contracts.Budgets");
-                var item = G6Ui.Rows<CoBudgetItemVO>(G6Ui.Find<UltraGrid>(form, "grdMain")).Single();
+                var form = FinanceUi.Open<ContractBudgetForm>("Contracts.Budgets");
+                var item = FinanceUi.Rows<CoBudgetItemVO>(FinanceUi.Find<UltraGrid>(form, "grdMain")).Single();
                 Assert.Equal(LectureType, item.COTypeID);
                 Assert.Equal(250000m, (decimal)item.Amount);
-                G6Ui.Close(form);
+                FinanceUi.Close(form);
             });
         }
 
@@ -91,24 +91,24 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G6Ui.Open<ContractGroupBoxesForm>("Contracts.GroupBoxes");
-                var grid = G6Ui.Find<UltraGrid>(form, "grdMain");
-                Assert.Equal(new[] { "Payment", "Subject" }, G6Ui.Rows<COGroupBoxVO>(grid).Select(b => b.Name));
+                var form = FinanceUi.Open<ContractGroupBoxesForm>("Contracts.GroupBoxes");
+                var grid = FinanceUi.Find<UltraGrid>(form, "grdMain");
+                Assert.Equal(new[] { "Payment", "Subject" }, FinanceUi.Rows<COGroupBoxVO>(grid).Select(b => b.Name));
                 grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => ((COGroupBoxVO)r.ListObject).Key == "PAYMENT");
-                G6Ui.Click(form, "btnEdit");
-                G6Ui.Type(G6Ui.Find<ATTextBox>(form, "txtName"), "Payment terms");
-                Assert.Empty(G6Ui.Click(form, "btnSave"));
-                G6Ui.Close(form);
+                FinanceUi.Click(form, "btnEdit");
+                FinanceUi.Type(FinanceUi.Find<ATTextBox>(form, "txtName"), "Payment terms");
+                Assert.Empty(FinanceUi.Click(form, "btnSave"));
+                FinanceUi.Close(form);
             });
 
-            var request = G6Ui.Requests<COGroupBoxVO>().Single();
+            var request = FinanceUi.Requests<COGroupBoxVO>().Single();
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
             Assert.Equal("Payment", ((COGroupBoxVO)request.OriginalObject).Name);
             var modified = (COGroupBoxVO)request.ModifiedObject;
             Assert.Equal("Payment terms", modified.Name);
             Assert.Equal("PAYMENT", modified.Key);
             Assert.Single(modified.Assignments);
-            G6Ui.ForgetRequests<COGroupBoxVO>();
+            FinanceUi.ForgetRequests<COGroupBoxVO>();
         }
 
         /// <summary>
@@ -120,13 +120,13 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G6Ui.Open<COTemplatesForm>("Contracts.Templates");
-                Assert.Equal(new[] { "Lecture contract form" }, G6Ui.Rows<COTemplateVO>(G6Ui.Find<UltraGrid>(form, "grdMain")).Select(t => t.Name));
-                G6Ui.Click(form, "btnNew");
-                Assert.Contains(G6Ui.Click(form, "btnSave"), t => t.Contains("Set a name"));
-                G6Ui.Close(form);
+                var form = FinanceUi.Open<COTemplatesForm>("Contracts.Templates");
+                Assert.Equal(new[] { "Lecture contract form" }, FinanceUi.Rows<COTemplateVO>(FinanceUi.Find<UltraGrid>(form, "grdMain")).Select(t => t.Name));
+                FinanceUi.Click(form, "btnNew");
+                Assert.Contains(FinanceUi.Click(form, "btnSave"), t => t.Contains("Set a name"));
+                FinanceUi.Close(form);
             });
-            Assert.Empty(G6Ui.Requests<COTemplateVO>());
+            Assert.Empty(FinanceUi.Requests<COTemplateVO>());
         }
 
         /// <summary>
@@ -139,20 +139,20 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
             var cardia = new Guid("b5010000-0000-0000-0000-000000000001");
             ScreenTest.Run(ctx =>
             {
-                G6Ui.Close(G6Ui.Open<WarehousesForm>("Warehouse.Warehouses"));
-                var form = G6Ui.Open<COTemplatesForm>("Contracts.Templates");
-                G6Ui.Click(form, "btnNew");
-                G6Ui.Type(G6Ui.Find<ATTextBox>(form, "txtName"), "Service agreement");
-                var manufacturer = G6Ui.Find<UltraComboEditor>(form, "uceManufacturer");
+                FinanceUi.Close(FinanceUi.Open<WarehousesForm>("Warehouse.Warehouses"));
+                var form = FinanceUi.Open<COTemplatesForm>("Contracts.Templates");
+                FinanceUi.Click(form, "btnNew");
+                FinanceUi.Type(FinanceUi.Find<ATTextBox>(form, "txtName"), "Service agreement");
+                var manufacturer = FinanceUi.Find<UltraComboEditor>(form, "uceManufacturer");
                 manufacturer.Value = cardia;
-                G6Ui.Leave(manufacturer);
-                Assert.Empty(G6Ui.Click(form, "btnSave"));
-                G6Ui.Close(form);
+                FinanceUi.Leave(manufacturer);
+                Assert.Empty(FinanceUi.Click(form, "btnSave"));
+                FinanceUi.Close(form);
             });
 
             var template = ContractFacade.ListTemplates(true, null).Single(t => t.Name == "Service agreement");
             Assert.Equal(cardia, template.ManufacturerId);
-            G6Ui.ForgetRequests<COTemplateVO>();
+            FinanceUi.ForgetRequests<COTemplateVO>();
         }
 
         /// <summary>
@@ -164,13 +164,13 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G6Ui.Open<ContractFieldsForm>("Contracts.Fields");
-                Assert.Equal(new[] { "Fee", "Topic", "Payment form" }, G6Ui.Rows<COFieldVO>(G6Ui.Find<UltraGrid>(form, "grdMain")).Select(f => f.DisplayName));
-                G6Ui.Click(form, "btnNew");
-                Assert.Contains(G6Ui.Click(form, "btnSave"), t => t.Contains("Set a name for the field"));
-                G6Ui.Close(form);
+                var form = FinanceUi.Open<ContractFieldsForm>("Contracts.Fields");
+                Assert.Equal(new[] { "Fee", "Topic", "Payment form" }, FinanceUi.Rows<COFieldVO>(FinanceUi.Find<UltraGrid>(form, "grdMain")).Select(f => f.DisplayName));
+                FinanceUi.Click(form, "btnNew");
+                Assert.Contains(FinanceUi.Click(form, "btnSave"), t => t.Contains("Set a name for the field"));
+                FinanceUi.Close(form);
             });
-            Assert.Empty(G6Ui.Requests<COFieldVO>());
+            Assert.Empty(FinanceUi.Requests<COFieldVO>());
         }
 
         /// <summary>
@@ -182,15 +182,15 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G6Ui.Open<ContractGroupBoxesForm>("Contracts.GroupBoxes");
-                var texts = G6Ui.Click(form, "btnPositions");
+                var form = FinanceUi.Open<ContractGroupBoxesForm>("Contracts.GroupBoxes");
+                var texts = FinanceUi.Click(form, "btnPositions");
                 var table = texts.Single();
                 Assert.Contains("Payment", table);
                 Assert.Contains("Subject", table);
                 Assert.DoesNotContain("unable to display", table);
-                G6Ui.Close(form);
+                FinanceUi.Close(form);
             });
-            Assert.Empty(G6Ui.Requests<COGroupBoxVO>());
+            Assert.Empty(FinanceUi.Requests<COGroupBoxVO>());
         }
 
         /// <summary>
@@ -202,26 +202,26 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G6Ui.Open<ContractFieldsForm>("Contracts.Fields");
-                G6Ui.Click(form, "btnNew");
-                G6Ui.Type(G6Ui.Find<ATTextBox>(form, "txtName"), "Honorarium");
-                G6Ui.Type(G6Ui.Find<ATTextBox>(form, "txtPlaceHolder"), "{FEE}");
-                var type = G6Ui.Find<Control>(form, "cmbType");
+                var form = FinanceUi.Open<ContractFieldsForm>("Contracts.Fields");
+                FinanceUi.Click(form, "btnNew");
+                FinanceUi.Type(FinanceUi.Find<ATTextBox>(form, "txtName"), "Honorarium");
+                FinanceUi.Type(FinanceUi.Find<ATTextBox>(form, "txtPlaceHolder"), "{FEE}");
+                var type = FinanceUi.Find<Control>(form, "cmbType");
                 type.GetType().GetProperty("Value").SetValue(type, "double");
-                G6Ui.Leave(type);
-                Assert.Contains(G6Ui.Click(form, "btnSave"), t => t.Contains("This placeholder already exists"));
-                Assert.Empty(G6Ui.Requests<COFieldVO>());
+                FinanceUi.Leave(type);
+                Assert.Contains(FinanceUi.Click(form, "btnSave"), t => t.Contains("This placeholder already exists"));
+                Assert.Empty(FinanceUi.Requests<COFieldVO>());
 
-                G6Ui.Type(G6Ui.Find<ATTextBox>(form, "txtPlaceHolder"), "{HONORARIUM}");
-                Assert.Empty(G6Ui.Click(form, "btnSave"));
-                G6Ui.Close(form);
+                FinanceUi.Type(FinanceUi.Find<ATTextBox>(form, "txtPlaceHolder"), "{HONORARIUM}");
+                Assert.Empty(FinanceUi.Click(form, "btnSave"));
+                FinanceUi.Close(form);
             });
 
-            var field = (COFieldVO)G6Ui.Requests<COFieldVO>().Single().ModifiedObject;
+            var field = (COFieldVO)FinanceUi.Requests<COFieldVO>().Single().ModifiedObject;
             Assert.Equal("Honorarium", field.DisplayName);
             Assert.Equal("{HONORARIUM}", field.PlaceHolder);
             Assert.Equal("double", field.Type);
-            G6Ui.ForgetRequests<COFieldVO>();
+            FinanceUi.ForgetRequests<COFieldVO>();
         }
 
         /// <summary>
@@ -234,22 +234,22 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
             var approved = new Guid("45100000-0000-0000-0000-000000000002");
             ScreenTest.Run(ctx =>
             {
-                var form = G6Ui.Open<ChangeStateForm>("Contracts.ChangeState");
-                var states = G6Ui.Find<UltraCombo>(form, "cmbStates");
+                var form = FinanceUi.Open<ChangeStateForm>("Contracts.ChangeState");
+                var states = FinanceUi.Find<UltraCombo>(form, "cmbStates");
                 Assert.Equal(new[] { "Draft", "Approved", "Cancelled" }, ((BindingSource)states.DataSource).List.Cast<StateVO>().Select(st => st.Name).ToArray());
-                G6Ui.Find<ATTextBox>(form, "txtNumber").Text = "2026-2";
-                Assert.Empty(G6Ui.Click(form, "btnDisplay"));
-                G6Ui.Click(form, "btnEdit");
-                G6Ui.Find<UltraGrid>(form, "grdMain").Rows[0].Cells["COStateTypeId"].Value = approved;
-                Assert.Empty(G6Ui.Click(form, "btnSave"));
-                G6Ui.Close(form);
+                FinanceUi.Find<ATTextBox>(form, "txtNumber").Text = "2026-2";
+                Assert.Empty(FinanceUi.Click(form, "btnDisplay"));
+                FinanceUi.Click(form, "btnEdit");
+                FinanceUi.Find<UltraGrid>(form, "grdMain").Rows[0].Cells["COStateTypeId"].Value = approved;
+                Assert.Empty(FinanceUi.Click(form, "btnSave"));
+                FinanceUi.Close(form);
             });
 
-            var contract = (ContractVO)G6Ui.Requests<ContractVO>().Single().ModifiedObject;
+            var contract = (ContractVO)FinanceUi.Requests<ContractVO>().Single().ModifiedObject;
             Assert.Equal("LC2026-2", contract.ContractNumber);
             Assert.Equal(approved, contract.COStateTypeId);
             Assert.Equal("State updated by an administrator", contract.Desc);
-            G6Ui.ForgetRequests<ContractVO>();
+            FinanceUi.ForgetRequests<ContractVO>();
         }
 
         /// <summary>
@@ -261,12 +261,12 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G6Ui.Open<ContractTypesForm>("Contracts.Types");
-                var grid = G6Ui.Find<UltraGrid>(form, "grdMain");
-                var opened = G6Ui.Rows<COTypeVO>(grid).Select(t => t.Name).ToList();
-                Assert.Empty(G6Ui.Click(form, "btnRefresh"));
-                Assert.Equal(opened, G6Ui.Rows<COTypeVO>(grid).Select(t => t.Name));
-                G6Ui.Close(form);
+                var form = FinanceUi.Open<ContractTypesForm>("Contracts.Types");
+                var grid = FinanceUi.Find<UltraGrid>(form, "grdMain");
+                var opened = FinanceUi.Rows<COTypeVO>(grid).Select(t => t.Name).ToList();
+                Assert.Empty(FinanceUi.Click(form, "btnRefresh"));
+                Assert.Equal(opened, FinanceUi.Rows<COTypeVO>(grid).Select(t => t.Name));
+                FinanceUi.Close(form);
             });
         }
     }

@@ -19,27 +19,27 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<IncomeTypesForm>("ExpenseDiary.IncomeTypes");
-                var grid = G5Ui.Grid(form);
-                Assert.Equal(new[] { "Cash advance", "Refund" }, G5Ui.Rows<IncomeTypeVO>(grid).Select(t => t.Name));
-                G5Ui.Click(form, "btnEdit");
-                G5Ui.Click(form, "btnNew");
+                var form = SalesDataUi.Open<IncomeTypesForm>("ExpenseDiary.IncomeTypes");
+                var grid = SalesDataUi.Grid(form);
+                Assert.Equal(new[] { "Cash advance", "Refund" }, SalesDataUi.Rows<IncomeTypeVO>(grid).Select(t => t.Name));
+                SalesDataUi.Click(form, "btnEdit");
+                SalesDataUi.Click(form, "btnNew");
                 grid.ActiveRow.Cells["Name"].Value = "Bonus";
                 grid.ActiveRow.Cells["Key"].Value = "INC_REFUND";
-                Assert.Contains(G5Ui.Click(form, "btnSave"), t => t.Contains("already used"));
-                Assert.Empty(G5Ui.Requests<IncomeTypeVO>());
+                Assert.Contains(SalesDataUi.Click(form, "btnSave"), t => t.Contains("already used"));
+                Assert.Empty(SalesDataUi.Requests<IncomeTypeVO>());
 
                 grid.ActiveRow.Cells["Key"].Value = "INC_BONUS";
-                Assert.Empty(G5Ui.Click(form, "btnSave"));
-                G5Ui.Close(form);
+                Assert.Empty(SalesDataUi.Click(form, "btnSave"));
+                SalesDataUi.Close(form);
             });
 
-            var request = G5Ui.Requests<IncomeTypeVO>().Single();
+            var request = SalesDataUi.Requests<IncomeTypeVO>().Single();
             Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
             var created = (IncomeTypeVO)request.ModifiedObject;
             Assert.Equal("INC_BONUS", created.Key);
             Assert.Equal(2, created.Sorder);
-            G5Ui.ForgetRequests<IncomeTypeVO>();
+            SalesDataUi.ForgetRequests<IncomeTypeVO>();
         }
     }
 }

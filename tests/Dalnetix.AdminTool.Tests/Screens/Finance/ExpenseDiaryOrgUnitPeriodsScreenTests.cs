@@ -24,27 +24,27 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
             string orgUnit = null;
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<EDOrgUnitPeriodsForm>("CampaignManagement.OrgUnitPeriods");
-                var grid = G5Ui.Grid(form);
+                var form = SalesDataUi.Open<EDOrgUnitPeriodsForm>("CampaignManagement.OrgUnitPeriods");
+                var grid = SalesDataUi.Grid(form);
                 grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => ((EDPeriodVO)r.ListObject).Id == December);
                 Application.DoEvents();
-                var list = G5Ui.Find<CheckedListBox>(form, "lstOrgUnits");
+                var list = SalesDataUi.Find<CheckedListBox>(form, "lstOrgUnits");
                 Assert.False(list.Enabled);
-                Assert.Empty(G5Ui.Click(form, "btnEdit"));
+                Assert.Empty(SalesDataUi.Click(form, "btnEdit"));
                 Assert.True(list.Enabled);
                 Assert.Empty(list.CheckedItems);
                 orgUnit = list.Items[0].ToString();
                 list.SetItemChecked(0, true);
-                Assert.Empty(G5Ui.Click(form, "btnSave"));
-                G5Ui.Close(form);
+                Assert.Empty(SalesDataUi.Click(form, "btnSave"));
+                SalesDataUi.Close(form);
             });
 
-            var request = G5Ui.Requests<EDPeriodVO>().Single();
+            var request = SalesDataUi.Requests<EDPeriodVO>().Single();
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
             var assigned = ((EDPeriodVO)request.ModifiedObject).PeriodOrgUnits.Single();
             Assert.Equal(orgUnit, assigned.OrgUnitName);
             Assert.Equal(December, assigned.EDPeriod);
-            G5Ui.ForgetRequests<EDPeriodVO>();
+            SalesDataUi.ForgetRequests<EDPeriodVO>();
         }
     }
 }

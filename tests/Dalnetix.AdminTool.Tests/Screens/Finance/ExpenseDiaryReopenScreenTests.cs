@@ -27,30 +27,30 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<ReopenExpenseDiaryForm>("ExpenseDiary.Reopen");
-                G5Ui.Find<UltraCombo>(form, "cmbPeriods").Value = November;
-                Assert.Empty(G5Ui.Click(form, "btnDisplay"));
-                var grid = G5Ui.Grid(form);
+                var form = SalesDataUi.Open<ReopenExpenseDiaryForm>("ExpenseDiary.Reopen");
+                SalesDataUi.Find<UltraCombo>(form, "cmbPeriods").Value = November;
+                Assert.Empty(SalesDataUi.Click(form, "btnDisplay"));
+                var grid = SalesDataUi.Grid(form);
                 var diary = grid.Rows.Cast<UltraGridRow>().Single();
                 Assert.Equal("Completed", ((ExpenseDiaryVO)diary.ListObject).Status);
                 diary.Selected = true;
                 grid.ActiveRow = diary;
-                G7Ui.WithDialogs(G5Ui.Find<UltraButton>(form, "btnChangeStatus").PerformClick,
-                                 picker => G7Ui.Pick<StaticTypeVO>(picker, s => s.Key == "Open"),
+                CoreDataUi.WithDialogs(SalesDataUi.Find<UltraButton>(form, "btnChangeStatus").PerformClick,
+                                 picker => CoreDataUi.Pick<StaticTypeVO>(picker, s => s.Key == "Open"),
                                  dates =>
                                  {
                                      ((DatePickerForm)dates).SelectedDate = new DateTime(2026, 12, 20);
                                      dates.DialogResult = DialogResult.OK;
                                  });
-                G5Ui.Close(form);
+                SalesDataUi.Close(form);
             });
 
-            var request = G5Ui.Requests<ExpenseDiaryVO>().Single();
+            var request = SalesDataUi.Requests<ExpenseDiaryVO>().Single();
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
             var reopened = (ExpenseDiaryVO)request.ModifiedObject;
             Assert.Equal("Open", reopened.Status);
             Assert.Equal(new DateTime(2026, 12, 21), reopened.ReopenedTo);
-            G5Ui.ForgetRequests<ExpenseDiaryVO>();
+            SalesDataUi.ForgetRequests<ExpenseDiaryVO>();
         }
     }
 }

@@ -20,21 +20,21 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<ReopenBalanceForm>("Tracking.Reopen");
-                var grid = G5Ui.Grid(form);
+                var form = SalesDataUi.Open<ReopenBalanceForm>("Tracking.Reopen");
+                var grid = SalesDataUi.Grid(form);
                 var diary = grid.Rows[0];
                 Assert.Equal("Open", ((TrackingDiaryVO)diary.ListObject).Status);
                 diary.Selected = true;
                 grid.ActiveRow = diary;
-                G7Ui.WithDialogs(G5Ui.Find<Infragistics.Win.Misc.UltraButton>(form, "btnChangeStatus").PerformClick,
-                                 picker => G7Ui.Pick<StaticTypeVO>(picker, s => s.Key == "Completed"));
-                G5Ui.Close(form);
+                CoreDataUi.WithDialogs(SalesDataUi.Find<Infragistics.Win.Misc.UltraButton>(form, "btnChangeStatus").PerformClick,
+                                 picker => CoreDataUi.Pick<StaticTypeVO>(picker, s => s.Key == "Completed"));
+                SalesDataUi.Close(form);
             });
 
-            var request = G5Ui.Requests<TrackingDiaryVO>().Single();
+            var request = SalesDataUi.Requests<TrackingDiaryVO>().Single();
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
             Assert.Equal("Completed", ((TrackingDiaryVO)request.ModifiedObject).Status);
-            G5Ui.ForgetRequests<TrackingDiaryVO>();
+            SalesDataUi.ForgetRequests<TrackingDiaryVO>();
         }
     }
 }

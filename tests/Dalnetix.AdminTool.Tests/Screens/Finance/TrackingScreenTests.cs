@@ -26,26 +26,26 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<TrackingConfigsForm>("Tracking.Config");
-                var grid = G5Ui.Grid(form);
-                Assert.Equal(new[] { "KM_RATE", "MAX_DAILY_KM" }, G5Ui.Rows<TrackingConfigVO>(grid).Select(c => c.Key));
-                G5Ui.Click(form, "btnEdit");
-                G5Ui.Click(form, "btnNew");
+                var form = SalesDataUi.Open<TrackingConfigsForm>("Tracking.Config");
+                var grid = SalesDataUi.Grid(form);
+                Assert.Equal(new[] { "KM_RATE", "MAX_DAILY_KM" }, SalesDataUi.Rows<TrackingConfigVO>(grid).Select(c => c.Key));
+                SalesDataUi.Click(form, "btnEdit");
+                SalesDataUi.Click(form, "btnNew");
                 grid.ActiveRow.Cells["Key"].Value = "KM_RATE";
                 grid.ActiveRow.Cells["Name"].Value = "Private kilometre rate";
                 grid.ActiveRow.Cells["Value"].Value = "6.10";
                 grid.ActiveRow.Cells["DateValidFrom"].Value = SeedDay(2027, 1, 1);
-                Assert.Contains(G5Ui.Click(form, "btnSave"), t => t.Contains("Another value of KM_RATE"));
+                Assert.Contains(SalesDataUi.Click(form, "btnSave"), t => t.Contains("Another value of KM_RATE"));
 
                 grid.Rows.Cast<UltraGridRow>().Single(r => ((TrackingConfigVO)r.ListObject).Value == "5.60").Cells["DateValidTo"].Value = SeedDay(2026, 12, 31);
-                Assert.Empty(G5Ui.Click(form, "btnSave"));
-                G5Ui.Close(form);
+                Assert.Empty(SalesDataUi.Click(form, "btnSave"));
+                SalesDataUi.Close(form);
             });
 
-            var requests = G5Ui.Requests<TrackingConfigVO>();
+            var requests = SalesDataUi.Requests<TrackingConfigVO>();
             Assert.Equal("6.10", ((TrackingConfigVO)requests.Single(r => r.RequestChangeType == RequestChangeType.NEW).ModifiedObject).Value);
             Assert.Equal(SeedDay(2026, 12, 31), ((TrackingConfigVO)requests.Single(r => r.RequestChangeType == RequestChangeType.UPDATE).ModifiedObject).DateValidTo);
-            G5Ui.ForgetRequests<TrackingConfigVO>();
+            SalesDataUi.ForgetRequests<TrackingConfigVO>();
         }
 
         /// <summary>
@@ -57,22 +57,22 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<TrackingPeriodsForm>("Tracking.Periods");
-                var grid = G5Ui.Grid(form);
+                var form = SalesDataUi.Open<TrackingPeriodsForm>("Tracking.Periods");
+                var grid = SalesDataUi.Grid(form);
                 var seeded = new[] { SeedDay(2026, 11, 1), SeedDay(2026, 12, 1), SeedDay(2027, 1, 1) };
-                Assert.Equal(seeded.Where(d => d.Year == DateTime.Today.Year).Select(d => d.ToString("yyyy-MM")), G5Ui.Rows<TrackingPeriodVO>(grid).Select(p => p.Title));
-                G5Ui.Click(form, "btnEdit");
+                Assert.Equal(seeded.Where(d => d.Year == DateTime.Today.Year).Select(d => d.ToString("yyyy-MM")), SalesDataUi.Rows<TrackingPeriodVO>(grid).Select(p => p.Title));
+                SalesDataUi.Click(form, "btnEdit");
                 var december = grid.Rows.Cast<UltraGridRow>().Single(r => ((TrackingPeriodVO)r.ListObject).Id == TrackingDecember);
                 grid.ActiveRow = december;
                 december.Cells["DateClose"].Value = SeedDay(2027, 1, 7);
-                Assert.Empty(G5Ui.Click(form, "btnSave"));
-                G5Ui.Close(form);
+                Assert.Empty(SalesDataUi.Click(form, "btnSave"));
+                SalesDataUi.Close(form);
             });
 
-            var request = G5Ui.Requests<TrackingPeriodVO>().Single();
+            var request = SalesDataUi.Requests<TrackingPeriodVO>().Single();
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
             Assert.Equal(SeedDay(2027, 1, 7), ((TrackingPeriodVO)request.ModifiedObject).DateClose);
-            G5Ui.ForgetRequests<TrackingPeriodVO>();
+            SalesDataUi.ForgetRequests<TrackingPeriodVO>();
         }
 
         /// <summary>
@@ -84,26 +84,26 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<TrackingBalanceForm>("Tracking.Balances");
-                var grid = G5Ui.Grid(form);
-                var octavia = G5Ui.Rows<TrackingBalanceVO>(grid).Single();
-                G5Ui.Click(form, "btnEdit");
-                G5Ui.Click(form, "btnNew");
+                var form = SalesDataUi.Open<TrackingBalanceForm>("Tracking.Balances");
+                var grid = SalesDataUi.Grid(form);
+                var octavia = SalesDataUi.Rows<TrackingBalanceVO>(grid).Single();
+                SalesDataUi.Click(form, "btnEdit");
+                SalesDataUi.Click(form, "btnNew");
                 grid.ActiveRow.Cells["CarId"].Value = octavia.CarId;
                 grid.ActiveRow.Cells["TrackingPeriodId"].Value = TrackingDecember;
                 grid.ActiveRow.Cells["StartKM"].Value = 1200m;
-                Assert.Contains(G5Ui.Click(form, "btnSave"), t => t.Contains("already has a balance"));
+                Assert.Contains(SalesDataUi.Click(form, "btnSave"), t => t.Contains("already has a balance"));
 
                 grid.ActiveRow.Cells["CarId"].Value = Fabia;
-                Assert.Empty(G5Ui.Click(form, "btnSave"));
-                G5Ui.Close(form);
+                Assert.Empty(SalesDataUi.Click(form, "btnSave"));
+                SalesDataUi.Close(form);
             });
 
-            var created = (TrackingBalanceVO)G5Ui.Requests<TrackingBalanceVO>().Single().ModifiedObject;
+            var created = (TrackingBalanceVO)SalesDataUi.Requests<TrackingBalanceVO>().Single().ModifiedObject;
             Assert.Equal(Fabia, created.CarId);
             Assert.Equal(1200m, created.StartKM);
             Assert.Equal("Tracking balance for Skoda Fabia spare", created.Name);
-            G5Ui.ForgetRequests<TrackingBalanceVO>();
+            SalesDataUi.ForgetRequests<TrackingBalanceVO>();
         }
 
         /// <summary>Tracking.Settings: the car tracking settings open with their two switches.</summary>
@@ -112,10 +112,10 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<TrackingModuleSettingsForm>("Tracking.Settings");
-                Assert.Equal("A car may have several drivers", G5Ui.Find<BoolSettingControl>(form, "enable-multiple-drivers").Controls.Find("checkBoxValue", true).Single().Text);
-                Assert.IsType<BoolSettingControl>(G5Ui.Find<Control>(form, "copy-cars-with-user"));
-                G5Ui.Close(form);
+                var form = SalesDataUi.Open<TrackingModuleSettingsForm>("Tracking.Settings");
+                Assert.Equal("A car may have several drivers", SalesDataUi.Find<BoolSettingControl>(form, "enable-multiple-drivers").Controls.Find("checkBoxValue", true).Single().Text);
+                Assert.IsType<BoolSettingControl>(SalesDataUi.Find<Control>(form, "copy-cars-with-user"));
+                SalesDataUi.Close(form);
             });
         }
     }

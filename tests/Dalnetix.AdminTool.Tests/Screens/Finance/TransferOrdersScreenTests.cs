@@ -34,23 +34,23 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<TOChangeStateForm>("TransferOrders.ChangeState");
-                G5Ui.Find<UltraComboEditor>(form, "cmbStateGroup").Value = TransferOrderMachine;
-                G5Ui.Find<UltraComboEditor>(form, "cmbState").Value = New;
-                G5Ui.Click(form, "btnDisplay");
-                var grid = G5Ui.Grid(form);
-                Assert.Equal(new[] { "TO-2026-0001" }, G5Ui.Rows<TOInstanceVO>(grid).Select(i => i.ToNumber));
-                G5Ui.Click(form, "btnEdit");
+                var form = SalesDataUi.Open<TOChangeStateForm>("TransferOrders.ChangeState");
+                SalesDataUi.Find<UltraComboEditor>(form, "cmbStateGroup").Value = TransferOrderMachine;
+                SalesDataUi.Find<UltraComboEditor>(form, "cmbState").Value = New;
+                SalesDataUi.Click(form, "btnDisplay");
+                var grid = SalesDataUi.Grid(form);
+                Assert.Equal(new[] { "TO-2026-0001" }, SalesDataUi.Rows<TOInstanceVO>(grid).Select(i => i.ToNumber));
+                SalesDataUi.Click(form, "btnEdit");
                 grid.ActiveRow = grid.Rows[0];
                 grid.Rows[0].Cells["StateId"].Value = Sent;
-                Assert.Empty(G5Ui.Click(form, "btnSave"));
-                G5Ui.Close(form);
+                Assert.Empty(SalesDataUi.Click(form, "btnSave"));
+                SalesDataUi.Close(form);
             });
 
-            var request = G5Ui.Requests<TOInstanceVO>().Single();
+            var request = SalesDataUi.Requests<TOInstanceVO>().Single();
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
             Assert.Equal(Sent, ((TOInstanceVO)request.ModifiedObject).StateId);
-            G5Ui.ForgetRequests<TOInstanceVO>();
+            SalesDataUi.ForgetRequests<TOInstanceVO>();
         }
 
         /// <summary>
@@ -64,13 +64,13 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
             ScreenTest.Run(ctx =>
             {
                 var panel = EditTemplate("Cardio standard", "Distributors", "addDelClrPanel6");
-                G4Ui.Click(panel, "btnAdd", dialog => G4Ui.Pick<DistributorVO>(dialog, d => d.Name == "Pharmos"));
-                G4Ui.Click(panel, "btnAdd", dialog =>
+                CampaignManagementUi.Click(panel, "btnAdd", dialog => CampaignManagementUi.Pick<DistributorVO>(dialog, d => d.Name == "Pharmos"));
+                CampaignManagementUi.Click(panel, "btnAdd", dialog =>
                 {
-                    offered = G5Ui.Rows<DistributorVO>(G5Ui.Grid(dialog)).Select(d => d.Name).ToList();
+                    offered = SalesDataUi.Rows<DistributorVO>(SalesDataUi.Grid(dialog)).Select(d => d.Name).ToList();
                     dialog.DialogResult = DialogResult.Cancel;
                 });
-                G5Ui.Close(panel.FindForm());
+                SalesDataUi.Close(panel.FindForm());
             });
             Assert.Equal(new[] { "Alliance Healthcare", "Old Distribution" }, offered.OrderBy(n => n));
         }
@@ -85,16 +85,16 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
             ScreenTest.Run(ctx =>
             {
                 var panel = EditTemplate("Respiratory standard", "Distributors", "addDelClrPanel6");
-                G4Ui.Click(panel, "btnAdd", dialog => G4Ui.Pick<DistributorVO>(dialog, d => d.Name == "Pharmos"));
-                G5Ui.Click(panel, "btnClr");
-                G4Ui.Click(panel, "btnAdd", dialog => G4Ui.Pick<DistributorVO>(dialog, d => d.Name == "Alliance Healthcare"));
-                Assert.Empty(G5Ui.Click(panel.FindForm(), "btnSave"));
-                G5Ui.Close(panel.FindForm());
+                CampaignManagementUi.Click(panel, "btnAdd", dialog => CampaignManagementUi.Pick<DistributorVO>(dialog, d => d.Name == "Pharmos"));
+                SalesDataUi.Click(panel, "btnClr");
+                CampaignManagementUi.Click(panel, "btnAdd", dialog => CampaignManagementUi.Pick<DistributorVO>(dialog, d => d.Name == "Alliance Healthcare"));
+                Assert.Empty(SalesDataUi.Click(panel.FindForm(), "btnSave"));
+                SalesDataUi.Close(panel.FindForm());
             });
 
-            var template = (TOTemplateVO)G5Ui.Requests<TOTemplateVO>().Single().ModifiedObject;
+            var template = (TOTemplateVO)SalesDataUi.Requests<TOTemplateVO>().Single().ModifiedObject;
             Assert.Equal(new[] { "Alliance Healthcare" }, template.DistributorsRelations.Select(r => r.Distributor.Name));
-            G5Ui.ForgetRequests<TOTemplateVO>();
+            SalesDataUi.ForgetRequests<TOTemplateVO>();
         }
 
         /// <summary>
@@ -104,39 +104,39 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
         [Fact]
         public void AddedProductIsPrefilledWithItsOwnPrice()
         {
-            var priceType = G5Ui.Store.Save(new TypeVO(Guid.NewGuid(), "Production price") { Key = "ProductionPrice", GroupName = "ProductPriceType" });
-            var price = G5Ui.Store.Save(new ProductPriceVO { Id = Guid.NewGuid(), ProductId = new Guid("b5190000-0000-0000-0000-000000000001"), PriceTypeId = priceType.Id, Price = 89.9m, Currency = "CZK" });
+            var priceType = SalesDataUi.Store.Save(new TypeVO(Guid.NewGuid(), "Production price") { Key = "ProductionPrice", GroupName = "ProductPriceType" });
+            var price = SalesDataUi.Store.Save(new ProductPriceVO { Id = Guid.NewGuid(), ProductId = new Guid("b5190000-0000-0000-0000-000000000001"), PriceTypeId = priceType.Id, Price = 89.9m, Currency = "CZK" });
             decimal? prefilled = null;
             ScreenTest.Run(ctx =>
             {
                 var panel = EditTemplate("Respiratory standard", "Products", "buttonsPanelProducts");
-                G4Ui.Click(panel, "btnAdd", dialog =>
+                CampaignManagementUi.Click(panel, "btnAdd", dialog =>
                 {
                     ((BoolPickerForm)dialog).SelectedValue = true;
                     dialog.DialogResult = DialogResult.OK;
-                }, dialog => G4Ui.Pick<ProductVO>(dialog, p => p.Name == "Cardiopril 5 mg"));
-                prefilled = G5Ui.Rows<TOTemplateItemVO>(G5Ui.Grid(panel.FindForm(), "grdProducts")).Single(i => i.ProductId == price.ProductId).Price;
-                G5Ui.Close(panel.FindForm());
+                }, dialog => CampaignManagementUi.Pick<ProductVO>(dialog, p => p.Name == "Cardiopril 5 mg"));
+                prefilled = SalesDataUi.Rows<TOTemplateItemVO>(SalesDataUi.Grid(panel.FindForm(), "grdProducts")).Single(i => i.ProductId == price.ProductId).Price;
+                SalesDataUi.Close(panel.FindForm());
             });
-            G5Ui.Store.Delete<ProductPriceVO>(price.Id);
-            G5Ui.Store.Delete<TypeVO>(priceType.Id);
+            SalesDataUi.Store.Delete<ProductPriceVO>(price.Id);
+            SalesDataUi.Store.Delete<TypeVO>(priceType.Id);
             Assert.Equal(89.9m, prefilled);
         }
 
         /// <summary>Opens the template in TransferOrders.Templates for editing, on the tab; gives the tab's button panel.</summary>
         private static Control EditTemplate(string name, string tab, string panel)
         {
-            var form = G5Ui.Open<TOTemplatesForm>("TransferOrders.Templates");
-            var grid = G5Ui.Grid(form);
+            var form = SalesDataUi.Open<TOTemplatesForm>("TransferOrders.Templates");
+            var grid = SalesDataUi.Grid(form);
             var row = grid.Rows.Cast<UltraGridRow>().Single(r => ((TOTemplateVO)r.ListObject).Name == name);
             grid.ActiveRow = row;
             row.Selected = true;
             Application.DoEvents();
-            G5Ui.Click(form, "btnEdit");
-            var tabs = G5Ui.Find<UltraTabControl>(form, "tabControlDetail");
+            SalesDataUi.Click(form, "btnEdit");
+            var tabs = SalesDataUi.Find<UltraTabControl>(form, "tabControlDetail");
             tabs.SelectedTab = tabs.Tabs[tab];
             Application.DoEvents();
-            return G5Ui.Find<Control>(form, panel);
+            return SalesDataUi.Find<Control>(form, panel);
         }
 
         /// <summary>
@@ -149,25 +149,25 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<TOModuleSettingsForm>("TransferOrders.Settings");
-                var discounts = G5Ui.Find<ComplexSettingControl>(form, "product-type-discounts");
-                var grid = G5Ui.Grid(discounts, "grdData");
+                var form = SalesDataUi.Open<TOModuleSettingsForm>("TransferOrders.Settings");
+                var discounts = SalesDataUi.Find<ComplexSettingControl>(form, "product-type-discounts");
+                var grid = SalesDataUi.Grid(discounts, "grdData");
                 Assert.Equal(new[] { "DRUG", "OTC" }, grid.Rows.Cast<UltraGridRow>().Select(r => r.Cells["displayName"].Text));
-                G5Ui.Click(form, "btnEdit");
+                SalesDataUi.Click(form, "btnEdit");
                 grid.Rows[0].Cells["value"].Value = "7";
-                G5Ui.Click(discounts, "btnAdd");
+                SalesDataUi.Click(discounts, "btnAdd");
                 grid.Rows[2].Cells["displayName"].Value = "SAMPLE";
                 grid.Rows[2].Cells["value"].Value = "3";
-                G5Ui.Click(form, "btnSave");
-                G5Ui.Close(form);
+                SalesDataUi.Click(form, "btnSave");
+                SalesDataUi.Close(form);
             });
 
-            var request = G5Ui.Requests<ModuleSettingsVO>().Single(r => ((ModuleSettingsVO)r.ModifiedObject).Key == "TRANSFERORDERS_SETTINGS");
+            var request = SalesDataUi.Requests<ModuleSettingsVO>().Single(r => ((ModuleSettingsVO)r.ModifiedObject).Key == "TRANSFERORDERS_SETTINGS");
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
             var items = ((ModuleSettingsVO)request.ModifiedObject).Attributes.Single(a => a.ElementKey == "product-type-discounts").Values.Cast<ComplexElementValueVO>();
             Assert.Equal(new[] { "DRUG 7", "OTC 10", "SAMPLE 3" }, items.Select(v => v.DisplayName + " " + v.Value));
             Assert.Equal(new[] { "7", "10", "3" }, items.Select(v => v.Values.Single(c => c.DisplayName == "value").Value));
-            G5Ui.ForgetRequests<ModuleSettingsVO>();
+            SalesDataUi.ForgetRequests<ModuleSettingsVO>();
         }
     }
 }

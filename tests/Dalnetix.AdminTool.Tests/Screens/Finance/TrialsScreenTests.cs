@@ -19,7 +19,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
         private static TrialVO SaveRegistry()
         {
             var id = Guid.NewGuid();
-            return G6Ui.Store.Save(new TrialVO(id)
+            return FinanceUi.Store.Save(new TrialVO(id)
             {
                 Name = "Asthma follow-up", Active = true, OpenFrom = SeedDay(2026, 1, 1), OpenTo = SeedDay(2027, 12, 31),
                 Periods = { new TrialPeriodVO(Guid.NewGuid()) { Name = "Enrollment", TrialId = id, Active = true } },
@@ -38,27 +38,27 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G6Ui.Open<TrialNotificationsForm>("Trials.Notifications");
-                G6Ui.Find<UltraCombo>(form, "cmbTrial").Value = HypertensionStudy;
-                var grid = G6Ui.Find<UltraGrid>(form, "grdNotifications");
-                Assert.Equal(new[] { "Serious adverse event" }, G6Ui.Rows<TrialNotificationTypeVO>(grid).Select(n => n.Name));
+                var form = FinanceUi.Open<TrialNotificationsForm>("Trials.Notifications");
+                FinanceUi.Find<UltraCombo>(form, "cmbTrial").Value = HypertensionStudy;
+                var grid = FinanceUi.Find<UltraGrid>(form, "grdNotifications");
+                Assert.Equal(new[] { "Serious adverse event" }, FinanceUi.Rows<TrialNotificationTypeVO>(grid).Select(n => n.Name));
 
-                G6Ui.Click(form, "btnAdd");
-                var added = G6Ui.Rows<TrialNotificationTypeVO>(grid).Single(n => n.Name != "Serious adverse event");
+                FinanceUi.Click(form, "btnAdd");
+                var added = FinanceUi.Rows<TrialNotificationTypeVO>(grid).Single(n => n.Name != "Serious adverse event");
                 added.Emails = "monitor at example.org";
-                Assert.Contains(G6Ui.Click(form, "btnSave"), t => t.Contains("monitor at example.org"));
-                Assert.Empty(G6Ui.Requests<TrialVO>());
+                Assert.Contains(FinanceUi.Click(form, "btnSave"), t => t.Contains("monitor at example.org"));
+                Assert.Empty(FinanceUi.Requests<TrialVO>());
 
                 added.Emails = "monitor@example.org";
-                Assert.Empty(G6Ui.Click(form, "btnSave"));
-                G6Ui.Close(form);
+                Assert.Empty(FinanceUi.Click(form, "btnSave"));
+                FinanceUi.Close(form);
             });
 
-            var request = G6Ui.Requests<TrialVO>().Single();
+            var request = FinanceUi.Requests<TrialVO>().Single();
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
             Assert.Single(((TrialVO)request.OriginalObject).Notifications);
             Assert.Contains(((TrialVO)request.ModifiedObject).Notifications, n => n.Emails == "monitor@example.org");
-            G6Ui.ForgetRequests<TrialVO>();
+            FinanceUi.ForgetRequests<TrialVO>();
         }
 
         /// <summary>
@@ -70,12 +70,12 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G6Ui.Open<TrialAttachmentsForm>("Trials.AttachmentTemplates");
-                var grid = G6Ui.Find<UltraGrid>(form, "grdMain");
-                Assert.Empty(G6Ui.Rows<TrialAttachmentVO>(grid));
-                G6Ui.Find<UltraCombo>(form, "cmbTrial").Value = HypertensionStudy;
-                Assert.Equal(new[] { "Informed consent" }, G6Ui.Rows<TrialAttachmentVO>(grid).Select(a => a.Name));
-                G6Ui.Close(form);
+                var form = FinanceUi.Open<TrialAttachmentsForm>("Trials.AttachmentTemplates");
+                var grid = FinanceUi.Find<UltraGrid>(form, "grdMain");
+                Assert.Empty(FinanceUi.Rows<TrialAttachmentVO>(grid));
+                FinanceUi.Find<UltraCombo>(form, "cmbTrial").Value = HypertensionStudy;
+                Assert.Equal(new[] { "Informed consent" }, FinanceUi.Rows<TrialAttachmentVO>(grid).Select(a => a.Name));
+                FinanceUi.Close(form);
             });
         }
 
@@ -88,11 +88,11 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G6Ui.Open<TrialsForm>("Trials.Trials");
+                var form = FinanceUi.Open<TrialsForm>("Trials.Trials");
                 // The detail's tabs hold grids of the same name: the list is the one of trials.
-                var trials = form.Controls.Find("grdMain", true).OfType<UltraGrid>().SelectMany(G6Ui.Rows<TrialVO>);
+                var trials = form.Controls.Find("grdMain", true).OfType<UltraGrid>().SelectMany(FinanceUi.Rows<TrialVO>);
                 Assert.Equal(new[] { "Hypertension study" }, trials.Select(t => t.Name));
-                G6Ui.Close(form);
+                FinanceUi.Close(form);
             });
         }
 
@@ -106,26 +106,26 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G6Ui.Open<TrialReopenForm>("Trials.Reopen");
-                G6Ui.Find<UltraCombo>(form, "cmbTrial").Value = HypertensionStudy;
-                G6Ui.Find<UltraCombo>(form, "cmbQuestionnaire").Value = new Guid("a4110000-0000-0000-0000-000000000001");
-                G6Ui.Find<UltraCombo>(form, "cmbDoctors").Value = new Guid("0d000000-0000-0000-0000-000000000001");
-                Assert.Empty(G6Ui.Click(form, "btnDisplay"));
-                var grid = G6Ui.Find<UltraGrid>(form, "grdMain");
-                Assert.Equal(new[] { "HT-001" }, G6Ui.Rows<ResultVO>(grid).Select(r => r.PatientInTrialCode));
+                var form = FinanceUi.Open<TrialReopenForm>("Trials.Reopen");
+                FinanceUi.Find<UltraCombo>(form, "cmbTrial").Value = HypertensionStudy;
+                FinanceUi.Find<UltraCombo>(form, "cmbQuestionnaire").Value = new Guid("a4110000-0000-0000-0000-000000000001");
+                FinanceUi.Find<UltraCombo>(form, "cmbDoctors").Value = new Guid("0d000000-0000-0000-0000-000000000001");
+                Assert.Empty(FinanceUi.Click(form, "btnDisplay"));
+                var grid = FinanceUi.Find<UltraGrid>(form, "grdMain");
+                Assert.Equal(new[] { "HT-001" }, FinanceUi.Rows<ResultVO>(grid).Select(r => r.PatientInTrialCode));
                 grid.Rows[0].Selected = true;
-                Assert.Empty(G6Ui.Click(form, "btnReopen"));
-                G6Ui.Close(form);
+                Assert.Empty(FinanceUi.Click(form, "btnReopen"));
+                FinanceUi.Close(form);
             });
 
-            var request = G6Ui.Requests<ResultVO>().Single();
+            var request = FinanceUi.Requests<ResultVO>().Single();
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
             Assert.Equal("F", ((ResultVO)request.OriginalObject).State);
             Assert.Equal("S", ((ResultVO)request.ModifiedObject).State);
             // The trial's end as the client holds it (a trial edited in an earlier test keeps its edit there).
             Assert.Equal(Welvolor.Dalnetix.AdminTool.Cache.CacheManager.Instance.GetItem<TrialVO>(HypertensionStudy).OpenTo, ((ResultVO)request.ModifiedObject).FillDeadline);
             Assert.NotNull(((ResultVO)request.ModifiedObject).FillDeadline);
-            G6Ui.ForgetRequests<ResultVO>();
+            FinanceUi.ForgetRequests<ResultVO>();
         }
 
         /// <summary>
@@ -141,25 +141,25 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
             {
                 ScreenTest.Run(ctx =>
                 {
-                    var form = G6Ui.Open<TrialReopenForm>("Trials.Reopen");
-                    G6Ui.Find<UltraCombo>(form, "cmbTrial").Value = HypertensionStudy;
-                    G6Ui.Find<UltraCombo>(form, "cmbQuestionnaire").Value = new Guid("a4110000-0000-0000-0000-000000000001");
-                    G6Ui.Find<UltraCombo>(form, "cmbDoctors").Value = Kral;
-                    Assert.Empty(G6Ui.Click(form, "btnDisplay"));
-                    var grid = G6Ui.Find<UltraGrid>(form, "grdMain");
-                    Assert.Single(G6Ui.Rows<ResultVO>(grid));
+                    var form = FinanceUi.Open<TrialReopenForm>("Trials.Reopen");
+                    FinanceUi.Find<UltraCombo>(form, "cmbTrial").Value = HypertensionStudy;
+                    FinanceUi.Find<UltraCombo>(form, "cmbQuestionnaire").Value = new Guid("a4110000-0000-0000-0000-000000000001");
+                    FinanceUi.Find<UltraCombo>(form, "cmbDoctors").Value = Kral;
+                    Assert.Empty(FinanceUi.Click(form, "btnDisplay"));
+                    var grid = FinanceUi.Find<UltraGrid>(form, "grdMain");
+                    Assert.Single(FinanceUi.Rows<ResultVO>(grid));
 
-                    G6Ui.Find<UltraCombo>(form, "cmbTrial").Value = registry.Id;
-                    Assert.Empty(G6Ui.Rows<ResultVO>(grid));
-                    G6Ui.Find<UltraCombo>(form, "cmbQuestionnaire").Value = registry.Periods[0].Id;
-                    Assert.Empty(G6Ui.Click(form, "btnDisplay"));
-                    Assert.Empty(G6Ui.Rows<ResultVO>(grid));
-                    G6Ui.Close(form);
+                    FinanceUi.Find<UltraCombo>(form, "cmbTrial").Value = registry.Id;
+                    Assert.Empty(FinanceUi.Rows<ResultVO>(grid));
+                    FinanceUi.Find<UltraCombo>(form, "cmbQuestionnaire").Value = registry.Periods[0].Id;
+                    Assert.Empty(FinanceUi.Click(form, "btnDisplay"));
+                    Assert.Empty(FinanceUi.Rows<ResultVO>(grid));
+                    FinanceUi.Close(form);
                 });
             }
             finally
             {
-                G6Ui.Store.Delete<TrialVO>(registry.Id);
+                FinanceUi.Store.Delete<TrialVO>(registry.Id);
             }
         }
 
@@ -175,20 +175,20 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
             {
                 ScreenTest.Run(ctx =>
                 {
-                    var form = G6Ui.Open<TrialAttachmentsForm>("Trials.AttachmentTemplates");
-                    G6Ui.Find<UltraCombo>(form, "cmbTrial").Value = registry.Id;
-                    G6Ui.Type(G6Ui.Find<ATTextBox>(form, "txtName"), "diary-2027.pdf");
-                    Assert.Empty(G6Ui.Click(form, "btnSave"));
-                    G6Ui.Close(form);
+                    var form = FinanceUi.Open<TrialAttachmentsForm>("Trials.AttachmentTemplates");
+                    FinanceUi.Find<UltraCombo>(form, "cmbTrial").Value = registry.Id;
+                    FinanceUi.Type(FinanceUi.Find<ATTextBox>(form, "txtName"), "diary-2027.pdf");
+                    Assert.Empty(FinanceUi.Click(form, "btnSave"));
+                    FinanceUi.Close(form);
                 });
 
-                var request = G6Ui.Requests<TrialVO>().Single();
+                var request = FinanceUi.Requests<TrialVO>().Single();
                 Assert.Equal("diary-2027.pdf", ((TrialVO)request.ModifiedObject).Attachments.Single().FileName);
             }
             finally
             {
-                G6Ui.ForgetRequests<TrialVO>();
-                G6Ui.Store.Delete<TrialVO>(registry.Id);
+                FinanceUi.ForgetRequests<TrialVO>();
+                FinanceUi.Store.Delete<TrialVO>(registry.Id);
             }
         }
 
@@ -201,27 +201,27 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G6Ui.Open<TrialsForm>("Trials.Trials");
-                var grid = form.Controls.Find("grdMain", true).OfType<UltraGrid>().First(g => G6Ui.Rows<TrialVO>(g).Any());
+                var form = FinanceUi.Open<TrialsForm>("Trials.Trials");
+                var grid = form.Controls.Find("grdMain", true).OfType<UltraGrid>().First(g => FinanceUi.Rows<TrialVO>(g).Any());
                 grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => ((TrialVO)r.ListObject).Id == HypertensionStudy);
-                Assert.Empty(G6Ui.Click(form, "btnEdit"));
-                var openTo = G6Ui.Find<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(form, "dateTimePickerTo");
+                Assert.Empty(FinanceUi.Click(form, "btnEdit"));
+                var openTo = FinanceUi.Find<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(form, "dateTimePickerTo");
                 openTo.Value = SeedDay(2026, 9, 30);
-                G6Ui.Leave(openTo);
-                Assert.Contains(G6Ui.Click(form, "btnSave"), t => t.Contains("Invalid recruitment date range"));
-                Assert.Empty(G6Ui.Requests<TrialVO>());
+                FinanceUi.Leave(openTo);
+                Assert.Contains(FinanceUi.Click(form, "btnSave"), t => t.Contains("Invalid recruitment date range"));
+                Assert.Empty(FinanceUi.Requests<TrialVO>());
 
                 openTo.Value = SeedDay(2027, 3, 31);
-                G6Ui.Leave(openTo);
-                Assert.Empty(G6Ui.Click(form, "btnSave"));
-                G6Ui.Close(form);
+                FinanceUi.Leave(openTo);
+                Assert.Empty(FinanceUi.Click(form, "btnSave"));
+                FinanceUi.Close(form);
             });
 
-            var request = G6Ui.Requests<TrialVO>().Single();
+            var request = FinanceUi.Requests<TrialVO>().Single();
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
             Assert.Equal(SeedDay(2027, 6, 30), ((TrialVO)request.OriginalObject).OpenTo);
             Assert.Equal(SeedDay(2027, 3, 31), ((TrialVO)request.ModifiedObject).OpenTo);
-            G6Ui.ForgetRequests<TrialVO>();
+            FinanceUi.ForgetRequests<TrialVO>();
         }
 
         /// <summary>
@@ -233,15 +233,15 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G6Ui.Open<TrialAttachmentsForm>("Trials.AttachmentTemplates");
-                G6Ui.Find<UltraCombo>(form, "cmbTrial").Value = HypertensionStudy;
-                var grid = G6Ui.Find<UltraGrid>(form, "grdMain");
-                var consent = G6Ui.Rows<TrialAttachmentVO>(grid).Single();
+                var form = FinanceUi.Open<TrialAttachmentsForm>("Trials.AttachmentTemplates");
+                FinanceUi.Find<UltraCombo>(form, "cmbTrial").Value = HypertensionStudy;
+                var grid = FinanceUi.Find<UltraGrid>(form, "grdMain");
+                var consent = FinanceUi.Rows<TrialAttachmentVO>(grid).Single();
                 var file = consent.FileName;
-                G6Ui.Click(G6Ui.Find<AddDelClrPanel>(form, "buttonsPanel"), "btnAdd");
-                G6Ui.Type(G6Ui.Find<ATTextBox>(form, "txtName"), "visit-plan.pdf");
-                var added = G6Ui.Rows<TrialAttachmentVO>(grid).Last();
-                G6Ui.Close(form);
+                FinanceUi.Click(FinanceUi.Find<AddDelClrPanel>(form, "buttonsPanel"), "btnAdd");
+                FinanceUi.Type(FinanceUi.Find<ATTextBox>(form, "txtName"), "visit-plan.pdf");
+                var added = FinanceUi.Rows<TrialAttachmentVO>(grid).Last();
+                FinanceUi.Close(form);
                 Assert.Equal(file, consent.FileName);
                 Assert.Equal("visit-plan.pdf", added.FileName);
             });

@@ -21,25 +21,25 @@ namespace Dalnetix.AdminTool.Tests.Screens.RolesAndReports
         [Fact]
         public void NewRoleAssignmentIsSavedAndADuplicateRefused()
         {
-            G3Ui.Run(ctx =>
+            RolesAndReportsUi.Run(ctx =>
             {
-                var form = G3Ui.Open<DataCheckRolesForm>("DataCheck.Roles");
-                G3Ui.Click(form, "btnRefresh");
-                var grid = G3Ui.Find<ATGrid>(form, "grdMain");
+                var form = RolesAndReportsUi.Open<DataCheckRolesForm>("DataCheck.Roles");
+                RolesAndReportsUi.Click(form, "btnRefresh");
+                var grid = RolesAndReportsUi.Find<ATGrid>(form, "grdMain");
                 Assert.Contains(grid.Rows.Cast<UltraGridRow>(), r => ((DataCheckRoleVO)r.ListObject).RoleName == "Data checker");
 
-                G3Ui.Click(form, "btnNew");
+                RolesAndReportsUi.Click(form, "btnNew");
                 Choose(form, "cmbRole", "Data checker");
                 Choose(form, "cmbSection", "DataCheck");
                 Choose(form, "cmbSchedule", "Daily");
-                Assert.Contains("Role allready exists", string.Join(" ", G3Ui.ClickAnswering(form, "btnSave")));
+                Assert.Contains("Role allready exists", string.Join(" ", RolesAndReportsUi.ClickAnswering(form, "btnSave")));
 
                 Choose(form, "cmbRole", "Area manager");
-                Assert.Empty(G3Ui.ClickAnswering(form, "btnSave"));
+                Assert.Empty(RolesAndReportsUi.ClickAnswering(form, "btnSave"));
                 form.Close();
             });
 
-            var role = (DataCheckRoleVO)G3Ui.Requests<DataCheckRoleVO>().Single(r => ((DataCheckRoleVO)r.ModifiedObject).RoleName == "Area manager").ModifiedObject;
+            var role = (DataCheckRoleVO)RolesAndReportsUi.Requests<DataCheckRoleVO>().Single(r => ((DataCheckRoleVO)r.ModifiedObject).RoleName == "Area manager").ModifiedObject;
             Assert.Equal("DataCheck", role.SectionName);
             Assert.Equal("Daily", role.ScheduleName);
         }
@@ -47,7 +47,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.RolesAndReports
         /// <summary>Picks the item with the name in the detail's combo, as a user does.</summary>
         private static void Choose(Control form, string combo, string name)
         {
-            var editor = G3Ui.Find<UltraComboEditor>(form, combo);
+            var editor = RolesAndReportsUi.Find<UltraComboEditor>(form, combo);
             editor.SelectedItem = editor.Items.Cast<ValueListItem>().First(i => i.DisplayText == name);
             System.Windows.Forms.Application.DoEvents();
         }
@@ -60,16 +60,16 @@ namespace Dalnetix.AdminTool.Tests.Screens.RolesAndReports
         [Fact]
         public void RunsOfTheLastWeekAndTheChosenRunsFindingsAreShown()
         {
-            G3Ui.Run(ctx =>
+            RolesAndReportsUi.Run(ctx =>
             {
-                var form = G3Ui.Open<DataCheckRunsForm>("DataCheck.Runs");
+                var form = RolesAndReportsUi.Open<DataCheckRunsForm>("DataCheck.Runs");
 
-                var runs = G3Ui.Find<ATGrid>(form, "grdRuns");
+                var runs = RolesAndReportsUi.Find<ATGrid>(form, "grdRuns");
                 Assert.Equal(new[] { "Persons without e-mail (2)", "Institutions without address (1)" },
                              runs.Rows.Cast<UltraGridRow>().Select(r => (DataCheckRunDto)r.ListObject).Select(r => r.DataCheckName + " (" + r.ItemCount + ")").ToArray());
 
-                G3Ui.Choose(runs, r => ((DataCheckRunDto)r.ListObject).DataCheckName == "Institutions without address");
-                var items = G3Ui.Find<ATGrid>(form, "grdItems");
+                RolesAndReportsUi.Choose(runs, r => ((DataCheckRunDto)r.ListObject).DataCheckName == "Institutions without address");
+                var items = RolesAndReportsUi.Find<ATGrid>(form, "grdItems");
                 Assert.Equal(new[] { "Hospital Brno" }, items.Rows.Cast<UltraGridRow>().Select(r => ((DataCheckRunItemDto)r.ListObject).ObjectName).ToArray());
                 form.Close();
             });
@@ -82,11 +82,11 @@ namespace Dalnetix.AdminTool.Tests.Screens.RolesAndReports
         [Fact]
         public void SelectedRoleAssignmentShowsItsScheduleRoleAndSection()
         {
-            G3Ui.Run(ctx =>
+            RolesAndReportsUi.Run(ctx =>
             {
-                var form = G3Ui.Open<DataCheckRolesForm>("DataCheck.Roles");
-                G3Ui.Choose(G3Ui.Find<ATGrid>(form, "grdMain"), r => ((DataCheckRoleVO)r.ListObject).RoleName == "Data checker");
-                var shown = new[] { "cmbSchedule", "cmbRole", "cmbSection" }.Select(c => G3Ui.Find<UltraComboEditor>(form, c).Text).ToArray();
+                var form = RolesAndReportsUi.Open<DataCheckRolesForm>("DataCheck.Roles");
+                RolesAndReportsUi.Choose(RolesAndReportsUi.Find<ATGrid>(form, "grdMain"), r => ((DataCheckRoleVO)r.ListObject).RoleName == "Data checker");
+                var shown = new[] { "cmbSchedule", "cmbRole", "cmbSection" }.Select(c => RolesAndReportsUi.Find<UltraComboEditor>(form, c).Text).ToArray();
                 form.Close();
                 Assert.Equal(new[] { "Daily", "Data checker", "DataCheck" }, shown);
             });

@@ -22,14 +22,14 @@ namespace Dalnetix.AdminTool.Tests.Screens.RolesAndReports
         public void GroupsReportIsWrittenToTheWorkbook()
         {
             var file = Path.Combine(Path.GetTempPath(), "G3_report_" + Guid.NewGuid().ToString("N") + ".xlsx");
-            G3Ui.Run(ctx =>
+            RolesAndReportsUi.Run(ctx =>
             {
-                var form = G3Ui.Open<ReportGeneratorForm>("Reports.ReportGenerator");
-                G3Ui.Find<UltraCheckEditor>(form, "checkBoxGroupsToBUReport").Checked = true;
-                var businessUnits = G3Ui.Find<UltraCombo>(form, "cmbBUGroupsForOrgUnits");
+                var form = RolesAndReportsUi.Open<ReportGeneratorForm>("Reports.ReportGenerator");
+                RolesAndReportsUi.Find<UltraCheckEditor>(form, "checkBoxGroupsToBUReport").Checked = true;
+                var businessUnits = RolesAndReportsUi.Find<UltraCombo>(form, "cmbBUGroupsForOrgUnits");
                 businessUnits.SelectedRow = businessUnits.Rows.Cast<UltraGridRow>().First();
-                G3Ui.Find<ATTextBox>(form, "txtPathAndFile").Text = file;
-                G3Ui.Click(form, "btnGo");
+                RolesAndReportsUi.Find<ATTextBox>(form, "txtPathAndFile").Text = file;
+                RolesAndReportsUi.Click(form, "btnGo");
                 form.Close();
             });
 

@@ -19,24 +19,24 @@ namespace Dalnetix.AdminTool.Tests.Screens.RolesAndReports
         [Fact]
         public void NewRsReportNeedsItsPathAndIsSavedAsAChangeRequest()
         {
-            G3Ui.Run(ctx =>
+            RolesAndReportsUi.Run(ctx =>
             {
-                var form = G3Ui.Open<ReportsForm>("ReportManagement.Reports");
-                G3Ui.Click(form, "btnRefresh");
-                Assert.Contains(G3Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>(), r => ((ReportVO)r.ListObject).Name == "Visits per rep");
-                G3Ui.WithDialog(dialog => G3Ui.Pick<TypeVO>(dialog, t => t.Key == "RT_LOCAL_RS"), () => G3Ui.Click(form, "btnNew"));
-                G3Ui.Find<ATTextBox>(form, "txtName").Text = "Orders per rep";
-                G3Ui.Find<ATTextBox>(form, "txtKey").Text = "REP_ORDERS";
+                var form = RolesAndReportsUi.Open<ReportsForm>("ReportManagement.Reports");
+                RolesAndReportsUi.Click(form, "btnRefresh");
+                Assert.Contains(RolesAndReportsUi.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>(), r => ((ReportVO)r.ListObject).Name == "Visits per rep");
+                RolesAndReportsUi.WithDialog(dialog => RolesAndReportsUi.Pick<TypeVO>(dialog, t => t.Key == "RT_LOCAL_RS"), () => RolesAndReportsUi.Click(form, "btnNew"));
+                RolesAndReportsUi.Find<ATTextBox>(form, "txtName").Text = "Orders per rep";
+                RolesAndReportsUi.Find<ATTextBox>(form, "txtKey").Text = "REP_ORDERS";
                 form.ValidateChildren();
-                Assert.Contains("Choose the report server and the report's path", string.Join(" ", G3Ui.ClickAnswering(form, "btnSave")));
+                Assert.Contains("Choose the report server and the report's path", string.Join(" ", RolesAndReportsUi.ClickAnswering(form, "btnSave")));
 
-                G3Ui.Find<ATTextBox>(form, "txtRSReportPath").Text = "/Sales/OrdersPerRep";
+                RolesAndReportsUi.Find<ATTextBox>(form, "txtRSReportPath").Text = "/Sales/OrdersPerRep";
                 form.ValidateChildren();
-                Assert.Empty(G3Ui.ClickAnswering(form, "btnSave"));
+                Assert.Empty(RolesAndReportsUi.ClickAnswering(form, "btnSave"));
                 form.Close();
             });
 
-            var report = (ReportVO)G3Ui.Requests<ReportVO>().Single(r => ((ReportVO)r.ModifiedObject).Name == "Orders per rep").ModifiedObject;
+            var report = (ReportVO)RolesAndReportsUi.Requests<ReportVO>().Single(r => ((ReportVO)r.ModifiedObject).Name == "Orders per rep").ModifiedObject;
             Assert.Equal("RT_LOCAL_RS", report.ReportTypeKey);
             Assert.Equal("/Sales/OrdersPerRep", report.RSReportPath);
             Assert.NotNull(report.RsId);
@@ -50,20 +50,20 @@ namespace Dalnetix.AdminTool.Tests.Screens.RolesAndReports
         [Fact]
         public void ReportRemovedFromAGroupIsSavedAsAnUpdateRequest()
         {
-            G3Ui.Run(ctx =>
+            RolesAndReportsUi.Run(ctx =>
             {
-                var form = G3Ui.Open<ReportGroupsForm>("ReportManagement.ReportGroups");
-                G3Ui.Choose(G3Ui.Find<ATGrid>(form, "grdMain"), r => ((ReportGroupVO)r.ListObject).Name == "Field force reports");
-                G3Ui.Click(form, "btnEdit");
-                var items = G3Ui.Find<ATGrid>(form, "grdItems");
+                var form = RolesAndReportsUi.Open<ReportGroupsForm>("ReportManagement.ReportGroups");
+                RolesAndReportsUi.Choose(RolesAndReportsUi.Find<ATGrid>(form, "grdMain"), r => ((ReportGroupVO)r.ListObject).Name == "Field force reports");
+                RolesAndReportsUi.Click(form, "btnEdit");
+                var items = RolesAndReportsUi.Find<ATGrid>(form, "grdItems");
                 Assert.Equal(new[] { "Visits per rep", "Sales dashboard" }, items.Rows.Cast<UltraGridRow>().Select(r => ((ReportGroupItemVO)r.ListObject).ReportName).ToArray());
-                G3Ui.Choose(items, r => ((ReportGroupItemVO)r.ListObject).ReportName == "Visits per rep");
-                G3Ui.AnswerDialogs(System.Windows.Forms.DialogResult.Yes, () => G3Ui.Click(G3Ui.Find<AddDelClrPanel>(form, "buttonsPanelItems"), "btnDel"));
-                Assert.Empty(G3Ui.ClickAnswering(form, "btnSave"));
+                RolesAndReportsUi.Choose(items, r => ((ReportGroupItemVO)r.ListObject).ReportName == "Visits per rep");
+                RolesAndReportsUi.AnswerDialogs(System.Windows.Forms.DialogResult.Yes, () => RolesAndReportsUi.Click(RolesAndReportsUi.Find<AddDelClrPanel>(form, "buttonsPanelItems"), "btnDel"));
+                Assert.Empty(RolesAndReportsUi.ClickAnswering(form, "btnSave"));
                 form.Close();
             });
 
-            var request = G3Ui.Requests<ReportGroupVO>().Single(r => ((ReportGroupVO)r.ModifiedObject).Name == "Field force reports");
+            var request = RolesAndReportsUi.Requests<ReportGroupVO>().Single(r => ((ReportGroupVO)r.ModifiedObject).Name == "Field force reports");
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
             Assert.Equal(2, ((ReportGroupVO)request.OriginalObject).ReportGroupItems.Count);
             var item = ((ReportGroupVO)request.ModifiedObject).ReportGroupItems.Single();
@@ -77,24 +77,24 @@ namespace Dalnetix.AdminTool.Tests.Screens.RolesAndReports
         [Fact]
         public void NewReportListNeedsAKeyAndIsSavedAsAChangeRequest()
         {
-            G3Ui.Run(ctx =>
+            RolesAndReportsUi.Run(ctx =>
             {
-                var form = G3Ui.Open<ReportListsForm>("ReportManagement.ReportLists");
-                G3Ui.Click(form, "btnNew");
-                G3Ui.Find<ATTextBox>(form, "txtName").Text = "Manager menu";
+                var form = RolesAndReportsUi.Open<ReportListsForm>("ReportManagement.ReportLists");
+                RolesAndReportsUi.Click(form, "btnNew");
+                RolesAndReportsUi.Find<ATTextBox>(form, "txtName").Text = "Manager menu";
                 form.ValidateChildren();
-                Assert.Contains("Key cannot be empty", string.Join(" ", G3Ui.ClickAnswering(form, "btnSave")));
+                Assert.Contains("Key cannot be empty", string.Join(" ", RolesAndReportsUi.ClickAnswering(form, "btnSave")));
 
-                G3Ui.Find<ATTextBox>(form, "txtKey").Text = "LIST_MANAGER";
+                RolesAndReportsUi.Find<ATTextBox>(form, "txtKey").Text = "LIST_MANAGER";
                 form.ValidateChildren();
-                Assert.Empty(G3Ui.ClickAnswering(form, "btnSave"));
+                Assert.Empty(RolesAndReportsUi.ClickAnswering(form, "btnSave"));
                 form.Close();
             });
 
-            var request = G3Ui.Requests<ReportListVO>().Single(r => ((ReportListVO)r.ModifiedObject).Name == "Manager menu");
+            var request = RolesAndReportsUi.Requests<ReportListVO>().Single(r => ((ReportListVO)r.ModifiedObject).Name == "Manager menu");
             Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
             Assert.Equal("LIST_MANAGER", ((ReportListVO)request.ModifiedObject).Key);
-            Assert.DoesNotContain(G3Ui.Store.All<ReportListVO>(), l => l.Name == "Manager menu");
+            Assert.DoesNotContain(RolesAndReportsUi.Store.All<ReportListVO>(), l => l.Name == "Manager menu");
         }
     }
 }

@@ -26,27 +26,27 @@ namespace Dalnetix.AdminTool.Tests.Screens.RolesAndReports
         [Fact]
         public void NewRoleIsSavedAsAChangeRequest()
         {
-            G3Ui.Run(ctx =>
+            RolesAndReportsUi.Run(ctx =>
             {
-                var form = G3Ui.Open<RolesForm>("RoleManagement.Roles");
-                G3Ui.Click(form, "btnRefresh");
-                var grid = G3Ui.Find<ATGrid>(form, "grdMain");
+                var form = RolesAndReportsUi.Open<RolesForm>("RoleManagement.Roles");
+                RolesAndReportsUi.Click(form, "btnRefresh");
+                var grid = RolesAndReportsUi.Find<ATGrid>(form, "grdMain");
                 Assert.Contains(grid.Rows.Cast<UltraGridRow>(), r => ((ATRoleVO)r.ListObject).Name == "Visit editor");
 
-                G3Ui.Click(form, "btnNew");
-                G3Ui.Find<ATTextBox>(form, "txtName").Text = "Order reader";
-                G3Ui.Find<ATTextBox>(form, "txtDescription").Text = "Reads orders";
+                RolesAndReportsUi.Click(form, "btnNew");
+                RolesAndReportsUi.Find<ATTextBox>(form, "txtName").Text = "Order reader";
+                RolesAndReportsUi.Find<ATTextBox>(form, "txtDescription").Text = "Reads orders";
                 form.ValidateChildren();
-                G3Ui.Choose(G3Ui.Find<ATGrid>(form, "grdDefinitions"), r => ((ATRoleDefinitionVO)r.ListObject).Name == "CRM.Visits.Read");
-                var groups = G3Ui.Find<ATGrid>(form, "grdGroups");
+                RolesAndReportsUi.Choose(RolesAndReportsUi.Find<ATGrid>(form, "grdDefinitions"), r => ((ATRoleDefinitionVO)r.ListObject).Name == "CRM.Visits.Read");
+                var groups = RolesAndReportsUi.Find<ATGrid>(form, "grdGroups");
                 ((ATRoleGroupAssignmentVO)groups.Rows.Cast<UltraGridRow>().First(r => ((ATRoleGroupAssignmentVO)r.ListObject).Group.Id == ManagersGroup).ListObject).IsGranted = true;
-                Assert.Empty(G3Ui.ClickAnswering(form, "btnSave"));
+                Assert.Empty(RolesAndReportsUi.ClickAnswering(form, "btnSave"));
                 form.Close();
             });
 
-            var request = G3Ui.Requests<ATRoleVO>().Single(r => ((ATRoleVO)r.ModifiedObject).Name == "Order reader");
+            var request = RolesAndReportsUi.Requests<ATRoleVO>().Single(r => ((ATRoleVO)r.ModifiedObject).Name == "Order reader");
             Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
-            Assert.DoesNotContain(G3Ui.Store.All<ATRoleVO>(), r => r.Name == "Order reader");
+            Assert.DoesNotContain(RolesAndReportsUi.Store.All<ATRoleVO>(), r => r.Name == "Order reader");
             var pending = RoleManagementFacade.GetRolesForList(true).Single(r => r.Name == "Order reader");
             Assert.Equal("CRM.Visits.Read", pending.Definition.Name);
             Assert.Equal(new[] { ManagersGroup }, pending.AssignedGroups.Select(a => a.Group.Id).ToArray());
@@ -61,26 +61,26 @@ namespace Dalnetix.AdminTool.Tests.Screens.RolesAndReports
         [Fact]
         public void GroupChangeIsSavedAsAnUpdateRequest()
         {
-            G3Ui.Run(ctx =>
+            RolesAndReportsUi.Run(ctx =>
             {
-                var form = G3Ui.Open<RoleGroupsForm>("RoleManagement.Groups");
-                var grid = G3Ui.Find<ATGrid>(form, "grdMain");
+                var form = RolesAndReportsUi.Open<RoleGroupsForm>("RoleManagement.Groups");
+                var grid = RolesAndReportsUi.Find<ATGrid>(form, "grdMain");
                 Assert.Equal(3, grid.Rows.Count);
-                G3Ui.Choose(grid, r => ((ATGroupVO)r.ListObject).Name == "Back office");
+                RolesAndReportsUi.Choose(grid, r => ((ATGroupVO)r.ListObject).Name == "Back office");
 
-                G3Ui.Click(form, "btnEdit");
-                G3Ui.Find<ATTextBox>(form, "txtName").Text = "Back office CZ";
-                G3Ui.Find<UltraCheckEditor>(form, "chkClientCanSee").Checked = true;
+                RolesAndReportsUi.Click(form, "btnEdit");
+                RolesAndReportsUi.Find<ATTextBox>(form, "txtName").Text = "Back office CZ";
+                RolesAndReportsUi.Find<UltraCheckEditor>(form, "chkClientCanSee").Checked = true;
                 form.ValidateChildren();
-                Assert.Empty(G3Ui.ClickAnswering(form, "btnSave"));
+                Assert.Empty(RolesAndReportsUi.ClickAnswering(form, "btnSave"));
                 form.Close();
             });
 
-            var request = G3Ui.Requests<ATGroupVO>().Single(r => ((ATGroupVO)r.ModifiedObject).Name == "Back office CZ");
+            var request = RolesAndReportsUi.Requests<ATGroupVO>().Single(r => ((ATGroupVO)r.ModifiedObject).Name == "Back office CZ");
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
             Assert.Equal("Back office", ((ATGroupVO)request.OriginalObject).Name);
             Assert.True(((ATGroupVO)request.ModifiedObject).ClientCanSee);
-            Assert.Equal("Back office", G3Ui.Store.Find<ATGroupVO>(((ATGroupVO)request.ModifiedObject).Id).Name);
+            Assert.Equal("Back office", RolesAndReportsUi.Store.Find<ATGroupVO>(((ATGroupVO)request.ModifiedObject).Id).Name);
         }
 
         /// <summary>
@@ -90,10 +90,10 @@ namespace Dalnetix.AdminTool.Tests.Screens.RolesAndReports
         [Fact]
         public void ClientGroupsScreenListsTheGroupsClientsSee()
         {
-            G3Ui.Run(ctx =>
+            RolesAndReportsUi.Run(ctx =>
             {
-                var form = G3Ui.Open<RoleGroupsClientForm>("RoleManagement.GroupsClient");
-                var groups = G3Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => (ATGroupVO)r.ListObject).ToList();
+                var form = RolesAndReportsUi.Open<RoleGroupsClientForm>("RoleManagement.GroupsClient");
+                var groups = RolesAndReportsUi.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => (ATGroupVO)r.ListObject).ToList();
                 Assert.Contains(groups, g => g.Id == FieldForceGroup && g.AssignedUsersCount == 1);
                 Assert.All(groups, g => Assert.True(g.ClientCanSee));
                 form.Close();
@@ -107,15 +107,15 @@ namespace Dalnetix.AdminTool.Tests.Screens.RolesAndReports
         [Fact]
         public void DataOwnersOfTheChosenRoleAreShown()
         {
-            G3Ui.Run(ctx =>
+            RolesAndReportsUi.Run(ctx =>
             {
-                var form = G3Ui.Open<DataOwnersForm>("RoleManagement.DataOwners");
-                var grid = G3Ui.Find<ATGrid>(form, "grdMain");
+                var form = RolesAndReportsUi.Open<DataOwnersForm>("RoleManagement.DataOwners");
+                var grid = RolesAndReportsUi.Find<ATGrid>(form, "grdMain");
                 Assert.Contains(grid.Rows.Cast<UltraGridRow>(), r => ((DataOwnersVO)r.ListObject).Name == "Managers' orders");
 
-                var roles = G3Ui.Find<UltraCombo>(form, "cmbRole");
+                var roles = RolesAndReportsUi.Find<UltraCombo>(form, "cmbRole");
                 roles.Value = RoleManagementFacade.GetRolesForList(false).Single(r => r.Name == "Visit editor").Id;
-                G3Ui.Click(form, "btnDisplay");
+                RolesAndReportsUi.Click(form, "btnDisplay");
                 Assert.Equal(new[] { "Own visits" }, grid.Rows.Cast<UltraGridRow>().Select(r => ((DataOwnersVO)r.ListObject).Name).ToArray());
                 form.Close();
             });
@@ -127,21 +127,21 @@ namespace Dalnetix.AdminTool.Tests.Screens.RolesAndReports
         [Fact]
         public void SecondEditGoesIntoThePendingRequest()
         {
-            G3Ui.Run(ctx =>
+            RolesAndReportsUi.Run(ctx =>
             {
-                var form = G3Ui.Open<RoleGroupsForm>("RoleManagement.Groups");
+                var form = RolesAndReportsUi.Open<RoleGroupsForm>("RoleManagement.Groups");
                 foreach (var name in new[] { "Managers A", "Managers B" })
                 {
-                    G3Ui.Choose(G3Ui.Find<ATGrid>(form, "grdMain"), r => ((ATGroupVO)r.ListObject).Id == ManagersGroup);
-                    G3Ui.Click(form, "btnEdit");
-                    G3Ui.Find<ATTextBox>(form, "txtName").Text = name;
+                    RolesAndReportsUi.Choose(RolesAndReportsUi.Find<ATGrid>(form, "grdMain"), r => ((ATGroupVO)r.ListObject).Id == ManagersGroup);
+                    RolesAndReportsUi.Click(form, "btnEdit");
+                    RolesAndReportsUi.Find<ATTextBox>(form, "txtName").Text = name;
                     form.ValidateChildren();
-                    Assert.Empty(G3Ui.ClickAnswering(form, "btnSave"));
+                    Assert.Empty(RolesAndReportsUi.ClickAnswering(form, "btnSave"));
                 }
                 form.Close();
             });
 
-            var request = G3Ui.Requests<ATGroupVO>().Single(r => ((ATGroupVO)r.ModifiedObject).Id == ManagersGroup);
+            var request = RolesAndReportsUi.Requests<ATGroupVO>().Single(r => ((ATGroupVO)r.ModifiedObject).Id == ManagersGroup);
             Assert.Equal("Managers", ((ATGroupVO)request.OriginalObject).Name);
             Assert.Equal("Managers B", ((ATGroupVO)request.ModifiedObject).Name);
         }
@@ -159,16 +159,16 @@ namespace Dalnetix.AdminTool.Tests.Screens.RolesAndReports
             var changed = (ATGroupVO)original.Clone(true);
             changed.Name = "Field force (locked)";
             Welvolor.Dalnetix.AdminTool.BLProxy.Helper.RPEClientHelper.SaveRequest(RequestFactory.CreateUpdateRequest(original, changed, "Field force renamed"));
-            var request = G3Ui.Store.All<FacadeServer.StoredRequest>().Single(r => r.DisplayName == "Field force renamed");
+            var request = RolesAndReportsUi.Store.All<FacadeServer.StoredRequest>().Single(r => r.DisplayName == "Field force renamed");
             var batch = BatchFacade.BatchCreate("Locked field force", null, null, null, new System.Collections.Generic.List<Welvolor.Dalnetix.AdminTool.VO.RequestVO> { new Welvolor.Dalnetix.AdminTool.VO.RequestVO { Id = request.Id } });
             BatchFacade.BatchLock(batch);
 
-            G3Ui.Run(ctx =>
+            RolesAndReportsUi.Run(ctx =>
             {
-                var form = G3Ui.Open<RoleGroupsForm>("RoleManagement.Groups");
-                G3Ui.Choose(G3Ui.Find<ATGrid>(form, "grdMain"), r => ((ATGroupVO)r.ListObject).Name == "Field force (locked)");
-                Assert.Contains("of a locked batch", string.Join(" ", G3Ui.ClickAnswering(form, "btnEdit")));
-                Assert.False(G3Ui.Find<Infragistics.Win.Misc.UltraButton>(form, "btnSave").Enabled);
+                var form = RolesAndReportsUi.Open<RoleGroupsForm>("RoleManagement.Groups");
+                RolesAndReportsUi.Choose(RolesAndReportsUi.Find<ATGrid>(form, "grdMain"), r => ((ATGroupVO)r.ListObject).Name == "Field force (locked)");
+                Assert.Contains("of a locked batch", string.Join(" ", RolesAndReportsUi.ClickAnswering(form, "btnEdit")));
+                Assert.False(RolesAndReportsUi.Find<Infragistics.Win.Misc.UltraButton>(form, "btnSave").Enabled);
                 form.Close();
             });
         }
@@ -182,21 +182,21 @@ namespace Dalnetix.AdminTool.Tests.Screens.RolesAndReports
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G3Ui.Open<RoleGroupsForm>("RoleManagement.Groups");
-                G3Ui.Choose(G3Ui.Find<ATGrid>(form, "grdMain"), r => ((ATGroupVO)r.ListObject).Id == ManagersGroup);
-                G3Ui.Click(form, "btnEdit");
-                Administration.G1Ui.Answer<OrgUnitPickerDialogForm>(orgUnits =>
+                var form = RolesAndReportsUi.Open<RoleGroupsForm>("RoleManagement.Groups");
+                RolesAndReportsUi.Choose(RolesAndReportsUi.Find<ATGrid>(form, "grdMain"), r => ((ATGroupVO)r.ListObject).Id == ManagersGroup);
+                RolesAndReportsUi.Click(form, "btnEdit");
+                Administration.AdministrationUi.Answer<OrgUnitPickerDialogForm>(orgUnits =>
                 {
-                    Administration.G1Ui.Answer<TypePickerForm>(types => G3Ui.Pick<TypeVO>(types, t => t.Name == "Doctor"));
+                    Administration.AdministrationUi.Answer<TypePickerForm>(types => RolesAndReportsUi.Pick<TypeVO>(types, t => t.Name == "Doctor"));
                     orgUnits.SelectedOrgUnits = new List<OrgUnitVO> { new OrgUnitVO { Id = new Guid("0a000000-0000-0000-0000-000000000003") } };
                     orgUnits.DialogResult = DialogResult.OK;
                 });
-                G3Ui.Click(G3Ui.Find<AddDelClrPanel>(form, "buttonsPanelOUTypes"), "btnAdd");
-                Assert.Empty(G3Ui.ClickAnswering(form, "btnSave"));
+                RolesAndReportsUi.Click(RolesAndReportsUi.Find<AddDelClrPanel>(form, "buttonsPanelOUTypes"), "btnAdd");
+                Assert.Empty(RolesAndReportsUi.ClickAnswering(form, "btnSave"));
                 form.Close();
             });
 
-            var group = (ATGroupVO)G3Ui.Requests<ATGroupVO>().Single(r => ((ATGroupVO)r.ModifiedObject).Id == ManagersGroup).ModifiedObject;
+            var group = (ATGroupVO)RolesAndReportsUi.Requests<ATGroupVO>().Single(r => ((ATGroupVO)r.ModifiedObject).Id == ManagersGroup).ModifiedObject;
             Assert.Contains(group.AssignedOUTypes, t => t.OUName == "Region South" && t.TypeName == "Doctor");
         }
 
@@ -211,18 +211,18 @@ namespace Dalnetix.AdminTool.Tests.Screens.RolesAndReports
         public void NewClientGroupIsOneTheClientsSee()
         {
             bool listed = false;
-            G3Ui.Run(ctx =>
+            RolesAndReportsUi.Run(ctx =>
             {
-                var form = G3Ui.Open<RoleGroupsClientForm>("RoleManagement.GroupsClient");
-                G3Ui.Click(form, "btnNew");
-                G3Ui.Find<ATTextBox>(form, "txtName").Text = "Pharmacy reps";
+                var form = RolesAndReportsUi.Open<RoleGroupsClientForm>("RoleManagement.GroupsClient");
+                RolesAndReportsUi.Click(form, "btnNew");
+                RolesAndReportsUi.Find<ATTextBox>(form, "txtName").Text = "Pharmacy reps";
                 form.ValidateChildren();
-                Assert.Empty(G3Ui.ClickAnswering(form, "btnSave"));
-                listed = G3Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Any(r => ((ATGroupVO)r.ListObject).Name == "Pharmacy reps");
+                Assert.Empty(RolesAndReportsUi.ClickAnswering(form, "btnSave"));
+                listed = RolesAndReportsUi.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Any(r => ((ATGroupVO)r.ListObject).Name == "Pharmacy reps");
                 form.Close();
             });
 
-            var request = G3Ui.Requests<ATGroupVO>().Single(r => ((ATGroupVO)r.ModifiedObject).Name == "Pharmacy reps");
+            var request = RolesAndReportsUi.Requests<ATGroupVO>().Single(r => ((ATGroupVO)r.ModifiedObject).Name == "Pharmacy reps");
             Assert.True(((ATGroupVO)request.ModifiedObject).ClientCanSee);
             Assert.True(listed);
         }

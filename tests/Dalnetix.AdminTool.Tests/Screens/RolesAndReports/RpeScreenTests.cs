@@ -29,38 +29,38 @@ namespace Dalnetix.AdminTool.Tests.Screens.RolesAndReports
         public void NewBatchIsLockedAndItsRequestAppliedToTheData()
         {
             string batchName = null;
-            G3Ui.Run(ctx =>
+            RolesAndReportsUi.Run(ctx =>
             {
-                var form = G3Ui.Open<BatchesForm>("RequestProcessingEngine.Batches");
-                G3Ui.Click(form, "btnRefresh");
-                var grid = G3Ui.Find<ATGrid>(form, "grdMain");
+                var form = RolesAndReportsUi.Open<BatchesForm>("RequestProcessingEngine.Batches");
+                RolesAndReportsUi.Click(form, "btnRefresh");
+                var grid = RolesAndReportsUi.Find<ATGrid>(form, "grdMain");
                 Assert.Subset(grid.Rows.Cast<UltraGridRow>().Select(r => ((BatchVO)r.ListObject).Name).ToHashSet(), new HashSet<string> { "RPE_20261201_admin_01", "RPE_20261210_admin_01" });
-                G3Ui.Click(form, "btnNew");
-                var assigned = G3Ui.Find<ATGrid>(form, "grdAssigned");
+                RolesAndReportsUi.Click(form, "btnNew");
+                var assigned = RolesAndReportsUi.Find<ATGrid>(form, "grdAssigned");
                 Assert.Contains(assigned.Rows.Cast<UltraGridRow>(), r => ((RequestVO)r.ListObject).DisplayName == "Report server Brno renamed");
                 foreach (UltraGridRow row in assigned.Rows.Cast<UltraGridRow>().ToList())
                 {
                     row.Selected = ((RequestVO)row.ListObject).DisplayName != "Report server Brno renamed";
                 }
-                G3Ui.Click(form, "btnUnassign");
+                RolesAndReportsUi.Click(form, "btnUnassign");
                 Assert.Equal(1, assigned.Rows.Count);
-                batchName = G3Ui.Find<ATTextBox>(form, "txtName").Text;
+                batchName = RolesAndReportsUi.Find<ATTextBox>(form, "txtName").Text;
                 Assert.StartsWith("RPE_" + DateTime.Today.ToString("yyyyMMdd") + "_admin_", batchName);
-                Assert.Empty(G3Ui.ClickAnswering(form, "btnSave"));
+                Assert.Empty(RolesAndReportsUi.ClickAnswering(form, "btnSave"));
 
-                G3Ui.Choose(grid, r => ((BatchVO)r.ListObject).Name == batchName);
-                Assert.Equal("Unlock", G3Ui.Find<Infragistics.Win.Misc.UltraButton>(form, "btnLock").Text);
-                Assert.Empty(G3Ui.ClickAnswering(form, "btnApplyTest"));
+                RolesAndReportsUi.Choose(grid, r => ((BatchVO)r.ListObject).Name == batchName);
+                Assert.Equal("Unlock", RolesAndReportsUi.Find<Infragistics.Win.Misc.UltraButton>(form, "btnLock").Text);
+                Assert.Empty(RolesAndReportsUi.ClickAnswering(form, "btnApplyTest"));
                 form.Close();
             });
 
-            var batch = G3Ui.Store.All<BatchVO>().Single(b => b.Name == batchName);
-            Assert.Equal("LOCKED", G3Ui.Store.Find<BatchStatusVO>(batch.BatchStatusId).Key);
+            var batch = RolesAndReportsUi.Store.All<BatchVO>().Single(b => b.Name == batchName);
+            Assert.Equal("LOCKED", RolesAndReportsUi.Store.Find<BatchStatusVO>(batch.BatchStatusId).Key);
             Assert.NotNull(batch.ApplicationDate);
-            var request = G3Ui.Store.All<FacadeServer.StoredRequest>().Single(r => r.BatchId == batch.Id);
+            var request = RolesAndReportsUi.Store.All<FacadeServer.StoredRequest>().Single(r => r.BatchId == batch.Id);
             Assert.Equal("Report server Brno renamed", request.DisplayName);
             Assert.NotNull(request.AppliedDate);
-            Assert.Equal("Report server Brno-Centre", G3Ui.Store.Find<RSSettingVO>(BrnoServer).Name);
+            Assert.Equal("Report server Brno-Centre", RolesAndReportsUi.Store.Find<RSSettingVO>(BrnoServer).Name);
         }
 
         /// <summary>
@@ -70,14 +70,14 @@ namespace Dalnetix.AdminTool.Tests.Screens.RolesAndReports
         [Fact]
         public void AppliedBatchShowsItsRequestsAndScript()
         {
-            G3Ui.Run(ctx =>
+            RolesAndReportsUi.Run(ctx =>
             {
-                var form = G3Ui.Open<BatchHistoryForm>("RequestProcessingEngine.History");
-                var grid = G3Ui.Find<ATGrid>(form, "batchGrid");
-                G3Ui.Choose(grid, r => ((BatchHistoryVO)r.ListObject).Name == "RPE_20261201_admin_01");
-                var requests = G3Ui.Find<ATGrid>(form, "grdRequests");
+                var form = RolesAndReportsUi.Open<BatchHistoryForm>("RequestProcessingEngine.History");
+                var grid = RolesAndReportsUi.Find<ATGrid>(form, "batchGrid");
+                RolesAndReportsUi.Choose(grid, r => ((BatchHistoryVO)r.ListObject).Name == "RPE_20261201_admin_01");
+                var requests = RolesAndReportsUi.Find<ATGrid>(form, "grdRequests");
                 Assert.Equal(new[] { "Report server Prague renamed" }, requests.Rows.Cast<UltraGridRow>().Select(r => ((RequestHistoryVO)r.ListObject).Name).ToArray());
-                Assert.Contains("exec rpe_apply_request @RequestId = 1", G3Ui.Find<ATTextBox>(form, "tbxSqlScript").Text);
+                Assert.Contains("exec rpe_apply_request @RequestId = 1", RolesAndReportsUi.Find<ATTextBox>(form, "tbxSqlScript").Text);
                 form.Close();
             });
         }
@@ -89,10 +89,10 @@ namespace Dalnetix.AdminTool.Tests.Screens.RolesAndReports
         [Fact]
         public void BatchStatusStepsAreListed()
         {
-            G3Ui.Run(ctx =>
+            RolesAndReportsUi.Run(ctx =>
             {
-                var form = G3Ui.Open<BatchStatusHistoryForm>("RequestProcessingEngine.BatchStatusHistory");
-                var steps = G3Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => (BatchStatusHistoryVO)r.ListObject).ToList();
+                var form = RolesAndReportsUi.Open<BatchStatusHistoryForm>("RequestProcessingEngine.BatchStatusHistory");
+                var steps = RolesAndReportsUi.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => (BatchStatusHistoryVO)r.ListObject).ToList();
                 Assert.Contains(steps, s => s.BatchId == 1 && s.Note == "Applied to the test data");
                 Assert.Equal(steps.OrderByDescending(s => s.ChangeDate).Select(s => s.Id), steps.Select(s => s.Id));
                 form.Close();
@@ -112,26 +112,26 @@ namespace Dalnetix.AdminTool.Tests.Screens.RolesAndReports
             renamed.Name = "Every Monday";
             RPEClientHelper.SaveRequest(RequestFactory.CreateUpdateRequest(weekly, renamed, "Weekly schedule renamed"));
 
-            G3Ui.Run(ctx =>
+            RolesAndReportsUi.Run(ctx =>
             {
-                var form = G3Ui.Open<BatchesForm>("RequestProcessingEngine.Batches");
-                G3Ui.Click(form, "btnRefresh");
-                G3Ui.Click(form, "btnNew");
-                var save = G3Ui.Find<Infragistics.Win.Misc.UltraButton>(form, "btnSave");
-                var assigned = G3Ui.Find<ATGrid>(form, "grdAssigned");
+                var form = RolesAndReportsUi.Open<BatchesForm>("RequestProcessingEngine.Batches");
+                RolesAndReportsUi.Click(form, "btnRefresh");
+                RolesAndReportsUi.Click(form, "btnNew");
+                var save = RolesAndReportsUi.Find<Infragistics.Win.Misc.UltraButton>(form, "btnSave");
+                var assigned = RolesAndReportsUi.Find<ATGrid>(form, "grdAssigned");
                 foreach (UltraGridRow row in assigned.Rows.Cast<UltraGridRow>().ToList())
                 {
                     row.Selected = true;
                 }
-                G3Ui.Click(form, "btnUnassign");
+                RolesAndReportsUi.Click(form, "btnUnassign");
                 Assert.Equal(0, assigned.Rows.Count);
                 Assert.False(save.Enabled);
 
-                var available = G3Ui.Find<ATGrid>(form, "grdAvailable");
+                var available = RolesAndReportsUi.Find<ATGrid>(form, "grdAvailable");
                 available.Rows[0].Selected = true;
-                G3Ui.Click(form, "btnAssign");
+                RolesAndReportsUi.Click(form, "btnAssign");
                 Assert.True(save.Enabled);
-                G3Ui.Click(form, "btnNew");
+                RolesAndReportsUi.Click(form, "btnNew");
                 form.Close();
             });
         }

@@ -18,25 +18,25 @@ namespace Dalnetix.AdminTool.Tests.Screens.RolesAndReports
         [Fact]
         public void AddedStateIsSavedAsAnUpdateRequestOfTheGroup()
         {
-            G3Ui.Run(ctx =>
+            RolesAndReportsUi.Run(ctx =>
             {
-                var form = G3Ui.Open<StateMachineForm>("StateMachine.States");
-                var groups = G3Ui.Find<UltraCombo>(form, "cmbFilter3");
+                var form = RolesAndReportsUi.Open<StateMachineForm>("StateMachine.States");
+                var groups = RolesAndReportsUi.Find<UltraCombo>(form, "cmbFilter3");
                 groups.SelectedRow = groups.Rows.Cast<UltraGridRow>().First(r => ((StateGroupVO)r.ListObject).Name == "Contract");
-                G3Ui.Click(form, "btnRefresh");
+                RolesAndReportsUi.Click(form, "btnRefresh");
 
-                var states = G3Ui.Find<ATGrid>(form, "grdStates");
+                var states = RolesAndReportsUi.Find<ATGrid>(form, "grdStates");
                 Assert.Equal(new[] { "Draft", "Approved", "Cancelled" }, states.Rows.Cast<UltraGridRow>().Select(r => ((StateVO)r.ListObject).Name).ToArray());
-                var shifts = G3Ui.Find<ATGrid>(form, "grdStateShifts");
+                var shifts = RolesAndReportsUi.Find<ATGrid>(form, "grdStateShifts");
                 Assert.Equal(new[] { "Approve", "Cancel" }, shifts.Rows.Cast<UltraGridRow>().Select(r => ((StateShiftVO)r.ListObject).Name).ToArray());
 
-                G3Ui.Click(form, "btnEdit");
-                G3Ui.Click(form, "btnAddItem");
-                Assert.Empty(G3Ui.ClickAnswering(form, "btnSave"));
+                RolesAndReportsUi.Click(form, "btnEdit");
+                RolesAndReportsUi.Click(form, "btnAddItem");
+                Assert.Empty(RolesAndReportsUi.ClickAnswering(form, "btnSave"));
                 form.Close();
             });
 
-            var request = G3Ui.Requests<StateGroupVO>().Single(r => ((StateGroupVO)r.ModifiedObject).Name == "Contract");
+            var request = RolesAndReportsUi.Requests<StateGroupVO>().Single(r => ((StateGroupVO)r.ModifiedObject).Name == "Contract");
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
             Assert.Equal(3, ((StateGroupVO)request.OriginalObject).States.Count);
             var added = ((StateGroupVO)request.ModifiedObject).States.Single(s => s.Name == "New state");
@@ -50,22 +50,22 @@ namespace Dalnetix.AdminTool.Tests.Screens.RolesAndReports
         [Fact]
         public void ShiftWithoutTargetStateIsRefused()
         {
-            G3Ui.Run(ctx =>
+            RolesAndReportsUi.Run(ctx =>
             {
-                var form = G3Ui.Open<StateMachineForm>("StateMachine.States");
-                var groups = G3Ui.Find<UltraCombo>(form, "cmbFilter3");
+                var form = RolesAndReportsUi.Open<StateMachineForm>("StateMachine.States");
+                var groups = RolesAndReportsUi.Find<UltraCombo>(form, "cmbFilter3");
                 groups.SelectedRow = groups.Rows.Cast<UltraGridRow>().First(r => ((StateGroupVO)r.ListObject).Name == "Transfer order");
-                G3Ui.Click(form, "btnRefresh");
-                G3Ui.Click(form, "btnEdit");
-                var tabs = G3Ui.Find<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "ultraTabControl1");
+                RolesAndReportsUi.Click(form, "btnRefresh");
+                RolesAndReportsUi.Click(form, "btnEdit");
+                var tabs = RolesAndReportsUi.Find<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "ultraTabControl1");
                 tabs.SelectedTab = tabs.Tabs.Cast<Infragistics.Win.UltraWinTabControl.UltraTab>().First(t => t.Text == "State shift definitions");
                 System.Windows.Forms.Application.DoEvents();
-                G3Ui.Click(G3Ui.Find<System.Windows.Forms.TableLayoutPanel>(form, "tableLayoutPanelTab3"), "btnAdd");
-                Assert.Contains("State shift has to have set State To", string.Join(" ", G3Ui.ClickAnswering(form, "btnSave")));
+                RolesAndReportsUi.Click(RolesAndReportsUi.Find<System.Windows.Forms.TableLayoutPanel>(form, "tableLayoutPanelTab3"), "btnAdd");
+                Assert.Contains("State shift has to have set State To", string.Join(" ", RolesAndReportsUi.ClickAnswering(form, "btnSave")));
                 form.Close();
             });
 
-            Assert.DoesNotContain(G3Ui.Requests<StateGroupVO>(), r => ((StateGroupVO)r.ModifiedObject).Name == "Transfer order");
+            Assert.DoesNotContain(RolesAndReportsUi.Requests<StateGroupVO>(), r => ((StateGroupVO)r.ModifiedObject).Name == "Transfer order");
         }
     }
 }

@@ -29,21 +29,21 @@ namespace Dalnetix.AdminTool.Tests.Screens.SalesData
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<Gross2NetApprovalForm>("GrossToNet.approval");
-                var grid = G5Ui.Grid(form);
+                var form = SalesDataUi.Open<Gross2NetApprovalForm>("GrossToNet.approval");
+                var grid = SalesDataUi.Grid(form);
                 grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => ((G2NTemplateVO)r.ListObject).ID_STATE == Proposal);
                 System.Windows.Forms.Application.DoEvents();
-                G5Ui.Find<System.Windows.Forms.Control>(form, "ultraFormattedTextEditorNote").Text = "Checked by finance";
-                Assert.Empty(G5Ui.Click(form, "ultraButtonApprove"));
-                G5Ui.Close(form);
+                SalesDataUi.Find<System.Windows.Forms.Control>(form, "ultraFormattedTextEditorNote").Text = "Checked by finance";
+                Assert.Empty(SalesDataUi.Click(form, "ultraButtonApprove"));
+                SalesDataUi.Close(form);
             });
 
-            var request = G5Ui.Requests<G2NTemplateVO>().Single();
+            var request = SalesDataUi.Requests<G2NTemplateVO>().Single();
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
             Assert.Equal(Proposal, ((G2NTemplateVO)request.OriginalObject).ID_STATE);
             Assert.Equal(Approved, ((G2NTemplateVO)request.ModifiedObject).ID_STATE);
             Assert.Equal("Checked by finance", ((G2NTemplateVO)request.ModifiedObject).Note);
-            G5Ui.ForgetRequests<G2NTemplateVO>();
+            SalesDataUi.ForgetRequests<G2NTemplateVO>();
         }
 
         /// <summary>
@@ -55,23 +55,23 @@ namespace Dalnetix.AdminTool.Tests.Screens.SalesData
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<Gross2NetForm>("GrossToNet.Templates");
-                G5Ui.Click(form, "btnNew");
-                G5Ui.Find<UltraComboEditor>(form, "cmbTemplateTypes").Value = RebateType;
-                G5Ui.Leave(G5Ui.Find<UltraComboEditor>(form, "cmbTemplateTypes"));
-                Assert.Contains(G5Ui.Click(form, "btnSave"), t => t.Contains("Set a name"));
-                Assert.Empty(G5Ui.Requests<G2NTemplateVO>());
+                var form = SalesDataUi.Open<Gross2NetForm>("GrossToNet.Templates");
+                SalesDataUi.Click(form, "btnNew");
+                SalesDataUi.Find<UltraComboEditor>(form, "cmbTemplateTypes").Value = RebateType;
+                SalesDataUi.Leave(SalesDataUi.Find<UltraComboEditor>(form, "cmbTemplateTypes"));
+                Assert.Contains(SalesDataUi.Click(form, "btnSave"), t => t.Contains("Set a name"));
+                Assert.Empty(SalesDataUi.Requests<G2NTemplateVO>());
 
-                G5Ui.Type(G5Ui.Find<UltraTextEditor>(form, "txtName"), "Generics rebate");
-                Assert.Empty(G5Ui.Click(form, "btnSave"));
-                G5Ui.Close(form);
+                SalesDataUi.Type(SalesDataUi.Find<UltraTextEditor>(form, "txtName"), "Generics rebate");
+                Assert.Empty(SalesDataUi.Click(form, "btnSave"));
+                SalesDataUi.Close(form);
             });
 
-            var request = G5Ui.Requests<G2NTemplateVO>().Single();
+            var request = SalesDataUi.Requests<G2NTemplateVO>().Single();
             Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
             Assert.Equal("Generics rebate", ((G2NTemplateVO)request.ModifiedObject).Name);
             Assert.Equal(RebateType, ((G2NTemplateVO)request.ModifiedObject).TypeId);
-            G5Ui.ForgetRequests<G2NTemplateVO>();
+            SalesDataUi.ForgetRequests<G2NTemplateVO>();
         }
 
         /// <summary>
@@ -86,17 +86,17 @@ namespace Dalnetix.AdminTool.Tests.Screens.SalesData
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(formType, key);
-                var grid = G5Ui.Grid(form);
+                var form = SalesDataUi.Open(formType, key);
+                var grid = SalesDataUi.Grid(form);
                 foreach (var row in grid.Rows.Cast<UltraGridRow>().ToList())
                 {
                     grid.ActiveRow = row;
                     System.Windows.Forms.Application.DoEvents();
-                    var type = G5Ui.Store.Find<TypeVO>(((G2NTemplateVO)row.ListObject).TypeId).Name;
+                    var type = SalesDataUi.Store.Find<TypeVO>(((G2NTemplateVO)row.ListObject).TypeId).Name;
                     Assert.Equal(type, row.Cells["TypeId"].Text);
-                    Assert.Equal(type, G5Ui.Find<UltraComboEditor>(form, "cmbTemplateTypes").Text);
+                    Assert.Equal(type, SalesDataUi.Find<UltraComboEditor>(form, "cmbTemplateTypes").Text);
                 }
-                G5Ui.Close(form);
+                SalesDataUi.Close(form);
             });
         }
 
@@ -109,12 +109,12 @@ namespace Dalnetix.AdminTool.Tests.Screens.SalesData
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<ChainViewForm>("GrossToNet.ChainView");
-                G5Ui.Find<UltraDateTimeEditor>(form, "dateFrom").Value = SeedDay(2025, 2, 1);
-                G5Ui.Find<UltraDateTimeEditor>(form, "dateTo").Value = SeedDay(2025, 3, 1);
-                Assert.Empty(G5Ui.Click(form, "btnDisplay"));
-                Assert.Equal(new[] { "Dr.Max" }, G5Ui.Rows<InstitutionChainVO>(G5Ui.Grid(form)).Select(c => c.Chain));
-                G5Ui.Close(form);
+                var form = SalesDataUi.Open<ChainViewForm>("GrossToNet.ChainView");
+                SalesDataUi.Find<UltraDateTimeEditor>(form, "dateFrom").Value = SeedDay(2025, 2, 1);
+                SalesDataUi.Find<UltraDateTimeEditor>(form, "dateTo").Value = SeedDay(2025, 3, 1);
+                Assert.Empty(SalesDataUi.Click(form, "btnDisplay"));
+                Assert.Equal(new[] { "Dr.Max" }, SalesDataUi.Rows<InstitutionChainVO>(SalesDataUi.Grid(form)).Select(c => c.Chain));
+                SalesDataUi.Close(form);
             });
         }
 
@@ -128,18 +128,18 @@ namespace Dalnetix.AdminTool.Tests.Screens.SalesData
             var rejected = new Guid("b5f00000-0000-0000-0000-000000000004");
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<GrossToNetTeplateEditForm>("GrossToNet.edit");
-                var grid = G5Ui.Grid(form);
+                var form = SalesDataUi.Open<GrossToNetTeplateEditForm>("GrossToNet.edit");
+                var grid = SalesDataUi.Grid(form);
                 grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => ((G2NTemplateVO)r.ListObject).Name == "Spring promotion 2026");
                 System.Windows.Forms.Application.DoEvents();
-                Assert.Empty(G5Ui.Click(form, "ultraButtonRefuse"));
-                G5Ui.Close(form);
+                Assert.Empty(SalesDataUi.Click(form, "ultraButtonRefuse"));
+                SalesDataUi.Close(form);
             });
 
-            var request = G5Ui.Requests<G2NTemplateVO>().Single();
+            var request = SalesDataUi.Requests<G2NTemplateVO>().Single();
             Assert.Equal("Spring promotion 2026", ((G2NTemplateVO)request.ModifiedObject).Name);
             Assert.Equal(rejected, ((G2NTemplateVO)request.ModifiedObject).ID_STATE);
-            G5Ui.ForgetRequests<G2NTemplateVO>();
+            SalesDataUi.ForgetRequests<G2NTemplateVO>();
         }
 
         /// <summary>
@@ -151,11 +151,11 @@ namespace Dalnetix.AdminTool.Tests.Screens.SalesData
         {
             ScreenTest.Run(ctx =>
             {
-                var template = G5Ui.Store.Save(new G2NTemplateVO { Name = "Rebate of a withdrawn type", TypeId = Guid.NewGuid(), ID_STATE = Proposal });
+                var template = SalesDataUi.Store.Save(new G2NTemplateVO { Name = "Rebate of a withdrawn type", TypeId = Guid.NewGuid(), ID_STATE = Proposal });
                 try
                 {
-                    var form = G5Ui.Open<Gross2NetForm>("GrossToNet.Templates");
-                    var grid = G5Ui.Grid(form);
+                    var form = SalesDataUi.Open<Gross2NetForm>("GrossToNet.Templates");
+                    var grid = SalesDataUi.Grid(form);
                     grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => ((G2NTemplateVO)r.ListObject).Id == template.Id);
                     System.Windows.Forms.Application.DoEvents();
                     form.Close();
@@ -163,7 +163,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.SalesData
                 }
                 finally
                 {
-                    G5Ui.Store.Delete<G2NTemplateVO>(template.Id);
+                    SalesDataUi.Store.Delete<G2NTemplateVO>(template.Id);
                 }
             });
         }
@@ -177,8 +177,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.SalesData
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<Gross2NetForm>("GrossToNet.Templates");
-                G5Ui.Click(form, "btnNew");
+                var form = SalesDataUi.Open<Gross2NetForm>("GrossToNet.Templates");
+                SalesDataUi.Click(form, "btnNew");
                 form.Close();
                 Assert.True(form.IsDisposed);
             });
@@ -193,11 +193,11 @@ namespace Dalnetix.AdminTool.Tests.Screens.SalesData
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<Gross2NetApprovalForm>("GrossToNet.approval");
-                Assert.NotEqual(Proposal, ((G2NTemplateVO)G5Ui.Grid(form).ActiveRow.ListObject).ID_STATE);
-                Assert.False(G5Ui.Find<System.Windows.Forms.Control>(form, "ultraButtonApprove").Enabled);
-                Assert.False(G5Ui.Find<System.Windows.Forms.Control>(form, "ultraButtonRefuse").Enabled);
-                G5Ui.Close(form);
+                var form = SalesDataUi.Open<Gross2NetApprovalForm>("GrossToNet.approval");
+                Assert.NotEqual(Proposal, ((G2NTemplateVO)SalesDataUi.Grid(form).ActiveRow.ListObject).ID_STATE);
+                Assert.False(SalesDataUi.Find<System.Windows.Forms.Control>(form, "ultraButtonApprove").Enabled);
+                Assert.False(SalesDataUi.Find<System.Windows.Forms.Control>(form, "ultraButtonRefuse").Enabled);
+                SalesDataUi.Close(form);
             });
         }
     }

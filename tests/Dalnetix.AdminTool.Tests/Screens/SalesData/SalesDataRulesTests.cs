@@ -26,17 +26,17 @@ namespace Dalnetix.AdminTool.Tests.Screens.SalesData
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<SalesPlanForm>("SalesData.SalesPlan");
-                var grid = G5Ui.Grid(form);
-                G5Ui.Find<UltraDateTimeEditor>(form, "dteFrom").Value = SeedDay(2026, 1, 1);
-                G5Ui.Find<UltraDateTimeEditor>(form, "dteTo").Value = SeedDay(2026, 12, 31);
-                G5Ui.Click(form, "btnDisplay");
-                Assert.Equal(2, G5Ui.Rows<SalesPlanVO>(grid).Count);
+                var form = SalesDataUi.Open<SalesPlanForm>("SalesData.SalesPlan");
+                var grid = SalesDataUi.Grid(form);
+                SalesDataUi.Find<UltraDateTimeEditor>(form, "dteFrom").Value = SeedDay(2026, 1, 1);
+                SalesDataUi.Find<UltraDateTimeEditor>(form, "dteTo").Value = SeedDay(2026, 12, 31);
+                SalesDataUi.Click(form, "btnDisplay");
+                Assert.Equal(2, SalesDataUi.Rows<SalesPlanVO>(grid).Count);
 
-                G5Ui.Find<UltraComboEditor>(form, "cmbProductGroup").Value = Respiratory;
-                G5Ui.Click(form, "btnDisplay");
-                Assert.Equal(new[] { 90000m }, G5Ui.Rows<SalesPlanVO>(grid).Select(p => p.Plan));
-                G5Ui.Close(form);
+                SalesDataUi.Find<UltraComboEditor>(form, "cmbProductGroup").Value = Respiratory;
+                SalesDataUi.Click(form, "btnDisplay");
+                Assert.Equal(new[] { 90000m }, SalesDataUi.Rows<SalesPlanVO>(grid).Select(p => p.Plan));
+                SalesDataUi.Close(form);
             });
         }
 
@@ -50,25 +50,25 @@ namespace Dalnetix.AdminTool.Tests.Screens.SalesData
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<ProductGroupSpecializationForm>("SalesData.ProductGroupSpecializations");
-                G5Ui.Click(form, "btnNew");
-                var group = G5Ui.Find<UltraComboEditor>(form, "cmbProductGroups");
+                var form = SalesDataUi.Open<ProductGroupSpecializationForm>("SalesData.ProductGroupSpecializations");
+                SalesDataUi.Click(form, "btnNew");
+                var group = SalesDataUi.Find<UltraComboEditor>(form, "cmbProductGroups");
                 group.Value = Cardiology;
-                G5Ui.Leave(group);
-                Assert.Contains(G5Ui.Click(form, "btnSave"), t => t.Contains("Set a specialization"));
+                SalesDataUi.Leave(group);
+                Assert.Contains(SalesDataUi.Click(form, "btnSave"), t => t.Contains("Set a specialization"));
 
-                var specialization = G5Ui.Find<UltraComboEditor>(form, "cmbSpecializations");
+                var specialization = SalesDataUi.Find<UltraComboEditor>(form, "cmbSpecializations");
                 specialization.Value = PharmacySpecialization;
-                G5Ui.Leave(specialization);
-                Assert.Empty(G5Ui.Click(form, "btnSave"));
-                G5Ui.Close(form);
+                SalesDataUi.Leave(specialization);
+                Assert.Empty(SalesDataUi.Click(form, "btnSave"));
+                SalesDataUi.Close(form);
             });
 
-            var request = G5Ui.Requests<ProductGroupSpecializationVO>().Single();
+            var request = SalesDataUi.Requests<ProductGroupSpecializationVO>().Single();
             Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
             Assert.Equal("Cardiology Pharmacy", ((ProductGroupSpecializationVO)request.ModifiedObject).RequestName);
             Assert.Equal(PharmacySpecialization, ((ProductGroupSpecializationVO)request.ModifiedObject).SpecializationId);
-            G5Ui.ForgetRequests<ProductGroupSpecializationVO>();
+            SalesDataUi.ForgetRequests<ProductGroupSpecializationVO>();
         }
 
         /// <summary>
@@ -81,27 +81,27 @@ namespace Dalnetix.AdminTool.Tests.Screens.SalesData
             var alliance = new Guid("b5040000-0000-0000-0000-000000000002");
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<DistributorForm>("SalesData.Distributors");
-                var grid = G5Ui.Grid(form);
+                var form = SalesDataUi.Open<DistributorForm>("SalesData.Distributors");
+                var grid = SalesDataUi.Grid(form);
                 grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => ((DistributorVO)r.ListObject).Id == Pharmos);
                 System.Windows.Forms.Application.DoEvents();
-                G5Ui.Click(form, "btnEdit");
-                var parent = G5Ui.Find<UltraCombo>(form, "cmbParent");
+                SalesDataUi.Click(form, "btnEdit");
+                var parent = SalesDataUi.Find<UltraCombo>(form, "cmbParent");
                 parent.Value = Pharmos;
-                G5Ui.Leave(parent);
-                Assert.Contains(G5Ui.Click(form, "btnSave"), t => t.Contains("cannot be its own parent"));
+                SalesDataUi.Leave(parent);
+                Assert.Contains(SalesDataUi.Click(form, "btnSave"), t => t.Contains("cannot be its own parent"));
 
                 parent.Value = alliance;
-                G5Ui.Leave(parent);
-                Assert.Empty(G5Ui.Click(form, "btnSave"));
-                G5Ui.Close(form);
+                SalesDataUi.Leave(parent);
+                Assert.Empty(SalesDataUi.Click(form, "btnSave"));
+                SalesDataUi.Close(form);
             });
 
-            var request = G5Ui.Requests<DistributorVO>().Single();
+            var request = SalesDataUi.Requests<DistributorVO>().Single();
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
             Assert.Null(((DistributorVO)request.OriginalObject).ParentId);
             Assert.Equal(alliance, ((DistributorVO)request.ModifiedObject).ParentId);
-            G5Ui.ForgetRequests<DistributorVO>();
+            SalesDataUi.ForgetRequests<DistributorVO>();
         }
     }
 }

@@ -23,25 +23,25 @@ namespace Dalnetix.AdminTool.Tests.Screens.SalesData
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<BrandsForm>("SalesData.Brands");
-                Assert.Contains("Cardiopril", G5Ui.Rows<ProductBrandVO>(G5Ui.Grid(form)).Select(b => b.Name));
-                G5Ui.Click(form, "btnNew");
-                G5Ui.Type(G5Ui.Find<ATTextBox>(form, "txtName"), "Glucofit");
-                Assert.Contains(G5Ui.Click(form, "btnSave"), t => t.Contains("Select the type"));
-                Assert.Empty(G5Ui.Requests<ProductBrandVO>());
+                var form = SalesDataUi.Open<BrandsForm>("SalesData.Brands");
+                Assert.Contains("Cardiopril", SalesDataUi.Rows<ProductBrandVO>(SalesDataUi.Grid(form)).Select(b => b.Name));
+                SalesDataUi.Click(form, "btnNew");
+                SalesDataUi.Type(SalesDataUi.Find<ATTextBox>(form, "txtName"), "Glucofit");
+                Assert.Contains(SalesDataUi.Click(form, "btnSave"), t => t.Contains("Select the type"));
+                Assert.Empty(SalesDataUi.Requests<ProductBrandVO>());
 
-                var type = G5Ui.Find<UltraCombo>(form, "cmbType");
+                var type = SalesDataUi.Find<UltraCombo>(form, "cmbType");
                 type.Value = RxBrandType;
-                G5Ui.Leave(type);
-                Assert.Empty(G5Ui.Click(form, "btnSave"));
-                G5Ui.Close(form);
+                SalesDataUi.Leave(type);
+                Assert.Empty(SalesDataUi.Click(form, "btnSave"));
+                SalesDataUi.Close(form);
             });
 
-            var request = G5Ui.Requests<ProductBrandVO>().Single();
+            var request = SalesDataUi.Requests<ProductBrandVO>().Single();
             Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
             Assert.Equal("Glucofit", ((ProductBrandVO)request.ModifiedObject).Name);
             Assert.Equal(RxBrandType, ((ProductBrandVO)request.ModifiedObject).TypeId);
-            G5Ui.ForgetRequests<ProductBrandVO>();
+            SalesDataUi.ForgetRequests<ProductBrandVO>();
         }
 
         /// <summary>
@@ -53,22 +53,22 @@ namespace Dalnetix.AdminTool.Tests.Screens.SalesData
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<ManufacturersForm>("SalesData.Manufacturer");
-                var grid = G5Ui.Grid(form);
-                Assert.Equal(new[] { "Cardia Pharma", "Pulmo Labs" }, G5Ui.Rows<ManufacturerVO>(grid).Select(m => m.Name));
-                G5Ui.Click(form, "btnEdit");
-                G5Ui.Click(form, "btnNew");
-                Assert.Contains(G5Ui.Click(form, "btnSave"), t => t.Contains("Set a name"));
+                var form = SalesDataUi.Open<ManufacturersForm>("SalesData.Manufacturer");
+                var grid = SalesDataUi.Grid(form);
+                Assert.Equal(new[] { "Cardia Pharma", "Pulmo Labs" }, SalesDataUi.Rows<ManufacturerVO>(grid).Select(m => m.Name));
+                SalesDataUi.Click(form, "btnEdit");
+                SalesDataUi.Click(form, "btnNew");
+                Assert.Contains(SalesDataUi.Click(form, "btnSave"), t => t.Contains("Set a name"));
 
                 grid.ActiveRow.Cells["Name"].Value = "Generica";
-                Assert.Empty(G5Ui.Click(form, "btnSave"));
-                G5Ui.Close(form);
+                Assert.Empty(SalesDataUi.Click(form, "btnSave"));
+                SalesDataUi.Close(form);
             });
 
-            var request = G5Ui.Requests<ManufacturerVO>().Single();
+            var request = SalesDataUi.Requests<ManufacturerVO>().Single();
             Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
             Assert.Equal("Generica", ((ManufacturerVO)request.ModifiedObject).Name);
-            G5Ui.ForgetRequests<ManufacturerVO>();
+            SalesDataUi.ForgetRequests<ManufacturerVO>();
         }
 
         /// <summary>
@@ -82,18 +82,18 @@ namespace Dalnetix.AdminTool.Tests.Screens.SalesData
             DateTime date = DateTime.MinValue;
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<StockForm>("SalesData.Stock");
-                date = G5Ui.Find<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(form, "dateTimePicker").DateTime;
-                var grid = G5Ui.Grid(form);
-                G5Ui.Click(form, "btnEdit");
+                var form = SalesDataUi.Open<StockForm>("SalesData.Stock");
+                date = SalesDataUi.Find<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(form, "dateTimePicker").DateTime;
+                var grid = SalesDataUi.Grid(form);
+                SalesDataUi.Click(form, "btnEdit");
                 var row = grid.Rows.Cast<UltraGridRow>().Single(r => ((StockMinimumVO)r.ListObject).ProductId == Cardiopril5);
                 grid.ActiveRow = row;
                 row.Cells["Min"].Value = 250;
-                Assert.Empty(G5Ui.Click(form, "btnSave"));
-                G5Ui.Close(form);
+                Assert.Empty(SalesDataUi.Click(form, "btnSave"));
+                SalesDataUi.Close(form);
             });
 
-            var requests = G5Ui.Requests<StockMinimumVO>();
+            var requests = SalesDataUi.Requests<StockMinimumVO>();
             var closed = requests.Single(r => r.RequestChangeType == RequestChangeType.UPDATE);
             Assert.Equal(200, ((StockMinimumVO)closed.ModifiedObject).Min);
             Assert.Equal(date.Date.AddDays(-1), ((StockMinimumVO)closed.ModifiedObject).ValidTo.Value.Date);
@@ -101,7 +101,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.SalesData
             Assert.Equal(250, ((StockMinimumVO)opened.ModifiedObject).Min);
             Assert.Equal(date.Date, ((StockMinimumVO)opened.ModifiedObject).ValidFrom.Value.Date);
             Assert.Null(((StockMinimumVO)opened.ModifiedObject).ValidTo);
-            G5Ui.ForgetRequests<StockMinimumVO>();
+            SalesDataUi.ForgetRequests<StockMinimumVO>();
         }
 
         /// <summary>
@@ -113,24 +113,24 @@ namespace Dalnetix.AdminTool.Tests.Screens.SalesData
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<PricesForm>("SalesData.Prices");
-                var grid = G5Ui.Grid(form, "grdPrices");
-                G5Ui.Click(form, "btnEdit");
+                var form = SalesDataUi.Open<PricesForm>("SalesData.Prices");
+                var grid = SalesDataUi.Grid(form, "grdPrices");
+                SalesDataUi.Click(form, "btnEdit");
                 var row = grid.Rows.Cast<UltraGridRow>().Single(r => ((ProductPriceVO)r.ListObject).ProductId == Cardiopril5);
                 Assert.Equal(89.9m, ((ProductPriceVO)row.ListObject).Price);
                 grid.ActiveRow = row;
                 row.Cells["Price"].Value = 94.5m;
-                Assert.Empty(G5Ui.Click(form, "btnSave"));
-                G5Ui.Close(form);
+                Assert.Empty(SalesDataUi.Click(form, "btnSave"));
+                SalesDataUi.Close(form);
             });
 
-            var price = (ProductPriceVO)G5Ui.Requests<ProductPriceVO>().Single(r => r.RequestChangeType == RequestChangeType.NEW).ModifiedObject;
+            var price = (ProductPriceVO)SalesDataUi.Requests<ProductPriceVO>().Single(r => r.RequestChangeType == RequestChangeType.NEW).ModifiedObject;
             Assert.Equal(Cardiopril5, price.ProductId);
             Assert.Equal(94.5m, price.Price);
             Assert.Equal(DateTime.Today, price.DateValidFrom.Value.Date);
             Assert.Null(price.DateValidTo);
             Assert.Equal("CZK", price.Currency);
-            G5Ui.ForgetRequests<ProductPriceVO>();
+            SalesDataUi.ForgetRequests<ProductPriceVO>();
         }
 
         /// <summary>
@@ -140,19 +140,19 @@ namespace Dalnetix.AdminTool.Tests.Screens.SalesData
         [Fact]
         public void NewUploadIsStored()
         {
-            int before = G5Ui.Store.Count<SDUploadVO>();
+            int before = SalesDataUi.Store.Count<SDUploadVO>();
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<SalesDataUploadForm>("SalesData.DataUpload");
-                Assert.Equal(before, G5Ui.Rows<SDUploadVO>(G5Ui.Grid(form)).Count);
-                G5Ui.Click(form, "btnEdit");
-                G5Ui.Click(form, "btnNew");
-                Assert.Empty(G5Ui.Click(form, "btnSave"));
-                G5Ui.Close(form);
+                var form = SalesDataUi.Open<SalesDataUploadForm>("SalesData.DataUpload");
+                Assert.Equal(before, SalesDataUi.Rows<SDUploadVO>(SalesDataUi.Grid(form)).Count);
+                SalesDataUi.Click(form, "btnEdit");
+                SalesDataUi.Click(form, "btnNew");
+                Assert.Empty(SalesDataUi.Click(form, "btnSave"));
+                SalesDataUi.Close(form);
             });
 
-            var added = G5Ui.Store.All<SDUploadVO>().OrderByDescending(u => u.UploadDate).First();
-            Assert.Equal(before + 1, G5Ui.Store.Count<SDUploadVO>());
+            var added = SalesDataUi.Store.All<SDUploadVO>().OrderByDescending(u => u.UploadDate).First();
+            Assert.Equal(before + 1, SalesDataUi.Store.Count<SDUploadVO>());
             Assert.Equal("UPLOAD", added.UploadStatus);
             Assert.False(string.IsNullOrEmpty(added.UploadUser));
             Assert.Null(added.GeounitId);
@@ -170,11 +170,11 @@ namespace Dalnetix.AdminTool.Tests.Screens.SalesData
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(formType, key);
-                var grid = G5Ui.Grid(form);
+                var form = SalesDataUi.Open(formType, key);
+                var grid = SalesDataUi.Grid(form);
                 Assert.Equal(caption, grid.DisplayLayout.Bands[0].Columns[column].Header.Caption);
                 var texts = grid.Rows.Cast<UltraGridRow>().Select(r => r.Cells[column].Text).ToList();
-                G5Ui.Close(form);
+                SalesDataUi.Close(form);
                 if (name != null)
                 {
                     Assert.Contains(name, texts);
@@ -190,10 +190,10 @@ namespace Dalnetix.AdminTool.Tests.Screens.SalesData
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<ProductMoleculeForm>("SalesData.ProductMolecule");
-                var row = G5Ui.Grid(form).Rows[0];
+                var form = SalesDataUi.Open<ProductMoleculeForm>("SalesData.ProductMolecule");
+                var row = SalesDataUi.Grid(form).Rows[0];
                 var shown = new[] { row.Cells["Product"].Text, row.Cells["Molecule"].Text };
-                G5Ui.Close(form);
+                SalesDataUi.Close(form);
                 Assert.Equal(new[] { "Cardiopril 10 mg", "Ramipril" }, shown);
             });
         }
@@ -209,25 +209,25 @@ namespace Dalnetix.AdminTool.Tests.Screens.SalesData
             var cardiopril = new Guid("b5030000-0000-0000-0000-000000000001");
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<ProductsForm>("SalesData.Products");
-                G5Ui.Click(form, "btnRefresh");
-                G5Ui.Click(form, "btnNew");
-                G5Ui.Type(G5Ui.Find<ATTextBox>(form, "txtName"), "Cardiopril 10 mg");
-                var brand = G5Ui.Find<UltraCombo>(form, "cmbBrand");
+                var form = SalesDataUi.Open<ProductsForm>("SalesData.Products");
+                SalesDataUi.Click(form, "btnRefresh");
+                SalesDataUi.Click(form, "btnNew");
+                SalesDataUi.Type(SalesDataUi.Find<ATTextBox>(form, "txtName"), "Cardiopril 10 mg");
+                var brand = SalesDataUi.Find<UltraCombo>(form, "cmbBrand");
                 brand.Value = cardiopril;
-                G5Ui.Leave(brand);
-                var type = G5Ui.Find<UltraCombo>(form, "cmbType");
+                SalesDataUi.Leave(brand);
+                var type = SalesDataUi.Find<UltraCombo>(form, "cmbType");
                 type.Value = basicProduct;
-                G5Ui.Leave(type);
+                SalesDataUi.Leave(type);
                 Assert.Equal("Basic product", type.Text);
-                Assert.Empty(G5Ui.Click(form, "btnSave"));
-                G5Ui.Close(form);
+                Assert.Empty(SalesDataUi.Click(form, "btnSave"));
+                SalesDataUi.Close(form);
             });
 
-            var product = (ProductVO)G5Ui.Requests<ProductVO>().Single().ModifiedObject;
+            var product = (ProductVO)SalesDataUi.Requests<ProductVO>().Single().ModifiedObject;
             Assert.Equal("Cardiopril 10 mg", product.Name);
             Assert.Equal(basicProduct, product.ProductTypeId);
-            G5Ui.ForgetRequests<ProductVO>();
+            SalesDataUi.ForgetRequests<ProductVO>();
         }
 
         /// <summary>
@@ -240,22 +240,22 @@ namespace Dalnetix.AdminTool.Tests.Screens.SalesData
             var groups = new[] { new Guid("a5100000-0000-0000-0000-000000000001"), new Guid("a5100000-0000-0000-0000-000000000002") };
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<SalesDiscountForm>("SalesData.SalesDiscounts");
-                G5Ui.Click(form, "btnNew");
-                G5Ui.Type(G5Ui.Find<ATTextBox>(form, "atTxtName"), "Two groups");
-                var type = G5Ui.Find<UltraCombo>(form, "ultraCombo1");
+                var form = SalesDataUi.Open<SalesDiscountForm>("SalesData.SalesDiscounts");
+                SalesDataUi.Click(form, "btnNew");
+                SalesDataUi.Type(SalesDataUi.Find<ATTextBox>(form, "atTxtName"), "Two groups");
+                var type = SalesDataUi.Find<UltraCombo>(form, "ultraCombo1");
                 type.Value = new Guid("b5000000-0000-0000-0000-000000000009");
-                G5Ui.Leave(type);
-                var paid = G5Ui.Find<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(form, "nePaidPieces");
+                SalesDataUi.Leave(type);
+                var paid = SalesDataUi.Find<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(form, "nePaidPieces");
                 paid.Value = 3m;
-                G5Ui.Leave(paid);
-                CampaignManagement.G4Ui.Click(form, "btnPickProductGroup", d => CampaignManagement.G4Ui.Pick<ProductGroupVO>(d, g => groups.Contains(g.Id)));
-                Assert.Empty(G5Ui.Click(form, "btnSave"));
-                G5Ui.Close(form);
+                SalesDataUi.Leave(paid);
+                CampaignManagement.CampaignManagementUi.Click(form, "btnPickProductGroup", d => CampaignManagement.CampaignManagementUi.Pick<ProductGroupVO>(d, g => groups.Contains(g.Id)));
+                Assert.Empty(SalesDataUi.Click(form, "btnSave"));
+                SalesDataUi.Close(form);
             });
 
-            var discounts = G5Ui.Requests<SalesDiscountVO>().Select(r => (SalesDiscountVO)r.ModifiedObject).Where(d => d.Name == "Two groups").ToList();
-            G5Ui.ForgetRequests<SalesDiscountVO>();
+            var discounts = SalesDataUi.Requests<SalesDiscountVO>().Select(r => (SalesDiscountVO)r.ModifiedObject).Where(d => d.Name == "Two groups").ToList();
+            SalesDataUi.ForgetRequests<SalesDiscountVO>();
             Assert.Equal(groups, discounts.Select(d => d.ProductGroupId.Value).OrderBy(g => g));
             Assert.All(discounts, d => Assert.Equal(3, d.PaidPieces));
         }

@@ -30,9 +30,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.SalesData
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(formType, key);
-                var shown = G5Ui.Grid(form).Rows.Count;
-                G5Ui.Close(form);
+                var form = SalesDataUi.Open(formType, key);
+                var shown = SalesDataUi.Grid(form).Rows.Count;
+                SalesDataUi.Close(form);
                 Assert.Equal(rows, shown);
             });
         }
@@ -47,10 +47,10 @@ namespace Dalnetix.AdminTool.Tests.Screens.SalesData
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<ProductsForm>("SalesData.Products");
-                Assert.Empty(G5Ui.Click(form, "btnRefresh"));
-                var names = G5Ui.Rows<Welvolor.Dalnetix.AdminTool.VO.SalesData.ProductVO>(G5Ui.Grid(form)).Select(p => p.Name).ToList();
-                G5Ui.Close(form);
+                var form = SalesDataUi.Open<ProductsForm>("SalesData.Products");
+                Assert.Empty(SalesDataUi.Click(form, "btnRefresh"));
+                var names = SalesDataUi.Rows<Welvolor.Dalnetix.AdminTool.VO.SalesData.ProductVO>(SalesDataUi.Grid(form)).Select(p => p.Name).ToList();
+                SalesDataUi.Close(form);
                 Assert.Contains("Cardiopril 5 mg", names);
                 Assert.Contains("Bronchair syrup", names);
             });

@@ -27,14 +27,14 @@ namespace Dalnetix.AdminTool.Tests.Screens.SalesData
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<WarehousesForm>("Warehouse.Warehouses");
-                var grid = G5Ui.Grid(form);
-                G5Ui.Find<UltraCheckEditor>(form, "cbOnlyActiveUsers").Checked = false;
-                Assert.Equal(new[] { ActiveWarehouse }, G5Ui.Rows<WarehouseDetailVO>(grid).Select(w => w.Id));
+                var form = SalesDataUi.Open<WarehousesForm>("Warehouse.Warehouses");
+                var grid = SalesDataUi.Grid(form);
+                SalesDataUi.Find<UltraCheckEditor>(form, "cbOnlyActiveUsers").Checked = false;
+                Assert.Equal(new[] { ActiveWarehouse }, SalesDataUi.Rows<WarehouseDetailVO>(grid).Select(w => w.Id));
 
-                G5Ui.Find<UltraCheckEditor>(form, "cbOnlyActive").Checked = false;
-                Assert.Equal(new[] { ActiveWarehouse, ClosedWarehouse }, G5Ui.Rows<WarehouseDetailVO>(grid).Select(w => w.Id).OrderBy(i => i));
-                G5Ui.Close(form);
+                SalesDataUi.Find<UltraCheckEditor>(form, "cbOnlyActive").Checked = false;
+                Assert.Equal(new[] { ActiveWarehouse, ClosedWarehouse }, SalesDataUi.Rows<WarehouseDetailVO>(grid).Select(w => w.Id).OrderBy(i => i));
+                SalesDataUi.Close(form);
             });
         }
 
@@ -48,24 +48,24 @@ namespace Dalnetix.AdminTool.Tests.Screens.SalesData
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<TransactionReopenForm>("Warehouse.ReopenTransactions");
-                G5Ui.Find<UltraCombo>(form, "cmbUsers").Value = Novak;
-                G5Ui.Find<UltraDateTimeEditor>(form, "dateTimeFromPicker").Value = SeedDay(2026, 2, 1);
-                G5Ui.Find<UltraDateTimeEditor>(form, "dateTimeToPicker").Value = SeedDay(2026, 2, 15);
-                Assert.Empty(G5Ui.Click(form, "btnDisplay"));
-                var grid = G5Ui.Grid(form);
-                Assert.Equal(new[] { "WT-0001" }, G5Ui.Rows<WarehouseTransactionStatusVO>(grid).Select(t => t.No));
+                var form = SalesDataUi.Open<TransactionReopenForm>("Warehouse.ReopenTransactions");
+                SalesDataUi.Find<UltraCombo>(form, "cmbUsers").Value = Novak;
+                SalesDataUi.Find<UltraDateTimeEditor>(form, "dateTimeFromPicker").Value = SeedDay(2026, 2, 1);
+                SalesDataUi.Find<UltraDateTimeEditor>(form, "dateTimeToPicker").Value = SeedDay(2026, 2, 15);
+                Assert.Empty(SalesDataUi.Click(form, "btnDisplay"));
+                var grid = SalesDataUi.Grid(form);
+                Assert.Equal(new[] { "WT-0001" }, SalesDataUi.Rows<WarehouseTransactionStatusVO>(grid).Select(t => t.No));
 
                 grid.Rows[0].Selected = true;
-                Assert.Empty(G5Ui.Click(form, "btnReopen"));
-                G5Ui.Close(form);
+                Assert.Empty(SalesDataUi.Click(form, "btnReopen"));
+                SalesDataUi.Close(form);
             });
 
-            var request = G5Ui.Requests<WarehouseTransactionStatusVO>().Single();
+            var request = SalesDataUi.Requests<WarehouseTransactionStatusVO>().Single();
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
             Assert.Equal("CLOSED", ((WarehouseTransactionStatusVO)request.OriginalObject).Status);
             Assert.Equal("NEW", ((WarehouseTransactionStatusVO)request.ModifiedObject).Status);
-            G5Ui.ForgetRequests<WarehouseTransactionStatusVO>();
+            SalesDataUi.ForgetRequests<WarehouseTransactionStatusVO>();
         }
 
         /// <summary>
@@ -77,12 +77,12 @@ namespace Dalnetix.AdminTool.Tests.Screens.SalesData
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<StockMinimumForm>("SalesData.DistributorStockMinimum");
-                G5Ui.Find<UltraDateTimeEditor>(form, "dteFrom").Value = SeedDay(2026, 1, 1);
-                Assert.Empty(G5Ui.Click(form, "btnDisplay"));
-                var minimums = G5Ui.Rows<WholeSalerStockMinVO>(G5Ui.Grid(form));
+                var form = SalesDataUi.Open<StockMinimumForm>("SalesData.DistributorStockMinimum");
+                SalesDataUi.Find<UltraDateTimeEditor>(form, "dteFrom").Value = SeedDay(2026, 1, 1);
+                Assert.Empty(SalesDataUi.Click(form, "btnDisplay"));
+                var minimums = SalesDataUi.Rows<WholeSalerStockMinVO>(SalesDataUi.Grid(form));
                 Assert.Equal(new[] { 400m }, minimums.Select(m => m.Min));
-                G5Ui.Close(form);
+                SalesDataUi.Close(form);
             });
         }
 
@@ -95,14 +95,14 @@ namespace Dalnetix.AdminTool.Tests.Screens.SalesData
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<StockOverviewForm>("SalesData.DistributorStock");
-                G5Ui.Find<UltraCombo>(form, "cmbDistributors").Value = new Guid("b5040000-0000-0000-0000-000000000001");
-                G5Ui.Find<UltraDateTimeEditor>(form, "dteFrom").Value = SeedDay(2026, 1, 1);
-                G5Ui.Find<UltraDateTimeEditor>(form, "dteTo").Value = SeedDay(2026, 3, 31);
-                Assert.Empty(G5Ui.Click(form, "btnDisplay"));
-                var stock = G5Ui.Rows<WholeSalerStockVO>(G5Ui.Grid(form));
+                var form = SalesDataUi.Open<StockOverviewForm>("SalesData.DistributorStock");
+                SalesDataUi.Find<UltraCombo>(form, "cmbDistributors").Value = new Guid("b5040000-0000-0000-0000-000000000001");
+                SalesDataUi.Find<UltraDateTimeEditor>(form, "dteFrom").Value = SeedDay(2026, 1, 1);
+                SalesDataUi.Find<UltraDateTimeEditor>(form, "dteTo").Value = SeedDay(2026, 3, 31);
+                Assert.Empty(SalesDataUi.Click(form, "btnDisplay"));
+                var stock = SalesDataUi.Rows<WholeSalerStockVO>(SalesDataUi.Grid(form));
                 Assert.Equal(new[] { 880m, 660m }, stock.Select(s => s.Stock));
-                G5Ui.Close(form);
+                SalesDataUi.Close(form);
             });
         }
     }

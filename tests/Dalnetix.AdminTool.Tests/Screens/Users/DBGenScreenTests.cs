@@ -29,7 +29,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
             }
         }
 
-        private static JobVO Job(int id) => G2Ui.Store.Find<JobVO>(id);
+        private static JobVO Job(int id) => UsersUi.Store.Find<JobVO>(id);
 
         /// <summary>
         /// UserManager.DBGen: a new job for a person picked in the person tree, with priority 1, is
@@ -38,23 +38,23 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
         [Fact]
         public void NewJobIsSavedForThePickedPerson()
         {
-            int before = G2Ui.Store.Count<JobVO>(j => j.PersonForID_0090 == Dvorak);
-            G2Ui.Run(ctx =>
+            int before = UsersUi.Store.Count<JobVO>(j => j.PersonForID_0090 == Dvorak);
+            UsersUi.Run(ctx =>
             {
                 var form = ScreenTest.Open<DBGenForm>("UserManager.DBGen");
-                G2Ui.Click(form, "btnNew");
-                G2Ui.Find<UltraNumericEditor>(form, "numPriority").Value = 1;
-                G2Ui.Answer<UserDBGenPickerTreeForm>(picker =>
+                UsersUi.Click(form, "btnNew");
+                UsersUi.Find<UltraNumericEditor>(form, "numPriority").Value = 1;
+                UsersUi.Answer<UserDBGenPickerTreeForm>(picker =>
                 {
-                    Nodes(G2Ui.Find<UltraTree>(picker, "tvUsers").Nodes).First(n => n.Text == "Dvorak Petr").CheckedState = CheckState.Checked;
+                    Nodes(UsersUi.Find<UltraTree>(picker, "tvUsers").Nodes).First(n => n.Text == "Dvorak Petr").CheckedState = CheckState.Checked;
                     picker.DialogResult = DialogResult.OK;
                 });
-                G2Ui.Click(form, "btnSelectPersons");
-                G2Ui.Answer<ConfirmForm>(DialogResult.Yes);
-                G2Ui.Click(form, "btnSave");
+                UsersUi.Click(form, "btnSelectPersons");
+                UsersUi.Answer<ConfirmForm>(DialogResult.Yes);
+                UsersUi.Click(form, "btnSave");
                 form.Close();
             });
-            var jobs = G2Ui.Store.List<JobVO>(j => j.PersonForID_0090 == Dvorak);
+            var jobs = UsersUi.Store.List<JobVO>(j => j.PersonForID_0090 == Dvorak);
             Assert.Equal(before + 1, jobs.Count);
             var job = jobs.OrderBy(j => j.Id).Last();
             Assert.Equal(1, job.Priority);
@@ -70,21 +70,21 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
         [Fact]
         public void GeneratedJobIsForcedDownloadedAndReleased()
         {
-            G2Ui.Store.Save(new JobVO { Active = true, PersonForName = "Generated", PersonForID_0090 = Guid.NewGuid(), Priority = 3,
-                JobStatus = G2Ui.Store.All<JobStatusVO>().Single(s => s.TypeKey == "Completed") });
-            int id = G2Ui.Store.All<JobVO>().Single(j => j.PersonForName == "Generated").Id.Value;
+            UsersUi.Store.Save(new JobVO { Active = true, PersonForName = "Generated", PersonForID_0090 = Guid.NewGuid(), Priority = 3,
+                JobStatus = UsersUi.Store.All<JobStatusVO>().Single(s => s.TypeKey == "Completed") });
+            int id = UsersUi.Store.All<JobVO>().Single(j => j.PersonForName == "Generated").Id.Value;
             bool releaseBefore = true;
-            G2Ui.Run(ctx =>
+            UsersUi.Run(ctx =>
             {
                 var form = ScreenTest.Open<DBGenForm>("UserManager.DBGen");
-                G2Ui.Select(form, "grdMain", r => (int?)r.Cells["Id"].Value == id);
-                releaseBefore = G2Ui.Find<Control>(form, "btnRelease").Enabled;
-                G2Ui.Answer<ConfirmForm>(DialogResult.Yes);
-                G2Ui.Click(form, "btnForceDownload");
+                UsersUi.Select(form, "grdMain", r => (int?)r.Cells["Id"].Value == id);
+                releaseBefore = UsersUi.Find<Control>(form, "btnRelease").Enabled;
+                UsersUi.Answer<ConfirmForm>(DialogResult.Yes);
+                UsersUi.Click(form, "btnForceDownload");
                 Assert.Equal(JobStatusVO.StatusEnum.Downloaded, Job(id).JobStatus.Status);
-                G2Ui.Select(form, "grdMain", r => (int?)r.Cells["Id"].Value == id);
-                G2Ui.Answer<ConfirmForm>(DialogResult.Yes);
-                G2Ui.Click(form, "btnRelease");
+                UsersUi.Select(form, "grdMain", r => (int?)r.Cells["Id"].Value == id);
+                UsersUi.Answer<ConfirmForm>(DialogResult.Yes);
+                UsersUi.Click(form, "btnRelease");
                 form.Close();
             });
             Assert.False(releaseBefore);
@@ -98,18 +98,18 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
         [Fact]
         public void JobChangedMeanwhileIsNotCancelled()
         {
-            G2Ui.Store.Save(new JobVO { Active = true, PersonForName = "Racing", PersonForID_0090 = Guid.NewGuid(), Priority = 3,
-                JobStatus = G2Ui.Store.All<JobStatusVO>().Single(s => s.TypeKey == "Waiting") });
-            var job = G2Ui.Store.All<JobVO>().Single(j => j.PersonForName == "Racing");
+            UsersUi.Store.Save(new JobVO { Active = true, PersonForName = "Racing", PersonForID_0090 = Guid.NewGuid(), Priority = 3,
+                JobStatus = UsersUi.Store.All<JobStatusVO>().Single(s => s.TypeKey == "Waiting") });
+            var job = UsersUi.Store.All<JobVO>().Single(j => j.PersonForName == "Racing");
             string warning = null;
-            G2Ui.Run(ctx =>
+            UsersUi.Run(ctx =>
             {
                 var form = ScreenTest.Open<DBGenForm>("UserManager.DBGen");
-                G2Ui.Select(form, "grdMain", r => (int?)r.Cells["Id"].Value == job.Id);
-                job.JobStatus = G2Ui.Store.All<JobStatusVO>().Single(s => s.TypeKey == "Failed");
-                G2Ui.Store.Save(job);
-                G2Ui.Answer<MessageForm>(m => { warning = G2Ui.Texts(m); m.DialogResult = DialogResult.OK; });
-                G2Ui.Click(form, "btnCancel");
+                UsersUi.Select(form, "grdMain", r => (int?)r.Cells["Id"].Value == job.Id);
+                job.JobStatus = UsersUi.Store.All<JobStatusVO>().Single(s => s.TypeKey == "Failed");
+                UsersUi.Store.Save(job);
+                UsersUi.Answer<MessageForm>(m => { warning = UsersUi.Texts(m); m.DialogResult = DialogResult.OK; });
+                UsersUi.Click(form, "btnCancel");
                 form.Close();
             });
             Assert.Contains("cannot cancel", warning);
@@ -121,11 +121,11 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
         public void HistoryShowsTheJobsStates()
         {
             List<string> states = null;
-            G2Ui.Run(ctx =>
+            UsersUi.Run(ctx =>
             {
                 var form = ScreenTest.Open<DBGenStatusHistoryForm>("UserManager.DBGenStatusHistory");
-                G2Ui.Select(form, "grdMain", r => (int?)r.Cells["Id"].Value == 4);
-                states = G2Ui.Find<UltraGrid>(form, "grdHistory").Rows.Cast<UltraGridRow>().Select(r => (string)r.Cells["StatusName"].Value).ToList();
+                UsersUi.Select(form, "grdMain", r => (int?)r.Cells["Id"].Value == 4);
+                states = UsersUi.Find<UltraGrid>(form, "grdHistory").Rows.Cast<UltraGridRow>().Select(r => (string)r.Cells["StatusName"].Value).ToList();
                 form.Close();
             });
             Assert.Equal(new[] { "Waiting", "Completed", "Downloaded", "Released" }, states);
@@ -136,12 +136,12 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
         public void ReleasedJobGetsANewDownloadCode()
         {
             var old = Job(4).DownloadCode;
-            G2Ui.Run(ctx =>
+            UsersUi.Run(ctx =>
             {
                 var form = ScreenTest.Open<DBGenDownloadForm>("UserManager.DBGenDownload");
-                G2Ui.Select(form, "grdMain", r => (int?)r.Cells["Id"].Value == 4);
-                G2Ui.Answer<ConfirmForm>(DialogResult.Yes);
-                G2Ui.Click(form, "btnNewCode");
+                UsersUi.Select(form, "grdMain", r => (int?)r.Cells["Id"].Value == 4);
+                UsersUi.Answer<ConfirmForm>(DialogResult.Yes);
+                UsersUi.Click(form, "btnNewCode");
                 form.Close();
             });
             Assert.NotEqual(old, Job(4).DownloadCode);

@@ -14,19 +14,19 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
 {
     public class LocalSecurityScreenTests
     {
-        private static LocalUserVO Account(string login) => G2Ui.Store.All<LocalUserVO>().Single(u => u.Login == login);
+        private static LocalUserVO Account(string login) => UsersUi.Store.All<LocalUserVO>().Single(u => u.Login == login);
 
         /// <summary>Edits the account: failed logins and a new password; gives the texts of the dialogs shown.</summary>
         private static string SetPassword(Form form, string login, string failedLogins, string password)
         {
             string shown = null;
-            G2Ui.Select(form, "grdMain", r => (string)r.Cells["Login"].Value == login);
-            G2Ui.Click(form, "btnEdit");
-            G2Ui.Type(form, "tbxUnsuccLogins", failedLogins);
-            G2Ui.Type(form, "tbxNewPassword", password);
-            G2Ui.Answer<MessageForm>(m => { shown = G2Ui.Texts(m); m.DialogResult = DialogResult.OK; });
-            G2Ui.Click(form, "btnSave");
-            G2Ui.ForgetAnswers();
+            UsersUi.Select(form, "grdMain", r => (string)r.Cells["Login"].Value == login);
+            UsersUi.Click(form, "btnEdit");
+            UsersUi.Type(form, "tbxUnsuccLogins", failedLogins);
+            UsersUi.Type(form, "tbxNewPassword", password);
+            UsersUi.Answer<MessageForm>(m => { shown = UsersUi.Texts(m); m.DialogResult = DialogResult.OK; });
+            UsersUi.Click(form, "btnSave");
+            UsersUi.ForgetAnswers();
             return shown;
         }
 
@@ -38,7 +38,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
         public void LockedAccountGetsANewPassword()
         {
             string shown = "not run";
-            G2Ui.Run(ctx =>
+            UsersUi.Run(ctx =>
             {
                 var form = ScreenTest.Open<UserAccountsForm>("UserManager.UserAccounts");
                 shown = SetPassword(form, "esvobodova", "0", "Spring26pw");
@@ -49,7 +49,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
             Assert.Equal(0, account.UnsuccessfulLoginCount);
             Assert.Equal(DateTime.Today, account.LastPasswordChangeDate.Value.Date);
             Assert.Equal("Active", account.State);
-            Assert.Single(G2Ui.Store.All<UsedPassword>(), p => p.UserId == account.Id);
+            Assert.Single(UsersUi.Store.All<UsedPassword>(), p => p.UserId == account.Id);
         }
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
         public void WeakOrReusedPasswordIsRefused()
         {
             string weak = null, reused = null, first = "not run";
-            G2Ui.Run(ctx =>
+            UsersUi.Run(ctx =>
             {
                 var form = ScreenTest.Open<UserAccountsForm>("UserManager.UserAccounts");
                 weak = SetPassword(form, "pdvorak", "0", "Summer1pw");
@@ -71,7 +71,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
             Assert.Contains("not strong enough", weak);
             Assert.Null(first);
             Assert.Contains("already been used", reused);
-            Assert.Single(G2Ui.Store.All<UsedPassword>(), p => p.UserId == Account("pdvorak").Id);
+            Assert.Single(UsersUi.Store.All<UsedPassword>(), p => p.UserId == Account("pdvorak").Id);
         }
 
         /// <summary>
@@ -81,37 +81,37 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
         [Fact]
         public void PolicyIsSaved()
         {
-            G2Ui.Run(ctx =>
+            UsersUi.Run(ctx =>
             {
                 var form = ScreenTest.Open<PasswordPolicyForm>("UserManager.PasswordPolicy");
-                G2Ui.Click(form, "btnEdit");
-                G2Ui.Find<UltraNumericEditor>(form, "numMaxLoginAttempts").Value = 5;
-                var groups = G2Ui.Find<CheckedListBox>(form, "lstCharacterGroups");
+                UsersUi.Click(form, "btnEdit");
+                UsersUi.Find<UltraNumericEditor>(form, "numMaxLoginAttempts").Value = 5;
+                var groups = UsersUi.Find<CheckedListBox>(form, "lstCharacterGroups");
                 groups.SetItemChecked(Enumerable.Range(0, groups.Items.Count).First(i => groups.Items[i].ToString().StartsWith("Special")), true);
-                G2Ui.Click(form, "btnSave");
+                UsersUi.Click(form, "btnSave");
                 form.Close();
             });
-            Assert.Equal(5, G2Ui.Store.All<LocalPasswordPolicyVO>().Single().MaxLoginAttemptsCount);
-            Assert.True(G2Ui.Store.All<LocalCharGroupVO>().Single(g => g.Name == "Special").IsUsedInCurrentPolicy);
-            G2Ui.Store.All<LocalCharGroupVO>().Single(g => g.Name == "Special").IsUsedInCurrentPolicy = false;
-            G2Ui.Store.All<LocalPasswordPolicyVO>().Single().MaxLoginAttemptsCount = 3;
+            Assert.Equal(5, UsersUi.Store.All<LocalPasswordPolicyVO>().Single().MaxLoginAttemptsCount);
+            Assert.True(UsersUi.Store.All<LocalCharGroupVO>().Single(g => g.Name == "Special").IsUsedInCurrentPolicy);
+            UsersUi.Store.All<LocalCharGroupVO>().Single(g => g.Name == "Special").IsUsedInCurrentPolicy = false;
+            UsersUi.Store.All<LocalPasswordPolicyVO>().Single().MaxLoginAttemptsCount = 3;
         }
 
         /// <summary>UserManager.PasswordComplexity: a new character group is saved with its characters and minimum.</summary>
         [Fact]
         public void NewCharacterGroupIsSaved()
         {
-            G2Ui.Run(ctx =>
+            UsersUi.Run(ctx =>
             {
                 var form = ScreenTest.Open<PasswordComplexityForm>("UserManager.PasswordComplexity");
-                G2Ui.Click(form, "btnNew");
-                G2Ui.Type(form, "txtName", "Brackets");
-                G2Ui.Type(form, "txtCharacters", "()[]{}");
-                G2Ui.Find<UltraNumericEditor>(form, "numMinimumCount").Value = 1;
-                G2Ui.Click(form, "btnSave");
+                UsersUi.Click(form, "btnNew");
+                UsersUi.Type(form, "txtName", "Brackets");
+                UsersUi.Type(form, "txtCharacters", "()[]{}");
+                UsersUi.Find<UltraNumericEditor>(form, "numMinimumCount").Value = 1;
+                UsersUi.Click(form, "btnSave");
                 form.Close();
             });
-            var group = G2Ui.Store.All<LocalCharGroupVO>().Single(g => g.Name == "Brackets");
+            var group = UsersUi.Store.All<LocalCharGroupVO>().Single(g => g.Name == "Brackets");
             Assert.Equal("()[]{}", group.Characters);
             Assert.Equal(1, group.MinimumCharacterCount);
         }
@@ -125,7 +125,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
         {
             string shown = "not run";
             UserVO withNew = null, withOld = null;
-            G2Ui.Run(ctx =>
+            UsersUi.Run(ctx =>
             {
                 var form = ScreenTest.Open<UserAccountsForm>("UserManager.UserAccounts");
                 shown = SetPassword(form, "jnovak", "0", "Winter26pw");

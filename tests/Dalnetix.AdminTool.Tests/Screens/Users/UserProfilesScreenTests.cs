@@ -17,7 +17,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
     {
         private static string[] Rows<T>(Form form, string grid, System.Func<T, string> text)
         {
-            return G2Ui.Find<UltraGrid>(form, grid).Rows.Cast<UltraGridRow>().Select(r => text((T)r.ListObject)).ToArray();
+            return UsersUi.Find<UltraGrid>(form, grid).Rows.Cast<UltraGridRow>().Select(r => text((T)r.ListObject)).ToArray();
         }
 
         /// <summary>
@@ -28,7 +28,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
         public void ScreensListTheStoredItemsRightsAndTemplates()
         {
             string[] items = null, rights = null, templates = null;
-            G2Ui.Run(ctx =>
+            UsersUi.Run(ctx =>
             {
                 Form form = ScreenTest.Open<UserProfilesForm>("UserManager.UP");
                 items = Rows<UPItemVO>(form, "grdMain", i => i.Name);
@@ -41,7 +41,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
                 form.Close();
             });
             Assert.Contains("Shirt size", items);
-            Assert.Equal(G2Ui.Store.All<UPRightVO>().Count(), rights.Length);
+            Assert.Equal(UsersUi.Store.All<UPRightVO>().Count(), rights.Length);
             Assert.Contains("Personal data import", templates);
         }
 
@@ -50,10 +50,10 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
         public void ValuesScreenListsTheProfileGroups()
         {
             int groups = 0;
-            G2Ui.Run(ctx =>
+            UsersUi.Run(ctx =>
             {
                 var form = ScreenTest.Open<UserProfilesValuesForm>("UserManager.UPValues");
-                groups = G2Ui.Find<UltraGrid>(form, "grdProfiles").Rows.Count;
+                groups = UsersUi.Find<UltraGrid>(form, "grdProfiles").Rows.Count;
                 form.Close();
             });
             Assert.True(groups > 0);
@@ -67,22 +67,22 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
         public void NewItemIsRequestedWithItsType()
         {
             string refusal = null;
-            G2Ui.Run(ctx =>
+            UsersUi.Run(ctx =>
             {
                 var form = ScreenTest.Open<UserProfilesForm>("UserManager.UP");
-                G2Ui.Click(form, "btnNew");
-                G2Ui.Type(form, "txtName", "Car size");
-                G2Ui.Answer<MessageForm>(m => { refusal = G2Ui.Texts(m); m.DialogResult = DialogResult.OK; });
-                G2Ui.Click(form, "btnSave");
-                G2Ui.ForgetAnswers();
-                var types = G2Ui.Find<UltraCombo>(form, "cmbType");
+                UsersUi.Click(form, "btnNew");
+                UsersUi.Type(form, "txtName", "Car size");
+                UsersUi.Answer<MessageForm>(m => { refusal = UsersUi.Texts(m); m.DialogResult = DialogResult.OK; });
+                UsersUi.Click(form, "btnSave");
+                UsersUi.ForgetAnswers();
+                var types = UsersUi.Find<UltraCombo>(form, "cmbType");
                 types.SelectedRow = types.Rows.Cast<UltraGridRow>().First(r => ((TypeVO)r.ListObject).Name == "Text");
                 Application.DoEvents();
-                G2Ui.Click(form, "btnSave");
+                UsersUi.Click(form, "btnSave");
                 form.Close();
             });
             Assert.Contains("Set a type for the item", refusal);
-            var request = G2Ui.Requests<UPItemVO>().Single(r => ((UPItemVO)r.ModifiedObject).Name == "Car size");
+            var request = UsersUi.Requests<UPItemVO>().Single(r => ((UPItemVO)r.ModifiedObject).Name == "Car size");
             Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
             Assert.Equal("Text", ((UPItemVO)request.ModifiedObject).DataType.Name);
         }
@@ -94,18 +94,18 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
         [Fact]
         public void ReadRightIsRequestedAsAWriteRight()
         {
-            var right = G2Ui.Store.All<UPRightVO>().First(r => r.Right == UPReadWrite.READ);
-            G2Ui.Run(ctx =>
+            var right = UsersUi.Store.All<UPRightVO>().First(r => r.Right == UPReadWrite.READ);
+            UsersUi.Run(ctx =>
             {
                 var form = ScreenTest.Open<UserProfilesRightsForm>("UserManager.UPRights");
-                G2Ui.Select(form, "grdMain", r => ((UPRightVO)r.ListObject).Id == right.Id);
-                G2Ui.Click(form, "btnEdit");
-                G2Ui.Find<UltraCombo>(form, "cmbReadWrite").Value = UPReadWrite.WRITE;
+                UsersUi.Select(form, "grdMain", r => ((UPRightVO)r.ListObject).Id == right.Id);
+                UsersUi.Click(form, "btnEdit");
+                UsersUi.Find<UltraCombo>(form, "cmbReadWrite").Value = UPReadWrite.WRITE;
                 Application.DoEvents();
-                G2Ui.Click(form, "btnSave");
+                UsersUi.Click(form, "btnSave");
                 form.Close();
             });
-            var request = G2Ui.Requests<UPRightVO>().Single(r => ((UPRightVO)r.ModifiedObject).Id == right.Id);
+            var request = UsersUi.Requests<UPRightVO>().Single(r => ((UPRightVO)r.ModifiedObject).Id == right.Id);
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
             Assert.Equal(UPReadWrite.WRITE, ((UPRightVO)request.ModifiedObject).Right);
         }
@@ -120,32 +120,32 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
         {
             var shirtSize = new System.Guid("17200000-0000-0000-0000-000000000001");
             var jnovak = new System.Guid("0c000000-0000-0000-0000-000000000001");
-            G2Ui.Run(ctx =>
+            UsersUi.Run(ctx =>
             {
                 var form = ScreenTest.Open<UserProfilesValuesForm>("UserManager.UPValues");
-                var grid = G2Ui.Find<UltraGrid>(form, "grdProfiles");
+                var grid = UsersUi.Find<UltraGrid>(form, "grdProfiles");
                 var group = grid.Rows.Cast<UltraGridRow>().Single(r => (r.ListObject as UPGroupVO)?.Name == "Personal data");
                 var item = group.ChildBands[0].Rows.Cast<UltraGridRow>().Single(r => ((UPItemVO)r.ListObject).Id == shirtSize);
                 grid.ActiveRow = item;
                 item.Selected = true;
                 Application.DoEvents();
-                G2Ui.Answer<UserPickerDialogForm>(picker =>
+                UsersUi.Answer<UserPickerDialogForm>(picker =>
                 {
-                    foreach (UltraGridRow row in G2Ui.Find<UltraGrid>(picker, "grdMain").Rows)
+                    foreach (UltraGridRow row in UsersUi.Find<UltraGrid>(picker, "grdMain").Rows)
                     {
                         row.Selected = ((ATUserVO)row.ListObject).Id == jnovak;
                     }
                     picker.DialogResult = DialogResult.OK;
                 });
-                G2Ui.Answer<UserProfilesValuesEditorForm>(editor =>
+                UsersUi.Answer<UserProfilesValuesEditorForm>(editor =>
                 {
-                    G2Ui.Find<UltraGrid>(editor, "grdProfiles").Rows[0].Cells[shirtSize.ToString()].Value = "XL";
+                    UsersUi.Find<UltraGrid>(editor, "grdProfiles").Rows[0].Cells[shirtSize.ToString()].Value = "XL";
                     editor.DialogResult = DialogResult.OK;
                 });
-                G2Ui.Click(form, "btnEdit");
+                UsersUi.Click(form, "btnEdit");
                 form.Close();
             });
-            var value = (UPValueVO)G2Ui.Requests<UPValueVO>().Single().ModifiedObject;
+            var value = (UPValueVO)UsersUi.Requests<UPValueVO>().Single().ModifiedObject;
             Assert.Equal(shirtSize, value.ItemId);
             Assert.Equal(jnovak, value.OwnerId);
             Assert.Equal("XL", value.Value);

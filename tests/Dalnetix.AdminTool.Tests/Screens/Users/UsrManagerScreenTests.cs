@@ -30,7 +30,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
     {
         private static void Choose(Control form, string combo, string text)
         {
-            var editor = G2Ui.Find<UltraComboEditor>(form, combo);
+            var editor = UsersUi.Find<UltraComboEditor>(form, combo);
             editor.SelectedItem = editor.Items.Cast<ValueListItem>().First(i => i.DisplayText == text);
             Application.DoEvents();
         }
@@ -42,17 +42,17 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
         [Fact]
         public void ChangedContactsAreSavedAsAnUpdateRequest()
         {
-            G2Ui.Run(ctx =>
+            UsersUi.Run(ctx =>
             {
                 var form = ScreenTest.Open<UsersEditForm>("UserManager.UsersEdit");
-                G2Ui.Select(form, "grdMain", r => (string)r.Cells["LoginName"].Value == "pdvorak");
-                G2Ui.Click(form, "btnEdit");
-                G2Ui.Type(form, "txtPhone", "+420 777 123 456");
-                G2Ui.Type(form, "txtEmail", "petr.dvorak@example.org");
-                G2Ui.Click(form, "btnSave");
+                UsersUi.Select(form, "grdMain", r => (string)r.Cells["LoginName"].Value == "pdvorak");
+                UsersUi.Click(form, "btnEdit");
+                UsersUi.Type(form, "txtPhone", "+420 777 123 456");
+                UsersUi.Type(form, "txtEmail", "petr.dvorak@example.org");
+                UsersUi.Click(form, "btnSave");
                 form.Close();
             });
-            var request = G2Ui.Requests<User2VO>().Single(r => ((User2VO)r.ModifiedObject).LoginName == "pdvorak");
+            var request = UsersUi.Requests<User2VO>().Single(r => ((User2VO)r.ModifiedObject).LoginName == "pdvorak");
             Assert.Equal(RequestChangeType.UPDATE, request.RequestChangeType);
             Assert.Equal("+420 777 123 456", ((User2VO)request.ModifiedObject).Phone);
             Assert.Equal("petr.dvorak@example.org", ((User2VO)request.ModifiedObject).Email);
@@ -67,7 +67,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
         public void FedicomOAuthHandsOnOnlyAKnownUsersAccount()
         {
             string handedOn = null, refused = null;
-            G2Ui.Run(ctx =>
+            UsersUi.Run(ctx =>
             {
                 var user = CacheManager.Instance.GetList<User2VO>().First(u => u.LoginName == "jnovak");
                 var facade = ATProxyManager.GetFacade<IUserMgmtWS>();
@@ -88,23 +88,23 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
         public void NewUserIsSavedAsANewRequestOnlyWithALastName()
         {
             string refusal = null;
-            G2Ui.Run(ctx =>
+            UsersUi.Run(ctx =>
             {
                 var form = ScreenTest.Open<UsrsForm>("UserManager.Users");
-                var licensed = G2Ui.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().First(r => ((User2VO)r.ListObject).License != null);
+                var licensed = UsersUi.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().First(r => ((User2VO)r.ListObject).License != null);
                 Assert.Contains(((User2VO)licensed.ListObject).License.DateValidFrom.Value.ToString("d"), licensed.Cells["License"].Text);
-                G2Ui.Click(form, "btnNew");
-                G2Ui.Type(form, "txtFirstName", "Alena");
-                G2Ui.Type(form, "txtLoginName", "akrasna");
+                UsersUi.Click(form, "btnNew");
+                UsersUi.Type(form, "txtFirstName", "Alena");
+                UsersUi.Type(form, "txtLoginName", "akrasna");
                 Choose(form, "cmbPersonType", "Sales representative");
-                G2Ui.Answer<MessageForm>(m => { refusal = G2Ui.Texts(m); m.DialogResult = DialogResult.OK; });
-                G2Ui.Click(form, "btnSave");
-                G2Ui.Type(form, "txtLastName", "Krasna");
-                G2Ui.Click(form, "btnSave");
+                UsersUi.Answer<MessageForm>(m => { refusal = UsersUi.Texts(m); m.DialogResult = DialogResult.OK; });
+                UsersUi.Click(form, "btnSave");
+                UsersUi.Type(form, "txtLastName", "Krasna");
+                UsersUi.Click(form, "btnSave");
                 form.Close();
             });
             Assert.Contains("last name", refusal);
-            var request = G2Ui.Requests<User2VO>().Single(r => ((User2VO)r.ModifiedObject).LoginName == "akrasna");
+            var request = UsersUi.Requests<User2VO>().Single(r => ((User2VO)r.ModifiedObject).LoginName == "akrasna");
             Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
             Assert.Equal("Krasna Alena", ((User2VO)request.ModifiedObject).PersonSortname);
         }
@@ -116,31 +116,31 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
         [Fact]
         public void TagMadeAfterOpeningIsShownWithTheUser()
         {
-            var user = G2Ui.Store.All<User2VO>().Single(u => u.LoginName == "pdvorak");
+            var user = UsersUi.Store.All<User2VO>().Single(u => u.LoginName == "pdvorak");
             TagVO tag = null;
             UserTagVO userTag = null;
             string shown = null;
             try
             {
-                G2Ui.Run(ctx =>
+                UsersUi.Run(ctx =>
                 {
                     var form = ScreenTest.Open<UsrsForm>("UserManager.Users");
-                    var tabs = G2Ui.Find<UltraTabControl>(form, "tabControl");
+                    var tabs = UsersUi.Find<UltraTabControl>(form, "tabControl");
                     tabs.Tabs["Tags"].Visible = true;
                     tabs.SelectedTab = tabs.Tabs["Tags"];
-                    tag = G2Ui.Store.Save(new TagVO { Name = "Trade fair" });
-                    userTag = G2Ui.Store.Save(new UserTagVO { TagId = tag.Id, TagName = tag.Name, UserId = user.Id, ValidFrom = DateTime.Today });
+                    tag = UsersUi.Store.Save(new TagVO { Name = "Trade fair" });
+                    userTag = UsersUi.Store.Save(new UserTagVO { TagId = tag.Id, TagName = tag.Name, UserId = user.Id, ValidFrom = DateTime.Today });
                     // Another user first, so pdvorak is loaded afresh even if he was the row shown on opening.
-                    G2Ui.Select(form, "grdMain", r => ((User2VO)r.ListObject).LoginName != "pdvorak");
-                    G2Ui.Select(form, "grdMain", r => ((User2VO)r.ListObject).LoginName == "pdvorak");
-                    shown = G2Ui.Find<UltraGrid>(form, "grdTags").Rows.Cast<UltraGridRow>().Single().Cells["TagName"].Text;
+                    UsersUi.Select(form, "grdMain", r => ((User2VO)r.ListObject).LoginName != "pdvorak");
+                    UsersUi.Select(form, "grdMain", r => ((User2VO)r.ListObject).LoginName == "pdvorak");
+                    shown = UsersUi.Find<UltraGrid>(form, "grdTags").Rows.Cast<UltraGridRow>().Single().Cells["TagName"].Text;
                     form.Close();
                 });
             }
             finally
             {
-                G2Ui.Store.Delete<UserTagVO>(userTag?.Id);
-                G2Ui.Store.Delete<TagVO>(tag?.Id);
+                UsersUi.Store.Delete<UserTagVO>(userTag?.Id);
+                UsersUi.Store.Delete<TagVO>(tag?.Id);
             }
             Assert.Equal("Trade fair", shown);
         }
@@ -150,12 +150,12 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
         public void UserInfoLogIsFilteredByUser()
         {
             string[] infos = null;
-            G2Ui.Run(ctx =>
+            UsersUi.Run(ctx =>
             {
                 var form = ScreenTest.Open<UserInfoLogForm>("Reports.UserInfoLog");
-                G2Ui.Type(form, "txtUser", "jnovak");
-                G2Ui.Click(form, "btnDisplay");
-                infos = G2Ui.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => (string)r.Cells["Info"].Value).ToArray();
+                UsersUi.Type(form, "txtUser", "jnovak");
+                UsersUi.Click(form, "btnDisplay");
+                infos = UsersUi.Find<UltraGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => (string)r.Cells["Info"].Value).ToArray();
                 form.Close();
             });
             Assert.Equal(new[] { "Database downloaded", "Synchronization finished" }, infos);
@@ -165,10 +165,10 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
         private static string CloseOrReopen(Form form, string login, System.DateTime day, string button)
         {
             string shown = null;
-            G2Ui.Select(form, "grdMain", r => ((User2VO)r.ListObject).LoginName == login);
-            G2Ui.Find<UltraDateTimeEditor>(form, "dateTimePicker").Value = day;
-            G2Ui.Answer<MessageForm>(m => { shown = G2Ui.Texts(m); m.DialogResult = DialogResult.OK; });
-            G2Ui.Click(form, button);
+            UsersUi.Select(form, "grdMain", r => ((User2VO)r.ListObject).LoginName == login);
+            UsersUi.Find<UltraDateTimeEditor>(form, "dateTimePicker").Value = day;
+            UsersUi.Answer<MessageForm>(m => { shown = UsersUi.Texts(m); m.DialogResult = DialogResult.OK; });
+            UsersUi.Click(form, button);
             return shown;
         }
 
@@ -180,14 +180,14 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
         public void ClosedDaysOfAUserAreReopened()
         {
             string shown = null;
-            G2Ui.Run(ctx =>
+            UsersUi.Run(ctx =>
             {
                 var form = ScreenTest.Open<UserReopenForm>("UserManager.Reopen");
                 shown = CloseOrReopen(form, "jnovak", SeedDay(2026, 12, 1), "btnReopen");
                 form.Close();
             });
             Assert.Contains("1 user days opened", shown);
-            var user = (User2VO)G2Ui.Requests<User2VO>().Single(r => r.DisplayName == "jnovak - Reopen Days").ModifiedObject;
+            var user = (User2VO)UsersUi.Requests<User2VO>().Single(r => r.DisplayName == "jnovak - Reopen Days").ModifiedObject;
             Assert.Equal(2, user.Activities.Count);
             Assert.All(user.Activities, a => Assert.False(a.Closed));
             Assert.All(user.Activities, a => Assert.Equal("AT_admin", a.ChangeUserLogin));
@@ -201,14 +201,14 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
         public void OpenDaysOfAUserAreClosed()
         {
             string shown = null;
-            G2Ui.Run(ctx =>
+            UsersUi.Run(ctx =>
             {
                 var form = ScreenTest.Open<UserCloseForm>("UserManager.Close");
                 shown = CloseOrReopen(form, "esvobodova", SeedDay(2026, 12, 8), "btnClose");
                 form.Close();
             });
             Assert.Contains("1 user days closed", shown);
-            var user = (User2VO)G2Ui.Requests<User2VO>().Single(r => r.DisplayName == "esvobodova - Close Days").ModifiedObject;
+            var user = (User2VO)UsersUi.Requests<User2VO>().Single(r => r.DisplayName == "esvobodova - Close Days").ModifiedObject;
             var activity = Assert.Single(user.Activities);
             Assert.True(activity.Closed);
             Assert.Equal(SeedDay(2026, 12, 8), user.AdminCloseDay.CloseTo);
@@ -223,18 +223,18 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
         {
             string done = null;
             var date = new System.DateTime(2024, 6, 30);
-            G2Ui.Run(ctx =>
+            UsersUi.Run(ctx =>
             {
                 var form = ScreenTest.Open<UserCloseForm>("UserManager.Close");
-                G2Ui.Select(form, "grdMain", r => ((User2VO)r.ListObject).LoginName == "pdvorak");
-                G2Ui.Find<UltraDateTimeEditor>(form, "dateTimePicker").Value = date;
-                G2Ui.Answer<ConfirmForm>(DialogResult.Yes);
-                G2Ui.Answer<MessageForm>(m => { done = G2Ui.Texts(m); m.DialogResult = DialogResult.OK; });
-                G2Ui.Click(form, "btnClose");
+                UsersUi.Select(form, "grdMain", r => ((User2VO)r.ListObject).LoginName == "pdvorak");
+                UsersUi.Find<UltraDateTimeEditor>(form, "dateTimePicker").Value = date;
+                UsersUi.Answer<ConfirmForm>(DialogResult.Yes);
+                UsersUi.Answer<MessageForm>(m => { done = UsersUi.Texts(m); m.DialogResult = DialogResult.OK; });
+                UsersUi.Click(form, "btnClose");
                 form.Close();
             });
-            var request = G2Ui.Requests<User2VO>().Single(r => ((User2VO)r.ModifiedObject).LoginName == "pdvorak");
-            Finance.G6Ui.ForgetRequests<User2VO>();
+            var request = UsersUi.Requests<User2VO>().Single(r => ((User2VO)r.ModifiedObject).LoginName == "pdvorak");
+            Finance.FinanceUi.ForgetRequests<User2VO>();
             Assert.Contains("1 user days closed", done);
             Assert.Equal(date, ((User2VO)request.ModifiedObject).Details.StartDate);
         }
@@ -252,32 +252,32 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
         {
             var login = name.Split(' ')[0];
             var closing = button == "btnClose";
-            Finance.G6Ui.ForgetRequests<User2VO>();
-            var id = G2Ui.Store.All<User2VO>().Single(u => u.LoginName == login).Id;
-            var activities = G2Ui.Store.All<FacadeServer.UserActivity>().Where(a => a.UserId == id).ToList();
+            Finance.FinanceUi.ForgetRequests<User2VO>();
+            var id = UsersUi.Store.All<User2VO>().Single(u => u.LoginName == login).Id;
+            var activities = UsersUi.Store.All<FacadeServer.UserActivity>().Where(a => a.UserId == id).ToList();
             string done = null;
-            G2Ui.Run(ctx =>
+            UsersUi.Run(ctx =>
             {
                 var edit = ScreenTest.Open<UsersEditForm>("UserManager.UsersEdit");
-                G2Ui.Select(edit, "grdMain", r => (string)r.Cells["LoginName"].Value == login);
-                G2Ui.Click(edit, "btnEdit");
-                G2Ui.Type(edit, "txtPhone", "+420 777 000 222");
-                G2Ui.Click(edit, "btnSave");
+                UsersUi.Select(edit, "grdMain", r => (string)r.Cells["LoginName"].Value == login);
+                UsersUi.Click(edit, "btnEdit");
+                UsersUi.Type(edit, "txtPhone", "+420 777 000 222");
+                UsersUi.Click(edit, "btnSave");
                 edit.Close();
 
                 var screen = ScreenTest.Open(form, key);
                 done = CloseOrReopen(screen, login, closing ? activities.Max(a => a.Date) : activities.Min(a => a.Date), button);
                 screen.Close();
             });
-            var request = G2Ui.Requests<User2VO>().Single(r => ((User2VO)r.ModifiedObject).LoginName == login);
-            Finance.G6Ui.ForgetRequests<User2VO>();
+            var request = UsersUi.Requests<User2VO>().Single(r => ((User2VO)r.ModifiedObject).LoginName == login);
+            Finance.FinanceUi.ForgetRequests<User2VO>();
             Assert.Contains(closing ? "1 user days closed" : "1 user days opened", done);
             Assert.Equal(name, request.DisplayName);
             var changed = (User2VO)request.ModifiedObject;
             Assert.Equal("+420 777 000 222", changed.Phone);
             Assert.Equal(activities.Where(a => a.Activity.Closed != closing).Select(a => a.Activity.Id), changed.Activities.Select(a => a.Id));
             Assert.All(changed.Activities, a => Assert.Equal(closing, a.Closed));
-            Assert.Equal(closing, G2Ui.Store.All<Welvolor.Dalnetix.AdminTool.VO.Activities.ActivityVO>().Any(a => a.Key == changed.AdminCloseDay?.ActivityKey));
+            Assert.Equal(closing, UsersUi.Store.All<Welvolor.Dalnetix.AdminTool.VO.Activities.ActivityVO>().Any(a => a.Key == changed.AdminCloseDay?.ActivityKey));
         }
 
         /// <summary>
@@ -291,19 +291,19 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
         public void AppliedDaysAreReopenedOrClosed(System.Type form, string key, string button, string login)
         {
             var closing = button == "btnClose";
-            Finance.G6Ui.ForgetRequests<User2VO>();
-            var user = G2Ui.Store.All<User2VO>().Single(u => u.LoginName == login);
-            var seeded = G2Ui.Store.All<FacadeServer.UserActivity>().Where(a => a.UserId == user.Id).ToDictionary(a => a, a => a.Activity);
+            Finance.FinanceUi.ForgetRequests<User2VO>();
+            var user = UsersUi.Store.All<User2VO>().Single(u => u.LoginName == login);
+            var seeded = UsersUi.Store.All<FacadeServer.UserActivity>().Where(a => a.UserId == user.Id).ToDictionary(a => a, a => a.Activity);
             DateTime first = seeded.Keys.Min(a => a.Date), last = seeded.Keys.Max(a => a.Date);
             List<Activity2VO> toReopen = null, toClose = null;
             try
             {
-                G2Ui.Run(ctx =>
+                UsersUi.Run(ctx =>
                 {
                     var screen = ScreenTest.Open(form, key);
                     CloseOrReopen(screen, login, closing ? last : first, button);
                     screen.Close();
-                    var request = G2Ui.Requests<User2VO>().Single(r => ((User2VO)r.ModifiedObject).LoginName == login);
+                    var request = UsersUi.Requests<User2VO>().Single(r => ((User2VO)r.ModifiedObject).LoginName == login);
                     var batch = BatchFacade.BatchCreate(login, null, null, null, new List<RequestVO> { new RequestVO { Id = request.RequestId } });
                     BatchFacade.BatchLock(batch);
                     BatchFacade.BatchExecuteSripts(batch, ExecutionType.TestApplication, ConnectionType.Test, false, false);
@@ -313,8 +313,8 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
             }
             finally
             {
-                G2Ui.Store.DeleteWhere<FacadeServer.StoredRequest>(r => r.DisplayName.StartsWith(login + " - "));
-                G2Ui.Store.Save(user);
+                UsersUi.Store.DeleteWhere<FacadeServer.StoredRequest>(r => r.DisplayName.StartsWith(login + " - "));
+                UsersUi.Store.Save(user);
                 foreach (var a in seeded)
                 {
                     a.Key.Activity = a.Value;

@@ -14,7 +14,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
     /// answers to the modal dialogs a click opens, and the server's store. A modal dialog nobody
     /// expected is closed and fails the test with its text, as does an exception of an event handler.
     /// </summary>
-    internal static class G2Ui
+    internal static class UsersUi
     {
         private static readonly List<KeyValuePair<Type, Action<Form>>> answers = new List<KeyValuePair<Type, Action<Form>>>();
 

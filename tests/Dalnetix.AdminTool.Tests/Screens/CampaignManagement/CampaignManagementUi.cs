@@ -7,14 +7,14 @@ using FacadeServer;
 using Welvolor.Dalnetix.AdminTool.RPE;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Core;
 
-namespace Dalnetix.AdminTool.Tests.Screens.CoreData
+namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
 {
     /// <summary>
-    /// What the G7 screen tests share: finding a screen's controls by their designer names,
+    /// What the G4 screen tests share: finding a screen's controls by their designer names,
     /// clicking them while answering the dialogs they open, and the change requests the server
     /// keeps.
     /// </summary>
-    internal static class G7Ui
+    internal static class CampaignManagementUi
     {
         public static Store Store => TestServer.Instance.Store;
 
@@ -29,20 +29,38 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
         }
 
         /// <summary>
-        /// Opens the screen as ScreenTest.Open does; a dialog it opens while loading (e.g. an
-        /// error) is closed and fails the test with its text.
+        /// Opens the screen as ScreenTest.Open does; a dialog it opens meanwhile
+        /// (e.g. an error the server answered) is closed and fails the test with its text.
         /// </summary>
-        public static T Open<T>(string key) where T : Form => (T)Open(typeof(T), key);
-
-        public static Form Open(Type type, string key)
+        public static T Open<T>(string key) where T : Form
         {
-            Form form = null;
-            var texts = AnswerDialogs(DialogResult.OK, () => form = ScreenTest.Open(type, key));
+            T form = null;
+            var texts = AnswerDialogs(DialogResult.OK, () => form = ScreenTest.Open<T>(key));
             if (texts.Count > 0)
             {
-                throw new InvalidOperationException("Opening " + type.Name + " showed: " + string.Join(" | ", texts));
+                throw new InvalidOperationException("Opening " + typeof(T).Name + " showed: " + string.Join(" | ", texts));
             }
             return form;
+        }
+
+        /// <summary>Types the text into the editor and leaves it (see Leave).</summary>
+        public static void Type(Control editor, string text)
+        {
+            editor.Text = text;
+            Leave(editor);
+        }
+
+        /// <summary>
+        /// Leaves the editor: its data bindings write its value to the bound object, as validating
+        /// the editor on leaving does.
+        /// </summary>
+        public static void Leave(Control editor)
+        {
+            foreach (Binding binding in editor.DataBindings)
+            {
+                binding.WriteValue();
+            }
+            Application.DoEvents();
         }
 
         /// <summary>Clicks the button; every modal dialog it opens is answered and closed. Gives the dialogs' texts.</summary>
@@ -85,12 +103,17 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
         }
 
         /// <summary>
-        /// Runs the action; each modal dialog it opens is handed once to the handler, which
-        /// acts on it as a user would and closes it.
+        /// Clicks the button; the modal dialogs it opens are handed in turn to the handlers, which
+        /// act on them as a user would and close them. Dialogs beyond the handlers (e.g. a message
+        /// the last one led to) are answered OK; their texts are given back. A handler that fails
+        /// cancels its dialog and fails the test.
         /// </summary>
-        public static void WithDialogs(Action action, params Action<Form>[] handlers)
+        public static List<string> Click(Control root, string name, params Action<Form>[] handlers)
         {
+            var button = (IButtonControl)root.Controls.Find(name, true).First();
             var seen = new List<Form>();
+            var texts = new List<string>();
+            Exception failure = null;
             using (var timer = new Timer { Interval = 50 })
             {
                 timer.Tick += (s, e) =>
@@ -98,14 +121,33 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
                     foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !seen.Contains(f)).ToList())
                     {
                         seen.Add(dialog);
-                        handlers[Math.Min(seen.Count, handlers.Length) - 1](dialog);
+                        if (seen.Count > handlers.Length)
+                        {
+                            texts.Add(string.Join(" ", AllControls(dialog).Select(c => c.Text).Where(t => !string.IsNullOrWhiteSpace(t))));
+                            dialog.DialogResult = DialogResult.OK;
+                            continue;
+                        }
+                        try
+                        {
+                            handlers[seen.Count - 1](dialog);
+                        }
+                        catch (Exception ex)
+                        {
+                            failure = failure ?? ex;
+                            dialog.DialogResult = DialogResult.Cancel;
+                        }
                     }
                 };
                 timer.Start();
-                action();
+                button.PerformClick();
                 Application.DoEvents();
                 timer.Stop();
             }
+            if (failure != null)
+            {
+                throw new InvalidOperationException("A dialog of " + name + " could not be answered", failure);
+            }
+            return texts;
         }
 
         /// <summary>Selects the picker's rows whose object matches and confirms the dialog.</summary>

@@ -9,7 +9,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
     /// What the G1 screen tests share: a screen's controls found by their designer names, as a user
     /// finds them on screen, and answers to the dialogs a screen opens modally.
     /// </summary>
-    internal static class G1Ui
+    internal static class AdministrationUi
     {
         public static T Find<T>(Control root, string name) where T : Control
         {

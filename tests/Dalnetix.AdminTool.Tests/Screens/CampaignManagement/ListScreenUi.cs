@@ -7,13 +7,13 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
 {
     /// <summary>
-    /// What the G4b screen tests (periods, profiles, cycle plans) add to G4Ui: the objects a
+    /// What the G4b screen tests (periods, profiles, cycle plans) add to CampaignManagementUi: the objects a
     /// screen's grid lists and choosing a combo's entry.
     /// </summary>
-    internal static class G4bUi
+    internal static class ListScreenUi
     {
         /// <summary>
-        /// G4Ui.Open, failing with the exception the screen throws while it loads (Mono would
+        /// CampaignManagementUi.Open, failing with the exception the screen throws while it loads (Mono would
         /// otherwise end the application's message loop and close the main form).
         /// </summary>
         public static T Open<T>(string key) where T : Form
@@ -23,7 +23,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
             Application.ThreadException += handler;
             try
             {
-                T form = G4Ui.Open<T>(key);
+                T form = CampaignManagementUi.Open<T>(key);
                 if (thrown != null)
                 {
                     form.Close();
@@ -39,13 +39,13 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
 
         public static T[] Rows<T>(Form form)
         {
-            return G4Ui.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => r.ListObject).OfType<T>().ToArray();
+            return CampaignManagementUi.Find<ATGrid>(form, "grdMain").Rows.Cast<UltraGridRow>().Select(r => r.ListObject).OfType<T>().ToArray();
         }
 
         /// <summary>Chooses the combo's first entry that matches, as a user picks it from the list.</summary>
         public static void Choose<T>(Form form, string comboName, Func<T, bool> which)
         {
-            var combo = G4Ui.Find<ComboBox>(form, comboName);
+            var combo = CampaignManagementUi.Find<ComboBox>(form, comboName);
             var item = combo.Items.Cast<object>().OfType<T>().First(which);
             combo.SelectedItem = item;
             Application.DoEvents();

@@ -16,7 +16,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.SalesData
     /// finding its controls by their designer names, clicking them, and the change requests the
     /// server keeps.
     /// </summary>
-    internal static class G5Ui
+    internal static class SalesDataUi
     {
         public static Store Store => TestServer.Instance.Store;
 

@@ -14,7 +14,7 @@ using static FacadeServer.Store;
 
 namespace Dalnetix.AdminTool.Tests.Screens.Finance
 {
-    public class G6bScreensListTests
+    public class FinanceScreensListTests
     {
         private static readonly Guid FieldBudget = new Guid("a1200000-0000-0000-0000-000000000001");
         private static readonly Guid BudgetH1 = new Guid("a1000000-0000-0000-0000-000000000001");
@@ -36,9 +36,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open(formType, key);
-                var shown = G5Ui.Grid(form).Rows.Count;
-                G5Ui.Close(form);
+                var form = SalesDataUi.Open(formType, key);
+                var shown = SalesDataUi.Grid(form).Rows.Count;
+                SalesDataUi.Close(form);
                 Assert.Equal(rows, shown);
             });
         }
@@ -60,18 +60,18 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<CarsForm>("Tracking.Cars");
-                Assert.Empty(G5Ui.Click(form, "btnRefresh"));
-                var grid = G5Ui.Grid(form);
-                Assert.Equal(new[] { "1AB 2345" }, G5Ui.Rows<CarVO>(grid).Select(c => c.Plate));
+                var form = SalesDataUi.Open<CarsForm>("Tracking.Cars");
+                Assert.Empty(SalesDataUi.Click(form, "btnRefresh"));
+                var grid = SalesDataUi.Grid(form);
+                Assert.Equal(new[] { "1AB 2345" }, SalesDataUi.Rows<CarVO>(grid).Select(c => c.Plate));
                 grid.ActiveRow = grid.Rows[0];
                 Application.DoEvents();
-                G5Ui.Click(form, "btnEdit");
-                G5Ui.Type(G5Ui.Find<Control>(form, "txtPlate"), "2CD 6789");
-                Assert.Contains(G5Ui.Click(form, "btnSave"), t => t.Contains("plate allready exists"));
-                G5Ui.Close(form);
+                SalesDataUi.Click(form, "btnEdit");
+                SalesDataUi.Type(SalesDataUi.Find<Control>(form, "txtPlate"), "2CD 6789");
+                Assert.Contains(SalesDataUi.Click(form, "btnSave"), t => t.Contains("plate allready exists"));
+                SalesDataUi.Close(form);
             });
-            Assert.Empty(G5Ui.Requests<CarVO>());
+            Assert.Empty(SalesDataUi.Requests<CarVO>());
         }
 
         /// <summary>
@@ -83,23 +83,23 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
         {
             ScreenTest.Run(ctx =>
             {
-                var form = G5Ui.Open<BudgetAssignmentForm>("Budget.BudgetAssignments");
-                G5Ui.Find<Control>(form, "cmbBudgets").GetType().GetProperty("Value").SetValue(G5Ui.Find<Control>(form, "cmbBudgets"), FieldBudget);
-                G5Ui.Find<Control>(form, "cmbBudgetPeriods").GetType().GetProperty("Value").SetValue(G5Ui.Find<Control>(form, "cmbBudgetPeriods"), BudgetH1);
-                Assert.Empty(G5Ui.Click(form, "btnDisplay"));
-                var grid = G5Ui.Grid(form);
+                var form = SalesDataUi.Open<BudgetAssignmentForm>("Budget.BudgetAssignments");
+                SalesDataUi.Find<Control>(form, "cmbBudgets").GetType().GetProperty("Value").SetValue(SalesDataUi.Find<Control>(form, "cmbBudgets"), FieldBudget);
+                SalesDataUi.Find<Control>(form, "cmbBudgetPeriods").GetType().GetProperty("Value").SetValue(SalesDataUi.Find<Control>(form, "cmbBudgetPeriods"), BudgetH1);
+                Assert.Empty(SalesDataUi.Click(form, "btnDisplay"));
+                var grid = SalesDataUi.Grid(form);
                 var novak = grid.Rows.Cast<UltraGridRow>().Single(r => ((BudgetAssignmentVO)r.ListObject).UserId == Novak);
                 Assert.Equal(12000m, ((BudgetAssignmentVO)novak.ListObject).Amount);
-                G5Ui.Click(form, "btnEdit");
+                SalesDataUi.Click(form, "btnEdit");
                 grid.ActiveRow = novak;
                 novak.Cells["Amount"].Value = 14000m;
-                Assert.Empty(G5Ui.Click(form, "btnSave"));
-                G5Ui.Close(form);
+                Assert.Empty(SalesDataUi.Click(form, "btnSave"));
+                SalesDataUi.Close(form);
             });
 
-            var request = G5Ui.Requests<BudgetAssignmentVO>().Single();
+            var request = SalesDataUi.Requests<BudgetAssignmentVO>().Single();
             Assert.Equal(14000m, ((BudgetAssignmentVO)request.ModifiedObject).Amount);
-            G5Ui.ForgetRequests<BudgetAssignmentVO>();
+            SalesDataUi.ForgetRequests<BudgetAssignmentVO>();
         }
     }
 }

@@ -14,7 +14,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
     /// clicking them while answering the dialogs they open, and the change requests the server
     /// keeps.
     /// </summary>
-    internal static class G6Ui
+    internal static class FinanceUi
     {
         public static Store Store => TestServer.Instance.Store;
 

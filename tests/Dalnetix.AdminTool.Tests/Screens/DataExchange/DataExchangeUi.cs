@@ -7,7 +7,7 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.Core;
 namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
 {
     /// <summary>Finds a screen's controls by their designer names, as a user finds them on screen.</summary>
-    internal static class G8Ui
+    internal static class DataExchangeUi
     {
         public static T Find<T>(Control root, string name) where T : Control
         {

@@ -13,7 +13,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.RolesAndReports
     /// What the G3 screen tests share: finding a screen's controls by their designer names,
     /// clicking them, answering the modal dialogs a click opens, and the server's store.
     /// </summary>
-    internal static class G3Ui
+    internal static class RolesAndReportsUi
     {
         public static Store Store => TestServer.Instance.Store;
 
