@@ -6,7 +6,7 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.Core;
 namespace Dalnetix.AdminTool.Tests.Screens.Administration
 {
     /// <summary>
-    /// What the G1 screen tests share: a screen's controls found by their designer names, as a user
+    /// What the administration screen tests share: a screen's controls found by their designer names, as a user
     /// finds them on screen, and answers to the dialogs a screen opens modally.
     /// </summary>
     internal static class AdministrationUi

@@ -10,7 +10,7 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.Core;
 namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
 {
     /// <summary>
-    /// What the G4 screen tests share: finding a screen's controls by their designer names,
+    /// What the campaign management screen tests share: finding a screen's controls by their designer names,
     /// clicking them while answering the dialogs they open, and the change requests the server
     /// keeps.
     /// </summary>

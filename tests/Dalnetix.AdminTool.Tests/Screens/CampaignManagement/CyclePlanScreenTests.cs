@@ -105,7 +105,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
         }
 
         /// <summary>
-        /// CyclePlan.Item (its grid's layout event fails to open the screen here, issue 12): what
+        /// CyclePlan.Item (its grid's layout event fails to open the screen here): what
         /// the screen reads to add an item, as it reads it: the item states, of which exactly one
         /// is APPROVED (a new item gets it), and the specializations its rows are named with.
         /// </summary>

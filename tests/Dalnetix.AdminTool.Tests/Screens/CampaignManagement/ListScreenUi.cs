@@ -7,7 +7,7 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common;
 namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
 {
     /// <summary>
-    /// What the G4b screen tests (periods, profiles, cycle plans) add to CampaignManagementUi: the objects a
+    /// What the list screen tests (periods, profiles, cycle plans) add to CampaignManagementUi: the objects a
     /// screen's grid lists and choosing a combo's entry.
     /// </summary>
     internal static class ListScreenUi

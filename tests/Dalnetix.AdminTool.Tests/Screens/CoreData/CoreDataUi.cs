@@ -10,7 +10,7 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.Core;
 namespace Dalnetix.AdminTool.Tests.Screens.CoreData
 {
     /// <summary>
-    /// What the G7 screen tests share: finding a screen's controls by their designer names,
+    /// What the core data screen tests share: finding a screen's controls by their designer names,
     /// clicking them while answering the dialogs they open, and the change requests the server
     /// keeps.
     /// </summary>

@@ -10,7 +10,7 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.Core;
 namespace Dalnetix.AdminTool.Tests.Screens.Finance
 {
     /// <summary>
-    /// What the G6 screen tests share: finding a screen's controls by their designer names,
+    /// What the finance screen tests share: finding a screen's controls by their designer names,
     /// clicking them while answering the dialogs they open, and the change requests the server
     /// keeps.
     /// </summary>

@@ -10,7 +10,7 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.Core;
 namespace Dalnetix.AdminTool.Tests.Screens.RolesAndReports
 {
     /// <summary>
-    /// What the G3 screen tests share: finding a screen's controls by their designer names,
+    /// What the role and report screen tests share: finding a screen's controls by their designer names,
     /// clicking them, answering the modal dialogs a click opens, and the server's store.
     /// </summary>
     internal static class RolesAndReportsUi

@@ -12,7 +12,7 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.Core;
 namespace Dalnetix.AdminTool.Tests.Screens.SalesData
 {
     /// <summary>
-    /// What the G5 screen tests share: opening a screen with the dialogs it shows answered,
+    /// What the sales data screen tests share: opening a screen with the dialogs it shows answered,
     /// finding its controls by their designer names, clicking them, and the change requests the
     /// server keeps.
     /// </summary>

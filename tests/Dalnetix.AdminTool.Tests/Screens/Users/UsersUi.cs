@@ -10,7 +10,7 @@ using Welvolor.Dalnetix.AdminTool.SmartWinClient.Core;
 namespace Dalnetix.AdminTool.Tests.Screens.Users
 {
     /// <summary>
-    /// What the G2 screen tests share: a screen's controls found by their designer names, clicks,
+    /// What the user management screen tests share: a screen's controls found by their designer names, clicks,
     /// answers to the modal dialogs a click opens, and the server's store. A modal dialog nobody
     /// expected is closed and fails the test with its text, as does an exception of an event handler.
     /// </summary>
