@@ -255,7 +255,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
         [Fact]
         public void AttachmentGetsANewFile()
         {
-            var file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "G1_guidelines_" + System.Guid.NewGuid().ToString("N") + ".txt");
+            var file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "guidelines_" + System.Guid.NewGuid().ToString("N") + ".txt");
             System.IO.File.WriteAllText(file, "Record every visit on its day.");
             string[] listed = null, saved = null;
             ScreenTest.Run(ctx =>

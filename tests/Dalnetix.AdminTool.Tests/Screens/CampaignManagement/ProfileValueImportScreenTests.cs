@@ -37,7 +37,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
         [Fact]
         public void LoadsAValueOfAnInstitutionFoundByItsExternalId()
         {
-            var file = Path.Combine(Path.GetTempPath(), "G4_piv_" + Guid.NewGuid().ToString("N") + ".xlsx");
+            var file = Path.Combine(Path.GetTempPath(), "profile_values_" + Guid.NewGuid().ToString("N") + ".xlsx");
             using (var workbook = new XLWorkbook())
             {
                 var sheet = workbook.AddWorksheet("Values");

@@ -228,7 +228,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
         [Fact]
         public void NewPrintTemplateCarriesTheLoadedFile()
         {
-            var file = Path.Combine(Path.GetTempPath(), "G7 order template.rtf");
+            var file = Path.Combine(Path.GetTempPath(), "Test order template.rtf");
             File.WriteAllText(file, "{\\rtf1 Order}");
             ScreenTest.Run(ctx =>
             {
@@ -241,7 +241,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
                 form.Close();
             });
 
-            var template = (PrintTemplateVO)CoreDataUi.Requests<PrintTemplateVO>().Single(r => ((PrintTemplateVO)r.ModifiedObject).Name == "G7 order template").ModifiedObject;
+            var template = (PrintTemplateVO)CoreDataUi.Requests<PrintTemplateVO>().Single(r => ((PrintTemplateVO)r.ModifiedObject).Name == "Test order template").ModifiedObject;
             Assert.Equal(".rtf", template.Extension);
             Assert.Equal("{\\rtf1 Order}", System.Text.Encoding.UTF8.GetString(template.Data));
             Assert.Equal(new Guid("71000000-0000-0000-0000-000000000051"), template.TypeId);
@@ -254,7 +254,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
         [Fact]
         public void BackgroundPhotoIsPreviewedSavedAndDeleted()
         {
-            var file = Path.Combine(Path.GetTempPath(), "G7 blue.png");
+            var file = Path.Combine(Path.GetTempPath(), "Blue square.png");
             using (var bitmap = new System.Drawing.Bitmap(3, 2))
             {
                 bitmap.Save(file, System.Drawing.Imaging.ImageFormat.Png);
@@ -278,7 +278,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
             });
 
             var photos = CoreDataUi.Store.All<BackgroundPhotoVO>().ToList();
-            Assert.Equal(File.ReadAllBytes(file), photos.Single(p => p.Name == "G7 blue").Image);
+            Assert.Equal(File.ReadAllBytes(file), photos.Single(p => p.Name == "Blue square").Image);
             Assert.DoesNotContain(photos, p => p.Name == "Red square");
         }
     }

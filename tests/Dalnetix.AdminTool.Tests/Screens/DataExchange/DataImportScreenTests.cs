@@ -24,7 +24,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
     {
         private static string TempFile()
         {
-            return Path.Combine(Path.GetTempPath(), "G8_import_" + Guid.NewGuid().ToString("N") + ".xlsx");
+            return Path.Combine(Path.GetTempPath(), "import_" + Guid.NewGuid().ToString("N") + ".xlsx");
         }
 
         /// <summary>An update request decisions workbook: for each sheet (name, request id, status, operator note) the header row and that decision.</summary>
@@ -57,7 +57,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
         public void GeneratesLoadsAndImportsHolidays()
         {
             var file = TempFile();
-            var name = "G8 holiday " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var name = "Imported holiday " + Guid.NewGuid().ToString("N").Substring(0, 6);
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<SingleImportForm>("CoreData.IMPORT");
@@ -346,7 +346,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
             using (var workbook = new XLWorkbook())
             {
                 var sheet = workbook.AddWorksheet("Holidays");
-                var cells = new[] { new[] { "Name", "Date", "IsVacation", "IsHoliday" }, new[] { "G8 year end", "2026-12-31", "false", "true" }, new[] { "G8 no day", "31.13.2026", "", "" } };
+                var cells = new[] { new[] { "Name", "Date", "IsVacation", "IsHoliday" }, new[] { "Imported year end", "2026-12-31", "false", "true" }, new[] { "Imported wrong date", "31.13.2026", "", "" } };
                 for (var r = 0; r < cells.Length; r++)
                 {
                     for (var c = 0; c < cells[r].Length; c++)
@@ -379,7 +379,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
             Assert.Equal(ProcessStatus.Failed, holidaysFile.Status);
             Assert.Equal("Row 3: the date is not valid", holidaysFile.ProcessMessage);
             Assert.Equal(new[] { 3 }, refusedRows);
-            Assert.Contains(TestServer.Instance.Store.All<Welvolor.Dalnetix.AdminTool.VO.Holidays.HolidayVO>(), h => h.Name == "G8 year end" && h.Date == new DateTime(2026, 12, 31) && h.IsHoliday);
+            Assert.Contains(TestServer.Instance.Store.All<Welvolor.Dalnetix.AdminTool.VO.Holidays.HolidayVO>(), h => h.Name == "Imported year end" && h.Date == new DateTime(2026, 12, 31) && h.IsHoliday);
             File.Delete(text);
             File.Delete(holidays);
         }

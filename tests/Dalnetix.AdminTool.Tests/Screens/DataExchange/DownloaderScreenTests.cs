@@ -18,7 +18,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
         [Fact]
         public void SearchesAFolderAndDownloadsTheFoundFile()
         {
-            var target = Path.Combine(Path.GetTempPath(), "G8_downloads_" + System.Guid.NewGuid().ToString("N"));
+            var target = Path.Combine(Path.GetTempPath(), "downloads_" + System.Guid.NewGuid().ToString("N"));
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<DownloaderForm>("Tools.Downloader");

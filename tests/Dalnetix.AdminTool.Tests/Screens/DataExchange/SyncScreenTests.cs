@@ -52,12 +52,12 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
         [Fact]
         public void RunsAScriptAndFindsItInTheHistory()
         {
-            var text = "UPDATE SETTINGS SET VALUE = '1' WHERE KEY = 'G8_" + Guid.NewGuid().ToString("N") + "'";
+            var text = "UPDATE SETTINGS SET VALUE = '1' WHERE KEY = 'TEST_" + Guid.NewGuid().ToString("N") + "'";
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<SQLExecuteForm>("Sync.SQL");
                 form.Controls.Find("txtScript", true).First().Text = text;
-                DataExchangeUi.Find<ATTextBox>(form, "txtDescription").Text = "G8 test";
+                DataExchangeUi.Find<ATTextBox>(form, "txtDescription").Text = "Test script";
                 DataExchangeUi.Click(form, "btnTest");
                 Assert.Equal("Test", DataExchangeUi.Find<UltraLabel>(form, "lblModeValue").Text);
                 form.Close();
@@ -65,7 +65,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
                 var history = ScreenTest.Open<SQLHistoryForm>("Sync.History");
                 DataExchangeUi.Click(DataExchangeUi.Find<GridFilterPanel>(history, "gridFilterPanel"), "btnRefresh");
                 var scripts = DataExchangeUi.Find<ATGrid>(history, "grdMain").Rows.Cast<UltraGridRow>().Select(r => (SqlScriptInfo)r.ListObject).ToList();
-                Assert.Contains(scripts, s => s.GetText() == text && s.TestOnly && s.Description == "G8 test");
+                Assert.Contains(scripts, s => s.GetText() == text && s.TestOnly && s.Description == "Test script");
                 history.Close();
             });
             Assert.Contains(TestServer.Instance.Store.All<SqlScriptInfo>(), s => s.GetText() == text && s.AddUser == "admin");

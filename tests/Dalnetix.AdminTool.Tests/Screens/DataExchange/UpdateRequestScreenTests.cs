@@ -367,7 +367,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
                 Data = "<update-request><detail><updated><institution id=\"0e000000-0000-0000-0000-000000000001\"><company-name>Pharmacy Na Mustku</company-name></institution></updated></detail></update-request>" };
             store.Save(person);
             store.Save(institution);
-            var file = Path.Combine(Path.GetTempPath(), "G8_triton_" + Guid.NewGuid().ToString("N") + ".xlsx");
+            var file = Path.Combine(Path.GetTempPath(), "triton_" + Guid.NewGuid().ToString("N") + ".xlsx");
             try
             {
                 ScreenTest.Run(ctx =>
@@ -422,9 +422,9 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
             };
             Array.ForEach(actions, a => store.Save(a));
             Array.ForEach(requests, r => store.Save(r));
-            var persons = Path.Combine(Path.GetTempPath(), "G8_csv_" + Guid.NewGuid().ToString("N") + ".txt");
-            var institutions = Path.Combine(Path.GetTempPath(), "G8_csv_" + Guid.NewGuid().ToString("N") + ".txt");
-            var file = Path.Combine(Path.GetTempPath(), "G8_triton_" + Guid.NewGuid().ToString("N") + ".xlsx");
+            var persons = Path.Combine(Path.GetTempPath(), "csv_" + Guid.NewGuid().ToString("N") + ".txt");
+            var institutions = Path.Combine(Path.GetTempPath(), "csv_" + Guid.NewGuid().ToString("N") + ".txt");
+            var file = Path.Combine(Path.GetTempPath(), "triton_" + Guid.NewGuid().ToString("N") + ".xlsx");
             try
             {
                 ScreenTest.Run(ctx =>
@@ -478,7 +478,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
         private static string ExportSeeded(Provider provider, List<string> shown)
         {
             var seeded = TestServer.Instance.Store.All<UpdateRequestVO>().Where(r => r.Id.ToString().StartsWith("1a300000-")).Select(r => r.Created.Value.Date).ToList();
-            var file = Path.Combine(Path.GetTempPath(), "G8_seeded_" + Guid.NewGuid().ToString("N") + ".xlsx");
+            var file = Path.Combine(Path.GetTempPath(), "seeded_" + Guid.NewGuid().ToString("N") + ".xlsx");
             ScreenTest.Run(ctx =>
             {
                 var form = ScreenTest.Open<UpdateRequestForm>("UpdateRequest.Requests");

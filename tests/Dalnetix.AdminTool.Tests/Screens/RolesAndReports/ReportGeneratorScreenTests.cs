@@ -21,7 +21,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.RolesAndReports
         [Fact]
         public void GroupsReportIsWrittenToTheWorkbook()
         {
-            var file = Path.Combine(Path.GetTempPath(), "G3_report_" + Guid.NewGuid().ToString("N") + ".xlsx");
+            var file = Path.Combine(Path.GetTempPath(), "groups_report_" + Guid.NewGuid().ToString("N") + ".xlsx");
             RolesAndReportsUi.Run(ctx =>
             {
                 var form = RolesAndReportsUi.Open<ReportGeneratorForm>("Reports.ReportGenerator");
