@@ -97,7 +97,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             {
                 var form = ScreenTest.Open<MRReportsForm>("MobileReport.Reports");
                 Activate(form, r => (string)r.Cells["Key"].Value == "VISITS_WEEK");
-                AdministrationUi.Answer<ConfirmForm>(c => { c.DialogResult = DialogResult.Yes; AdministrationUi.Answer<ConfirmForm>(c2 => c2.DialogResult = DialogResult.Yes); });
+                AdministrationUi.Answer<ConfirmForm>(c => { c.DialogResult = DialogResult.Yes; AdministrationUi.Answer<ConfirmForm>(second => second.DialogResult = DialogResult.Yes); });
                 AdministrationUi.Click(form, "btnDelete");
                 form.Close();
             });

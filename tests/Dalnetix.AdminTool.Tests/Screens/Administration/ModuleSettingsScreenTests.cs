@@ -51,12 +51,12 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             });
             var request = PendingRequestOf("MOBILE_SYNC");
             Assert.Equal(RequestChangeType.UPDATE, request.ChangeType);
-            var changed = (ModuleSettingsVO)RequestWSHandlerRead(request).ModifiedObject;
+            var changed = (ModuleSettingsVO)ReadRequest(request).ModifiedObject;
             Assert.Equal("45", changed.Attributes.Single(a => a.ElementKey == "interval").Value);
             Assert.Equal("30", TestServer.Instance.Store.All<ModuleSettingsVO>().Single(m => m.Key == "MOBILE_SYNC").Attributes.Single(a => a.ElementKey == "interval").Value);
         }
 
-        private static Request RequestWSHandlerRead(StoredRequest stored)
+        private static Request ReadRequest(StoredRequest stored)
         {
             var doc = new System.Xml.XmlDocument();
             doc.LoadXml(stored.Xml);
@@ -99,7 +99,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
                 AdministrationUi.Click(form, "btnSave");
                 form.Close();
             });
-            var changed = (ModuleSettingsVO)RequestWSHandlerRead(PendingRequestOf("VISIT_SETTINGS")).ModifiedObject;
+            var changed = (ModuleSettingsVO)ReadRequest(PendingRequestOf("VISIT_SETTINGS")).ModifiedObject;
             Assert.Equal("<settings><max-visits>15</max-visits></settings>", changed.Data);
         }
 
@@ -167,7 +167,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             var request = PendingRequestOf("CFG_SALESDISCOUNTS_AT");
             // The other tests of the setting start from the seeded one.
             TestServer.Instance.Store.Delete<StoredRequest>(request.Id);
-            Assert.Empty(((ModuleSettingsVO)RequestWSHandlerRead(request).ModifiedObject).Attributes[0].Values);
+            Assert.Empty(((ModuleSettingsVO)ReadRequest(request).ModifiedObject).Attributes[0].Values);
         }
 
         /// <summary>
@@ -188,7 +188,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
             });
             var request = PendingRequestOf("CFG_SALESDISCOUNTS_AT");
             TestServer.Instance.Store.Delete<StoredRequest>(request.Id);
-            var item = (ComplexElementValueVO)((ModuleSettingsVO)RequestWSHandlerRead(request).ModifiedObject).Attributes[0].Values.Single();
+            var item = (ComplexElementValueVO)((ModuleSettingsVO)ReadRequest(request).ModifiedObject).Attributes[0].Values.Single();
             Assert.Equal("Packs on the shelf", item.Values.Single(v => v.DisplayName == "displayName").Value);
         }
 

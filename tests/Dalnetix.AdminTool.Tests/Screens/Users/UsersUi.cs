@@ -140,11 +140,11 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
         /// <summary>Clicks the first row of the named grid that matches: it alone is selected, and active.</summary>
         public static UltraGridRow Select(Control root, string grid, Func<UltraGridRow, bool> which)
         {
-            var g = Find<UltraGrid>(root, grid);
-            var row = g.Rows.Cast<UltraGridRow>().First(which);
-            g.Selected.Rows.Clear();
+            var gridControl = Find<UltraGrid>(root, grid);
+            var row = gridControl.Rows.Cast<UltraGridRow>().First(which);
+            gridControl.Selected.Rows.Clear();
             row.Selected = true;
-            g.ActiveRow = row;
+            gridControl.ActiveRow = row;
             Application.DoEvents();
             return row;
         }
