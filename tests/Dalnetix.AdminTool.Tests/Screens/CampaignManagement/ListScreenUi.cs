@@ -46,7 +46,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
         public static void Choose<T>(Form form, string comboName, Func<T, bool> which)
         {
             var combo = CampaignManagementUi.Find<ComboBox>(form, comboName);
-            var item = combo.Items.Cast<object>().OfType<T>().First(which);
+            var item = combo.Items.OfType<T>().First(which);
             combo.SelectedItem = item;
             Application.DoEvents();
         }
