@@ -105,19 +105,19 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.Range
 		{			
 			// ButtonsLeft[0] is the designer's Clear button. Without it, this indexing throws.
 			editFrom.ValueChanged += new EventHandler(editFrom_ValueChanged);
-			((EditorButton)editFrom.ButtonsLeft[0]).Click += new EditorButtonEventHandler(DateRangeControl_Click);
+			((EditorButton)editFrom.ButtonsLeft[0]).Click += new EditorButtonEventHandler(btnEditFrom_Click);
 
 			editTo.ValueChanged += new EventHandler(editTo_ValueChanged);
-			((EditorButton)editTo.ButtonsLeft[0]).Click += new EditorButtonEventHandler(DateRangeControl_Click2);
+			((EditorButton)editTo.ButtonsLeft[0]).Click += new EditorButtonEventHandler(btnEditTo_Click);
 		}
 
-		private void DateRangeControl_Click(object sender, EditorButtonEventArgs e)
+		private void btnEditFrom_Click(object sender, EditorButtonEventArgs e)
 		{
 			// Clears through the editor so that ValueChanged stores null and notifies bindings.
 			editFrom.Value = null;
 		}
 
-		private void DateRangeControl_Click2(object sender, EditorButtonEventArgs e)
+		private void btnEditTo_Click(object sender, EditorButtonEventArgs e)
 		{
 			editTo.Value = null;
 		}
