@@ -183,7 +183,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
             foreach (BEVO createdVO in created.Where(condition))
             {
                 this.SaveCreated(createdVO);
-                this.originalList.Add((BEVO)createdVO.Clone(true));
+                this.originalList.Add(createdVO.Clone(true));
             }
             // Objects the condition rejected stay pending for a later save.
             var remaining = created.Where(x => !condition(x)).ToList();
@@ -204,7 +204,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
                 SaveUpdated(originalVO, updatedVO);
                 saved.Add(updatedVO);
                 int index = originalList.IndexOf(originalVO);
-                originalList[index] = (BEVO)updatedVO.Clone(true);
+                originalList[index] = updatedVO.Clone(true);
             }
             // Uses the saved list instead of calling condition again, so a condition with side
             // effects runs once per object.
@@ -365,7 +365,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
                     var original = LoadOriginal(bindingSource[i]);
                     if (original != null)
                     {
-                        bindingSource[i] = (BEVO)original.Clone(true);
+                        bindingSource[i] = original.Clone(true);
                     }
                     else
                     {
@@ -440,7 +440,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
                 case Operation.Delete:
                     deleted.Remove(Current);
                     CurrentRowOperation = Operation.None;
-                    bindingSource[CurrentIndex] = (BEVO)(LoadOriginal(Current).Clone(true));
+                    bindingSource[CurrentIndex] = LoadOriginal(Current).Clone(true);
                     break;
                 case Operation.None:
                     deleted.Add(Current);

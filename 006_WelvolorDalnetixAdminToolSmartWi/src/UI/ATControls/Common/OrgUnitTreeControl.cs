@@ -158,7 +158,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
 			if (pEnable == true)
 			{
 				// Roots carry no Tag and are re-enabled. Flagged children carry true.
-				if (pParentNode.Tag == (object)null)
+				if (pParentNode.Tag == null)
 					pParentNode.Enabled = true;
 				else
 					pParentNode.Enabled = (Boolean)pParentNode.Tag;

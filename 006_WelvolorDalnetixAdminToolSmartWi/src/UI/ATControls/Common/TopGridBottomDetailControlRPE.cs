@@ -70,7 +70,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
         {
             // Data is read from the form before AddNew, because AddNew changes the current row and
             // rebinds the form.
-            BEVO clone = (BEVO)extractData(true).Clone(false);
+            BEVO clone = extractData(true).Clone(false);
             this.bindingSource.AddNew();
             this.populateForm(clone);
             // The clone becomes SelectedObject so later saves treat it as the new record of this
@@ -116,7 +116,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
             {
                 // The form edits a clone, so SelectedObject keeps the loaded values for the change
                 // comparison.
-                SelectedObjectClone = (BEVO)this.SelectedObject.Clone(true);
+                SelectedObjectClone = this.SelectedObject.Clone(true);
             }
             SelectedObjectClone.HasError = errorCaptured;
 
