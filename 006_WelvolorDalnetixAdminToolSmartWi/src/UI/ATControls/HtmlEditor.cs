@@ -56,8 +56,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls
             {
                 // This returns the stored markup, including the wrapper div that SetInitializeText
                 // adds.
-                string tempText = (string)formattedTextEditor.Value;
-                return tempText;
+                return (string)formattedTextEditor.Value;
             }
             set
             {

@@ -119,8 +119,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Contracts
         /// </summary>
         private List<COTemplateAssignmentVO> GetAssignments(COTemplateVO pTemplate)
         {
-            List<COTemplateAssignmentVO> tempAssigments = pTemplate.Assignments.GroupBy(assignment => assignment.StateRightId).Select(assignment => assignment.First()).ToList();
-            return tempAssigments;
+            return pTemplate.Assignments.GroupBy(assignment => assignment.StateRightId).Select(assignment => assignment.First()).ToList();
         }
 
         /// <summary>

@@ -154,9 +154,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Contracts
 
     private List<string> GetFieldTypes()
     {
-      List<string> result = ContractFacade.ListFieldTypes();
-
-      return result;
+      return ContractFacade.ListFieldTypes();
     }
 
     public void populateForm(COFieldVO pField)

@@ -48,8 +48,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataImport.Fi
                 // Captured on the UI thread so the continuation can open the dialog there.
                 var context = System.Threading.Tasks.TaskScheduler.FromCurrentSynchronizationContext();
                 Task.Factory.StartNew(() => {
-                    var errors = DataImportFacade.GetFailedExportRecords(selectedImportFile.Id);
-                    return errors;
+                    return DataImportFacade.GetFailedExportRecords(selectedImportFile.Id);
                 }).ContinueWith(task =>
                 {
                     // Result rethrows if the fetch failed; an empty or null list opens no dialog.

@@ -33,8 +33,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataImport.Fi
 		private IEnumerable<ProcessFile> LoadProcessFiles()
 		{
 			// A null SelectedDate is passed as it is; the facade decides what it means.
-			var result = DataImportFacade.GetProcessFilesSince(this.SelectedDate);
-			return result;
+			return DataImportFacade.GetProcessFilesSince(this.SelectedDate);
 		}
 
 		private void FillProcessFiles(IEnumerable<ProcessFile> processFiles)
