@@ -213,10 +213,10 @@ namespace Welvolor.SalesDataProcessor.Client.UiObjects
             {
                 foreach (var xelement in xprofiles.DescendantNodes().Where(n => n is XElement).Cast<XElement>())
                 {
-                    Guid fordl;
+                    Guid profileId;
                     bool instit = false;
                     // Elements with a missing or unparseable profile-id are skipped.
-                    if (xelement.Attribute("profile-id") != null && Guid.TryParse(xelement.Attribute("profile-id").Value, out fordl))
+                    if (xelement.Attribute("profile-id") != null && Guid.TryParse(xelement.Attribute("profile-id").Value, out profileId))
                     {
 
                         if (xelement.Attribute("institutional") != null)
@@ -226,7 +226,7 @@ namespace Welvolor.SalesDataProcessor.Client.UiObjects
                         }
                         if (instit)
                         {
-                            profiles.Add(fordl);
+                            profiles.Add(profileId);
                         }
                     }
                 }
