@@ -77,25 +77,25 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
             Guid ownerId;
             Guid userId;
 
-            var result1 = new ItemValueVO();
+            var itemValue = new ItemValueVO();
 
             if (!TryFindProfileItem(row, out itemId, out errMsg))
             {
                 result = ValidationResult.Error;
-                return result1;
+                return itemValue;
             }
             if (!TryFindOwner(row, out ownerId, out errMsg))
             {
                 result = ValidationResult.Error;
-                return result1;
+                return itemValue;
             }
             if (!TryFindUser(row, out userId, out errMsg))
             {
                 result = ValidationResult.Error;
-                return result1;
+                return itemValue;
             }
 
-            var pv = result1;
+            var pv = itemValue;
             pv.ItemId = itemId;
             pv.OwnerId = ownerId;
             pv.UserId = userId;
@@ -183,8 +183,8 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
 
             var pidcell = row["PIV_PROFILEID"];
             var pncell = row["PIV_PROFILENAME"];
-            var gIdcell = row["PIV_GROUPNAME"];
-            var sgIdcell = row["PIV_SUBGROUPNAME"];
+            var groupNameCell = row["PIV_GROUPNAME"];
+            var subgroupNameCell = row["PIV_SUBGROUPNAME"];
 
             var src = IsForInstitution(row) ? profilesForInstitution : profilesForPerson;
             var srcItems = DFGroupVO.GetItemsFromHierarchy(src);
@@ -214,23 +214,23 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
                 }
             }
 
-            var gid = string.Empty;
+            var groupName = string.Empty;
             // With no group name, the search covers every top-level group of the profile type. The
             // group name then shows as an empty string in the messages below.
             List<DFGroupVO> candidates = src;
-            if (gIdcell != null && gIdcell.CellValue != null)
+            if (groupNameCell != null && groupNameCell.CellValue != null)
             {
-                gid = gIdcell.CellValue.ToString();
-                candidates = src.Where(g => g.Name == gid).ToList<DFGroupVO>();
+                groupName = groupNameCell.CellValue.ToString();
+                candidates = src.Where(g => g.Name == groupName).ToList<DFGroupVO>();
 
                 if (candidates.Count == 0)
                 {
-                    errorMessage = string.Format("no such group with name : {0}", gid);
+                    errorMessage = string.Format("no such group with name : {0}", groupName);
                     return false;
                 }
             }
 
-            if (sgIdcell == null || sgIdcell.CellValue == null)
+            if (subgroupNameCell == null || subgroupNameCell.CellValue == null)
             {
                 errorMessage = "sub group name must be filled, or enter profile ID";
                 return false;
@@ -239,13 +239,13 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
             // The subgroup is looked up among all groups of the hierarchy under the candidates, so
             // the subgroup name need not be a direct child of the named group.
             candidates = DFGroupVO.GetGroupsFromHierarchy(candidates).ToList<DFGroupVO>();
-            var sgId = (sgIdcell.CellValue).ToString();
+            var subgroupName = (subgroupNameCell.CellValue).ToString();
 
-            var fndGrp = candidates.Where(g => g.Name == sgId).ToList<DFGroupVO>();
+            var fndGrp = candidates.Where(g => g.Name == subgroupName).ToList<DFGroupVO>();
 
             if (fndGrp.Count == 0)
             {
-                errorMessage = string.Format("no such sub group with name : {0}", sgId);
+                errorMessage = string.Format("no such sub group with name : {0}", subgroupName);
                 return false;
             }
 
@@ -269,12 +269,12 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
             }
             else if (fndItms.Count == 0)
             {
-                errorMessage = string.Format("no such profile group : \"{0}\", subgroup : \"{1}\", profile : \"{2}\"", gid, sgId, name);
+                errorMessage = string.Format("no such profile group : \"{0}\", subgroup : \"{1}\", profile : \"{2}\"", groupName, subgroupName, name);
                 return false;
             }
             else
             {
-                errorMessage = string.Format("ambiguous profile group : \"{0}\", subgroup : \"{1}\", profile : \"{2}\"", gid, sgId, name);
+                errorMessage = string.Format("ambiguous profile group : \"{0}\", subgroup : \"{1}\", profile : \"{2}\"", groupName, subgroupName, name);
                 return false;
             }
         }
@@ -353,15 +353,15 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
                 else if (id2 != null && id2.CellValue != null)
                 {
                     string iid = (id2.CellValue).ToString();
-                    var y = this.institutions.Where(i => i.IdNo2 == iid);
-                    if (y.Count() == 1)
+                    var matched = this.institutions.Where(i => i.IdNo2 == iid);
+                    if (matched.Count() == 1)
                     {
-                        ownerId = y.First().Id;
+                        ownerId = matched.First().Id;
                         return true;
                     }
-                    else if (y.Count() > 1)
+                    else if (matched.Count() > 1)
                     {
-                        errorMessage = string.Format("There are {1} institutions with External ID2 : '{0}' found", id2.CellValue, y.Count());
+                        errorMessage = string.Format("There are {1} institutions with External ID2 : '{0}' found", id2.CellValue, matched.Count());
                         return false;
                     }
                     else
@@ -409,19 +409,19 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
                     // ValidFrom or ValidTo leaves that side open. The date is PIV_DATE when
                     // filled, otherwise today, so the same row can match a different institution
                     // on another day.
-                    var t = this.disInstCodes.Where(
+                    var matchedCodes = this.disInstCodes.Where(
                         cd => (cd.DistributorName == d && cd.CustomerCode == c && (dt >= cd.ValidFrom || cd.ValidFrom == null) && (dt <= cd.ValidTo || cd.ValidTo == null)));
 
                     // Exactly one valid code is required; two or more matches are reported with
                     // their count rather than choosing one.
-                    if (t.Count() == 1)
+                    if (matchedCodes.Count() == 1)
                     {
-                        ownerId = t.First().InstitutionId;
+                        ownerId = matchedCodes.First().InstitutionId;
                         return true;
                     }
-                    else if (t.Count() > 1)
+                    else if (matchedCodes.Count() > 1)
                     {
-                        errorMessage = string.Format("There are {2} institutions with ZC : '{0}' and Distributor: '{1}' found", zc.CellValue, dis.CellValue, t.Count());
+                        errorMessage = string.Format("There are {2} institutions with ZC : '{0}' and Distributor: '{1}' found", zc.CellValue, dis.CellValue, matchedCodes.Count());
                         return false;
                     }
                     else
