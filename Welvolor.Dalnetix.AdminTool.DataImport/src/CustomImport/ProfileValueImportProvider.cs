@@ -95,24 +95,23 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
                 return itemValue;
             }
 
-            var pv = itemValue;
-            pv.ItemId = itemId;
-            pv.OwnerId = ownerId;
-            pv.UserId = userId;
+            itemValue.ItemId = itemId;
+            itemValue.OwnerId = ownerId;
+            itemValue.UserId = userId;
             // PIV_VALUE is dereferenced without null checks, so a missing column or empty cell
             // throws here rather than being reported.
-            pv.Value = (row["PIV_VALUE"].CellValue).ToString();
+            itemValue.Value = (row["PIV_VALUE"].CellValue).ToString();
             // ChangeDate is set only when PIV_DATE is filled. Parsing uses the current culture and
             // throws on unreadable text.
             if (row["PIV_DATE"] != null && row["PIV_DATE"].CellValue != null)
             {
-                pv.ChangeDate = DateTime.Parse(row["PIV_DATE"].CellValue.ToString());
+                itemValue.ChangeDate = DateTime.Parse(row["PIV_DATE"].CellValue.ToString());
             }
 
             errMsg = string.Empty;
             result = ValidationResult.OK;
 
-            return pv;
+            return itemValue;
         }
 
         /// <summary>
