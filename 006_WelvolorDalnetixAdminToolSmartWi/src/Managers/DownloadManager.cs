@@ -129,8 +129,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers
 
 			// Only .exe and .zip are offered; underscores in the suggested name become hyphens,
 			// e.g. "setup_v2.zip" becomes "setup-v2.zip".
-			var saveDialog = new SaveFileDialog {DefaultExt = isExe ? "exe" : "zip", Filter = isExe ? "Exe files|*.exe" : "Zip files|*.zip", InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), FileName = filename.Replace('_', '-')};
-			return saveDialog;
+			return new SaveFileDialog {DefaultExt = isExe ? "exe" : "zip", Filter = isExe ? "Exe files|*.exe" : "Zip files|*.zip", InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), FileName = filename.Replace('_', '-')};
 		}
 
 		private static void webClient_DownloadProgressChanged(object sender, DownloadProgressChangedEventArgs e)

@@ -276,20 +276,17 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
                     dc.ImportAttribute.Values = null;
                 }
             }
-            string ret = XmlHelper.Serialize<System.Collections.Generic.List<Welvolor.Dalnetix.AdminTool.VO.DataImport.DataCell>>(pRow.Cells);
-            return ret;
+            return XmlHelper.Serialize<System.Collections.Generic.List<Welvolor.Dalnetix.AdminTool.VO.DataImport.DataCell>>(pRow.Cells);
         }
 
         private Welvolor.Dalnetix.AdminTool.VO.DataImport.DataRow deserializeDataRow(string pRow)
         {
-            Welvolor.Dalnetix.AdminTool.VO.DataImport.DataRow ret = new Welvolor.Dalnetix.AdminTool.VO.DataImport.DataRow(XmlHelper.Deserialize<List<DataCell>>(pRow));
-            return ret;
+            return new Welvolor.Dalnetix.AdminTool.VO.DataImport.DataRow(XmlHelper.Deserialize<List<DataCell>>(pRow));
         }
 
         protected virtual Welvolor.Dalnetix.AdminTool.VO.DataImport.DataTable LoadData(Welvolor.Dalnetix.AdminTool.VO.DataImport.ImportTemplateVO pTemplate, byte[] pFile)
         {
-            Welvolor.Dalnetix.AdminTool.VO.DataImport.DataTable myTable = Reader.ReadData(pTemplate, pFile);
-            return myTable;
+            return Reader.ReadData(pTemplate, pFile);
         }
 
         public void GenerateUnprocessedData(List<List<DataCell>> pData, string pTemplateName, string filename)

@@ -63,8 +63,7 @@ namespace Welvolor.SalesDataProcessor.Client.Forms
         {
             await Model.RunAsync("Retrieving addresses", async () =>
             {
-                var sdp = await SdpFacade.MissingInstitutionList();
-                IList<PharmacyConversion> missingInstitutions = sdp;
+                IList<PharmacyConversion> missingInstitutions = await SdpFacade.MissingInstitutionList();
                 IList<MissingInstitution> missing = null;
                 IList<PharmacyConversion> all = null;
 
@@ -72,8 +71,7 @@ namespace Welvolor.SalesDataProcessor.Client.Forms
                 {
                     await Model.LoadMappedInstitutions();
 
-                    sdp = await SdpFacade.DalnetixInstitutionList();
-                    all = sdp;
+                    all = await SdpFacade.DalnetixInstitutionList();
 
                     missing = await Task.Run(() => missingInstitutions.Select(ins => MissingInstitution.CreateMissing(ins)).ToList());
 
