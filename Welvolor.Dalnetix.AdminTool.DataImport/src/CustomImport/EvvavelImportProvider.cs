@@ -302,7 +302,7 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
                         // Both values go through string and decimal and are written back as a
                         // string. For example, a stored "10.5" plus an incoming "4" becomes
                         // "14.5".
-                        pData[4].Cells[i].CellValue = (decimal.Parse(((object)pData[4].Cells[i].CellValue).ToString()) + decimal.Parse(((object)row[4].CellValue).ToString())).ToString();
+                        pData[4].Cells[i].CellValue = (decimal.Parse(pData[4].Cells[i].CellValue.ToString()) + decimal.Parse(row[4].CellValue.ToString())).ToString();
                     }
                 }
 

@@ -150,7 +150,7 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
 
             // A deep copy is edited so the cached pool entry keeps its stored status for the
             // comparison in CreateRequest.
-            UpdateRequestVO clone = (UpdateRequestVO)((AtVO)urDetailedVO).Clone(true);
+            UpdateRequestVO clone = (UpdateRequestVO)urDetailedVO.Clone(true);
 
             clone.OperatorNote = createdUrVO.OperatorNote;
 

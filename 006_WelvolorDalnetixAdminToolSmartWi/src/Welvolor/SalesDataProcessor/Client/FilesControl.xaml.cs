@@ -41,7 +41,7 @@ namespace Welvolor.SalesDataProcessor.Client
         private async void btnImportFiles_Click(object sender, RoutedEventArgs e) {
             // Imports only files matched to a distributor branch, and existing files only when
             // overwrite is chosen.
-            var files = ((ItemsControl) Results).ItemsSource.OfType<Domain.Dto.ResolveResult>()
+            var files = Results.ItemsSource.OfType<Domain.Dto.ResolveResult>()
                 .Where(rr => rr.DistributorBranchId != 0 && (rr.Overwrite || !rr.AlreadyExists)).ToList();
             if (!files.Any()) {
                 return;

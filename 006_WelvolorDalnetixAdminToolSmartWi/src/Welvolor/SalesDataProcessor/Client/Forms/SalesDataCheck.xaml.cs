@@ -45,7 +45,7 @@ public partial class SalesDataCheck : BaseControl
             checkResults
                 .Select(r => new { r, ex = new CheckResultEx(r) })
                 .OrderByDescending(a => a.ex.SuspectionIndex)
-                .ThenByDescending(a => a.ex.PercentDeviation != null ? Math.Abs((double)a.ex.PercentDeviation.Value) : 0)
+                .ThenByDescending(a => a.ex.PercentDeviation != null ? Math.Abs(a.ex.PercentDeviation.Value) : 0)
                 .Select(a => a.ex);
     }
 }
