@@ -231,8 +231,8 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport
 
             // Only the last member name is used, so x => x.A.B writes to a property named B on
             // obj, not the nested path.
-            var xpression = (MemberExpression)property.Body;
-            var propName = xpression.Member.Name;
+            var memberExpression = (MemberExpression)property.Body;
+            var propName = memberExpression.Member.Name;
             if (string.IsNullOrEmpty(propName))
                 return result;
             try
