@@ -50,14 +50,14 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
     {
       List<string> list = new List<string>();
 
-      DataColumn specTel = getColumn(pData, "Workplace.Spec1Id");
-      DataColumn specFax = getColumn(pData, "Workplace.Spec2Id");
-      DataColumn specCel = getColumn(pData, "Workplace.Spec3Id");
+      DataColumn spec1Column = getColumn(pData, "Workplace.Spec1Id");
+      DataColumn spec2Column = getColumn(pData, "Workplace.Spec2Id");
+      DataColumn spec3Column = getColumn(pData, "Workplace.Spec3Id");
 
       // A cell that has text but still maps to an empty Guid means the value could not be
       // resolved. Each unresolved text is collected once across all three specialization columns,
       // so the message lists every one.
-      foreach (DataCell cell in specTel.Cells)
+      foreach (DataCell cell in spec1Column.Cells)
       {
         if (!String.IsNullOrEmpty(cell.OriginalCellValue) && (Guid)cell.CellValue == Guid.Empty && !list.Contains(cell.OriginalCellValue))
         {
@@ -65,7 +65,7 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
         }
       }
 
-      foreach (DataCell cell in specFax.Cells)
+      foreach (DataCell cell in spec2Column.Cells)
       {
         if (!String.IsNullOrEmpty(cell.OriginalCellValue) && (Guid)cell.CellValue == Guid.Empty && !list.Contains(cell.OriginalCellValue))
         {
@@ -73,7 +73,7 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
         }
       }
 
-      foreach (DataCell cell in specCel.Cells)
+      foreach (DataCell cell in spec3Column.Cells)
       {
         if (!String.IsNullOrEmpty(cell.OriginalCellValue) && (Guid)cell.CellValue == Guid.Empty && !list.Contains(cell.OriginalCellValue))
         {
