@@ -77,7 +77,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.Core
         /// it throws is swallowed so shutdown continues.
         /// </summary>
         protected override void Dispose (bool disposing) {
-            if (ATProxyManager.IsLoggedId) {
+            if (ATProxyManager.IsLoggedIn) {
                 Logout();
             }
             base.Dispose(disposing);

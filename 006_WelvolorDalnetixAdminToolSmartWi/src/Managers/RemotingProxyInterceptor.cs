@@ -132,7 +132,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers
                                          CancellationToken token)
         {
             if (!ATProxyManager.AuthDisabled &&
-                !ATProxyManager.IsLoggedId)
+                !ATProxyManager.IsLoggedIn)
             {
                 ATProxyManager.Login();
             }

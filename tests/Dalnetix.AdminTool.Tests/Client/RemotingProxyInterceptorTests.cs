@@ -47,13 +47,13 @@ namespace Dalnetix.AdminTool.Tests.Client
             var wrong = ATProxyManager.DoLogin(new UserVO { Login = "admin", Password = "not the password" }).Result;
 
             Assert.Null(wrong);
-            Assert.False(ATProxyManager.IsLoggedId);
+            Assert.False(ATProxyManager.IsLoggedIn);
 
             var user = ATProxyManager.DoLogin(new UserVO { Login = "admin", Password = "admin" }).Result;
 
             Assert.Equal("admin", user.Login);
             Assert.True(user.IsSuperAdmin);
-            Assert.True(ATProxyManager.IsLoggedId);
+            Assert.True(ATProxyManager.IsLoggedIn);
         }
 
         [Fact]

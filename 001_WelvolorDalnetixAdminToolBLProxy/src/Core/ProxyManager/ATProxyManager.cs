@@ -18,7 +18,7 @@ public static class ATProxyManager
 
     #region Properties
 
-    public static bool IsLoggedId { get; private set; }
+    public static bool IsLoggedIn { get; private set; }
     public static bool AuthDisabled { get; private set; }
     /// <summary>
     /// Must be set before the first CreateWebService or CreateProxy call. Otherwise the proxy is
@@ -146,13 +146,13 @@ public static class ATProxyManager
     public static async Task<UserVO> DoLogin(UserVO user)
     {
         // Kept true for the duration of the login call. If the call throws, AuthDisabled stays
-        // true and IsLoggedId keeps its old value.
+        // true and IsLoggedIn keeps its old value.
         AuthDisabled = true;
 
         user = await CreateWebService<IAccountController>().Login(new LoginQuery { User = user.Login, Password = user.Password })
             .ConfigureAwait(false);
 
-        IsLoggedId = user != null;
+        IsLoggedIn = user != null;
         AuthDisabled = false;
         return user;
     }
@@ -164,7 +164,7 @@ public static class ATProxyManager
         AuthDisabled = true;
         var ws = CreateWebService<IAccountController>();
         try { ws.Logout(); } catch { }
-        IsLoggedId = false;
+        IsLoggedIn = false;
     }
 }
 
