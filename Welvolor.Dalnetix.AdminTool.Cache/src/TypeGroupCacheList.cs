@@ -31,7 +31,7 @@ namespace Welvolor.Dalnetix.AdminTool.Cache.Lists
             return CoreDataFacade.ListTypeGroups();
         }
 
-        public override TypeGroupVO LoadItem(Guid o)
+        public override TypeGroupVO LoadItem(Guid id)
         {
             // Always returns null, so a single group can never be refreshed on its own.
             return null;

@@ -31,10 +31,10 @@ namespace Welvolor.Dalnetix.AdminTool.Cache.Lists
             return UsrManagerFacade.ListUsers(true, true);
         }
 
-        public override User2VO LoadItem(Guid o)
+        public override User2VO LoadItem(Guid id)
         {
             // Loads one user with details by id.
-            return UsrManagerFacade.GetUserForDetail(o, true);
+            return UsrManagerFacade.GetUserForDetail(id, true);
         }
 
         public override User2VO GetEmptyItem()

@@ -109,7 +109,7 @@ namespace Welvolor.Dalnetix.AdminTool.Cache
 
             // If the lock is busy the timestamp stays equal, so the update is skipped for this
             // call but the flag is still cleared.
-            int timestamp_ = this.timestamp;
+            int serverTimestamp = this.timestamp;
 
             var lockTaken = false;
             try
@@ -117,7 +117,7 @@ namespace Welvolor.Dalnetix.AdminTool.Cache
                 lockTaken = System.Threading.Monitor.TryEnter(Lock);
                 if (lockTaken)
                 {
-                    timestamp_ = ProxyManager.ATProxyManager.GetFacade<ICacheWS>().GetTimeStamp();
+                    serverTimestamp = ProxyManager.ATProxyManager.GetFacade<ICacheWS>().GetTimeStamp();
                 }
             }
             catch (Exception)
@@ -137,7 +137,7 @@ namespace Welvolor.Dalnetix.AdminTool.Cache
             // flag still set, so the next read retries.
             _shouldRefresh = false;
 
-            if (timestamp_ == this.timestamp)
+            if (serverTimestamp == this.timestamp)
             {
                 return;
             }
@@ -145,7 +145,7 @@ namespace Welvolor.Dalnetix.AdminTool.Cache
             // A server timestamp that goes backwards drops the singleton, so the next Instance
             // access rebuilds the manager and its baseline. The lists themselves are static and
             // are not discarded.
-            if (timestamp_ < this.timestamp)
+            if (serverTimestamp < this.timestamp)
             {
                 lock (Lock)
                 {
@@ -162,7 +162,7 @@ namespace Welvolor.Dalnetix.AdminTool.Cache
                     new GetUpdatesQuery
                     {
                         StartingClientTimeStamp = this.timestamp,
-                        EndingClientTimeStamp = timestamp_
+                        EndingClientTimeStamp = serverTimestamp
                     });
             }
             catch (Exception)
@@ -174,7 +174,7 @@ namespace Welvolor.Dalnetix.AdminTool.Cache
             // Advanced only after the feed was fetched, so a failed fetch asks for the same range
             // again. For example, baseline 100 and server 105 request changes from 100 to 105,
             // after which 105 becomes the new baseline.
-            this.timestamp = timestamp_;
+            this.timestamp = serverTimestamp;
 
             foreach (var vo in updates)
             {
