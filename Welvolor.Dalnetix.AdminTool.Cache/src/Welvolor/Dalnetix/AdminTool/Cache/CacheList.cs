@@ -202,30 +202,30 @@ namespace Welvolor.Dalnetix.AdminTool.Cache
         /// </summary>
         public T GetItem(Guid id)
         {
-            T pItem;
+            T item;
             lock (Lock)
             {
-                pItem = Data.Find(delegate(T vo) { return id.Equals(vo.Id); });
+                item = Data.Find(delegate(T vo) { return id.Equals(vo.Id); });
 
                 // Every T is assumed to derive from AtVO, otherwise this cast throws.
-                if (pItem == null || ((AtVO)(object)pItem).Loaded == false)
+                if (item == null || ((AtVO)(object)item).Loaded == false)
                 {
-                    pItem = LoadItem(id);
-                    if (pItem != null)
+                    item = LoadItem(id);
+                    if (item != null)
                     {
                         // A reloaded item replaces a cached entry but is not appended when absent,
                         // so lookups of ids outside the list never grow it.
-                        AddOrUpdateItem(pItem, false);
-                        ((AtVO)(object)pItem).Loaded = true;
+                        AddOrUpdateItem(item, false);
+                        ((AtVO)(object)item).Loaded = true;
                     }
                     else
                     {
-                        pItem = Activator.CreateInstance<T>();
+                        item = Activator.CreateInstance<T>();
                     }
                 }
             }
 
-            return pItem;
+            return item;
         }
 
         /// <summary>
@@ -234,7 +234,7 @@ namespace Welvolor.Dalnetix.AdminTool.Cache
         /// </summary>
         public T GetItem(T pDefault)
         {
-            T pItem = null;
+            T item = null;
             lock (Lock)
             {
                 if (pDefault == null)
@@ -242,23 +242,23 @@ namespace Welvolor.Dalnetix.AdminTool.Cache
                     return null;
                 }
 
-                pItem = Data.Find(delegate(T vo) { return pDefault.Id.Equals(vo.Id); });
+                item = Data.Find(delegate(T vo) { return pDefault.Id.Equals(vo.Id); });
 
-                if (pItem == null || ((AtVO)(object)pItem).Loaded == false)
+                if (item == null || ((AtVO)(object)item).Loaded == false)
                 {
-                    pItem = LoadItem(pDefault.Id);
-                    if (pItem != null)
+                    item = LoadItem(pDefault.Id);
+                    if (item != null)
                     {
-                        AddOrUpdateItem(pItem, false);
-                        ((AtVO)(object)pItem).Loaded = true;
+                        AddOrUpdateItem(item, false);
+                        ((AtVO)(object)item).Loaded = true;
                     }
                     else
                     {
-                        pItem = pDefault;
+                        item = pDefault;
                     }
                 }
             }
-            return pItem;
+            return item;
         }
         #endregion
 
