@@ -823,11 +823,11 @@ public class MobileProxy
 
     private async Task<HttpResponseMessage?> CallServiceResponse(string url, string? json = null, HttpMethod? method = null, HttpCompletionOption option = HttpCompletionOption.ResponseContentRead, CancellationToken token = default)
     {
-        var logOn = Log.IsEnabled(Serilog.Events.LogEventLevel.Information);
-        var duration = logOn ? System.Diagnostics.Stopwatch.StartNew() : null;
+        var logInformation = Log.IsEnabled(Serilog.Events.LogEventLevel.Information);
+        var duration = logInformation ? System.Diagnostics.Stopwatch.StartNew() : null;
         // The random connection id is sent only when Information logging is on, to correlate with
         // server logs.
-        var headers = logOn ? new[] { new KeyValuePair<string, string>("PRIVONOR-Conn-Id", Guid.NewGuid().ToString()) } : null;
+        var headers = logInformation ? new[] { new KeyValuePair<string, string>("PRIVONOR-Conn-Id", Guid.NewGuid().ToString()) } : null;
 
         var response = await HttpHelper.CallService(_http, url, json, method, option, token, headers).ConfigureAwait(false);
 
