@@ -18,35 +18,29 @@ public class QuestionaireCreatorFacade : BaseFacade<IQuestionaireCreatorWS>
     /// </summary>
     public static List<QuestionaireVO> GetQuestionairesByDate(ATOrgUnitVO pBU, DateTime pDateFrom, DateTime pDateTo, bool pApplyRPEData)
     {
-        List<QuestionaireVO> l = GetProxy().GetQuestionairesByDate(new GetQuestionairesByDateQuery()
+        return GetProxy().GetQuestionairesByDate(new GetQuestionairesByDateQuery()
         {
             Bu = pBU,
             DateFrom = pDateFrom,
             DateTo = pDateTo,
             ApplyRpeData = pApplyRPEData,
         });
-
-        return l;
     }
 
     public static QuestionaireVO GetQuestionareForDetail(Guid pId, bool pApplyRPEData)
     {
         // The facade method name is spelled GetQuestionare while the service call is
         // GetQuestionaire; renaming either breaks callers of that name.
-        QuestionaireVO l = GetProxy().GetQuestionaireForDetail(new GetQuestionaireForDetailQuery()
+        return GetProxy().GetQuestionaireForDetail(new GetQuestionaireForDetailQuery()
         {
             Id = pId,
             ApplyRpeData = pApplyRPEData,
         });
-
-        return l;
     }
 
     public static List<QuestionairePickerDto> GetQuestionairePickList()
     {
-        var l = GetProxy().GetQuestionairePickList();
-
-        return l;
+        return GetProxy().GetQuestionairePickList();
     }
 
     public static List<string> ListSpecKeys()

@@ -14,28 +14,22 @@ public class ReportFacade : BaseFacade<IReportWS>
 {
     public static List<ReportVO> ListReports(bool applyRpeData)
     {
-        List<ReportVO> l = GetProxy().ListReports(applyRpeData);
-        return l;
+        return GetProxy().ListReports(applyRpeData);
     }
 
     public static List<RSSettingVO> ListRSSettings(bool applyRpeData)
     {
-        List<RSSettingVO> l = GetProxy().ListRSSettings(applyRpeData);
-        return l;
+        return GetProxy().ListRSSettings(applyRpeData);
     }
 
     public static List<ReportGroupVO> ListReportGroups(bool applyRpeData)
     {
-        var l = GetProxy().ListReportGroups(applyRpeData);
-
-        return l;
+        return GetProxy().ListReportGroups(applyRpeData);
     }
 
     public static List<ReportListVO> ListReportLists(bool applyRpeData)
     {
-        List<ReportListVO> l = GetProxy().ListReportLists(applyRpeData);
-
-        return l;
+        return GetProxy().ListReportLists(applyRpeData);
     }
 
     /// <summary>

@@ -65,9 +65,7 @@ public class ReportGeneratorFacade : BaseFacade<IReportGeneratorWS>
 
     public static List<CostCenterGroupVO> getCostCenterGroups()
     {
-        var l = GetProxy().getCostCenterGroups();
-
-        return l;
+        return GetProxy().getCostCenterGroups();
     }
 
     /// <summary>
@@ -76,7 +74,7 @@ public class ReportGeneratorFacade : BaseFacade<IReportGeneratorWS>
     /// </summary>
     private static List<MapReportColumnVO> getColumns(ATOrgUnitVO pBU, CostCenterGroupVO pCCGrp, List<VO.CoreData.TypeVO> pPersonTypeList, List<string> pKeys, ReportVO.ReportType pType)
     {
-        var l = GetProxy().getColumns(new getColumnsQuery()
+        return GetProxy().getColumns(new getColumnsQuery()
         {
             Bu = pBU,
             CcGrp = pCCGrp,
@@ -84,8 +82,6 @@ public class ReportGeneratorFacade : BaseFacade<IReportGeneratorWS>
             Keys = pKeys,
             Type = pType,
         });
-
-        return l;
     }
 
     public static List<MapReportColumnVO> getColumns(ATOrgUnitVO pBU, CostCenterGroupVO pCCGrp, ReportVO.ReportType pType) => getColumns(pBU, pCCGrp, null, null, pType);

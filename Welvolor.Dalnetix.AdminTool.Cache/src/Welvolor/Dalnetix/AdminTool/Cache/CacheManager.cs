@@ -194,8 +194,7 @@ namespace Welvolor.Dalnetix.AdminTool.Cache
 
             // A null or empty name picks the first list of T. Otherwise CacheListName must match,
             // and the base class returns null for it.
-            var pList = lists.OfType<CacheList<T>>().FirstOrDefault(l => string.IsNullOrEmpty(pName) || l.CacheListName == pName);
-            return pList;
+            return lists.OfType<CacheList<T>>().FirstOrDefault(l => string.IsNullOrEmpty(pName) || l.CacheListName == pName);
         }
 
         #region public singleton accessors
@@ -241,8 +240,7 @@ namespace Welvolor.Dalnetix.AdminTool.Cache
                 // Some lists return null here and some throw NotSupportedException.
                 items.Insert(0, list.GetEmptyItem());
             }
-            var result = new List<T>(items);
-            return result;
+            return new List<T>(items);
         }
 
         public T GetItem<T>(Guid id) where T : BEVO
