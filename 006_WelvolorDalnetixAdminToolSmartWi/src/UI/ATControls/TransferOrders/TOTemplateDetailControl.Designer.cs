@@ -37,7 +37,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TransferOrder
             this.bsProfiles = new System.Windows.Forms.BindingSource(this.components);
             this.bsSalesDiscounts = new Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.ATBindingSource(this.components);
             this.bsDistributors = new System.Windows.Forms.BindingSource(this.components);
-            this.bsDistributors2 = new System.Windows.Forms.BindingSource(this.components);
+            this.bsDistributorsRelations = new System.Windows.Forms.BindingSource(this.components);
             this.bsDistributorTOTemplate = new Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.ATBindingSource(this.components);
             this.tableLayoutPanelMain = new System.Windows.Forms.TableLayoutPanel();
             this.gbDetail = new Infragistics.Win.Misc.UltraGroupBox();
@@ -104,7 +104,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TransferOrder
             ((System.ComponentModel.ISupportInitialize)(this.bsProfiles)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsSalesDiscounts)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsDistributors)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bsDistributors2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsDistributorsRelations)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsDistributorTOTemplate)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gbDetail)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtName)).BeginInit();
@@ -153,13 +153,13 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TransferOrder
             // 
             this.bsSalesDiscountTORelations.DataSource = typeof(Welvolor.Dalnetix.AdminTool.VO.TransferOrders.SalesDiscountTOTemplateRelVO);
             // 
-            // bsDistributors2
+            // bsDistributorsRelations
             // 
-            this.bsDistributors2.DataSource = typeof(Welvolor.Dalnetix.AdminTool.VO.TransferOrders.DistributorTOTemplateRelVO);
+            this.bsDistributorsRelations.DataSource = typeof(Welvolor.Dalnetix.AdminTool.VO.TransferOrders.DistributorTOTemplateRelVO);
             // 
             // bsDistributorTOTemplate
             // 
-            this.bsDistributorTOTemplate.DataSource = this.bsDistributors2;
+            this.bsDistributorTOTemplate.DataSource = this.bsDistributorsRelations;
             // 
             // tableLayoutPanelMain
             // 
@@ -662,7 +662,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TransferOrder
             // 
             // atGrid6
             // 
-            this.atGrid6.DataSource = this.bsDistributors2;
+            this.atGrid6.DataSource = this.bsDistributorsRelations;
             this.atGrid6.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.False;
             this.atGrid6.Dock = System.Windows.Forms.DockStyle.Fill;
             this.atGrid6.Name = "atGrid6";
@@ -670,7 +670,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TransferOrder
             // 
             // addDelClrPanel6
             // 
-            this.addDelClrPanel6.BindingSource = this.bsDistributors2;
+            this.addDelClrPanel6.BindingSource = this.bsDistributorsRelations;
             this.addDelClrPanel6.Dock = System.Windows.Forms.DockStyle.Fill;
             this.addDelClrPanel6.Grid = this.atGrid6;
             this.addDelClrPanel6.Name = "addDelClrPanel6";
@@ -718,7 +718,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TransferOrder
             ((System.ComponentModel.ISupportInitialize)(this.bsProfiles)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsSalesDiscounts)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsDistributors)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bsDistributors2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsDistributorsRelations)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsDistributorTOTemplate)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gbDetail)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtName)).EndInit();

@@ -298,7 +298,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TransferOrder
         private void addDelClrPanel6_Click_Add(object sender, EventArgs e)
         {
 
-            List<DistributorTOTemplateRelVO> relations = bsDistributors2.List as List<DistributorTOTemplateRelVO>;
+            List<DistributorTOTemplateRelVO> relations = bsDistributorsRelations.List as List<DistributorTOTemplateRelVO>;
 
             List<DistributorVO> skipDistributor = null;
             if (relations != null && relations.Count > 0)
@@ -320,7 +320,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TransferOrder
                     ddRel.Template = new TOTemplateVO(CurrentTemplate.Id);
                     ddRel.Distributor = (DistributorVO)distributor.Clone(true);
 
-                    bsDistributors2.Add(ddRel);
+                    bsDistributorsRelations.Add(ddRel);
                 }
             }
         }
@@ -330,19 +330,19 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TransferOrder
             // Clearing empties the template's relation collection in place, so it stays the list the
             // grid adds to and deletes from.
             CurrentTemplate.DistributorsRelations.Clear();
-            bsDistributors2.Clear();
+            bsDistributorsRelations.Clear();
         }
 
         private void addDelClrPanel6_Click_Del(object sender, EventArgs e)
         {
             // Delete acts only when a current row exists and holds a distributor relation.
             // Otherwise nothing happens.
-            DistributorTOTemplateRelVO relationToRemove = bsDistributors2.Current as DistributorTOTemplateRelVO;
+            DistributorTOTemplateRelVO relationToRemove = bsDistributorsRelations.Current as DistributorTOTemplateRelVO;
             if (relationToRemove != null)
             {
                 // The relation is removed from the binding source first and then from the
                 // template's own collection, so the two stay in step.
-                bsDistributors2.RemoveCurrent();
+                bsDistributorsRelations.RemoveCurrent();
                 CurrentTemplate.DistributorsRelations.Remove(relationToRemove);
             }
         }

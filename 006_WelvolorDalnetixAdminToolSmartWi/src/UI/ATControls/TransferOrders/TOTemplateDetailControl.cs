@@ -136,7 +136,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TransferOrder
         private ATGrid atGrid7;
         private AddDelClrPanel addDelClrPanel6;
         private ATGrid atGrid6;
-        private BindingSource bsDistributors2;
+        private BindingSource bsDistributorsRelations;
         private ATBindingSource bsDistributorTOTemplate;
         private ATBindingSource bsDistributorsTORelations;
         private NullableDateTimeEditor DateTimeEditorTO;
@@ -285,7 +285,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TransferOrder
             bsSalesDiscountTORelations.DataSource = CurrentTemplate.SalesDiscountsRelations;
 
             txtTemplateId.Text = CurrentTemplate.Id.ToString();
-            bsDistributors2.DataSource = CurrentTemplate.DistributorsRelations;
+            bsDistributorsRelations.DataSource = CurrentTemplate.DistributorsRelations;
 
             // Sales discounts, institutions and profiles are reloaded only when the range check
             // asks for it, not on every populate.
