@@ -163,27 +163,27 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.SalesData
         /// </summary>
         protected override bool HasChanged(BEVO obj)
         {
-            DistributorInstCodeVO dic0 = LoadOriginal(obj) as DistributorInstCodeVO;
-            DistributorInstCodeVO dic1 = obj as DistributorInstCodeVO;
+            DistributorInstCodeVO original = LoadOriginal(obj) as DistributorInstCodeVO;
+            DistributorInstCodeVO updated = obj as DistributorInstCodeVO;
 
             // Both the edited object and its stored original must be DistributorInstCodeVO;
             // otherwise this throws instead of reporting a change.
-            if (dic0 == null || dic1 == null) throw new ArgumentException();
+            if (original == null || updated == null) throw new ArgumentException();
 
             // Only these fields count as a change. RegenerateFrom, RegenerateTo, Note and the
             // institution display fields are not compared.
-            return (dic0.DistributorId != dic1.DistributorId ||
-                dic0.InstitutionId != dic1.InstitutionId ||
-                dic0.CustomerCode != dic1.CustomerCode ||
-                dic0.CustomerName != dic1.CustomerName ||
-                dic0.CustomerStreet != dic1.CustomerStreet ||
-                dic0.CustomerCity != dic1.CustomerCity ||
-                dic0.CustomerZip != dic1.CustomerZip ||
-                dic0.CustomerIco != dic1.CustomerIco ||
-                dic0.Approved != dic1.Approved ||
-                dic0.ApprovedBy != dic1.ApprovedBy ||
-                dic0.ValidFrom != dic1.ValidFrom ||
-                dic0.ValidTo != dic1.ValidTo);
+            return (original.DistributorId != updated.DistributorId ||
+                original.InstitutionId != updated.InstitutionId ||
+                original.CustomerCode != updated.CustomerCode ||
+                original.CustomerName != updated.CustomerName ||
+                original.CustomerStreet != updated.CustomerStreet ||
+                original.CustomerCity != updated.CustomerCity ||
+                original.CustomerZip != updated.CustomerZip ||
+                original.CustomerIco != updated.CustomerIco ||
+                original.Approved != updated.Approved ||
+                original.ApprovedBy != updated.ApprovedBy ||
+                original.ValidFrom != updated.ValidFrom ||
+                original.ValidTo != updated.ValidTo);
         }
 
         public DrawPhase GetPhasesToFilter(ref UIElementDrawParams drawParams)
@@ -294,11 +294,11 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.SalesData
 
         protected override void SaveUpdated(BEVO originalObject, BEVO updatedObject)
         {
-            DistributorInstCodeVO updoreginal = updatedObject as DistributorInstCodeVO;
+            DistributorInstCodeVO updated = updatedObject as DistributorInstCodeVO;
             DistributorInstCodeVO original = originalObject as DistributorInstCodeVO;
-            if (original == null || updoreginal == null) return;
+            if (original == null || updated == null) return;
 
-            if (original.Approved != true && updoreginal.Approved != true)
+            if (original.Approved != true && updated.Approved != true)
             {
                 base.SaveUpdated(originalObject, updatedObject);
                 return;
@@ -307,10 +307,10 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.SalesData
             // approved; the suggested range spans both versions, taking the earlier ValidFrom and
             // the later ValidTo, so data under the old and the new period can both be regenerated.
             // Example: old 1.1.–30.6., new 1.3.–31.12. suggests 1.1.–31.12.
-            ShowMessage(updoreginal, 
+            ShowMessage(updated, 
                 String.Format("You have changed mapping for {0}: {1}. If you want to regenerate sales data please select affected range.", original.DistributorName, original.InstitutionName), 
-                (original.ValidFrom < updoreginal.ValidFrom) ? original.ValidFrom : updoreginal.ValidFrom,
-                (original.ValidTo > updoreginal.ValidTo) ? original.ValidTo : updoreginal.ValidTo
+                (original.ValidFrom < updated.ValidFrom) ? original.ValidFrom : updated.ValidFrom,
+                (original.ValidTo > updated.ValidTo) ? original.ValidTo : updated.ValidTo
                 );
             base.SaveUpdated(originalObject, updatedObject);
             

@@ -300,8 +300,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.SalesData
 
 			foreach (ProductVO prod in pProducts)
 			{
-                var s2 = pStock.FindAll(s => (s.ProductId == prod.Id) && (s.IsDateValid(pDate)));
-				switch (s2.Count)
+                var validStocks = pStock.FindAll(s => (s.ProductId == prod.Id) && (s.IsDateValid(pDate)));
+				switch (validStocks.Count)
 				{
 					case 0:
 						{
@@ -311,10 +311,10 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.SalesData
 							break;
 						}
 					case 1:
-						result.Add(s2[0].Clone(true));
+						result.Add(validStocks[0].Clone(true));
 						break;
 					default:
-						result.AddRange(s2);
+						result.AddRange(validStocks);
 						break;
 				}
 			}
@@ -331,8 +331,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.SalesData
 
 			foreach (ProductVO prod in pProducts)
 			{
-                var s2 = pStock.FindAll(s => (s.ProductId == prod.Id) && (s.IsDateValid(pDate)));
-				switch (s2.Count)
+                var validStocks = pStock.FindAll(s => (s.ProductId == prod.Id) && (s.IsDateValid(pDate)));
+				switch (validStocks.Count)
 				{
 					case 0:
 						{
@@ -342,10 +342,10 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.SalesData
 							break;
 						}
 					case 1:
-						result.Add(s2[0].Clone(true));
+						result.Add(validStocks[0].Clone(true));
 						break;
 					default:
-						result.AddRange(s2);
+						result.AddRange(validStocks);
 						break;
 				}
 			}

@@ -72,8 +72,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Sync
                     // only when the CRC matches.
                     using (FileStream fs = new FileStream(localPath, FileMode.Create, FileAccess.Write))
                     {
-                        string checkSum1 = Utilities.CalculateCRC(packagePart.Script);
-                        if (packagesChecksums[i] == checkSum1)
+                        string partChecksum = Utilities.CalculateCRC(packagePart.Script);
+                        if (packagesChecksums[i] == partChecksum)
                         {
                             fs.Write(packagePart.Script, 0, packagePart.Script.Length);
                             isPackagePartDownloaded = true;

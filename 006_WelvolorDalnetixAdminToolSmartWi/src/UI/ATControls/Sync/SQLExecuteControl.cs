@@ -54,9 +54,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Sync
         {
             // The issue link is shown only for a whole number other than zero; an empty issue
             // field does not parse and hides it.
-            var test = int.TryParse(neIssue.Value.ToString(), out var issueNo) && issueNo != 0;
+            var hasIssueNo = int.TryParse(neIssue.Value.ToString(), out var issueNo) && issueNo != 0;
 
-            lblIssueNo.Visible = test;
+            lblIssueNo.Visible = hasIssueNo;
 
             // Running and packaging need script text; whitespace alone still counts as text.
             btnCreatePackage.Enabled = !string.IsNullOrEmpty(txtScript.Text);

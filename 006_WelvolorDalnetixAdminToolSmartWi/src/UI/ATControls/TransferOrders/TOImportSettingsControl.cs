@@ -169,26 +169,26 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TransferOrder
             form.templateType = CoreDataFacade.ListTypes(TypeGroupVO.TypeGroup.TransferOrderTemplateStatus, true);
             if (form.ShowDialog() == DialogResult.OK)
             {
-                SalesDiscountPickerForm form2 = new SalesDiscountPickerForm(SalesDataFacade.ListProductGroups(true), SalesDataFacade.ListDistributors(true,false), InstitutionFacade.ListInstitutionUsedInSalesDiscounts(true), ProfilesEditorFacade.ListProfileItems(), salesDiscounts);
-                form2.Discounts = salesDiscounts;
-                form2.DiscountTypes = CoreDataFacade.ListTypes(TypeGroupVO.TypeGroup.SalesDiscountType, true);
+                SalesDiscountPickerForm discountPicker = new SalesDiscountPickerForm(SalesDataFacade.ListProductGroups(true), SalesDataFacade.ListDistributors(true,false), InstitutionFacade.ListInstitutionUsedInSalesDiscounts(true), ProfilesEditorFacade.ListProfileItems(), salesDiscounts);
+                discountPicker.Discounts = salesDiscounts;
+                discountPicker.DiscountTypes = CoreDataFacade.ListTypes(TypeGroupVO.TypeGroup.SalesDiscountType, true);
                 // The discount picker is shown again until the selection has at most 700 items;
                 // cancelling it returns 0 and leaves the counts at 0 and lockedTemplates empty.
                 do
                 {
-                    if (form2.ShowDialog() != DialogResult.OK)
+                    if (discountPicker.ShowDialog() != DialogResult.OK)
                         return 0;
 
-                    if (form2.SelectedItems.Count > 700)
+                    if (discountPicker.SelectedItems.Count > 700)
                     {
                         FormsManager.MessageDialog(ModalForm.MessageTypeEnum.Error,
                                                    "We are sorry, but RPE can't handle this number of data.\nMaximum number of selected discounts is 700.");
                     }
-                } while (form2.SelectedItems.Count > 700);
+                } while (discountPicker.SelectedItems.Count > 700);
                 // Same per-template fetch as the import-all path, applied only to the templates
                 // the user picked.
                 List<TOTemplateVO> templates = form.SelectedItems.Select(t => TransferOrdersFacade.GetTemplate(true, t.Id, gridFilterPanel.DateFrom, gridFilterPanel.DateTo)).ToList();
-                List<SalesDiscountVO> discounts = form2.SelectedItems;
+                List<SalesDiscountVO> discounts = discountPicker.SelectedItems;
                 addedRelations = Import(templates, discounts, out lockedTemplates);
                 discountsCount = discounts.Count;
                 templatesCount = templates.Count;

@@ -55,15 +55,15 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TransferOrder
             bindingSourceFSMTypes.DataSource = CoreDataFacade.ListTypes(TypeGroupVO.TypeGroup.FSM, true);
 
             // Filter ...
-            var difTypes = types.ToList();
+            var filterTypes = types.ToList();
 
             // add empty 
-            var givType = TypeVO.GetEmpty("All");
+            var allType = TypeVO.GetEmpty("All");
             // The "All" entry goes first and is the one the filter reads as Guid.Empty, which
             // rebindLists turns into a null type filter.
-            difTypes.Insert(0, givType);
+            filterTypes.Insert(0, allType);
 
-            gridFilterPanel.Filter3DataSource = difTypes;
+            gridFilterPanel.Filter3DataSource = filterTypes;
         }
 
         /// <summary>

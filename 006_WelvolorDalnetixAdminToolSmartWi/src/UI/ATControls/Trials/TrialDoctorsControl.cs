@@ -300,17 +300,17 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Trials
                 return;
             }
 
-            NotificationTextForm dial2 = new NotificationTextForm();
-            dial2.Keys = Managers.NotificationKeysManager.ListTrialNotificationKeys();
-            if (dial2.ShowDialog() != DialogResult.OK)
+            NotificationTextForm textDialog = new NotificationTextForm();
+            textDialog.Keys = Managers.NotificationKeysManager.ListTrialNotificationKeys();
+            if (textDialog.ShowDialog() != DialogResult.OK)
             {
                 return;
             }
 
-            DatePickerForm dial3 = new DatePickerForm();
+            DatePickerForm dateDialog = new DatePickerForm();
             // A date is required, since it both schedules the jobs and selects the trial period.
-            dial3.Mandatory = true;
-            if (dial3.ShowDialog() != DialogResult.OK)
+            dateDialog.Mandatory = true;
+            if (dateDialog.ShowDialog() != DialogResult.OK)
             {
                 return;
             }
@@ -321,12 +321,12 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Trials
                 // The period and the template texts are the same for every user, so a missing
                 // period for a $PERIODNAME$ template is caught on the first pass, before any job
                 // is saved.
-                TrialPeriodVO period = currentTrial.GetPeriodForDate(dial3.SelectedDate.Value);
-                String body = dial2.Body;
-                String subject = dial2.Subject;
+                TrialPeriodVO period = currentTrial.GetPeriodForDate(dateDialog.SelectedDate.Value);
+                String body = textDialog.Body;
+                String subject = textDialog.Subject;
                 if ((body.Contains("$PERIODNAME$") && period == null) || (subject.Contains("$PERIODNAME$") && period == null))
                 {
-                    FormsManager.MessageDialog(ModalForm.MessageTypeEnum.Error, string.Format("The current trial has no period for date {0} ", dial3.SelectedDate.Value.ToShortDateString()));
+                    FormsManager.MessageDialog(ModalForm.MessageTypeEnum.Error, string.Format("The current trial has no period for date {0} ", dateDialog.SelectedDate.Value.ToShortDateString()));
                     return;
                 }
 
@@ -359,7 +359,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Trials
                     To = user.Email,
                     Subject = subject,
                     Body = body,
-                    ScheduleDate = dial3.SelectedDate.Value,
+                    ScheduleDate = dateDialog.SelectedDate.Value,
                     Status = NotificationStatus.Pending
                 };
 

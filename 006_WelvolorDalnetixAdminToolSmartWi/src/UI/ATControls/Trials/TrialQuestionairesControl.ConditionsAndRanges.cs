@@ -40,10 +40,10 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Trials
             var __questionPicker = new QuestionPickerDialogForm(__rootSection, currentSection, expandedNodeKeysForSections);
             if (__questionPicker.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                var __irc = new TrialSectionConditionVO();
-                __irc.SectionId = currentSection.Id;
-                __irc.TrialQuestionId = __questionPicker.SelectedQuestion.Id;
-                bindingSourceSectionConditions.Add(__irc);
+                var __condition = new TrialSectionConditionVO();
+                __condition.SectionId = currentSection.Id;
+                __condition.TrialQuestionId = __questionPicker.SelectedQuestion.Id;
+                bindingSourceSectionConditions.Add(__condition);
             }
 
             // Runs whether the dialog was confirmed or cancelled, and the picker's expanded nodes
@@ -54,9 +54,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Trials
 
         void buttonsPanelQuestionNotifications_Click_Add(object sender, EventArgs e)
         {
-            var __irc = new TrialNotificationConditionVO();
-            __irc.TrialQuestionId = currentQuestion.Id;
-            bindingSourceQuestionNotifications.Add(__irc);
+            var __condition = new TrialNotificationConditionVO();
+            __condition.TrialQuestionId = currentQuestion.Id;
+            bindingSourceQuestionNotifications.Add(__condition);
         }
 
         #endregion
@@ -218,10 +218,10 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Trials
                 }
                 if (!__has && __should)
                 { //add
-                    TrialSectionAttachmentVO irc = new TrialSectionAttachmentVO();
-                    irc.TrialSectionId = pSection.Id;
-                    irc.TrialAttachmentId = __att.Id;
-                    pSection.Attachments.Add(irc);
+                    TrialSectionAttachmentVO sectionAttachment = new TrialSectionAttachmentVO();
+                    sectionAttachment.TrialSectionId = pSection.Id;
+                    sectionAttachment.TrialAttachmentId = __att.Id;
+                    pSection.Attachments.Add(sectionAttachment);
                 }
             }
         }

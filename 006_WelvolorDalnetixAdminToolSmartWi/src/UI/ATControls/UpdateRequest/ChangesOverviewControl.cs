@@ -54,12 +54,12 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UpdateRequest
 
         protected void ReBindLists()
         {
-            DateTime pFrom0 = (DateTime)dateTimePickerFrom.Value, pTo1 = (DateTime)dateTimePickerTo.Value;
+            DateTime dateFrom = (DateTime)dateTimePickerFrom.Value, dateTo = (DateTime)dateTimePickerTo.Value;
             // The upper bound is moved to the last tick of the chosen day so "To (incl.)" holds. A
             // To of 10.03 becomes 11.03 minus one tick, i.e. 10.03 23:59:59.9999999, so changes
             // made later that day are listed.
-            pTo1 = pTo1.AddDays(1);
-            List<ChangeLogOverviewDto> result = UpdateRequestServiceFacade.ListChangesForInstAndPersByDate(pFrom0, pTo1.AddTicks(-1));
+            dateTo = dateTo.AddDays(1);
+            List<ChangeLogOverviewDto> result = UpdateRequestServiceFacade.ListChangesForInstAndPersByDate(dateFrom, dateTo.AddTicks(-1));
 
             bindingSource.DataSource = result;
             // DataLoaded is set before toggleControls so the controls are enabled according to the

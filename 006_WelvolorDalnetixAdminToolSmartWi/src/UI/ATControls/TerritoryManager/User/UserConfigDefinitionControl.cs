@@ -195,12 +195,12 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TerritoryMana
       treeProfiles.Nodes.Clear();
       // Without a "profile-sql" attribute the profile tree stays empty. Each of its values is
       // passed to GetObjects and the results are built into a hierarchy.
-      var profile1 = settings.Attributes.FirstOrDefault(a => a.ElementKey == "profile-sql");
-      if (profile1 == null)
+      var profileSql = settings.Attributes.FirstOrDefault(a => a.ElementKey == "profile-sql");
+      if (profileSql == null)
       {
         return;
       }
-      foreach (ElementValueVO item in profile1.Values)
+      foreach (ElementValueVO item in profileSql.Values)
       {
         foreach (DBObjectVO profile in DBHierarchyObjectVO.Hierarchize(DataImportFacade.GetObjects(item.Value)))
         {
