@@ -91,7 +91,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.RoleManagemen
             // these copies, so they must be rebuilt on every reload.
             originalList.Clear();
             foreach (var item in lists)
-                originalList.Add((VO.BEVO)item.Clone(true));
+                originalList.Add(item.Clone(true));
            
             // The grid edits this list directly, while originalList keeps the unedited copies.
             bindingSource.DataSource = lists;

@@ -223,15 +223,15 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.RoleManagemen
             // 
             // pnlButtons
             // 
-            this.pnlButtons.Controls.Add((System.Windows.Forms.Control)this.btnShowUsersForRole);
+            this.pnlButtons.Controls.Add(this.btnShowUsersForRole);
             this.pnlButtons.Location = new System.Drawing.Point(748, 0);
             this.pnlButtons.Size = new System.Drawing.Size(120, 309);
-            this.pnlButtons.Controls.SetChildIndex((System.Windows.Forms.Control)this.btnSave, 0);
-            this.pnlButtons.Controls.SetChildIndex((System.Windows.Forms.Control)this.btnShowUsersForRole, 0);
-            this.pnlButtons.Controls.SetChildIndex((System.Windows.Forms.Control)this.btnEdit, 0);
-            this.pnlButtons.Controls.SetChildIndex((System.Windows.Forms.Control)this.btnNew, 0);
-            this.pnlButtons.Controls.SetChildIndex((System.Windows.Forms.Control)this.btnDelete, 0);
-            this.pnlButtons.Controls.SetChildIndex((System.Windows.Forms.Control)this.btnClone, 0);
+            this.pnlButtons.Controls.SetChildIndex(this.btnSave, 0);
+            this.pnlButtons.Controls.SetChildIndex(this.btnShowUsersForRole, 0);
+            this.pnlButtons.Controls.SetChildIndex(this.btnEdit, 0);
+            this.pnlButtons.Controls.SetChildIndex(this.btnNew, 0);
+            this.pnlButtons.Controls.SetChildIndex(this.btnDelete, 0);
+            this.pnlButtons.Controls.SetChildIndex(this.btnClone, 0);
             // 
             // splitContainerMain
             // 
@@ -240,7 +240,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.RoleManagemen
             // 
             // panelDetail
             // 
-            this.panelDetail.Controls.Add((System.Windows.Forms.Control)this.roleDetailControl);
+            this.panelDetail.Controls.Add(this.roleDetailControl);
             this.panelDetail.Size = new System.Drawing.Size(748, 309);
             // 
             // grdMain

@@ -63,7 +63,7 @@ public class BrandDetailControl : ATControl
 
     public void ReBindLists(List<TypeVO> pBrandTypes)
     {
-        this.bindingSourceBrandTypes.DataSource = (object) pBrandTypes;
+        this.bindingSourceBrandTypes.DataSource = pBrandTypes;
         this.manufacturers = SalesDataFacade.GetManufacturers(true);
         this.molecules = SalesDataFacade.GetMolecules(true);
     }
@@ -73,7 +73,7 @@ public class BrandDetailControl : ATControl
         // The form edits this instance in place through the binding source and the pick and clear
         // handlers, so extractData returns the same object the caller passed in.
         this.currentBrand = pBrand;
-        this.bindingSourceBrand.DataSource = (object) pBrand;
+        this.bindingSourceBrand.DataSource = pBrand;
         this.PopulateManufacturer(pBrand);
         this.PopulateMolecule(pBrand);
     }
@@ -83,7 +83,7 @@ public class BrandDetailControl : ATControl
         // SingleOrDefault throws if two manufacturers share the brand's Id. A brand whose
         // ManufacturerId is null or matches nothing shows an empty box. ReBindLists must run
         // first, or manufacturers is null.
-        ManufacturerVO manufacturerVo = this.manufacturers.Where<ManufacturerVO>((Func<ManufacturerVO, bool>) (_manufacturer => _manufacturer.Id == brand.ManufacturerId)).SingleOrDefault<ManufacturerVO>();
+        ManufacturerVO manufacturerVo = this.manufacturers.Where<ManufacturerVO>(_manufacturer => _manufacturer.Id == brand.ManufacturerId).SingleOrDefault<ManufacturerVO>();
         if (manufacturerVo != null)
             this.atTextBoxManufacturer.Text = manufacturerVo.Name;
         else
@@ -95,7 +95,7 @@ public class BrandDetailControl : ATControl
     {
         // Same rules as the manufacturer lookup: duplicate Ids throw, a null or unmatched
         // MoleculeId shows an empty box, and ReBindLists must have filled molecules first.
-        MoleculeVO moleculeVo = this.molecules.Where<MoleculeVO>((Func<MoleculeVO, bool>) (_molecule => _molecule.Id == brand.MoleculeId)).SingleOrDefault<MoleculeVO>();
+        MoleculeVO moleculeVo = this.molecules.Where<MoleculeVO>(_molecule => _molecule.Id == brand.MoleculeId).SingleOrDefault<MoleculeVO>();
         if (moleculeVo != null)
             this.atTextBoxMolecule.Text = moleculeVo.Name;
         else
@@ -195,14 +195,14 @@ public class BrandDetailControl : ATControl
 
     private void InitializeComponent()
     {
-        this.components = (IContainer) new Container();
+        this.components = new Container();
         Appearance appearance1 = new Appearance();
         Appearance appearance2 = new Appearance();
         Appearance appearance3 = new Appearance();
         Appearance appearance4 = new Appearance();
         Appearance appearance5 = new Appearance();
         UltraGridBand band = new UltraGridBand("TypeVO", -1);
-        UltraGridColumn column1 = new UltraGridColumn("Name", -1, (object) null, 0, SortIndicator.Ascending, false);
+        UltraGridColumn column1 = new UltraGridColumn("Name", -1, null, 0, SortIndicator.Ascending, false);
         UltraGridColumn column2 = new UltraGridColumn("Key");
         UltraGridColumn column3 = new UltraGridColumn("GroupName");
         UltraGridColumn column4 = new UltraGridColumn("GroupId");
@@ -259,7 +259,7 @@ public class BrandDetailControl : ATControl
         this.lblName.Size = new Size(38, 23);
         this.lblName.TabIndex = 0;
         this.lblName.Text = "Name";
-        this.txtName.DataBindings.Add(new System.Windows.Forms.Binding("Text", (object) this.bindingSourceBrand, "Name", true));
+        this.txtName.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSourceBrand, "Name", true));
         this.txtName.Location = new Point(99, 24);
         this.txtName.MaxLength = 1000;
         this.txtName.Name = "txtName";
@@ -268,10 +268,10 @@ public class BrandDetailControl : ATControl
         this.txtName.NullTextAppearance = appearance2;
         this.txtName.Size = new Size(200, 21);
         this.txtName.TabIndex = 1;
-        this.bindingSourceBrand.DataSource = (object) typeof (ProductBrandVO);
-        this.numIdno2.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object) this.bindingSourceBrand, "IdNo2", true));
+        this.bindingSourceBrand.DataSource = typeof (ProductBrandVO);
+        this.numIdno2.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.bindingSourceBrand, "IdNo2", true));
         this.numIdno2.Location = new Point(99, 82);
-        this.numIdno2.MinValue = (object) 0;
+        this.numIdno2.MinValue = 0;
         this.numIdno2.Name = "numIdno2";
         this.numIdno2.Nullable = true;
         this.numIdno2.Size = new Size(56, 21);
@@ -290,8 +290,8 @@ public class BrandDetailControl : ATControl
         this.ultraLabel1.Size = new Size(64, 23);
         this.ultraLabel1.TabIndex = 4;
         this.ultraLabel1.Text = "Type";
-        this.cmbType.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object) this.bindingSourceBrand, "TypeId", true));
-        this.cmbType.DataSource = (object) this.bindingSourceBrandTypes;
+        this.cmbType.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.bindingSourceBrand, "TypeId", true));
+        this.cmbType.DataSource = this.bindingSourceBrandTypes;
         appearance5.BackColor = SystemColors.Window;
         appearance5.BorderColor = SystemColors.InactiveCaption;
         this.cmbType.DisplayLayout.Appearance = appearance5;
@@ -317,12 +317,12 @@ public class BrandDetailControl : ATControl
         column6.Hidden = true;
         band.Columns.AddRange(new object[6]
         {
-            (object) column1,
-            (object) column2,
-            (object) column3,
-            (object) column4,
-            (object) column5,
-            (object) column6
+            column1,
+            column2,
+            column3,
+            column4,
+            column5,
+            column6
         });
         this.cmbType.DisplayLayout.BandsSerializer.Add((object) band);
         this.cmbType.DisplayLayout.BorderStyle = UIElementBorderStyle.Solid;
@@ -385,22 +385,22 @@ public class BrandDetailControl : ATControl
         this.cmbType.Size = new Size(130, 22);
         this.cmbType.TabIndex = 5;
         this.cmbType.ValueMember = "Id";
-        this.bindingSourceBrandTypes.DataSource = (object) typeof (TypeVO);
-        this.gbDetail.Controls.Add((Control) this.chkMyBrand);
-        this.gbDetail.Controls.Add((Control) this.btnClearMolecule);
-        this.gbDetail.Controls.Add((Control) this.lblMolecule);
-        this.gbDetail.Controls.Add((Control) this.btnPickMolecule);
-        this.gbDetail.Controls.Add((Control) this.atTextBoxMolecule);
-        this.gbDetail.Controls.Add((Control) this.btnClearManufacturer);
-        this.gbDetail.Controls.Add((Control) this.lblManufacturer);
-        this.gbDetail.Controls.Add((Control) this.btnPickManufacturer);
-        this.gbDetail.Controls.Add((Control) this.atTextBoxManufacturer);
-        this.gbDetail.Controls.Add((Control) this.lblName);
-        this.gbDetail.Controls.Add((Control) this.cmbType);
-        this.gbDetail.Controls.Add((Control) this.txtName);
-        this.gbDetail.Controls.Add((Control) this.ultraLabel1);
-        this.gbDetail.Controls.Add((Control) this.numIdno2);
-        this.gbDetail.Controls.Add((Control) this.lblIdno2);
+        this.bindingSourceBrandTypes.DataSource = typeof (TypeVO);
+        this.gbDetail.Controls.Add(this.chkMyBrand);
+        this.gbDetail.Controls.Add(this.btnClearMolecule);
+        this.gbDetail.Controls.Add(this.lblMolecule);
+        this.gbDetail.Controls.Add(this.btnPickMolecule);
+        this.gbDetail.Controls.Add(this.atTextBoxMolecule);
+        this.gbDetail.Controls.Add(this.btnClearManufacturer);
+        this.gbDetail.Controls.Add(this.lblManufacturer);
+        this.gbDetail.Controls.Add(this.btnPickManufacturer);
+        this.gbDetail.Controls.Add(this.atTextBoxManufacturer);
+        this.gbDetail.Controls.Add(this.lblName);
+        this.gbDetail.Controls.Add(this.cmbType);
+        this.gbDetail.Controls.Add(this.txtName);
+        this.gbDetail.Controls.Add(this.ultraLabel1);
+        this.gbDetail.Controls.Add(this.numIdno2);
+        this.gbDetail.Controls.Add(this.lblIdno2);
         this.gbDetail.Dock = DockStyle.Fill;
         this.gbDetail.Location = new Point(0, 0);
         this.gbDetail.Name = "gbDetail";
@@ -408,7 +408,7 @@ public class BrandDetailControl : ATControl
         this.gbDetail.TabIndex = 6;
         this.gbDetail.Text = "Brand";
         this.chkMyBrand.CheckAlign = ContentAlignment.MiddleRight;
-        this.chkMyBrand.DataBindings.Add(new System.Windows.Forms.Binding("CheckedValue", (object) this.bindingSourceBrand, "MyBrand", true));
+        this.chkMyBrand.DataBindings.Add(new System.Windows.Forms.Binding("CheckedValue", this.bindingSourceBrand, "MyBrand", true));
         this.chkMyBrand.Location = new Point(15, 163);
         this.chkMyBrand.Name = "chkMyBrand";
         this.chkMyBrand.Size = new Size(98, 20);
@@ -468,7 +468,7 @@ public class BrandDetailControl : ATControl
         this.atTextBoxManufacturer.TabIndex = 190;
         this.AutoScaleDimensions = new SizeF(6f, 13f);
         this.AutoScaleMode = AutoScaleMode.Font;
-        this.Controls.Add((Control) this.gbDetail);
+        this.Controls.Add(this.gbDetail);
         this.Name = nameof (BrandDetailControl);
         this.Size = new Size(800, 226);
         this.txtName.EndInit();

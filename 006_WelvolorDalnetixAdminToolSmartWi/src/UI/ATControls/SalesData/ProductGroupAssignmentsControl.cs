@@ -79,7 +79,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.SalesData {
          // The snapshot holds deep clones, so grid edits to the bound list cannot reach the
          // originals that HasChanged compares against.
          foreach (ProductAssignmentVO vo in list)
-            originalList.Add((BEVO)((AtVO)vo).Clone(true));
+            originalList.Add(vo.Clone(true));
          bindingSource.DataSource = list;
          DataLoaded = true;
          toggleControls();

@@ -163,7 +163,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.SalesData
             originalList.Clear();
             foreach (var item in list)
             {
-                originalList.Add((VO.BEVO)((AtVO)item).Clone(true));
+                originalList.Add(item.Clone(true));
             }
 
             bindingSource.DataSource = list;

@@ -144,11 +144,11 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.StateMachine
 
             // Lines whose source is the dummy start block (Id is Guid.Empty) are not repositioned.
             // Lines with a missing end are not repositioned either.
-            if (con.Source == null || con.Target == null || (con.Source.StateValueObject as StateVO).Id == Guid.Empty)
+            if (con.Source == null || con.Target == null || con.Source.StateValueObject.Id == Guid.Empty)
                 return;
 
-            StateBlock.AttachmentPoint sourceAttch = CalculateAttachment(con.Source as StateBlock, con.Target as StateBlock);
-            StateBlock.AttachmentPoint targetAttch = CalculateAttachment(con.Target as StateBlock, con.Source as StateBlock);
+            StateBlock.AttachmentPoint sourceAttch = CalculateAttachment(con.Source, con.Target);
+            StateBlock.AttachmentPoint targetAttch = CalculateAttachment(con.Target, con.Source);
             // Block locations are in the control's client coordinates. Adding the current scroll
             // position converts them to the shape container's coordinates, so the line stays
             // attached after scrolling.
@@ -334,7 +334,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.StateMachine
             // start block are skipped, because that block sits off screen.
             List<DiagramLine> outgoing = map.FindAll(c => c.Source.Equals(sender));
             List<DiagramLine> incoming = map.FindAll(c => c.Target.Equals(sender) 
-                && (c.Source.StateValueObject as StateVO).Id != Guid.Empty);
+                && c.Source.StateValueObject.Id != Guid.Empty);
 
             foreach(DiagramLine diaoutgoing in outgoing)
             {
@@ -808,7 +808,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.StateMachine
             const int PerGroup = 4;
 
             List<StateBlock> stateBlocks = Blocks;
-            stateBlocks.RemoveAll(bl => (bl.StateValueObject as StateVO).Id == Guid.Empty);
+            stateBlocks.RemoveAll(bl => bl.StateValueObject.Id == Guid.Empty);
             stateBlocks.Sort((block1, block2) =>
                 {
                     return block1.StateValueObject.Sorder.CompareTo(block2.StateValueObject.Sorder);

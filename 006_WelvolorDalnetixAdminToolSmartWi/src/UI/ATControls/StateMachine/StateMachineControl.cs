@@ -536,7 +536,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.StateMachine
                 newRowIndex = dragToRow.Index;
 
                 // Only the first selected row is moved, even when several rows are dragged.
-                UltraGridRow dragged = ((e.Data.GetData(typeof(SelectedRowsCollection)) as SelectedRowsCollection)[0] as UltraGridRow);
+                UltraGridRow dragged = (e.Data.GetData(typeof(SelectedRowsCollection)) as SelectedRowsCollection)[0];
                 this.grdStates.Rows.Move(dragged, newRowIndex);
                 // Sorder is renumbered from the visible positions, e.g. moving row 3 to index 0
                 // gives it 0 and shifts the rest down by one. The list is then sorted so that its
@@ -586,7 +586,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.StateMachine
 
                 // Only the first selected shift is moved; Sorder is then renumbered and the list
                 // sorted as for states.
-                UltraGridRow dragged = ((e.Data.GetData(typeof(SelectedRowsCollection)) as SelectedRowsCollection)[0] as UltraGridRow);
+                UltraGridRow dragged = (e.Data.GetData(typeof(SelectedRowsCollection)) as SelectedRowsCollection)[0];
                 this.grdStateShifts.Rows.Move(dragged, newRowIndex);
                 foreach (UltraGridRow row in this.grdStateShifts.Rows)
                 {

@@ -270,7 +270,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TerritoryMana
         /// </summary>
         protected override BEVO extractData(bool pOverrideValidation)
         {
-            ATConfigVO vo = (ATConfigVO)searchConfigDetailControl.extractData(bindingSource.Current as ATConfigVO);
+            ATConfigVO vo = searchConfigDetailControl.extractData(bindingSource.Current as ATConfigVO);
             vo = searchConfigDefinitionControl.extractData(vo, pOverrideValidation);
 
             searchConfigAssignmentControl1.extractData(pOverrideValidation);

@@ -75,7 +75,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TransferOrder
             templateDetailControl.ReBindLists();
 
             bindingSource.DataSource = TransferOrdersFacade.ListTemplates(
-                (bool)gridFilterPanel.CbxApplyRpeDataChecked,
+                gridFilterPanel.CbxApplyRpeDataChecked,
                 gridFilterPanel.DateFrom,
                 gridFilterPanel.DateTo,
                 gridFilterPanel.Filter3SelectedId == Guid.Empty ? null : gridFilterPanel.Filter3SelectedId,
@@ -119,7 +119,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TransferOrder
             // Unlike rebindLists, the last argument is false here, so the picker gets the list
             // loaded this way with the same filters.
             var mtList = TransferOrdersFacade.ListTemplates(
-                (bool)gridFilterPanel.CbxApplyRpeDataChecked,
+                gridFilterPanel.CbxApplyRpeDataChecked,
                 gridFilterPanel.DateFrom,
                 gridFilterPanel.DateTo,
                 gridFilterPanel.Filter3SelectedId == Guid.Empty ? null : gridFilterPanel.Filter3SelectedId,

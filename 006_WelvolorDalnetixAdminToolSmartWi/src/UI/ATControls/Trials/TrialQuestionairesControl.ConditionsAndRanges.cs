@@ -116,7 +116,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Trials
                     __conditionalSections.Add(__section);
                 }
             }
-            ((UltraTab)(tabControlQuestion.Tabs[2])).Visible = (__conditionalSections.Count > 0);
+            tabControlQuestion.Tabs[2].Visible = (__conditionalSections.Count > 0);
 
             foreach (var __section in __conditionalSections)
             {

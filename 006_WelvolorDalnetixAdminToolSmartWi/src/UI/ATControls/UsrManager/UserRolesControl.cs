@@ -81,7 +81,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UsrManager
                         user.Groups.Any( ( group ) => group.Id == assignedRole.Group.Id ) )
                     .Select( ( assignedRole ) =>
                             new RoleGroupVO( role ) { GroupId = assignedRole.Group.Id } )
-                ).ToList() as List< RoleGroupVO >;
+                ).ToList();
         }
     }
 }

@@ -458,21 +458,21 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UsrManager
             foreach (ATPeriodVO period in periods.Where(p => p.IsValid(DateTime.Today)))
             {
                 CloneSalesPlanPeriodVO cloneSalesPlanPeriod = new CloneSalesPlanPeriodVO();
-                cloneSalesPlanPeriod.SourceUserId = ((User2VO)user).CloneData.SourceUserId;
-                cloneSalesPlanPeriod.TargetUserId = ((User2VO)user).CloneData.TargetUserId;
+                cloneSalesPlanPeriod.SourceUserId = user.CloneData.SourceUserId;
+                cloneSalesPlanPeriod.TargetUserId = user.CloneData.TargetUserId;
                 cloneSalesPlanPeriod.PeriodId = period.Id;
-                ((User2VO)user).CloneData.Periods.Add(cloneSalesPlanPeriod);
+                user.CloneData.Periods.Add(cloneSalesPlanPeriod);
             }
 
             if (!ModuleSettingHelper<TrackingMSHelper>.Instance.CopyCarsWithUser)
             {
-                ((User2VO)user).Cars = null;
+                user.Cars = null;
             }
             if (ModuleSettingHelper<ApplicationModuleSettingsHelper>.Instance.FinanceModule)
             {
-                ((User2VO)user).GeoUnits.RemoveAll(gu => gu.RelationTypeKey == "GEOUNITOWNER");
+                user.GeoUnits.RemoveAll(gu => gu.RelationTypeKey == "GEOUNITOWNER");
             }
-            foreach (BEGeoUnitVO geoUnit in ((User2VO)user).GeoUnits)
+            foreach (BEGeoUnitVO geoUnit in user.GeoUnits)
             {
                 // Relation ids are cleared so the clone's geo unit relations are stored as new
                 // rows, not as the source user's.
