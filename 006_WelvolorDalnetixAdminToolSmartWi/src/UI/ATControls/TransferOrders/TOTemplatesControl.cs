@@ -110,8 +110,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TransferOrder
         {
             base.toggleControls();
 
-            // The detail panel is editable only when DetailMode is not its zero value.
-            templateDetailControl.Enabled = (int)DetailMode != 0;
+            // The detail panel is editable only when DetailMode is not Detail.
+            templateDetailControl.Enabled = DetailMode != ControlDetailMode.Detail;
         }
 
         private void btnSort_Click(object sender, EventArgs e)
