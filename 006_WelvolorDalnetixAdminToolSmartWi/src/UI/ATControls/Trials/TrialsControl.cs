@@ -52,8 +52,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Trials {
     }
 
     protected override BEVO LoadDetail(BEVO vo) {
-      TrialVO trialVO = CacheManager.Instance.GetItem<TrialVO>(vo.Id);
-      return trialVO;
+      return CacheManager.Instance.GetItem<TrialVO>(vo.Id);
     }
 
     protected override void Save() {
