@@ -55,15 +55,15 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TransferOrder
             bindingSourceFSMTypes.DataSource = CoreDataFacade.ListTypes(TypeGroupVO.TypeGroup.FSM, true);
 
             // Filter ...
-            var difTypes = types.ToList();
+            var filterTypes = types.ToList();
 
             // add empty 
-            var givType = TypeVO.GetEmpty("All");
+            var allType = TypeVO.GetEmpty("All");
             // The "All" entry goes first and is the one the filter reads as Guid.Empty, which
             // rebindLists turns into a null type filter.
-            difTypes.Insert(0, givType);
+            filterTypes.Insert(0, allType);
 
-            gridFilterPanel.Filter3DataSource = difTypes;
+            gridFilterPanel.Filter3DataSource = filterTypes;
         }
 
         /// <summary>
@@ -75,7 +75,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TransferOrder
             templateDetailControl.ReBindLists();
 
             bindingSource.DataSource = TransferOrdersFacade.ListTemplates(
-                (bool)gridFilterPanel.CbxApplyRpeDataChecked,
+                gridFilterPanel.CbxApplyRpeDataChecked,
                 gridFilterPanel.DateFrom,
                 gridFilterPanel.DateTo,
                 gridFilterPanel.Filter3SelectedId == Guid.Empty ? null : gridFilterPanel.Filter3SelectedId,
@@ -110,8 +110,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TransferOrder
         {
             base.toggleControls();
 
-            // The detail panel is editable only when DetailMode is not its zero value.
-            templateDetailControl.Enabled = (int)DetailMode != 0;
+            // The detail panel is editable only when DetailMode is not Detail.
+            templateDetailControl.Enabled = DetailMode != ControlDetailMode.Detail;
         }
 
         private void btnSort_Click(object sender, EventArgs e)
@@ -119,7 +119,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TransferOrder
             // Unlike rebindLists, the last argument is false here, so the picker gets the list
             // loaded this way with the same filters.
             var mtList = TransferOrdersFacade.ListTemplates(
-                (bool)gridFilterPanel.CbxApplyRpeDataChecked,
+                gridFilterPanel.CbxApplyRpeDataChecked,
                 gridFilterPanel.DateFrom,
                 gridFilterPanel.DateTo,
                 gridFilterPanel.Filter3SelectedId == Guid.Empty ? null : gridFilterPanel.Filter3SelectedId,
