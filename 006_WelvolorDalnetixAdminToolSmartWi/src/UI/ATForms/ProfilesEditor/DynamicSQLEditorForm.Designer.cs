@@ -91,7 +91,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.ProfilesEditor
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn97 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Value");
             Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand3 = new Infragistics.Win.UltraWinGrid.UltraGridBand("DependsOnProfiles", 0);
             Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand4 = new Infragistics.Win.UltraWinGrid.UltraGridBand("DependsOnModules", 0);
-            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn34size31and16 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Value");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn colDependsOnModulesValue = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Value");
             Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand5 = new Infragistics.Win.UltraWinGrid.UltraGridBand("Values", 0);
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn86 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Id");
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn88 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ItemId");
@@ -113,7 +113,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.ProfilesEditor
             Infragistics.Win.Appearance appearance139 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance60 = new Infragistics.Win.Appearance();
             Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand6 = new Infragistics.Win.UltraWinGrid.UltraGridBand("String", -1);
-            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn34size36and13 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Value");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn colModuleValue = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Value");
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn36 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Selected", 0);
             Infragistics.Win.Appearance appearance148 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance154 = new Infragistics.Win.Appearance();
@@ -129,7 +129,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.ProfilesEditor
             Infragistics.Win.Appearance appearance164 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance165 = new Infragistics.Win.Appearance();
             Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand7 = new Infragistics.Win.UltraWinGrid.UltraGridBand("Guid", -1);
-            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn96size36and13 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Value", 0, null, 0, Infragistics.Win.UltraWinGrid.SortIndicator.Ascending, false);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn colProfileValue = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Value", 0, null, 0, Infragistics.Win.UltraWinGrid.SortIndicator.Ascending, false);
             Infragistics.Win.Appearance appearance166 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance167 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance168 = new Infragistics.Win.Appearance();
@@ -143,8 +143,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.ProfilesEditor
             Infragistics.Win.Appearance appearance176 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance177 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance178 = new Infragistics.Win.Appearance();
-            Infragistics.Win.UltraWinTabControl.UltraTab tab1size33and6 = new Infragistics.Win.UltraWinTabControl.UltraTab();
-            Infragistics.Win.UltraWinTabControl.UltraTab tabprofilessize34and7 = new Infragistics.Win.UltraWinTabControl.UltraTab();
+            Infragistics.Win.UltraWinTabControl.UltraTab tabModules = new Infragistics.Win.UltraWinTabControl.UltraTab();
+            Infragistics.Win.UltraWinTabControl.UltraTab tabProfiles = new Infragistics.Win.UltraWinTabControl.UltraTab();
             this.cmbProfiles = new Infragistics.Win.UltraWinGrid.UltraCombo();
             this.bindingSourceProfiles = new System.Windows.Forms.BindingSource(this.components);
             this.ultraTabPageControl1 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
@@ -303,10 +303,10 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.ProfilesEditor
             ultraGridColumn97.Header.VisiblePosition = 0;
             ultraGridBand2.Columns.AddRange(new object[] {
             ultraGridColumn97});
-            ultraGridColumn34size31and16.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.ConsistentAppend;
-            ultraGridColumn34size31and16.Header.VisiblePosition = 0;
+            colDependsOnModulesValue.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.ConsistentAppend;
+            colDependsOnModulesValue.Header.VisiblePosition = 0;
             ultraGridBand4.Columns.AddRange(new object[] {
-            ultraGridColumn34size31and16});
+            colDependsOnModulesValue});
             ultraGridColumn86.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.ConsistentAppend;
             ultraGridColumn86.Header.VisiblePosition = 0;
             ultraGridColumn88.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.ConsistentAppend;
@@ -411,17 +411,17 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.ProfilesEditor
             appearance60.BorderColor = System.Drawing.SystemColors.InactiveCaption;
             this.grdModules.DisplayLayout.Appearance = appearance60;
             this.grdModules.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ResizeAllColumns;
-            ultraGridColumn34size36and13.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.ConsistentAppend;
-            ultraGridColumn34size36and13.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.Edit;
-            ultraGridColumn34size36and13.Header.Caption = "Module";
-            ultraGridColumn34size36and13.Header.VisiblePosition = 1;
-            ultraGridColumn34size36and13.Width = 331;
+            colModuleValue.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.ConsistentAppend;
+            colModuleValue.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.Edit;
+            colModuleValue.Header.Caption = "Module";
+            colModuleValue.Header.VisiblePosition = 1;
+            colModuleValue.Width = 331;
             ultraGridColumn36.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.ConsistentAppend;
             ultraGridColumn36.DataType = typeof(bool);
             ultraGridColumn36.Header.VisiblePosition = 0;
             ultraGridColumn36.Width = 118;
             ultraGridBand6.Columns.AddRange(new object[] {
-            ultraGridColumn34size36and13,
+            colModuleValue,
             ultraGridColumn36});
             this.grdModules.DisplayLayout.BandsSerializer.Add(ultraGridBand6);
             this.grdModules.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
@@ -507,15 +507,15 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.ProfilesEditor
             appearance165.BorderColor = System.Drawing.SystemColors.InactiveCaption;
             this.grdProfiles.DisplayLayout.Appearance = appearance165;
             this.grdProfiles.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ResizeAllColumns;
-            ultraGridColumn96size36and13.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.ConsistentAppend;
-            ultraGridColumn96size36and13.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
-            ultraGridColumn96size36and13.DataType = typeof(System.Guid);
-            ultraGridColumn96size36and13.EditorControl = this.cmbProfiles;
-            ultraGridColumn96size36and13.Header.Caption = "Profile";
-            ultraGridColumn96size36and13.Header.VisiblePosition = 0;
-            ultraGridColumn96size36and13.Width = 449;
+            colProfileValue.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.ConsistentAppend;
+            colProfileValue.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            colProfileValue.DataType = typeof(System.Guid);
+            colProfileValue.EditorControl = this.cmbProfiles;
+            colProfileValue.Header.Caption = "Profile";
+            colProfileValue.Header.VisiblePosition = 0;
+            colProfileValue.Width = 449;
             ultraGridBand7.Columns.AddRange(new object[] {
-            ultraGridColumn96size36and13});
+            colProfileValue});
             this.grdProfiles.DisplayLayout.BandsSerializer.Add(ultraGridBand7);
             this.grdProfiles.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             this.grdProfiles.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
@@ -726,15 +726,15 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.ProfilesEditor
             this.tabControlDependencies.SharedControlsPage = this.ultraTabSharedControlsPage1;
             this.tabControlDependencies.Size = new System.Drawing.Size(472, 129);
             this.tabControlDependencies.TabIndex = 9;
-            tab1size33and6.Key = "Modules";
-            tab1size33and6.TabPage = this.ultraTabPageControl1;
-            tab1size33and6.Text = "Modules";
-            tabprofilessize34and7.Key = "Profiles";
-            tabprofilessize34and7.TabPage = this.ultraTabPageControl2;
-            tabprofilessize34and7.Text = "Profiles";
+            tabModules.Key = "Modules";
+            tabModules.TabPage = this.ultraTabPageControl1;
+            tabModules.Text = "Modules";
+            tabProfiles.Key = "Profiles";
+            tabProfiles.TabPage = this.ultraTabPageControl2;
+            tabProfiles.Text = "Profiles";
             this.tabControlDependencies.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] {
-            tab1size33and6,
-            tabprofilessize34and7});
+            tabModules,
+            tabProfiles});
             // 
             // ultraTabSharedControlsPage1
             // 
