@@ -36,7 +36,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Admin
 
             List<SyncPackageVO> packageList = SyncAdminFacade.ListPackagesSkriptEmergency();
             List<User2VO> userList = UserCacheList.Instance.Data;
-            List<SyncUserScriptVO> dumpyList = new List<SyncUserScriptVO>();
+            List<SyncUserScriptVO> reportRows = new List<SyncUserScriptVO>();
             foreach (SyncPackageVO eachPackage in packageList)
             {
                 // First throws when a package's SyncClientId is missing from the client list, so
@@ -44,7 +44,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Admin
                 SyncClientVO clientVO = clientList.First(x => x.Id == eachPackage.SyncClientId);
                 // Parts are fetched per package, so N packages cost N extra facade calls; User
                 // stays null when the cache lacks the client's user.
-                dumpyList.Add(new SyncUserScriptVO()
+                reportRows.Add(new SyncUserScriptVO()
                 {
                     Client = clientVO,
                     Package = eachPackage,
@@ -53,7 +53,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Admin
                 });
             }
 
-            bindingSourceReportUser.DataSource = dumpyList;
+            bindingSourceReportUser.DataSource = reportRows;
         }
 
         private void RedButtonReportUsers_Load(object sender, EventArgs e)

@@ -65,9 +65,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.SalesDataProcess
 		        // ShowDialog returns a nullable bool, and only true means the user picked a file.
 		        if (showDialog != null && showDialog.Value)
 		        {
-			        var fileSReam = dialog.OpenFile();
-			        wb.Save(fileSReam, null);
-			        fileSReam.Close();
+			        var fileStream = dialog.OpenFile();
+			        wb.Save(fileStream, null);
+			        fileStream.Close();
 		        }
 	        }
 	        catch (Exception exception)
