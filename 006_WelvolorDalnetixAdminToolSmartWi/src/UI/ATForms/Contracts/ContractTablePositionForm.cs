@@ -278,7 +278,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Contracts
                     // SourceControl is the control whose context menu opened. The box is found by
                     // its Name, which holds the group box id.
                     this.tableLayoutPanelPosition.Controls.Remove((sender as ContextMenuStrip).SourceControl);
-                    deletedGBoxes.Add(groupBoxes.Find(delegate(COGroupBoxVO x) { return x.Id.ToString() == (((sender as ContextMenuStrip).SourceControl as UltraGroupBox) as Control).Name; }));
+                    deletedGBoxes.Add(groupBoxes.Find(delegate(COGroupBoxVO x) { return x.Id.ToString() == ((sender as ContextMenuStrip).SourceControl as UltraGroupBox).Name; }));
                     tableLayoutUpdated = true;
                     break;
             }

@@ -38,13 +38,13 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Holidays
             this.InitializeComponent();
             // In design mode the facade is not called, so the designer can open the form without
             // loading data.
-            if ((bool)IDEUtils.IsDesignMode)
+            if (IDEUtils.IsDesignMode)
                 return;
-            this.cmbYearFrom.DataSource = (object)ATCommonFacade.getYearsForFilter();
+            this.cmbYearFrom.DataSource = ATCommonFacade.getYearsForFilter();
             // Defaults are this year to next year. Since they differ, Copy starts enabled.
-            this.cmbYearFrom.Value = (object)DateTime.Today.Year;
-            this.cmbYearTo.DataSource = (object)ATCommonFacade.getYearsForFilter();
-            this.cmbYearTo.Value = (object)(DateTime.Today.Year + 1);
+            this.cmbYearFrom.Value = DateTime.Today.Year;
+            this.cmbYearTo.DataSource = ATCommonFacade.getYearsForFilter();
+            this.cmbYearTo.Value = DateTime.Today.Year + 1;
         }
 
         /// <summary>
@@ -82,12 +82,12 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Holidays
         /// </summary>
         private void ReBindLists_Left()
         {
-            this.bindingSourceFrom.DataSource = (object)HolidayFacade.ListHolidays(new int?((int)this.cmbYearFrom.Value), true);
+            this.bindingSourceFrom.DataSource = HolidayFacade.ListHolidays(new int?((int)this.cmbYearFrom.Value), true);
         }
 
         private void ReBindLists_Right()
         {
-            this.bindingSourceTo.DataSource = (object)HolidayFacade.ListHolidays(new int?((int)this.cmbYearTo.Value), true);
+            this.bindingSourceTo.DataSource = HolidayFacade.ListHolidays(new int?((int)this.cmbYearTo.Value), true);
         }
 
         private void btnRefreshLeft_Click(object sender, EventArgs e)
@@ -105,7 +105,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Holidays
             // A cleared combo falls back to next year. Assigning Value here raises ValueChanged
             // again, so this handler runs once more with a non-null value.
             if (this.cmbYearTo.Value == null)
-                this.cmbYearTo.Value = (object)(DateTime.Today.Year + 1);
+                this.cmbYearTo.Value = DateTime.Today.Year + 1;
             this.toggleOkBtn();
         }
 
@@ -114,7 +114,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Holidays
             // A cleared combo falls back to the current year, with the same re-entry as the To
             // combo.
             if (this.cmbYearFrom.Value == null)
-                this.cmbYearFrom.Value = (object)DateTime.Today.Year;
+                this.cmbYearFrom.Value = DateTime.Today.Year;
             this.toggleOkBtn();
         }
 
@@ -141,7 +141,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Holidays
 
         private void InitializeComponent()
         {
-            this.components = (IContainer)new System.ComponentModel.Container();
+            this.components = new System.ComponentModel.Container();
             Appearance appearance1 = new Appearance();
             Appearance appearance2 = new Appearance();
             Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("HolidayVO", -1);
@@ -228,12 +228,12 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Holidays
             this.tableLayoutPanelMain.ColumnCount = 2;
             this.tableLayoutPanelMain.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(SizeType.Percent, 50f));
             this.tableLayoutPanelMain.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(SizeType.Percent, 50f));
-            this.tableLayoutPanelMain.Controls.Add((Control)this.grdTo, 1, 1);
-            this.tableLayoutPanelMain.Controls.Add((Control)this.panelRight, 1, 0);
-            this.tableLayoutPanelMain.Controls.Add((Control)this.panelLeft, 0, 0);
-            this.tableLayoutPanelMain.Controls.Add((Control)this.ultraGrid1, 0, 1);
-            this.tableLayoutPanelMain.Controls.Add((Control)this.btnOK, 0, 2);
-            this.tableLayoutPanelMain.Controls.Add((Control)this.btnCancel, 1, 2);
+            this.tableLayoutPanelMain.Controls.Add(this.grdTo, 1, 1);
+            this.tableLayoutPanelMain.Controls.Add(this.panelRight, 1, 0);
+            this.tableLayoutPanelMain.Controls.Add(this.panelLeft, 0, 0);
+            this.tableLayoutPanelMain.Controls.Add(this.ultraGrid1, 0, 1);
+            this.tableLayoutPanelMain.Controls.Add(this.btnOK, 0, 2);
+            this.tableLayoutPanelMain.Controls.Add(this.btnCancel, 1, 2);
             this.tableLayoutPanelMain.Dock = DockStyle.Fill;
             this.tableLayoutPanelMain.Location = new Point(0, 0);
             this.tableLayoutPanelMain.Name = "tableLayoutPanelMain";
@@ -244,7 +244,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Holidays
             this.tableLayoutPanelMain.RowStyles.Add(new System.Windows.Forms.RowStyle(SizeType.Absolute, 20f));
             this.tableLayoutPanelMain.Size = new Size(603, 368);
             this.tableLayoutPanelMain.TabIndex = 0;
-            this.grdTo.DataSource = (object)this.bindingSourceTo;
+            this.grdTo.DataSource = this.bindingSourceTo;
             appearance1.BackColor = Color.Transparent;
             this.grdTo.DisplayLayout.AddNewBox.Appearance = appearance1;
             this.grdTo.DisplayLayout.AddNewBox.Style = AddNewBoxStyle.Compact;
@@ -273,12 +273,12 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Holidays
             ultraGridColumn6.Hidden = true;
             ultraGridBand1.Columns.AddRange(new object[6]
             {
-        (object) ultraGridColumn1,
-        (object) ultraGridColumn2,
-        (object) ultraGridColumn3,
-        (object) ultraGridColumn4,
-        (object) ultraGridColumn5,
-        (object) ultraGridColumn6
+        ultraGridColumn1,
+        ultraGridColumn2,
+        ultraGridColumn3,
+        ultraGridColumn4,
+        ultraGridColumn5,
+        ultraGridColumn6
             });
             this.grdTo.DisplayLayout.BandsSerializer.Add((object)ultraGridBand1);
             this.grdTo.DisplayLayout.BorderStyle = UIElementBorderStyle.Solid;
@@ -342,10 +342,10 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Holidays
             this.grdTo.Size = new Size(296, 279);
             this.grdTo.TabIndex = 9;
             this.grdTo.Text = "atGrid1";
-            this.bindingSourceTo.DataSource = (object)typeof(HolidayVO);
-            this.panelRight.Controls.Add((Control)this.btnRefreshRight);
-            this.panelRight.Controls.Add((Control)this.ultraLabel1);
-            this.panelRight.Controls.Add((Control)this.cmbYearTo);
+            this.bindingSourceTo.DataSource = typeof(HolidayVO);
+            this.panelRight.Controls.Add(this.btnRefreshRight);
+            this.panelRight.Controls.Add(this.ultraLabel1);
+            this.panelRight.Controls.Add(this.cmbYearTo);
             this.panelRight.Dock = DockStyle.Fill;
             this.panelRight.Location = new Point(304, 3);
             this.panelRight.Name = "panelRight";
@@ -426,9 +426,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Holidays
             this.cmbYearTo.Size = new Size(100, 22);
             this.cmbYearTo.TabIndex = 2;
             this.cmbYearTo.ValueChanged += new EventHandler(this.cmbYearTo_ValueChanged);
-            this.panelLeft.Controls.Add((Control)this.btnRefreshLeft);
-            this.panelLeft.Controls.Add((Control)this.lblFrom);
-            this.panelLeft.Controls.Add((Control)this.cmbYearFrom);
+            this.panelLeft.Controls.Add(this.btnRefreshLeft);
+            this.panelLeft.Controls.Add(this.lblFrom);
+            this.panelLeft.Controls.Add(this.cmbYearFrom);
             this.panelLeft.Dock = DockStyle.Fill;
             this.panelLeft.Location = new Point(3, 3);
             this.panelLeft.Name = "panelLeft";
@@ -509,7 +509,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Holidays
             this.cmbYearFrom.Size = new Size(100, 22);
             this.cmbYearFrom.TabIndex = 2;
             this.cmbYearFrom.ValueChanged += new EventHandler(this.cmbYearFrom_ValueChanged);
-            this.ultraGrid1.DataSource = (object)this.bindingSourceFrom;
+            this.ultraGrid1.DataSource = this.bindingSourceFrom;
             appearance40.BackColor = Color.Transparent;
             this.ultraGrid1.DisplayLayout.AddNewBox.Appearance = appearance40;
             this.ultraGrid1.DisplayLayout.AddNewBox.Style = AddNewBoxStyle.Compact;
@@ -538,12 +538,12 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Holidays
             ultraGridColumn12.Hidden = true;
             ultraGridBand2.Columns.AddRange(new object[6]
             {
-        (object) ultraGridColumn7,
-        (object) ultraGridColumn8,
-        (object) ultraGridColumn9,
-        (object) ultraGridColumn10,
-        (object) ultraGridColumn11,
-        (object) ultraGridColumn12
+        ultraGridColumn7,
+        ultraGridColumn8,
+        ultraGridColumn9,
+        ultraGridColumn10,
+        ultraGridColumn11,
+        ultraGridColumn12
             });
             this.ultraGrid1.DisplayLayout.BandsSerializer.Add((object)ultraGridBand2);
             this.ultraGrid1.DisplayLayout.BorderStyle = UIElementBorderStyle.Solid;
@@ -615,7 +615,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Holidays
             this.ultraGrid1.Size = new Size(295, 279);
             this.ultraGrid1.TabIndex = 0;
             this.ultraGrid1.Text = "ultraGrid1";
-            this.bindingSourceFrom.DataSource = (object)typeof(HolidayVO);
+            this.bindingSourceFrom.DataSource = typeof(HolidayVO);
             this.btnOK.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.btnOK.DialogResult = DialogResult.OK;
             this.btnOK.Location = new Point(223, 323);
@@ -632,7 +632,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Holidays
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new Size(603, 368);
-            this.Controls.Add((Control)this.tableLayoutPanelMain);
+            this.Controls.Add(this.tableLayoutPanelMain);
             this.Name = nameof(HolidaysCopierDialogForm);
             this.Text = "Copy holidays from one year to another";
             this.tableLayoutPanelMain.ResumeLayout(false);
