@@ -263,10 +263,10 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.SalesData
             {
               hrow[i + 3, 1].Text = regions[i];
 
-              var data = regionalData.FirstOrDefault(d =>
+              var regionalRow = regionalData.FirstOrDefault(d =>
                 (d.RepName == user.PrintName || d.RepName == user.SortName) &&
                 d.Region == regions[i] && Match(d, m));
-              if (data == null)
+              if (regionalRow == null)
               {
                 errors.Add(
                   $"Can't find regional data for rep: {user.PrintName}, region: {regions[i]}, product: {m.ImsProduct} and molecule: {m.Molecule}");
@@ -278,13 +278,13 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.SalesData
                   var cell = hrow[i + 3, c + 2];
                   // Values that are not numbers are written as text so they stay visible, but they
                   // are then left uncoloured.
-                  if (double.TryParse(data.Values[c], out var number))
+                  if (double.TryParse(regionalRow.Values[c], out var number))
                   {
                     cell.Number = number;
                   }
                   else
                   {
-                    cell.Text = data.Values[c];
+                    cell.Text = regionalRow.Values[c];
                   }
                 }
               }
@@ -293,9 +293,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.SalesData
             // Rep data
             hrow[row, 1].Text = user.LastName;
             hrow[row, 1].CellStyle.Color = Syncfusion.Drawing.Color.FromArgb(255, 192, 0);
-            var data2 = repData.FirstOrDefault(d =>
+            var repRow = repData.FirstOrDefault(d =>
               (d.RepName == user.PrintName || d.RepName == user.SortName) && Match(d, m));
-            if (data2 == null)
+            if (repRow == null)
             {
               errors.Add(
                 $"Can't find rep data for rep: {user.PrintName}, product: {m.ImsProduct} and molecule: {m.Molecule}");
@@ -305,13 +305,13 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.SalesData
               for (var c = 0; c < PeriodCount; ++c)
               {
                 var cell = hrow[row, c + 2];
-                if (double.TryParse(data2.Values[c], out var number))
+                if (double.TryParse(repRow.Values[c], out var number))
                 {
                   cell.Number = number;
                 }
                 else
                 {
-                  cell.Text = data2.Values[c];
+                  cell.Text = repRow.Values[c];
                 }
               }
             }
@@ -322,8 +322,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.SalesData
             // Source values are fractions; 0.125 shows as 12.50%.
             hrow[$"B2:N{row + 1}"].NumberFormat = "0.00%";
 
-            var data3 = nationalData.FirstOrDefault(d => Match(d, m));
-            if (data3 == null)
+            var nationalRow = nationalData.FirstOrDefault(d => Match(d, m));
+            if (nationalRow == null)
             {
               errors.Add("Can't find national data for product: " + m.ImsProduct + " and molecule: " + m.Molecule);
             }
@@ -332,7 +332,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.SalesData
               for (var c = 0; c < PeriodCount; ++c)
               {
                 var cell = hrow[row + 1, c + 2];
-                if (double.TryParse(data3.Values[c], out var number))
+                if (double.TryParse(nationalRow.Values[c], out var number))
                 {
                   cell.Number = number;
                   cell.CellStyle.Font.RGBColor = Syncfusion.Drawing.Color.Purple;
@@ -347,7 +347,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.SalesData
                 }
                 else
                 {
-                  cell.Text = data3.Values[c];
+                  cell.Text = nationalRow.Values[c];
                 }
               }
             }

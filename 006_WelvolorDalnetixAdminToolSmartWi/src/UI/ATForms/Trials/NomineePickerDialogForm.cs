@@ -71,20 +71,20 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Trials
         private void RebindLists()
         {
             // Filter a copy so the list taken from CacheManager is never shortened by RemoveAll.
-            List<User2VO> users2 = new List<User2VO>(users);
+            List<User2VO> nominatedUsers = new List<User2VO>(users);
 
             // Keep only users whose Person.Id matches some nominee's DocPersonId. A null nominee
             // list or a user without a Person would throw here.
-            users2.RemoveAll(doc => !nominees.Exists(nom => nom.DocPersonId == doc.Person.Id));
+            nominatedUsers.RemoveAll(doc => !nominees.Exists(nom => nom.DocPersonId == doc.Person.Id));
 
             // The checkbox starts checked, so the first list shown already excludes doctors
             // without a valid email.
             if (checkBoxEmailOnly.Checked)
             {
-                users2.RemoveAll(doc => string.IsNullOrEmpty(doc.Email) || !Regex.IsMatch(doc.Email, Reg.Email));
+                nominatedUsers.RemoveAll(doc => string.IsNullOrEmpty(doc.Email) || !Regex.IsMatch(doc.Email, Reg.Email));
             }
 
-            bindingSource.DataSource = users2;
+            bindingSource.DataSource = nominatedUsers;
         }
 
         private void grdMain_InitializeRow(object sender, InitializeRowEventArgs e)
