@@ -581,7 +581,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DistributorSt
             this.ultraCmbProductType.TabIndex = 13;
             this.ultraCmbProductType.ValueMember = "Id";
             this.ultraCmbProductType.Visible = true;
-            this.ultraCmbProductType.SelectionChanged += new System.EventHandler(this.handleCmbProductTyme);
+            this.ultraCmbProductType.SelectionChanged += new System.EventHandler(this.handleCmbProductType);
             ultraGridColumn34.Header.VisiblePosition = 7;
             ultraGridColumn34.Hidden = true;
             ultraGridColumn35.Header.VisiblePosition = 8;

@@ -34,7 +34,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DistributorSt
         /// Filters the product drop-down to the chosen type by comparing its display text against
         /// the Type column, which shows names through the type editor.
         /// </summary>
-        private void handleCmbProductTyme(object sender, EventArgs e){
+        private void handleCmbProductType(object sender, EventArgs e){
             String q = ultraCmbProductType.SelectedItem.DisplayText;
             UltraGridBand band = cmbProducts.DisplayLayout.Bands[0];
             // Clear first so each new selection replaces the previous condition instead of adding

@@ -56,14 +56,14 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.GrossToNet
 
         protected override void rebindLists()
         {
-            List<G2NTemplateVO> l = Gross2NetFacade.ListG2NTemplates(true);
+            List<G2NTemplateVO> templates = Gross2NetFacade.ListG2NTemplates(true);
             // An empty Guid means "All"; any other id keeps only templates in that state, filtered
             // on the client after the full list is loaded.
             if (gridFilterPanel.Filter3SelectedId != Guid.Empty)
             {
-                l = l.Where(temp => temp.ID_STATE == gridFilterPanel.Filter3SelectedId).ToList();
+                templates = templates.Where(temp => temp.ID_STATE == gridFilterPanel.Filter3SelectedId).ToList();
             }
-            bindingSource.DataSource = l;
+            bindingSource.DataSource = templates;
         }
 
         protected override BEVO LoadDetail(BEVO vo)

@@ -18,9 +18,9 @@ public class MessageControl : UserControl
   /// Shows the message content as formatted text; a null Content is shown as an empty label rather
   /// than passing null to the label.
   /// </summary>
-  public void PopulateControl(MessageATVO messeage)
+  public void PopulateControl(MessageATVO message)
   {
-    string str = messeage.Content ?? string.Empty;
+    string str = message.Content ?? string.Empty;
     this.txtData.Value = (object) str;
   }
 

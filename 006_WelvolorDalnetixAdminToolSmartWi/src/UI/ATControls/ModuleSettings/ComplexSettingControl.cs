@@ -193,11 +193,11 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ModuleSetting
 			            int index = pVo.Values.IndexOf(ceVo);
 			            UltraGridRow row = this.grdData.Rows[index];
 
-			            using (List<ElementValueVO>.Enumerator enumerator2 = ceVo.Values.GetEnumerator())
+			            using (List<ElementValueVO>.Enumerator valueEnumerator = ceVo.Values.GetEnumerator())
 			            {
-				            while (enumerator2.MoveNext())
+				            while (valueEnumerator.MoveNext())
 				            {
-					            ElementValueVO value = enumerator2.Current;
+					            ElementValueVO value = valueEnumerator.Current;
 					            // Pairs a stored value with its column by value.DisplayName ==
 					            // ElementKey. First throws if a stored value names no child
 					            // attribute.
@@ -211,11 +211,11 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ModuleSetting
 						            {
 							            int num2 = value.ListValues.Count;
 							            List<string> keys = new List<string>(value.ListValues);
-							            List<ElementValueVO> list2 =
+							            List<ElementValueVO> selectedObjects =
 								            vo.Objects.Where<ElementValueVO>((ElementValueVO obj) => keys.Contains(obj.Value)).ToList<ElementValueVO>();
 							            // The selected items are kept in cell.Tag, and
 							            // AfterCellUpdate turns them back into ListValues.
-							            cell.Tag = list2.Cast<object>().ToList<object>();
+							            cell.Tag = selectedObjects.Cast<object>().ToList<object>();
 							            cell.SetValue(value.Value, false);
 						            }
 						            else

@@ -760,13 +760,13 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ProfilesEdito
 
         private void btnCron_Click(object sender, EventArgs e)
         {
-            CronEditor e2 = new CronEditor();
+            CronEditor cronEditor = new CronEditor();
 
-            e2.ViewModel.Cron = currentItem.Cron;
+            cronEditor.ViewModel.Cron = currentItem.Cron;
 
-            if (e2.ShowDialog() == true)
+            if (cronEditor.ShowDialog() == true)
             {
-                currentItem.Cron = e2.ViewModel.Cron;
+                currentItem.Cron = cronEditor.ViewModel.Cron;
                 if (!string.IsNullOrWhiteSpace(currentItem.Cron))
                 {
                     CrontabSchedule schedule = CrontabSchedule.Parse(currentItem.Cron);

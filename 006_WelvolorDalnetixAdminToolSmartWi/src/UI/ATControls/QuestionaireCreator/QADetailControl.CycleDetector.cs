@@ -42,9 +42,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireC
 
                     foreach (Infragistics.Win.UltraWinTree.UltraTreeNode nod in node.Nodes)
                     {
-                        Verticle ver2 = new Verticle(nod);
-                        ver2.graphColor = Color.White;
-                        gra.Add(ver2);
+                        Verticle answerVerticle = new Verticle(nod);
+                        answerVerticle.graphColor = Color.White;
+                        gra.Add(answerVerticle);
 
                     }
                 }
@@ -77,10 +77,10 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireC
                         // A question's NextQuestionId is looked up among question vertices only;
                         // an id that matches no question adds no edge, so a dangling jump cannot
                         // raise a cycle.
-                        Verticle ver2 = graph.Find(delegate (Verticle v) { return v.Node.Tag is QuestionVO && (v.Node.Tag as QuestionVO).Id == (pVerticle.Node.Tag as QuestionVO).NextQuestionId; });
-                        if (ver2 != null)
+                        Verticle nextQuestionVerticle = graph.Find(delegate (Verticle v) { return v.Node.Tag is QuestionVO && (v.Node.Tag as QuestionVO).Id == (pVerticle.Node.Tag as QuestionVO).NextQuestionId; });
+                        if (nextQuestionVerticle != null)
                         {
-                            results.Add(ver2);
+                            results.Add(nextQuestionVerticle);
                         }
                     }
                     return results;
@@ -89,10 +89,10 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireC
                 {
                     if ((pVerticle.Node.Tag as AnswerVO).NextQuestionId != Guid.Empty)//答案关联的跳转的问题
                     {
-                        Verticle ver2 = graph.Find(delegate (Verticle v) { return v.Node.Tag is QuestionVO && (v.Node.Tag as QuestionVO).Id == (pVerticle.Node.Tag as AnswerVO).NextQuestionId; });
-                        if (ver2 != null)
+                        Verticle nextQuestionVerticle = graph.Find(delegate (Verticle v) { return v.Node.Tag is QuestionVO && (v.Node.Tag as QuestionVO).Id == (pVerticle.Node.Tag as AnswerVO).NextQuestionId; });
+                        if (nextQuestionVerticle != null)
                         {
-                            results.Add(ver2);
+                            results.Add(nextQuestionVerticle);
                         }
                     }
                     return results;

@@ -201,11 +201,11 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.RPE
             // Test validation and application need either the Detail view of a fully locked
             // selection or a current batch that AppliedLiveOnly accepts.
             bool liveOnly = DetailMode == ControlDetailMode.Detail & locked;
-            bool liveOnly2 = AppliedLiveOnly();
+            bool appliedLiveOnly = AppliedLiveOnly();
             bool enablePck = currentBatches.All(b => b.ApplicationDate.HasValue);
 
-            btnValidateTest.Enabled = liveOnly | liveOnly2;
-            btnApplyTest.Enabled = liveOnly | liveOnly2;
+            btnValidateTest.Enabled = liveOnly | appliedLiveOnly;
+            btnApplyTest.Enabled = liveOnly | appliedLiveOnly;
             btnGeneratePkgs.Enabled = enablePck;
             tabControlBatches.Tabs["Packages"].Visible = enablePck;
 

@@ -140,15 +140,15 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ReportGenerat
             // The three user-rights categories are built locally with only Name set. No Id or
             // other field is filled.
             List<TypeVO> lst = new List<TypeVO>();
-            TypeVO t1 = new TypeVO();
-            TypeVO t2 = new TypeVO();
-            TypeVO t3 = new TypeVO();
-            t1.Name = "Rights";
-            t2.Name = "Contracts";
-            t3.Name = "Settings";
-            lst.Add(t1);
-            lst.Add(t2);
-            lst.Add(t3);
+            TypeVO rightsType = new TypeVO();
+            TypeVO contractsType = new TypeVO();
+            TypeVO settingsType = new TypeVO();
+            rightsType.Name = "Rights";
+            contractsType.Name = "Contracts";
+            settingsType.Name = "Settings";
+            lst.Add(rightsType);
+            lst.Add(contractsType);
+            lst.Add(settingsType);
 
             bindingSourceUserRightsKeys.DataSource = lst;
 
