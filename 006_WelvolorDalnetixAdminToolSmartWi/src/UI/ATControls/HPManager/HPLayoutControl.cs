@@ -93,8 +93,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.HPManager
 
         protected override ATVO.BEVO extractData(bool pOverrideValidation)
         {
-            ATVO.BEVO obj = detailControl.extractData(pOverrideValidation);
-            return obj;
+            return detailControl.extractData(pOverrideValidation);
         }
 
         protected override void Save()

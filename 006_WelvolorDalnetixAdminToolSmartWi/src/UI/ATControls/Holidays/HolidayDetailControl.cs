@@ -48,7 +48,7 @@ public class HolidayDetailControl : ATControl
     // date editor never opens on 01/01/0001.
     if (this.currentHoliday.Date == DateTime.MinValue)
       this.currentHoliday.Date = DateTime.Today;
-    this.bindingSourceHoliday.DataSource = (object) this.currentHoliday;
+    this.bindingSourceHoliday.DataSource = this.currentHoliday;
   }
 
   /// <summary>

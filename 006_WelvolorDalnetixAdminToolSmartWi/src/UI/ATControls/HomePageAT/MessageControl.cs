@@ -21,7 +21,7 @@ public class MessageControl : UserControl
   public void PopulateControl(MessageATVO message)
   {
     string str = message.Content ?? string.Empty;
-    this.txtData.Value = (object) str;
+    this.txtData.Value = str;
   }
 
   protected override void Dispose(bool disposing)

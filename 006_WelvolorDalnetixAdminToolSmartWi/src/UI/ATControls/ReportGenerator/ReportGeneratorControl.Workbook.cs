@@ -281,23 +281,19 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ReportGenerat
 		}
 		private string getParameters(ATOrgUnitVO pBU)
 		{
-			string lResult = "Business unit: " + pBU.Name ;
-			return lResult;
+			return "Business unit: " + pBU.Name;
 		}
 		private string getParameters(DateTime pDate)
 		{
-			string lResult = "Date: " + pDate.ToLongDateString();
-			return lResult;
+			return "Date: " + pDate.ToLongDateString();
 		}
 		private string getParameters(string pType)
 		{
-			string lResult = "Type: " + pType;
-			return lResult;
+			return "Type: " + pType;
 		}
 		private string getParameters(ATOrgUnitVO pBU, CostCenterGroupVO pGrp)
 		{
-			string lResult = "Business unit: " + pBU.Name + "; CC group: "+ pGrp.Name;
-			return lResult;
+			return "Business unit: " + pBU.Name + "; CC group: "+ pGrp.Name;
 		}
 		private string getParameters(ATOrgUnitVO pBU, List<TypeVO> pTypesList)
 		{
@@ -306,8 +302,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ReportGenerat
 			{
 				lTypes.Add(lTypeVO.Name);
 			}
-			string lResult = "Business unit: " + pBU.Name + "; Person Types: " + string.Join(",", lTypes.ToArray());
-			return lResult;
+			return "Business unit: " + pBU.Name + "; Person Types: " + string.Join(",", lTypes.ToArray());
 		}
 
 		private void txt_cmb_PersonTypesMultiSelectGeoUnits_AfterEditorButtonCloseUp(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
@@ -317,7 +312,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ReportGenerat
 			// Every row of the drop-down grid is listed, not only ticked ones. The editor is
 			// expected to have a DropDownEditorButton hosting an UltraGrid as its first right-hand
 			// button.
-			foreach (UltraGridRow lUGR in (((lSenderTxt.ButtonsRight[0] as Infragistics.Win.UltraWinEditors.DropDownEditorButton).Control as Infragistics.Win.UltraWinGrid.UltraGrid) as UltraGrid).Rows)
+			foreach (UltraGridRow lUGR in ((lSenderTxt.ButtonsRight[0] as Infragistics.Win.UltraWinEditors.DropDownEditorButton).Control as Infragistics.Win.UltraWinGrid.UltraGrid).Rows)
 			{
 				lRes += (lUGR.ListObject as TypeVO).Name + ",";
 			}
