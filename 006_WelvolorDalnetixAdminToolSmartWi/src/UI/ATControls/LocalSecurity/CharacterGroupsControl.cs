@@ -48,7 +48,7 @@ public class CharacterGroupsControl : TopGridBottomDetailControl
 	protected override void toggleControls()
 	{
 		base.toggleControls();
-		((Control)characterGroupDetailControl).Enabled = base.DetailMode != 0;
+		((Control)characterGroupDetailControl).Enabled = base.DetailMode != ControlDetailMode.Detail;
 	}
 
 	protected override void New()
