@@ -35,12 +35,12 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DistributorSt
         /// the Type column, which shows names through the type editor.
         /// </summary>
         private void handleCmbProductType(object sender, EventArgs e){
-            String q = ultraCmbProductType.SelectedItem.DisplayText;
+            String selectedTypeText = ultraCmbProductType.SelectedItem.DisplayText;
             UltraGridBand band = cmbProducts.DisplayLayout.Bands[0];
             // Clear first so each new selection replaces the previous condition instead of adding
             // another.
             band.ColumnFilters["ProductTypeId"].FilterConditions.Clear();
-            band.ColumnFilters["ProductTypeId"].FilterConditions.Add(FilterComparisionOperator.Equals, q);
+            band.ColumnFilters["ProductTypeId"].FilterConditions.Add(FilterComparisionOperator.Equals, selectedTypeText);
         }
 
         private void StockOverviewControl_Load(object sender, EventArgs e)

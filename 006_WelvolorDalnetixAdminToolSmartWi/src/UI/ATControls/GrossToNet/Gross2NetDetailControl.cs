@@ -297,7 +297,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.GrossToNet
         {            
             productTypes = CoreDataFacade.ListTypes(TypeGroupVO.TypeGroup.ProductType, true);
 
-            List<ProductVO> _selPprods = new List<ProductVO>();            
+            List<ProductVO> _selProds = new List<ProductVO>();            
             
             
             // Products already on the template are passed to the picker as preselected. If the
@@ -307,7 +307,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.GrossToNet
             {
                 foreach (G2NTemplateItemVO t in (bsTemplateItems.DataSource as List<G2NTemplateItemVO>))
                 {
-                    _selPprods.Add(new ProductVO(t.ProductId));
+                    _selProds.Add(new ProductVO(t.ProductId));
                 }
             }
 
@@ -320,7 +320,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.GrossToNet
                 _prodsForType.AddRange(SalesDataFacade.ListProducts(_productType.Id, Guid.Empty, false, true, true, false));
             }
 
-            G2NProductsPickerDialogForm dialog = new G2NProductsPickerDialogForm(_prodsForType, productTypes, _selPprods);
+            G2NProductsPickerDialogForm dialog = new G2NProductsPickerDialogForm(_prodsForType, productTypes, _selProds);
                         
             if (dialog.ShowDialog() == DialogResult.OK)
             {

@@ -123,7 +123,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.HPManager
             Infragistics.Win.Appearance dataLinkTypeRow = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance dataLinkTypeTemplateAddRow = new Infragistics.Win.Appearance();
             this.messageTableLayout = new System.Windows.Forms.TableLayoutPanel();
-            this.LBLsORDER = new Infragistics.Win.Misc.UltraLabel();
+            this.lblSorder = new Infragistics.Win.Misc.UltraLabel();
             this.lblIcon = new Infragistics.Win.Misc.UltraLabel();
             this.lblTitle = new Infragistics.Win.Misc.UltraLabel();
             this.tbxTitle = new Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.ATTextBox();
@@ -185,7 +185,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.HPManager
             this.messageTableLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 90F));
             this.messageTableLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.messageTableLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 12F));
-            this.messageTableLayout.Controls.Add(this.LBLsORDER, 4, 8);
+            this.messageTableLayout.Controls.Add(this.lblSorder, 4, 8);
             this.messageTableLayout.Controls.Add(this.lblIcon, 0, 4);
             this.messageTableLayout.Controls.Add(this.lblTitle, 0, 0);
             this.messageTableLayout.Controls.Add(this.tbxTitle, 1, 0);
@@ -225,16 +225,16 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.HPManager
             this.messageTableLayout.Size = new System.Drawing.Size(594, 492);
             this.messageTableLayout.TabIndex = 0;
             // 
-            // LBLsORDER
+            // lblSorder
             // 
             appearance13.TextVAlignAsString = "Middle";
-            this.LBLsORDER.Appearance = appearance13;
-            this.LBLsORDER.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.LBLsORDER.Location = new System.Drawing.Point(319, 438);
-            this.LBLsORDER.Name = "LBLsORDER";
-            this.LBLsORDER.Size = new System.Drawing.Size(84, 22);
-            this.LBLsORDER.TabIndex = 12;
-            this.LBLsORDER.Text = "Order (0 = left)";
+            this.lblSorder.Appearance = appearance13;
+            this.lblSorder.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblSorder.Location = new System.Drawing.Point(319, 438);
+            this.lblSorder.Name = "lblSorder";
+            this.lblSorder.Size = new System.Drawing.Size(84, 22);
+            this.lblSorder.TabIndex = 12;
+            this.lblSorder.Text = "Order (0 = left)";
             // 
             // lblIcon
             // 
@@ -1029,7 +1029,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.HPManager
         private Infragistics.Win.Misc.UltraButton btnOpen;
         private Infragistics.Win.UltraWinEditors.UltraPictureBox picIcon;
         private System.Windows.Forms.OpenFileDialog iconOpenDialog;
-        private Infragistics.Win.Misc.UltraLabel LBLsORDER;
+        private Infragistics.Win.Misc.UltraLabel lblSorder;
         private Infragistics.Win.UltraWinEditors.UltraNumericEditor numSorder;
         private System.Windows.Forms.BindingSource bindingSourceLocalizations;
         private Infragistics.Win.Misc.UltraLabel lblLocalReport;

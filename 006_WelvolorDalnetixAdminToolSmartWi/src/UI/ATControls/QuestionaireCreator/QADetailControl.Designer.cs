@@ -275,7 +275,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireC
             this.lblAnswerDescription = new Infragistics.Win.Misc.UltraLabel();
             this.lblNextQuestionNameForAnswer = new Infragistics.Win.Misc.UltraLabel();
             this.txtAnswerDescription = new Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.ATTextBox();
-            this.txtAnwerValue = new Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.ATTextBox();
+            this.txtAnswerValue = new Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.ATTextBox();
             this.lblAnswerValue = new Infragistics.Win.Misc.UltraLabel();
             this.lblNameForAnswer = new Infragistics.Win.Misc.UltraLabel();
             this.txtNameForAnswer = new Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.ATTextBox();
@@ -349,7 +349,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireC
             ((System.ComponentModel.ISupportInitialize)(this.checkboxIsFinalAnswer)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtNextQuestionNameForAnswer)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtAnswerDescription)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtAnwerValue)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtAnswerValue)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtNameForAnswer)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gbQuestion)).BeginInit();
             this.gbQuestion.SuspendLayout();
@@ -464,7 +464,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireC
             this.panelAnswer.Controls.Add(this.lblAnswerDescription);
             this.panelAnswer.Controls.Add(this.lblNextQuestionNameForAnswer);
             this.panelAnswer.Controls.Add(this.txtAnswerDescription);
-            this.panelAnswer.Controls.Add(this.txtAnwerValue);
+            this.panelAnswer.Controls.Add(this.txtAnswerValue);
             this.panelAnswer.Controls.Add(this.lblAnswerValue);
             this.panelAnswer.Controls.Add(this.lblNameForAnswer);
             this.panelAnswer.Controls.Add(this.txtNameForAnswer);
@@ -1032,13 +1032,13 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireC
             this.txtAnswerDescription.TabIndex = 86;
             this.txtAnswerDescription.Visible = false;
             // 
-            // txtAnwerValue
+            // txtAnswerValue
             // 
-            this.txtAnwerValue.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.answerBindingSource, "Value", true));
-            this.txtAnwerValue.Location = new System.Drawing.Point(53, 38);
-            this.txtAnwerValue.Name = "txtAnwerValue";
-            this.txtAnwerValue.Size = new System.Drawing.Size(199, 21);
-            this.txtAnwerValue.TabIndex = 84;
+            this.txtAnswerValue.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.answerBindingSource, "Value", true));
+            this.txtAnswerValue.Location = new System.Drawing.Point(53, 38);
+            this.txtAnswerValue.Name = "txtAnswerValue";
+            this.txtAnswerValue.Size = new System.Drawing.Size(199, 21);
+            this.txtAnswerValue.TabIndex = 84;
             // 
             // lblAnswerValue
             // 
@@ -2102,7 +2102,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireC
             ((System.ComponentModel.ISupportInitialize)(this.checkboxIsFinalAnswer)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtNextQuestionNameForAnswer)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtAnswerDescription)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtAnwerValue)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtAnswerValue)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtNameForAnswer)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gbQuestion)).EndInit();
             this.gbQuestion.ResumeLayout(false);
@@ -2171,7 +2171,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireC
         private Infragistics.Win.Misc.UltraLabel lblAnswerDescription;
         private Infragistics.Win.Misc.UltraLabel lblNextQuestionNameForAnswer;
         private Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.ATTextBox txtAnswerDescription;
-        private Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.ATTextBox txtAnwerValue;
+        private Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.ATTextBox txtAnswerValue;
         private Infragistics.Win.Misc.UltraLabel lblAnswerValue;
         private Infragistics.Win.Misc.UltraLabel lblNameForAnswer;
         private Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.ATTextBox txtNameForAnswer;

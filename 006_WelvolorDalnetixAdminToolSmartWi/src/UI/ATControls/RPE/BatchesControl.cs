@@ -444,7 +444,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.RPE
         /// database. The finally block always reloads the lists and switches to the validation
         /// result tab, including after a failure.
         /// </summary>
-        private void ExecuteScripts(IEnumerable<int> batchIds, ExecutionType executionType, ConnectionType connectionType,bool pSetStatusOptionalOptional = false,bool vTest = false)
+        private void ExecuteScripts(IEnumerable<int> batchIds, ExecutionType executionType, ConnectionType connectionType,bool pSetStatusOptional = false,bool vTest = false)
         {
             try
             {
@@ -454,7 +454,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.RPE
                 {
                     // Batches run one at a time. An exception stops the remaining batches and
                     // skips the package step.
-                    BatchFacade.BatchExecuteSripts(id, executionType, connectionType, false,pSetStatusOptionalOptional);
+                    BatchFacade.BatchExecuteSripts(id, executionType, connectionType, false,pSetStatusOptional);
                 }
                 // Runs after all scripts succeed. It does something only when the restart checkbox
                 // is both checked and enabled.
