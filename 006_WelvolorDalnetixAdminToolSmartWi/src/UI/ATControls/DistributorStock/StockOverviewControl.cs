@@ -34,13 +34,13 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DistributorSt
         /// Filters the product drop-down to the chosen type by comparing its display text against
         /// the Type column, which shows names through the type editor.
         /// </summary>
-        private void handleCmbProductTyme(object sender, EventArgs e){
-            String q = ultraCmbProductType.SelectedItem.DisplayText;
+        private void handleCmbProductType(object sender, EventArgs e){
+            String selectedTypeText = ultraCmbProductType.SelectedItem.DisplayText;
             UltraGridBand band = cmbProducts.DisplayLayout.Bands[0];
             // Clear first so each new selection replaces the previous condition instead of adding
             // another.
             band.ColumnFilters["ProductTypeId"].FilterConditions.Clear();
-            band.ColumnFilters["ProductTypeId"].FilterConditions.Add(FilterComparisionOperator.Equals, q);
+            band.ColumnFilters["ProductTypeId"].FilterConditions.Add(FilterComparisionOperator.Equals, selectedTypeText);
         }
 
         private void StockOverviewControl_Load(object sender, EventArgs e)

@@ -18,10 +18,10 @@ public class MessageControl : UserControl
   /// Shows the message content as formatted text; a null Content is shown as an empty label rather
   /// than passing null to the label.
   /// </summary>
-  public void PopulateControl(MessageATVO messeage)
+  public void PopulateControl(MessageATVO message)
   {
-    string str = messeage.Content ?? string.Empty;
-    this.txtData.Value = (object) str;
+    string str = message.Content ?? string.Empty;
+    this.txtData.Value = str;
   }
 
   protected override void Dispose(bool disposing)
