@@ -2,6 +2,8 @@ using System;
 using System.Collections.Concurrent;
 using System.Threading;
 using System.Threading.Tasks;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
 using Castle.DynamicProxy;
 using Welvolor.Dalnetix.AdminTool.BLProxy.Contract;
 using Welvolor.Dalnetix.AdminTool.RPE.Configuration;
@@ -184,7 +186,14 @@ public class FacadeInterceptor : IInterceptor
 
         var proxy = ATProxyManager.CreateProxy(invocation.Method.DeclaringType!);
         // Because the call goes through reflection, an exception thrown by the proxy arrives
-        // wrapped in TargetInvocationException.
-        invocation.ReturnValue = invocation.Method.Invoke(proxy, invocation.Arguments);
+        // wrapped in TargetInvocationException, so the inner exception is rethrown as is.
+        try
+        {
+            invocation.ReturnValue = invocation.Method.Invoke(proxy, invocation.Arguments);
+        }
+        catch (TargetInvocationException ex) when (ex.InnerException != null)
+        {
+            ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
+        }
     }
 }
