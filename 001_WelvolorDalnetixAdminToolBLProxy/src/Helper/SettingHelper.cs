@@ -212,8 +212,8 @@ namespace Welvolor.Dalnetix.AdminTool.BLProxy.Helper
          set
          {
             SettingsVO vo = FindByKey("TO_RATIOS");
-            // If the key is missing a new row is created. Save then writes it to the service, but
-            // the cache only updates keys it already holds, so later reads do not see the new row.
+            // If the key is missing a new row is created. Save then writes it to the service and
+            // adds it to the cache, so later reads see the new row.
             if (vo == null)
             {
                vo = new SettingsVO();
@@ -390,6 +390,10 @@ namespace Welvolor.Dalnetix.AdminTool.BLProxy.Helper
          if (settings.ContainsKey(pVO.Key))
          {
             settings[pVO.Key] = pVO;
+         }
+         else
+         {
+            settings.Add(pVO.Key, pVO);
          }
          ATProxyManager.GetFacade<ISettingsWS>().Save(pVO);
       }
