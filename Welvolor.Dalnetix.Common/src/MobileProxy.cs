@@ -412,7 +412,13 @@ public class MobileProxy
         SetToken(null);
         InitHttp();
 
-        var result = await CallRestServiceAsync<EntraLoginResult>(EntraPickupUrl, new { pickupCode }, token).ConfigureAwait(false);
+        EntraLoginResult? result;
+        try {
+            result = await CallRestServiceAsync<EntraLoginResult>(EntraPickupUrl, new { pickupCode }, token).ConfigureAwait(false);
+        } catch {
+            SetToken(previousToken);
+            throw;
+        }
         if (result?.IsAuthenticated != true ||
             string.IsNullOrEmpty(result.User?.Login) ||
             string.IsNullOrEmpty(_token) || // no bearer token captured from the response
