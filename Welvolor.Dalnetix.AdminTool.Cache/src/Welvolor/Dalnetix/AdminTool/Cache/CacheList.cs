@@ -107,6 +107,10 @@ namespace Welvolor.Dalnetix.AdminTool.Cache
         private void AddOrUpdateItem(Guid id)
         {
             var itemNew = LoadItem(id);
+            if (itemNew == null)
+            {
+                return;
+            }
             // Reading Data also stamps Updated and Loaded on every call.
             var itemOld = Data.Find(delegate(T vo) { return id.Equals(vo.Id); });
             if (itemOld != null)
