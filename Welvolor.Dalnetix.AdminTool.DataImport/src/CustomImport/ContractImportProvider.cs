@@ -152,10 +152,10 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
                 var ccAttributes = importAttributes.Where(attr => attr.DisplayName.Contains(CCPrefix));
                 if (ccAttributes != null && ccAttributes.Any())
                 {
-                    costCenters = costCenters.Where(cCenter =>
+                    var mappedCostCenters = costCenters.Where(cCenter =>
                         ccAttributes.Any(attribute => attribute.DisplayName.Substring(CCPrefix.Length) == cCenter.Name)).ToList();
 
-                    foreach (CostCenterVO cCenter in costCenters)
+                    foreach (CostCenterVO cCenter in mappedCostCenters)
                     {
                         if (!ColumnCostCenterMap.ContainsKey(string.Format("{0}{1}", CCPrefix, cCenter.Name)))
                         {
@@ -386,7 +386,7 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
                 }
             }
             // check personal contractNumber
-            if (contract.ContractNumber.Length == 13)
+            if (contract.ContractNumber != null && contract.ContractNumber.Length == 13)
             {
                 // A 13-character number is read as having a 7-character cost center name at offset
                 // 4. For example, "ABCD1234567XY" yields "1234567". The contract is refused when
