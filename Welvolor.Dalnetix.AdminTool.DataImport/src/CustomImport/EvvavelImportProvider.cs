@@ -224,7 +224,7 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
                     typeCell.ImportAttribute = itemDataColumn.ImportAttribute;
                     row2Cells.Add(typeCell);
 
-                    DataCell periodCell = new DataCell(period.Id);
+                    DataCell periodCell = new DataCell(period != null ? period.Id : Guid.Empty);
                     periodCell.ImportAttribute = periodDataColumn.ImportAttribute;
                     row1Cells.Add(periodCell);
                     row2Cells.Add(periodCell);
@@ -265,7 +265,7 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
                     itemTypeCell.ImportAttribute = itemDataColumn.ImportAttribute;
                     row1Cells.Add(itemTypeCell);
 
-                    DataCell periodCell = new DataCell(period.Id);
+                    DataCell periodCell = new DataCell(period != null ? period.Id : Guid.Empty);
                     periodCell.ImportAttribute = periodDataColumn.ImportAttribute;
                     row1Cells.Add(periodCell);
 
