@@ -43,9 +43,12 @@ using Welvolor.Dalnetix.AdminTool.Cache.Helpers;
         protected override object CreateObject(ImportTemplateVO pTemplate, DataRow pRow, out string errMsg, out ValidationResult result)
         {
             
-            // The cast result is used without a null check, so a row the base cannot map throws
-            // here.
+            // A row the base cannot map yields null and is skipped.
             PresentationDataVO dataVO = (PresentationDataVO)base.CreateObject(pTemplate, pRow, out errMsg, out result);
+            if (dataVO == null)
+            {
+                return null;
+            }
 
             PresentationVO parentPresentation = presentations.Find(vo => dataVO.PresentationId == vo.Id);
             if (parentPresentation == null)
@@ -79,6 +82,7 @@ using Welvolor.Dalnetix.AdminTool.Cache.Helpers;
                 // Each parent is written with all its gathered items under the given batch id.
                 CacheModificationManager.Instance.UpdateObject(presentation, null, false, presentation.Name, pBatchId);
             }
+            presentations.Clear();
 
             base.FinalizeData(pBatchId);
         }
