@@ -360,14 +360,17 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
 
             // QuestionProfileLinks
             List<DFItemVO> list = new List<DFItemVO>();
-            // The cell must already hold a List<Guid>. A null or another type throws here. The
-            // cell is then overwritten with DFItemVO objects, so PopulateQuestion must not run
-            // twice on the same row.
-            foreach (Guid item in (List<Guid>)questionRow[QuestionProfileLinksColumn].CellValue)
+            // The cell is expected to hold a List<Guid>. A null cell gives an empty list, and a
+            // cell already holding DFItemVO objects is kept as it is. Another type throws here.
+            object profileLinks = questionRow[QuestionProfileLinksColumn].CellValue;
+            if (!(profileLinks is List<DFItemVO>))
             {
-                list.Add(new DFItemVO(item));
+                foreach (Guid item in profileLinks == null ? new List<Guid>() : (List<Guid>)profileLinks)
+                {
+                    list.Add(new DFItemVO(item));
+                }
+                questionRow[QuestionProfileLinksColumn].CellValue = list;
             }
-            questionRow[QuestionProfileLinksColumn].CellValue = list;
             ExcelImportHelper.TryPropagate(question, questionRow[QuestionProfileLinksColumn], q => q.TargetDynFields, false);
 
             // QuestionRelatedProfileGroup
