@@ -209,6 +209,10 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
       // Each row becomes one order value. The method returns null so that no separate object is
       // stored per row.
       TOValueVO toValue = (TOValueVO)base.CreateObject(pTemplate, pRow, out errMsg, out result);
+      if (toValue == null)
+      {
+        return null;
+      }
       // ValidateData already checked that every product is in the template, so this null branch
       // only skips rows whose mapped product differs from that check.
       TOTemplateItemVO item = template.Items.Find(i => i.ProductId == toValue.ProductId);
