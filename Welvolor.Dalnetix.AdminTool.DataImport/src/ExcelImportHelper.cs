@@ -220,7 +220,7 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport
                 throw new ArgumentNullException("property is invalid");
             if (cell.ImportAttribute == null)
                 throw new ArgumentException("cell does not have an import attribute");
-            PropagateInternal<TRef, TProp>(obj, cell, property, UseOriginalValue);
+            propagateToProperty(obj, ((MemberExpression)property.Body).Member.Name, UseOriginalValue ? cell.OriginalCellValue : cell.CellValue, cell.ImportAttribute);
         }
 
         private static bool PropagateInternal<TRef, TProp>(this TRef obj, VO.DataImport.DataCell cell, Expression<Func<TRef, TProp>> property, bool UseOriginalValue = false)
