@@ -62,8 +62,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers
 				return false;
 
 			Uri uriData;
-			// An empty download code gives an empty link, which still parses as a relative URI.
-			if (!Uri.TryCreate(GetLink(job.DownloadCode), UriKind.RelativeOrAbsolute, out uriData))
+			// An empty download code gives an empty link, which is not an absolute URI.
+			if (!Uri.TryCreate(GetLink(job.DownloadCode), UriKind.Absolute, out uriData))
 			{
 				FormsManager.MessageDialog(ModalForm.MessageTypeEnum.Error, $"Invalid URL : {uriData}");
 				return false;
