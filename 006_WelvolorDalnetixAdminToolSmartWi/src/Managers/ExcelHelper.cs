@@ -43,7 +43,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers
 				workbook.Close();
 				ShellHelper.OpenFile(saveFileDialog.FileName);
 			}
-			catch (InvalidOperationException)
+			catch (Exception e) when (e is InvalidOperationException || e is IOException)
 			{
 				FormsManager.MessageDialog(ModalForm.MessageTypeEnum.Error, "Cannot save file. Close other applications and try again");
 			}
