@@ -16,10 +16,10 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers
 			{
 				var bits = decimal.GetBits(dec);
 				// Bits 16 to 23 of the flags word hold the decimal scale.
-				int result = bits[3] >> 16;
-				long significant = bits[0] | (bits[1] >> 8);
+				int result = (bits[3] >> 16) & 0xFF;
+				decimal significant = new decimal(bits[0], bits[1], bits[2], false, 0);
 
-				while (significant % 10 == 0)
+				while (result > 0 && significant % 10 == 0)
 				{
 					result--;
 					significant /= 10;
