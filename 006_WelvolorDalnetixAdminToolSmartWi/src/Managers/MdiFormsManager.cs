@@ -317,8 +317,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers
             }
         }
         /// <summary>
-        /// The entry is hidden rather than removed, so its key stays in the collection. Adding the
-        /// same section again later may then hit a duplicate key.
+        /// The entry is hidden and removed from the collection, so the same section can be added
+        /// again later.
         /// </summary>
         public static void RemoveFavoriteItem(UltraExplorerBar navigationBar, MdiFormsNavigationGroupItem items)
         {
@@ -333,6 +333,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers
                         {
                             item.Visible = false;
                             (item.Tag as MdiFormsNavigationGroupItem).IsFavoriteForUser = false;
+                            group.Items.Remove(item);
                             RefreshFavorite(navigationBar);
                             break;
                         }
