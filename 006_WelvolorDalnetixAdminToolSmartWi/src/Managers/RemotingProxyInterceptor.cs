@@ -82,8 +82,23 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers
                                       detail.ReturnType);
                             var tcs = Activator.CreateInstance(detail.CompletionType);
                             invocation.ReturnValue = detail.TaskProp.GetValue(tcs, null);
-                            task.ContinueWith(_ => detail.SetResultMeth.Invoke(tcs, new[] { resultHolder.Result }),
-                                              token);
+                            task.ContinueWith(t =>
+                            {
+                                if (t.IsFaulted)
+                                {
+                                    detail.CompletionType.GetMethod(nameof(TaskCompletionSource<object>.SetException), new[] { typeof(Exception) })
+                                          .Invoke(tcs, new object[] { t.Exception.InnerException });
+                                }
+                                else if (t.IsCanceled)
+                                {
+                                    detail.CompletionType.GetMethod(nameof(TaskCompletionSource<object>.SetCanceled), Type.EmptyTypes)
+                                          .Invoke(tcs, null);
+                                }
+                                else
+                                {
+                                    detail.SetResultMeth.Invoke(tcs, new[] { resultHolder.Result });
+                                }
+                            });
                         }
                         else
                         {
