@@ -224,6 +224,11 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Address
             }
 
             BLProxy.AddressFacade.MergeCities(resultCity, selectedItems);
+
+            if (this.DataLoaded)
+            {
+                this.ReBindLists();
+            }
         }
         #endregion
 
