@@ -25,20 +25,31 @@ public class RestartPodsControl : UserControl
     /// <summary>
     /// Polls every 10 seconds until the control is disposed. It is started from Load, so each await
     /// resumes on the UI thread, and the binding sources are only assigned there. Disposal is
-    /// checked only after each delay.
+    /// checked after each status call and after each delay.
     /// </summary>
     private async Task RefreshCurrentStatus()
     {
         // Auto update
         while (!Disposing && !IsDisposed)
         {
-            currentStatus = await ToolsFacade.GetKubeStatus();
+            try
+            {
+                currentStatus = await ToolsFacade.GetKubeStatus();
+                if (Disposing || IsDisposed)
+                {
+                    return;
+                }
 
-            // Assigning a new DataSource rebinds the grid, and InitializeRow runs again for every
-            // row. Any "Restarting" or "Running" text set by a click lasts at most until the next
-            // poll, about 10 seconds.
-            bindingSourceCronJobs.DataSource = currentStatus.CronJobs;
-            bindingSourcePods.DataSource = currentStatus.Pods;
+                // Assigning a new DataSource rebinds the grid, and InitializeRow runs again for every
+                // row. Any "Restarting" or "Running" text set by a click lasts at most until the next
+                // poll, about 10 seconds.
+                bindingSourceCronJobs.DataSource = currentStatus.CronJobs;
+                bindingSourcePods.DataSource = currentStatus.Pods;
+            }
+            catch (Exception)
+            {
+                // Keep polling; the next round tries again.
+            }
 
             await Task.Delay(TimeSpan.FromSeconds(10));
         }
@@ -115,23 +126,24 @@ public class RestartPodsControl : UserControl
 
     private async void btnRestartPod(object sender, CellEventArgs args)
     {
-        // ActiveRow is used as the clicked row, because CellClickAction.RowSelect activates the
-        // row on click.
-        await ToolsFacade.RestartDeployment(grdPods.ActiveRow.Cells["Deployment"].Value.ToString());
+        // The clicked row is taken from the event before the call is awaited.
+        UltraGridRow row = args.Cell.Row;
+        await ToolsFacade.RestartDeployment(row.Cells["Deployment"].Value.ToString());
         // Clearing Deployment means the row no longer qualifies for a Restart button when it is
         // initialized again.
-        grdPods.ActiveRow.Cells["Deployment"].Value = "";
-        grdPods.ActiveRow.Cells["Restart"].Value = "Restarting";
+        row.Cells["Deployment"].Value = "";
+        row.Cells["Restart"].Value = "Restarting";
         // Clearing the active row means the next click has to activate its own row.
         grdPods.ActiveRow = null;
     }
 
     private async void btnStartCronJob(object sender, CellEventArgs args)
     {
-        await ToolsFacade.StartJob(grdCronJobs.ActiveRow.Cells["Name"].Value.ToString());
+        UltraGridRow row = args.Cell.Row;
+        await ToolsFacade.StartJob(row.Cells["Name"].Value.ToString());
         // Marking the row as running means it shows "Running" without a button once it is
         // reinitialized.
-        grdCronJobs.ActiveRow.Cells["Running"].Value = true;
+        row.Cells["Running"].Value = true;
         grdCronJobs.ActiveRow = null;
     }
 
