@@ -127,7 +127,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Budget
             // The combo values are cast to Guid without a check, so every combo must hold a Guid
             // by now; InitializeForm puts each combo on its first row, the "All" entry, so all of
             // them have one.
-            InsertMissingAssignments(list, (Guid)cmbBudgets.Value, (Guid)cmbBudgetPeriods.Value, (Guid)cmbUsers.Value, (Guid)cmbUserType.Value, cmbUserType.SelectedText);
+            InsertMissingAssignments(list, (Guid)cmbBudgets.Value, (Guid)cmbBudgetPeriods.Value, (Guid)cmbUsers.Value, (Guid)cmbUserType.Value, cmbUserType.Text);
 
             //Supply Data to local grid
             bindingSource.DataSource = list;
@@ -246,7 +246,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Budget
                     }
                 }
             } else {
-                budgetPeriodList.Add(new BudgetPeriodVO(pBudgetPeriodId));
+                budgetPeriodList.Add(budgetPeriods.Find((BudgetPeriodVO p) => { return p.Id == pBudgetPeriodId; }) ?? new BudgetPeriodVO(pBudgetPeriodId));
             }
 
             List<BudgetAssignmentVO> insertItemList = new List<BudgetAssignmentVO>();
@@ -273,8 +273,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Budget
                             missingBudgetAssignment.BudgetId = budget.Id;
                             // A placeholder takes its currency from the period's
                             // PrimaryCurrencyCode. When one period is chosen, the period object is
-                            // built from its id alone, so this holds whatever that constructor
-                            // leaves in it.
+                            // taken from the loaded period list by its id.
                             missingBudgetAssignment.Currency = budgetPeriod.PrimaryCurrencyCode;
                             // An Amount of -1 is what marks a row as a placeholder with no stored
                             // value; the number editor has MinValue 0, so a value the user applies
