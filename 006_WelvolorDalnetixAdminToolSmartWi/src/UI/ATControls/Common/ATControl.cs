@@ -110,9 +110,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
                         requestName = GetUpdateRequestName(CurrentRequest.OriginalObject, CurrentRequest.ModifiedObject);
                         break;
                     case RequestChangeType.Delete:
-                        // A delete request is named from ModifiedObject, even though
+                        // A delete request is named from OriginalObject, since
                         // CreateDeleteRequest receives only the original object.
-                        requestName = GetDeleteRequestName(CurrentRequest.ModifiedObject);
+                        requestName = GetDeleteRequestName(CurrentRequest.OriginalObject);
                         break;
                 }
             }
@@ -236,7 +236,10 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
                     {
                         foreach (UltraGridRow childRow in row.ChildBands[0].Rows)
                         {
-                            lED.TableRows.Add(getRowData(childRow).ToArray());
+                            if (!childRow.IsFilteredOut)
+                            {
+                                lED.TableRows.Add(getRowData(childRow).ToArray());
+                            }
                         }
                     }
                     else
@@ -388,7 +391,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
                 // "42.0" is written as 42 and "42.5" as a double.
                 if (decimal.TryParse(item.Value, out decimal d))
                 {
-                    if (d % 1 == 0)
+                    if (d % 1 == 0 && d >= long.MinValue && d <= long.MaxValue)
                     {
                         item.Number = (long)d;
                     }
