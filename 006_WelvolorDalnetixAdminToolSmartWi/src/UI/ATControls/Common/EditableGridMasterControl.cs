@@ -180,9 +180,10 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
         }
         protected void ProcessCreated(Func<BEVO, bool> condition)
         {
-            foreach (BEVO createdVO in created.Where(condition))
+            foreach (BEVO createdVO in created.Where(condition).ToList())
             {
                 this.SaveCreated(createdVO);
+                created.Remove(createdVO);
                 this.originalList.Add(createdVO.Clone(true));
             }
             // Objects the condition rejected stay pending for a later save.
@@ -343,6 +344,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
 
                 CurrentRowOperation = Operation.Create;
             }
+            btnDelete.Enabled = bindingSource.Count != 0;
             toggleRow(grdMain.ActiveRow);
 
         }
