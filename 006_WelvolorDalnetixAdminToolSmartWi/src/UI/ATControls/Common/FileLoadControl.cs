@@ -182,12 +182,20 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
             fileDialog.Filter = FilterString;
             if (fileDialog.ShowDialog() == DialogResult.OK)
             {
-                FileStream fs = new FileStream(fileDialog.FileName, FileMode.Open, FileAccess.Read);
-                BinaryReader br = new BinaryReader(fs);
-                // The whole file is held in memory.
-                Data = br.ReadBytes((int)fs.Length);
-                br.Close();
-                fs.Close();
+                try
+                {
+                    FileStream fs = new FileStream(fileDialog.FileName, FileMode.Open, FileAccess.Read);
+                    BinaryReader br = new BinaryReader(fs);
+                    // The whole file is held in memory.
+                    Data = br.ReadBytes((int)fs.Length);
+                    br.Close();
+                    fs.Close();
+                }
+                catch (Exception)
+                {
+                    FormsManager.MessageDialog(ModalForm.MessageTypeEnum.Error, "Error opening file");
+                    return;
+                }
                 FileExtension = Path.GetExtension(fileDialog.FileName);
                 if (!string.IsNullOrEmpty(FileExtension)) 
                 { 
