@@ -89,7 +89,10 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
             {
                 // With no current row, an empty object is shown so the form is cleared instead of
                 // keeping the previous record.
+                this.SelectedObject = null;
+                this.SelectedObjectClone = null;
                 this.populateForm(NewObject());
+                toggleControls();
                 return;
             }
 
