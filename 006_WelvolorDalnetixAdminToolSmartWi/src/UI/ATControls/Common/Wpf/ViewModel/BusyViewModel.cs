@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using System.Threading.Tasks;
 using Prism.Mvvm;
 
@@ -136,7 +137,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.Wpf.Vi
             }
             // Runs on the default thread pool scheduler; the captured context is only used to post
             // back to the UI.
-            return Task.Factory.StartNew(asyncAction);
+            return Task.Factory.StartNew(asyncAction, CancellationToken.None, TaskCreationOptions.None, TaskScheduler.Default);
         }
 
         public Task<TResult> RunAsync<TResult>(Func<TResult> asyncFunction)
@@ -148,7 +149,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common.Wpf.Vi
                     this.CurrentSyncContext = TaskScheduler.FromCurrentSynchronizationContext();
                 }
             }
-            return Task.Factory.StartNew(asyncFunction);
+            return Task.Factory.StartNew(asyncFunction, CancellationToken.None, TaskCreationOptions.None, TaskScheduler.Default);
         }
 
         public void RunOnUIThread(Action uiAction)
