@@ -124,8 +124,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Contracts
             ContractVO contractVO = (ContractVO)updatedObject;
 
             // The note is set just before the base save, so it is written only for rows HasChanged
-            // reported as changed.
-            contractVO.Desc = "State updated by an administrator";
+            // reported as changed that have no description yet.
+            if (string.IsNullOrEmpty(contractVO.Desc))
+                contractVO.Desc = "State updated by an administrator";
 
             base.SaveUpdated(originalObject, updatedObject);
         }
