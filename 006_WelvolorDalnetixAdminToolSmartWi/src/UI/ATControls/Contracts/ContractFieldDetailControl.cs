@@ -708,9 +708,10 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Contracts
         }
         else
         {
-          // With no list values, the combo is emptied and the equation box is left as it was.
+          // With no list values, the combo is emptied and the equation box shows the field's default.
           comboValueList.DataSource = null;
           comboValueList.Value = null;
+          formValue.Text = field.DefaultValue;
         }
         lblWriteThrough.Location = new System.Drawing.Point(392, 168);
         lblValidationKey.Location = new System.Drawing.Point(392, 198);
@@ -1105,7 +1106,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Contracts
       editor.SetValues(currentField.ValueList);
 
       // On OK, the edited list is kept and the default-value editor is repopulated to reflect it.
-      // On any other result, the copy taken earlier replaces the edited list.
+      // On any other result, the copy taken earlier replaces the edited list, and the editor is
+      // repopulated from that copy, so its combo no longer lists the discarded edits.
       if (editor.ShowDialog() == DialogResult.OK)
       {
         if (DVER.PopulateEditor != null)
@@ -1116,6 +1118,10 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Contracts
       else
       {
         currentField.ValueList = copyDS;
+        if (DVER.PopulateEditor != null)
+        {
+          DVER.PopulateEditor(currentField);
+        }
       }
     }
 
