@@ -115,7 +115,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.CoreData
         {
             // Other currencies are matched by Id, so the edited record never conflicts with its
             // own loaded copy. With an empty list every check passes.
-            foreach (Welvolor.Dalnetix.AdminTool.VO.ExpenseDiary.CurrencyVO cur in Currencies.Where(c => c.Id != currency.Id)) {
+            foreach (Welvolor.Dalnetix.AdminTool.VO.ExpenseDiary.CurrencyVO cur in Currencies.Where(c => c != null && c.Id != currency.Id)) {
 
                 // Overlap is tested only when neither currency has infinite primary validity.
                 // Either side being infinite skips this check.
