@@ -192,7 +192,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DBGen
             //ARCHIVE BUTTON
             this.btnArchive.Enabled = this.SelectedJobs.Count > 0 && this.SelectedJobs.Exists(job =>
             {
-                var jobStatusKey = job.JobStatus.TypeKey.ToLower();
+                var jobStatusKey = job.JobStatus != null && job.JobStatus.TypeKey != null ? job.JobStatus.TypeKey.ToLower() : "";
                 return !(jobStatusKey == "failed" ||
                         jobStatusKey == "cancelconfirmed" ||
                         jobStatusKey == "released");
@@ -206,7 +206,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DBGen
             //Release BUTTON
             this.btnRelease.Enabled = this.SelectedJobs.Count > 0 && this.SelectedJobs.Exists(job =>
             {
-                var jobStatusKey = job.JobStatus.TypeKey.ToLower();
+                var jobStatusKey = job.JobStatus != null && job.JobStatus.TypeKey != null ? job.JobStatus.TypeKey.ToLower() : "";
                 return jobStatusKey != "downloaded";
             }) == false;
         }
