@@ -36,6 +36,11 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataCheck
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.DataCheckRunItemsBS)).BeginInit();
             this.SuspendLayout();
+            this.DataCheckRunItemsBS.DataSource = typeof(Welvolor.Dalnetix.AdminTool.VO.DataCheck.DataCheckRunItemDto);
+            this.ultraGrid1.DataSource = this.DataCheckRunItemsBS;
+            this.Controls.Add(this.ultraGrid1);
+            ((System.ComponentModel.ISupportInitialize)(this.ultraGrid1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DataCheckRunItemsBS)).EndInit();
             this.ResumeLayout(false);
 
         }

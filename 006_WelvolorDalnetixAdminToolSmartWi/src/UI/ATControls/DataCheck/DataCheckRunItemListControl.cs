@@ -5,7 +5,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataCheck
     public partial class DataCheckRunItemListControl : UserControl
     {
         /// <summary>
-        /// The grid and its binding source are created here but not placed in the control.
+        /// The grid is created here, bound to its binding source and placed in the control.
         /// </summary>
         public DataCheckRunItemListControl()
         {
