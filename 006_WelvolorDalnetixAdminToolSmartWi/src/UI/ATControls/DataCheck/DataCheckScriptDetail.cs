@@ -97,7 +97,10 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataCheck
 
             // The detail source holds the check's Section, so the combo's Value follows that
             // section's Id; a null check clears the binding.
-            _DataCheckDetailBS.DataSource = _SelectedDataCheck != null ? _SelectedDataCheck.Section : null;
+            if (_DataCheckDetailBS != null)
+            {
+                _DataCheckDetailBS.DataSource = _SelectedDataCheck != null ? _SelectedDataCheck.Section : null;
+            }
 
             populate(_SelectedDataCheck);
         }
@@ -135,23 +138,37 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataCheck
 
         #region Initialization
         /// <summary>
-        /// Registration and the section load run on a background worker, so they finish after the
-        /// constructor returns and the first facade call never blocks the UI thread.
+        /// Handlers are registered at once; the section load runs on a background worker, so it
+        /// finishes after the constructor returns and the first facade call never blocks the UI thread.
         /// </summary>
         protected virtual void Initialize()
         {
+            initEventHandlers();
+
             initBGWorker.DoWork += new DoWorkEventHandler(initBGWorker_DoWork);
+            initBGWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(initBGWorker_RunWorkerCompleted);
             initBGWorker.RunWorkerAsync();
         }
 
         private void initBGWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            initEventHandlers();
-
             // In the designer, handlers are still wired but no section list is fetched.
             if (DesignMode == true) return;
 
+            // Only the section list is fetched here; binding is done on the UI thread afterwards.
+            e.Result = SectionTypes;
+        }
+
+        private void initBGWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (e.Error != null || DesignMode == true) return;
+
             initBind();
+
+            if (_SelectedDataCheck != null)
+            {
+                _DataCheckDetailBS.DataSource = _SelectedDataCheck.Section;
+            }
         }
 
         protected virtual void initBind()
@@ -187,9 +204,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataCheck
         /// </summary>
         protected virtual void registerButtonClicks()
         {
-            _RPEButtons.NewClicked += new EventHandler(OnEditClick);
+            _RPEButtons.NewClicked += new EventHandler(OnNewClick);
 
-            _RPEButtons.SaveClicked += new EventHandler(OnNewClick);
+            _RPEButtons.EditClicked += new EventHandler(OnEditClick);
 
             _RPEButtons.CloneClicked += new EventHandler(OnCloneClick);
 
