@@ -63,7 +63,6 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataCheck
 
         protected virtual void initBind()
         {
-            _DataChecks = DataCheckFacade.GetDataChecksWithDetails(null, null, true);
             _DataChecksBS.DataSource = _DataChecks;
             // Assigning DataSource above already raised DataSourceChanged, which set
             // SelectedDataCheck and fired the event. This writes the field directly, so no second
@@ -82,6 +81,18 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataCheck
         private void initBGWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             // In the designer, skip loading so no facade call runs.
+            if (DesignMode)
+                return;
+            _DataChecks = DataCheckFacade.GetDataChecksWithDetails(null, null, true);
+        }
+
+        private void initBGWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             if (DesignMode)
                 return;
             initBind();
@@ -153,6 +164,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataCheck
             // _initBGWorker
             //
             _initBGWorker.DoWork += new DoWorkEventHandler(initBGWorker_DoWork);
+            _initBGWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(initBGWorker_RunWorkerCompleted);
             //
             // ultraGrid1
             //
