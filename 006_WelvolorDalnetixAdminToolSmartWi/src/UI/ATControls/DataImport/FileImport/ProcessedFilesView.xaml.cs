@@ -51,7 +51,16 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataImport.Fi
                     return DataImportFacade.GetFailedExportRecords(selectedImportFile.Id);
                 }).ContinueWith(task =>
                 {
-                    // Result rethrows if the fetch failed; an empty or null list opens no dialog.
+                    if (task.IsFaulted)
+                    {
+                        using (var dlg = new ErrorForm())
+                        {
+                            dlg.SetErrorMessage(task.Exception.GetBaseException().Message);
+                            dlg.ShowDialog();
+                        }
+                        return;
+                    }
+                    // An empty or null list opens no dialog.
                     var errors = task.Result;
                     if (errors == null || errors.Count == 0) return;
                     ErrorList err = new ErrorList();
