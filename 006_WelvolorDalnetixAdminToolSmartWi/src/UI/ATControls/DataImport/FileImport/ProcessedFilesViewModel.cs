@@ -55,15 +55,16 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataImport.Fi
 
 		private void DeleteProcessFile()
 		{
-			// The delete and the removal read SelectedProcessFile when they run, not when the
-			// command starts, so a selection change in between affects which row goes.
+			// The delete and the removal use the file selected when the command starts, so a
+			// selection change in between does not affect which row goes.
+			var processFile = this.SelectedProcessFile;
 			this.RunAsync("deleting import file ...",
 				() => 
 				{
-					DataImportFacade.DeleteProcessFile(this.SelectedProcessFile.Id);
+					DataImportFacade.DeleteProcessFile(processFile.Id);
 					// ObservableCollection is bound to the grid, so it is changed only on the UI
 					// thread.
-					this.RunOnUIThread(() => this.ProcessFiles.Remove(this.SelectedProcessFile));
+					this.RunOnUIThread(() => this.ProcessFiles.Remove(processFile));
 				});
 		}
 
