@@ -340,20 +340,20 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataImport
         }
 
         /// <summary>
-        /// SelectedProcessFile is read again inside the worker and UI callbacks, so changing the
-        /// selection meanwhile changes which entry is deleted on the server and which one is
-        /// removed from the list.
+        /// SelectedProcessFile is read once when the command starts, so changing the selection
+        /// meanwhile does not change which entry is deleted on the server or removed from the list.
         /// </summary>
         private void DeleteProcessFile()
         {
+            ProcessFile processFile = this.SelectedProcessFile;
             this.RunAsync(
                 "deleting import file ...",
                 () =>
                 {
-                    DataImportFacade.DeleteProcessFile(this.SelectedProcessFile.Id);
+                    DataImportFacade.DeleteProcessFile(processFile.Id);
                     this.RunOnUIThread(() =>
                     {
-                        this.ProcessFiles.Remove(this.SelectedProcessFile);
+                        this.ProcessFiles.Remove(processFile);
                     });
                 });
         }
