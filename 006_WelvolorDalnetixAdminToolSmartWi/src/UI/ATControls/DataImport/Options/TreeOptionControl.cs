@@ -63,7 +63,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataImport.Op
 		private void checkNodes(IEnumerable<DBObjectVO> pSelectedList, UltraTreeNode pParentNode) {
 			// Checked exactly when the node's object Id is in the selected list; every other node
 			// is cleared.
-			if (pSelectedList.Any(o=>o.Id == ((DBObjectVO)pParentNode.Tag).Id)) {
+			if (pParentNode.Tag != null && pSelectedList.Any(o=>o.Id == ((DBObjectVO)pParentNode.Tag).Id)) {
 				pParentNode.CheckedState = CheckState.Checked;
 			} else {
 				pParentNode.CheckedState = CheckState.Unchecked;
@@ -98,10 +98,11 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataImport.Op
 					// showing of the tree.
 					var obj = (DBHierarchyObjectVO)((DBHierarchyObjectVO)pNode.Tag).Clone(true);
 					var parent = pNode.Parent;
-					// Assumes a reported node is never a root: parent must exist, or Parent.Parent
-					// throws.
-					var grandparent = parent.Parent;
-					if (grandparent == null) {
+					// A reported root node has no parent and keeps its own text as DisplayName.
+					var grandparent = parent != null ? parent.Parent : null;
+					if (parent == null) {
+						obj.DisplayName = pNode.Text;
+					} else if (grandparent == null) {
 						// DisplayName becomes a path of at most three levels, e.g. "Region\Store"
 						// or "Country\Region\Store"; deeper ancestors are dropped.
 						obj.DisplayName = parent.Text + "\\" + pNode.Text;
