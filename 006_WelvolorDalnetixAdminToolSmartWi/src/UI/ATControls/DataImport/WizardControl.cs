@@ -171,7 +171,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataImport
         private void btnNext_Click(object sender, EventArgs e)
         {
             this.currentOptionIndex++;
-            while (this.isOptionSkipped(this.Template, this.Template.Options[this.currentOptionIndex]))
+            while (this.currentOptionIndex + 1 < this.Template.Options.Count && this.isOptionSkipped(this.Template, this.Template.Options[this.currentOptionIndex]))
             {
                 this.currentOptionIndex++;
             }
