@@ -718,7 +718,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DistributorSt
             this.cmbProducts.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.cmbProducts.Location = new System.Drawing.Point(500, 7);
             this.cmbProducts.Name = "cmbProducts";
-            this.cmbProducts.Size = new System.Drawing.Size(300, 22);
+            this.cmbProducts.Size = new System.Drawing.Size(100, 22);
             this.cmbProducts.TabIndex = 126;
             this.cmbProducts.ValueMember = "Id";
             // 
@@ -755,14 +755,14 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DistributorSt
             // 
             // dteFrom
             // 
-            this.dteFrom.Location = new System.Drawing.Point(845, 6);
+            this.dteFrom.Location = new System.Drawing.Point(640, 6);
             this.dteFrom.Name = "dteFrom";
             this.dteFrom.Size = new System.Drawing.Size(110, 21);
             this.dteFrom.TabIndex = 130;
             // 
             // dteTo
             // 
-            this.dteTo.Location = new System.Drawing.Point(998, 6);
+            this.dteTo.Location = new System.Drawing.Point(776, 6);
             this.dteTo.Name = "dteTo";
             this.dteTo.Size = new System.Drawing.Size(110, 21);
             this.dteTo.TabIndex = 131;
@@ -770,7 +770,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DistributorSt
             // lblFrom
             // 
             this.lblFrom.AutoSize = true;
-            this.lblFrom.Location = new System.Drawing.Point(809, 10);
+            this.lblFrom.Location = new System.Drawing.Point(606, 10);
             this.lblFrom.Name = "lblFrom";
             this.lblFrom.Size = new System.Drawing.Size(31, 14);
             this.lblFrom.TabIndex = 132;
@@ -779,7 +779,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DistributorSt
             // lblTo
             // 
             this.lblTo.AutoSize = true;
-            this.lblTo.Location = new System.Drawing.Point(975, 10);
+            this.lblTo.Location = new System.Drawing.Point(756, 10);
             this.lblTo.Name = "lblTo";
             this.lblTo.Size = new System.Drawing.Size(17, 14);
             this.lblTo.TabIndex = 133;
