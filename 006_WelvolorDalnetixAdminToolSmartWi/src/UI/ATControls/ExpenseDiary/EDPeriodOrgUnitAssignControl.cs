@@ -39,8 +39,10 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ExpenseDiary 
     /// Perform the binding list refresh.
     /// </summary>
     protected override void rebindLists() {
-      // The year filter supplies the list, so the cast fails if no year is selected; the detail
+      // The year filter supplies the list, so nothing is refreshed if no year is selected; the detail
       // area follows the newly bound rows through the base refresh.
+      if (gridFilterPanel.Filter3Selected == null)
+        return;
       bindingSource.DataSource = ExpenseDiaryFacade.ListPeriods((int)gridFilterPanel.Filter3Selected, false);
       base.rebindLists();
     }
