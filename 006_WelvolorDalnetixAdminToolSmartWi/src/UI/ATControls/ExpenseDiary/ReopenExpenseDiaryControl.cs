@@ -309,7 +309,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ExpenseDiary
                 // Following diaries are looked up by the period and owner of the recalculated
                 // diary.
                 List<ExpenseDiaryVO> nextDiaries = GetNextPeriodsDiaries(diaryClone);
-                ExpenseDiaryVO prevDiary = diaryClone;
+                ExpenseDiaryVO prevDiary = (ExpenseDiaryVO)request.ModifiedObject;
                 foreach (ExpenseDiaryVO nextDiary in nextDiaries)
                 {
                     // The chain stops at the first diary that cannot be edited. Diaries before it
