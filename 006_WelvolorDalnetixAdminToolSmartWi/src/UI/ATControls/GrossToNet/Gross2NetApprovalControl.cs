@@ -142,8 +142,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.GrossToNet
 			((G2NTemplateVO)SelectedObjectClone).Note = gross2NetApprovalDetailControl.NoteControl().Text;
 			Welvolor.Dalnetix.AdminTool.RPE.RequestObjectEditInfo pRequestObjectEditInfo = this.GetObjectEditInfoAndLoadManagedRequest(this.SelectedObject);
 			// A change request is created only when editing is allowed and the object is not
-			// already managed in a request. The steps after this block run whichever branch is
-			// taken.
+			// already managed in a request. When editing is not allowed, nothing is saved.
 			if (pRequestObjectEditInfo.EditAllowed && (!pRequestObjectEditInfo.ManagedInRequest))
 			{
 				CreateUpdateRequest(SelectedObject, SelectedObjectClone);
@@ -152,6 +151,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.GrossToNet
 			{
 				FormsManager.MessageDialog(ModalForm.MessageTypeEnum.Error, pRequestObjectEditInfo.EditNotAllowedMessage);
 				DetailMode = ControlDetailMode.Detail;
+				return;
 			}
 			((G2NTemplateVO)SelectedObjectClone).ID_STATE = state.Where(s => s.Key == "APPROVED").First().Id;
 			Validate();
@@ -187,6 +187,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.GrossToNet
 			{
 				FormsManager.MessageDialog(ModalForm.MessageTypeEnum.Error, pRequestObjectEditInfo.EditNotAllowedMessage);
 				DetailMode = ControlDetailMode.Detail;
+				return;
 			}
 			Validate();
 			Save();
