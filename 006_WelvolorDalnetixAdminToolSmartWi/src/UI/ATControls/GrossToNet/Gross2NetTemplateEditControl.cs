@@ -167,9 +167,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.GrossToNet
             {
                 // Editation of object is not allowed
                 FormsManager.MessageDialog(ModalForm.MessageTypeEnum.Error, reqInfo.EditNotAllowedMessage);
-                // The error dialog does not stop the method, so Validate and Save still run
-                // afterwards.
+                // The method stops after the error dialog, so Validate and Save do not run.
                 DetailMode = ControlDetailMode.Detail;
+                return;
             }
             ((G2NTemplateVO)SelectedObjectClone).ID_STATE = state.Where(s => s.Key == "APPROVED").First().Id;
             
@@ -204,6 +204,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.GrossToNet
                 // Editation of object is not allowed
                 FormsManager.MessageDialog(ModalForm.MessageTypeEnum.Error, reqInfo.EditNotAllowedMessage);
                 DetailMode = ControlDetailMode.Detail;
+                return;
             }
 
             Validate();
