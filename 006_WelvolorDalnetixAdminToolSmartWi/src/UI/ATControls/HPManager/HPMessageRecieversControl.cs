@@ -222,8 +222,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.HPManager
         /// <summary>
         /// Profile captions come from the first row only, so every row in the list is expected to
         /// share the same three profile names. With no rows, only the fixed list is hidden and the
-        /// captions stay as they are. Nothing here sets Hidden back to false, so a ProfileNValue
-        /// column hidden once stays hidden while the control lives.
+        /// captions stay as they are. A ProfileNValue column hidden earlier is shown again once the
+        /// first row has a name for it.
         /// </summary>
         private void RefreshColumnsGrdInstitutions()
         {
@@ -266,6 +266,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.HPManager
                 }
                 else
                 {
+                    band.Columns["Profile1Value"].Hidden = false;
                     band.Columns["Profile1Value"].Header.Caption = grdInstitutionsRows[0].Cells["Profile1Name"].Text;
                 }
 
@@ -275,6 +276,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.HPManager
                 }
                 else
                 {
+                    band.Columns["Profile2Value"].Hidden = false;
                     band.Columns["Profile2Value"].Header.Caption = grdInstitutionsRows[0].Cells["Profile2Name"].Text;
                 }
 
@@ -284,6 +286,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.HPManager
                 }
                 else
                 {
+                    band.Columns["Profile3Value"].Hidden = false;
                     band.Columns["Profile3Value"].Header.Caption = grdInstitutionsRows[0].Cells["Profile3Name"].Text;
                 }
 
