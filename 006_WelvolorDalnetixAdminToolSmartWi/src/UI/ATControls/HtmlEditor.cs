@@ -92,7 +92,10 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls
             // The wrapper is built here rather than in the constructor. That way, font defaults
             // assigned before the control joins a parent are already set when the designer's empty
             // Value is replaced.
-            InitializeEditor();
+            if (string.IsNullOrEmpty(formattedTextEditor.Value as string))
+            {
+                InitializeEditor();
+            }
         }
 
         #region Methods
@@ -179,11 +182,13 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls
         private void PopulateEditStateControls()
         {
             StyleInfo currentStyle = this.formattedTextEditor.EditInfo.GetCurrentStyle();
-            // While the toolbar is being synced to the caret style, ToolValueChanged is switched
-            // off. Otherwise writing FontSize and FontName would run
-            // toolbarsManager_ToolValueChanged and apply those styles back onto the selection.
+            // While the toolbar is being synced to the caret style, ToolValueChanged and ToolClick
+            // are switched off. Otherwise writing FontSize and FontName would run
+            // toolbarsManager_ToolValueChanged and setting Checked would run
+            // toolbarsManager_ToolClick, which apply those styles back onto the selection.
             // Every path through here must reach the re-enable below.
             this.toolbarsManager.EventManager.SetEnabled(ToolbarEventIds.ToolValueChanged, false);
+            this.toolbarsManager.EventManager.SetEnabled(ToolbarEventIds.ToolClick, false);
             ((StateButtonTool)this.toolbarsManager.Tools["Bold"]).Checked =
                 currentStyle.Appearance.FontData.Bold == DefaultableBoolean.True;
             ((StateButtonTool)this.toolbarsManager.Tools["Italic"]).Checked =
@@ -217,6 +222,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls
                 this.formattedTextEditor.EditInfo.CanPerformAction(
                 FormattedLinkEditorAction.Redo);
             this.toolbarsManager.EventManager.SetEnabled(ToolbarEventIds.ToolValueChanged, true);
+            this.toolbarsManager.EventManager.SetEnabled(ToolbarEventIds.ToolClick, true);
         }
 
         #endregion FormattedTextEditor Event processing
