@@ -128,7 +128,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.LocalSecurity
             // This sets visiblity and availability of controlling the password
             var exportsFolder = Welvolor.Dalnetix.AdminTool.BLProxy.ATCommonFacade.GetExportsFolderPassword();
             var invalidChars = System.IO.Path.GetInvalidFileNameChars();
-            var loginFilePart = string.Concat((this.selectedUser.Login ?? string.Empty).Select(c => invalidChars.Contains(c) ? '_' : c));
+            var loginFilePart = string.Concat(((this.selectedUser != null ? this.selectedUser.Login : null) ?? string.Empty).Select(c => invalidChars.Contains(c) ? '_' : c));
             var fileName = string.Format("{0}.txt", loginFilePart);
 
             detailControl.NewPassword = "";
