@@ -59,12 +59,11 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.MobileReport
         }
 
         /// <summary>
-        /// Deleting runs the same check as saving, so a user without a password hash can't be
-        /// deleted from here.
+        /// Deleting acts on the user selected in the grid and does not run the save check.
         /// </summary>
         protected override void Delete()
         {
-            MRUserVO vo = detailControl.extract();
+            MRUserVO vo = bindingSource.Current as MRUserVO;
             if (vo != null)
             {
                 MobileReportFacade.DeleteUser(vo);
