@@ -199,9 +199,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ModuleSetting
 				            {
 					            ElementValueVO value = valueEnumerator.Current;
 					            // Pairs a stored value with its column by value.DisplayName ==
-					            // ElementKey. First throws if a stored value names no child
-					            // attribute.
-					            ModuleSettingsAttributeVO vo = pVo.ChildAttributes.First<ModuleSettingsAttributeVO>(
+					            // ElementKey. A stored value that names no child attribute
+					            // is skipped.
+					            ModuleSettingsAttributeVO vo = pVo.ChildAttributes.FirstOrDefault<ModuleSettingsAttributeVO>(
 						            (ModuleSettingsAttributeVO childAttr) => childAttr.ElementKey == value.DisplayName);
 
 					            if (vo != null)
