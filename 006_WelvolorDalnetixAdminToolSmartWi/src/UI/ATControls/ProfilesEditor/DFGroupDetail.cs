@@ -179,8 +179,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ProfilesEdito
         }
 
         /// <summary>
-        /// Clearing either box in the active row also clears the other one. Unchecking Write
-        /// therefore removes Read as well.
+        /// Clearing Read in the active row also clears Write, and checking Write also checks
+        /// Read. Unchecking Write leaves Read as it is.
         /// </summary>
         private void grdAccessRights_CellChange(object sender, CellEventArgs e)
         {
@@ -194,9 +194,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ProfilesEdito
             }
             if (e.Cell.Column.Key == "CanWrite")
             {
-                if ((bool)e.Cell.Value == false)
+                if ((bool)e.Cell.Value == true)
                 {
-                    this.grdAccessRights.ActiveRow.Cells["CanRead"].Value = false;
+                    this.grdAccessRights.ActiveRow.Cells["CanRead"].Value = true;
                     this.grdAccessRights.Refresh();
                 }
             }
