@@ -361,7 +361,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ProfilesEdito
                 }
                 if (this.currentItem.ServerIsDynamic)
                 {
-                    if(string.IsNullOrEmpty(this.currentItem.Cron) && string.IsNullOrEmpty(this.currentItem.DynamicSQL))
+                    if(string.IsNullOrEmpty(this.currentItem.Cron) || string.IsNullOrEmpty(this.currentItem.DynamicSQL))
                     {
                         throw new ArgumentException("Input a script and CRON for the server dynamic SQL");
                     }
