@@ -106,15 +106,15 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireC
         /// </summary>
         public List<ATListVO> extractListsFromTree()
         {
-            if(treeViewLI.ActiveNode == null)
-                return new List<ATListVO>();
-
+            if(treeViewLI.ActiveNode != null)
+            {
             //zabezpec ulozenie pre editovany prvok
             if (treeViewLI.ActiveNode.Tag is ATListItemVO)
                 saveListItem(treeViewLI.ActiveNode);
 
             if (treeViewLI.ActiveNode.Tag is ATListVO)
                 saveList(treeViewLI.ActiveNode);
+            }
 
  
             
@@ -226,6 +226,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireC
         /// </summary>
         private void btnAddListItem_Click(object sender, EventArgs e)
         {
+            if (treeViewLI.ActiveNode == null)
+                return;
+
             gbListItem.Show();
                      
 
