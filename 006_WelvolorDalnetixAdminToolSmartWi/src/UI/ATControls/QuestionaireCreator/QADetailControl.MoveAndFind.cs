@@ -78,7 +78,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireC
 
             foreach(UltraTreeNode node in selectedNodes)
             {
-                move(node, -1);
+                if (!(node.Parent != null && node.Index > 0 && selectedNodes.Contains(node.Parent.Nodes[node.Index - 1])))
+                    move(node, -1);
                 treeViewQA.ActiveNode = node;
             }
 
@@ -106,7 +107,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireC
 
             foreach (UltraTreeNode node in selectedNodes)
             {
-                move(node, 1);
+                if (!(node.Parent != null && node.Index < node.Parent.Nodes.Count - 1 && selectedNodes.Contains(node.Parent.Nodes[node.Index + 1])))
+                    move(node, 1);
                 treeViewQA.ActiveNode = node;
             }
 
@@ -207,6 +209,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireC
             // reference. Example: replacing "a" with "$1" writes "$1", not an empty group.
             string findPattern = Regex.Escape(e.FindText);
             string replaceText = e.ReplaceText?.Replace("$", "$$");
+            RegexOptions replaceOptions = e.IgnoreCase ? RegexOptions.IgnoreCase : RegexOptions.None;
 
             UnselectAll();
 
@@ -224,9 +227,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireC
                     if (!node.Text.Contains(e.FindText)) continue;
                 }
                 leaveMe = true;
-                // The replace always runs case-insensitively, even when the match test above was
-                // case-sensitive, so every spelling of the text in the node is replaced.
-                string text = Regex.Replace(node.Text, findPattern, replaceText, RegexOptions.IgnoreCase);
+                // The replace follows IgnoreCase in the same way as the match test above.
+                string text = Regex.Replace(node.Text, findPattern, replaceText, replaceOptions);
                 node.Text = text;
 
                 // The node text and the Name of the tagged question or answer are both changed, so
@@ -235,14 +237,14 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireC
                 QuestionVO question = node.Tag as QuestionVO;
                 if (question != null)
                 {
-                    question.Name = Regex.Replace(question.Name, findPattern, replaceText, RegexOptions.IgnoreCase);
+                    question.Name = Regex.Replace(question.Name, findPattern, replaceText, replaceOptions);
                     if (!e.ReplaceAll)
                         fillQuestionForm();
                 }
                 AnswerVO answer = node.Tag as AnswerVO;
                 if (answer != null)
                 {
-                    answer.Name = Regex.Replace(answer.Name, findPattern, replaceText, RegexOptions.IgnoreCase);
+                    answer.Name = Regex.Replace(answer.Name, findPattern, replaceText, replaceOptions);
                     if (!e.ReplaceAll)
                         fillAnswerForm();
                 }
