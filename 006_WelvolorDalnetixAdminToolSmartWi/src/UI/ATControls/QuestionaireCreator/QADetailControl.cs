@@ -420,17 +420,31 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireC
             // The node to activate after deletion is taken before anything is removed, because the
             // active node's index and parent are lost once it is gone. The next sibling is tried
             // first, then the previous sibling, then the parent.
-            if (treeViewQA.ActiveNode.Index + 1 < treeViewQA.ActiveNode.Parent.Nodes.Count)
+            int _next = treeViewQA.ActiveNode.Index + 1;
+            while (_next < treeViewQA.ActiveNode.Parent.Nodes.Count && toBeDeleted.Contains(treeViewQA.ActiveNode.Parent.Nodes[_next]))
             {
-                _nextNode = treeViewQA.ActiveNode.Parent.Nodes[treeViewQA.ActiveNode.Index + 1];
+                _next++;
             }
-            else if (treeViewQA.ActiveNode.Index > 0)
+            int _prev = treeViewQA.ActiveNode.Index - 1;
+            while (_prev >= 0 && toBeDeleted.Contains(treeViewQA.ActiveNode.Parent.Nodes[_prev]))
             {
-                _nextNode = treeViewQA.ActiveNode.Parent.Nodes[treeViewQA.ActiveNode.Index - 1];
+                _prev--;
+            }
+            if (_next < treeViewQA.ActiveNode.Parent.Nodes.Count)
+            {
+                _nextNode = treeViewQA.ActiveNode.Parent.Nodes[_next];
+            }
+            else if (_prev >= 0)
+            {
+                _nextNode = treeViewQA.ActiveNode.Parent.Nodes[_prev];
             }
             else
             {
                 _nextNode = treeViewQA.ActiveNode.Parent;
+                while (_nextNode.Parent != null && toBeDeleted.Contains(_nextNode))
+                {
+                    _nextNode = _nextNode.Parent;
+                }
             }
 
             // delete
@@ -964,7 +978,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireC
             // do cleaning of unrelated target dyn fields
             currentQuestion.TargetDynFields.RemoveAll(delegate(DFItemVO vo)
             {
-                return types.Contains(vo.Type.ToString());
+                return !types.Contains(vo.Type.ToString());
             });
         }
 
