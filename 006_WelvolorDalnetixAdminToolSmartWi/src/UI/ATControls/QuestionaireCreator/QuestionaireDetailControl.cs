@@ -139,7 +139,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.QuestionaireC
             {
                 pVO.DateActiveTo = (DateTime)dateTimePickerTo.Value;
             }
-            else
+            else if (detailMode == ControlDetailMode.New || (pVO.DateActiveTo != DateTime.MinValue && pVO.DateActiveTo != DateTime.MaxValue))
             {
                 throw new ArgumentException("Date TO not selected");
             }
