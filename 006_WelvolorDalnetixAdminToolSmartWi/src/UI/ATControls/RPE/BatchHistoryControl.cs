@@ -94,6 +94,11 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.RPE
 
         private void btnExportSql_Click(object sender, EventArgs e)
         {
+            if (currentBatch == null)
+            {
+                return;
+            }
+
             SaveFileDialog dialog = new SaveFileDialog
             {
                 DefaultExt = "sql",
