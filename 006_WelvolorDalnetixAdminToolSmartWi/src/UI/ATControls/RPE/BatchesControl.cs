@@ -631,7 +631,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.RPE
 
         private void batchDetailTabControl_AvailableRequestsChanged(BatchDetailControl.RequestsEventArgs args)
         {
-            btnSave.Enabled = args.Requests != null && args.Requests.Count > 0;
+            if (DetailMode == ControlDetailMode.Detail)
+                btnNew.Enabled = args.Requests != null && args.Requests.Count > 0;
         }
 
         private void ultraCheckWinClientRestart_Click(object sender, EventArgs e)
