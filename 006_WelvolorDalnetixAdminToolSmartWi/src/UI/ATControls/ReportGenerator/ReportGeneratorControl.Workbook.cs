@@ -233,11 +233,10 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ReportGenerat
 		{
 			try
 			{
-				// OpenWrite opens an existing file without truncating it; if the new content is
-				// shorter than the old file, trailing bytes remain. The open also acts as the
-				// check that nothing else holds the file, and the caller owns the returned stream
-				// and must dispose it.
-				return System.IO.File.OpenWrite(txtPathAndFile.Value.ToString());
+				// An existing file is truncated on open, so no bytes of older content remain. The
+				// open also acts as the check that nothing else holds the file, and the caller owns
+				// the returned stream and must dispose it.
+				return System.IO.File.Open(txtPathAndFile.Value.ToString(), System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.None);
 			}
 			catch (Exception)
 			{
