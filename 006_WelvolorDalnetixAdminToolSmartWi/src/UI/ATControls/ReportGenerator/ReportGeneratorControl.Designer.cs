@@ -1741,7 +1741,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.ReportGenerat
             this.calendarComboOrgUnit.NonAutoSizeHeight = 21;
             this.calendarComboOrgUnit.Size = new System.Drawing.Size(114, 21);
             this.calendarComboOrgUnit.TabIndex = 14;
-            this.calendarComboOrgUnit.Value = SR.PeriodAssignment_save_confirm_dialog_text;
+            this.calendarComboOrgUnit.Value = System.DateTime.Today;
             // 
             // cmbBUUserDetail
             // 
