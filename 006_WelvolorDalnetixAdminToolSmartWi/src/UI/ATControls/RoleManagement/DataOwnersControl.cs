@@ -119,6 +119,10 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.RoleManagemen
 
             if (((DataOwnersVO)original).My != ((DataOwnersVO)obj).My)
                 return true;
+            if (((DataOwnersVO)original).Supervisor != ((DataOwnersVO)obj).Supervisor)
+                return true;
+            if (((DataOwnersVO)original).MyRegionAndType != ((DataOwnersVO)obj).MyRegionAndType)
+                return true;
             if (((DataOwnersVO)original).Access_samegeounits != ((DataOwnersVO)obj).Access_samegeounits)
                 return true;
             if (((DataOwnersVO)original).AccessDeactivated != ((DataOwnersVO)obj).AccessDeactivated)
