@@ -96,11 +96,12 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.SalesData
          // The deep copy choice and the source Id must be set on the modified object before
          // extractData and SaveRequest run. originalId holds the Id recorded by the most recent
          // Clone.
-         if (_deepCopyAllowed)
+         if (_deepCopyAllowed && originalId != Guid.Empty)
          {
             ProductVO productVO = CurrentRequest.ModifiedObject as ProductVO;
             productVO.DeepCopy = DeepCopyDialog();
             productVO.OriginalProductId = originalId;
+            originalId = Guid.Empty;
          }
 
          detailControl.extractData(false);
