@@ -66,9 +66,13 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.SalesData
 
             if ( CurrentItem.Product is not null )
                 cmbProducts.SelectedRow = cmbProducts.Rows.FirstOrDefault(x => ((ProductVO)x.ListObject).Id == CurrentItem.Product.Id);
+            else
+                cmbProducts.SelectedRow = null;
         
             if (CurrentItem.Molecule is not null)
                 cmbMolecule.SelectedRow = cmbMolecule.Rows.FirstOrDefault(x => ((MoleculeVO)x.ListObject).Id == CurrentItem.Molecule.Id);
+            else
+                cmbMolecule.SelectedRow = null;
             
         }
 
