@@ -502,7 +502,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.SalesData
             // 
             appearance5.Cursor = System.Windows.Forms.Cursors.Default;
             this.txtCondProdGroup.Appearance = appearance5;
-            this.txtCondProdGroup.DataBindings.Add(new System.Windows.Forms.Binding("Tag", this.bindingSourceSalesDiscount, "ProductGroupId", true));
+            this.txtCondProdGroup.DataBindings.Add(new System.Windows.Forms.Binding("Tag", this.bindingSourceSalesDiscount, "ProductGroupConditionalId", true));
             this.txtCondProdGroup.Location = new System.Drawing.Point(156, 23);
             this.txtCondProdGroup.Name = "txtCondProdGroup";
             this.txtCondProdGroup.ReadOnly = true;
