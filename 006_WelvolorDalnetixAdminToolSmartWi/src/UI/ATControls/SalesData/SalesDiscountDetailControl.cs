@@ -546,9 +546,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.SalesData
                 txtProfileItem.Text = string.Empty;                
             }
 
-            // txtCondProdGroup's Tag is bound to ProductGroupId in the designer, so the
-            // conditional id is read from the VO here and written back directly by the pick and
-            // delete handlers.
+            // txtCondProdGroup's Tag is bound to ProductGroupConditionalId in the designer; like the
+            // other text boxes bound through Tag it shows no name itself, so the name is looked up
+            // here.
             if (discount.ProductGroupConditionalId.HasValue)
             {
                 var pg = productGroups.Find(vo => vo.Id == discount.ProductGroupConditionalId.Value);
@@ -904,8 +904,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.SalesData
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
                     txtCondProdGroup.Tag = dialog.SelectedGroups[0].Id;
-                    // Sets the conditional id on the VO directly, because the text box's Tag
-                    // binding points at ProductGroupId, not at ProductGroupConditionalId.
+                    // The VO gets the same id as the Tag, which the binding writes to
+                    // ProductGroupConditionalId on EndEdit.
                     currentDiscount.ProductGroupConditionalId = dialog.SelectedGroups[0].Id;                                      
                     txtCondProdGroup.Text = dialog.SelectedGroups[0].Name;                   
                     
@@ -931,7 +931,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.SalesData
 
         private void btnProductGroupCondDel_Click(object sender, EventArgs e)
         {
-            // Clears only the VO and the text; the Tag keeps the last picked id.
+            // The Tag is cleared too, so the next EndEdit does not write the old id back.
+            txtCondProdGroup.Tag = null;
             currentDiscount.ProductGroupConditionalId = null;
             txtCondProdGroup.Text = string.Empty;
         }
