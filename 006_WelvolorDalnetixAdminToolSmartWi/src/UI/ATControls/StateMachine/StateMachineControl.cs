@@ -134,9 +134,6 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.StateMachine
             {
                 diagramControl.EndDrag();
                 ValidateData();
-                // A deep clone goes into the request, so later edits on the diagram do not change
-                // the object the request holds.
-                this.CurrentRequest.ModifiedObject = (StateGroupVO)diagramControl.CurrentStateGroup.Clone(true);
 
                 currentGroupClone = diagramControl.CurrentStateGroup;
                 currentGroup = diagramControl.CurrentStateGroup;
@@ -184,6 +181,10 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.StateMachine
                         state.PreConditionKey = string.Empty;
                     }
                 }
+
+                // A deep clone goes into the request, so later edits on the diagram do not change
+                // the object the request holds.
+                this.CurrentRequest.ModifiedObject = (StateGroupVO)diagramControl.CurrentStateGroup.Clone(true);
 
                 // Builds and stores the request display name from the differences between the
                 // original and modified groups.
@@ -545,7 +546,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.StateMachine
                 {
                     (row.ListObject as StateVO).Sorder = row.VisibleIndex;
                 }
-                currentGroupClone.States.Sort((st1, st2) => st1.Sorder.CompareTo(st2.Sorder));
+                diagramControl.CurrentStateGroup.States.Sort((st1, st2) => st1.Sorder.CompareTo(st2.Sorder));
                 this.bindingSourceStates.ResetBindings(false);
             }
         }
@@ -592,7 +593,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.StateMachine
                 {
                     (row.ListObject as StateShiftVO).Sorder = row.VisibleIndex;
                 }
-                currentGroupClone.StateShifts.Sort((st1, st2) => st1.Sorder.CompareTo(st2.Sorder));
+                diagramControl.CurrentStateGroup.StateShifts.Sort((st1, st2) => st1.Sorder.CompareTo(st2.Sorder));
                 this.bindingSourceStateShifts.ResetBindings(false);
             }
         }
@@ -638,6 +639,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.StateMachine
 
             // Only entries whose position changed are processed. The loop stops at the first state
             // that cannot be edited or is already managed in a request.
+            List<Request> requestList = new List<Request>();
             foreach (int changedItemIndex in sortForm.ChangedItemIndexes)
             {
                 StateVO sortedState = sortForm.SortedStates[changedItemIndex];
@@ -646,9 +648,12 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.StateMachine
                     continue;
 
                 // The new Sorder is the state's index in the sorted list.
-                sortedState.Sorder = changedItemIndex;
+                StateVO clone = (StateVO)sortedState.Clone(true);
+                clone.Sorder = changedItemIndex;
 
-                RequestObjectEditInfo info = GetObjectEditInfoAndLoadManagedRequest(sortedState);
+                // The state's own request is not loaded: the group's request of the edit stays
+                // the current one.
+                RequestObjectEditInfo info = GetObjectEditInfo(sortedState);
                 if (!info.EditAllowed)
                 {
                     ErrorManager.ShowError("Edit for one or more states is not allowed");
@@ -660,7 +665,11 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.StateMachine
                     ErrorManager.ShowError("sort cannot be performed on state, because it is allready managed in request");
                     return;
                 }
+
+                requestList.Add(RequestFactory.CreateUpdateRequest(sortedState, clone, null));
             }
+            foreach (Request req in requestList)
+                ModificationManager.SaveRequest(req, true, null);
         }
         #region Designer
         /// <summary>
