@@ -60,6 +60,11 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Sync
 
 		private void ultraRefreshIP_Click( object sender, System.EventArgs e )
 		{
+			if ( currentClient == null )
+			{
+				MessageBox.Show("Select a client first, please");
+				return;
+			}
 			DataSet dataSet = SyncAdminFacade.GetIPListFromDownloadClient2(currentClient.Id);
 			ultraGridDownFromIP.DataSource = dataSet;
 			ultraGridDownFromIP.DataBind();
@@ -165,7 +170,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Sync
 
 		private void grdPackages_AfterSelectChange( object sender, AfterSelectChangeEventArgs e )
 		{
-			ultraTextEditorPackageID.Text = SelectedPackage.Id.ToString();
+			ultraTextEditorPackageID.Text = SelectedPackage?.Id.ToString() ?? string.Empty;
 		}
 
 		/// <summary>
@@ -212,6 +217,11 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Sync
 
 		private void ultraBtnReset_Click( object sender, System.EventArgs e )
 		{
+			if ( SelectedPackage == null )
+			{
+				MessageBox.Show("Select a package first, please");
+				return;
+			}
 			if ((DialogResult.Yes == MessageBox.Show(this, "Do you want really reset package: " + SelectedPackage.Id.ToString() + " ?", "Reset package", MessageBoxButtons.YesNo)))
 			{
 				SyncAdminFacade.PackageReset(SelectedPackage.Id);
@@ -356,6 +366,10 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Sync
 					break;
 				case "IP from Client download":
 					{
+						if ( currentClient == null )
+						{
+							break;
+						}
 						DataSet dataSet = SyncAdminFacade.GetIPListFromDownloadClient2(currentClient.Id);
 						ultraGridDownFromIP.DataSource = dataSet;
 						ultraGridDownFromIP.DataBind();
