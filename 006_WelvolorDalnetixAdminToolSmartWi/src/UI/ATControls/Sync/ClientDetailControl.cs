@@ -248,6 +248,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Sync
 
         private void btnSetStatus_Click(object sender, EventArgs e)
         {
+            if (cmbStatusMass.Value == null) return;
             var sdPackages = grdSDPackages.GetSelectedObjects<SDPackageVO>();
             foreach (var sdPackage in sdPackages)
             {
