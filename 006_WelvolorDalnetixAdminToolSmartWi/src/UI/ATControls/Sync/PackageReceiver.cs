@@ -83,6 +83,11 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Sync
                     }
                 }
                 while (tryToDownloadPackageCount > 0 && !isPackagePartDownloaded);
+
+                if (!isPackagePartDownloaded)
+                {
+                    throw new InvalidDataException(string.Format("Package part {0} failed checksum verification.", packagesIds[i]));
+                }
             }
 
             PackagePartsHelper packageHelper = new PackagePartsHelper();
