@@ -864,7 +864,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Tag
             // 
             // panelButtonsInstitutions
             // 
-            this.panelButtonsInstitutions.BindingSource = this.institutionBindingSource;
+            this.panelButtonsInstitutions.BindingSource = this.institutionVOBindingSource;
             this.panelButtonsInstitutions.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelButtonsInstitutions.EnableAdd = true;
             this.panelButtonsInstitutions.EnableAuto = true;
@@ -1293,12 +1293,25 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Tag
 
         private void panelButtonsInstitutions_Click_Del(object o, EventArgs e)
         {
+            SyncInstitutionTags();
             gridCounterControlInstitutions.RefreshLabels();
         }
 
         private void panelButtonsInstitutions_Click_Clr(object o, EventArgs e)
         {
+            SyncInstitutionTags();
             gridCounterControlInstitutions.RefreshLabels();
+        }
+
+        private void SyncInstitutionTags()
+        {
+            var shown = institutionVOBindingSource.List.Cast<Welvolor.Dalnetix.AdminTool.VO.Institutions.InstitutionVO>().ToList();
+            var removed = institutionBindingSource.List.Cast<Welvolor.Dalnetix.AdminTool.VO.Tag.AddressTagVO>()
+                .Where(t => !shown.Any(x => x.AddressId == t.AddressId)).ToList();
+            foreach (var tag in removed)
+            {
+                institutionBindingSource.Remove(tag);
+            }
         }
     }
 }
