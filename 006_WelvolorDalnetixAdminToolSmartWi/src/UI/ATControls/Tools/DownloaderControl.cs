@@ -153,6 +153,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Tools
                         Directory.CreateDirectory(tempPath);
                     }
                     int filepitce = 0;
+                    bool chunkFailed = false;
                     foreach (var chunk in response.chunks)
                     {
                         var chunkFileName = Path.Combine(tempPath, chunk.FileName);
@@ -164,11 +165,22 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Tools
                             // The chunk is requested by its position in response.chunks, so
                             // filepitce must advance on every pass, including passes that reuse a
                             // cached chunk.
-                            var chunkData = ToolsFacade.WmGetFileChunkNoDime(fullFilename, response.FileId, filepitce);
-                            File.WriteAllBytes(chunkFileName, chunkData);
+                            try
+                            {
+                                var chunkData = ToolsFacade.WmGetFileChunkNoDime(fullFilename, response.FileId, filepitce);
+                                File.WriteAllBytes(chunkFileName, chunkData);
+                            }
+                            catch (Exception ex)
+                            {
+                                SetStatusInfo($"Downloading '{filename}' error: {ex.Message}");
+                                chunkFailed = true;
+                                break;
+                            }
                         }
                         filepitce++;
                     }
+                    if (chunkFailed)
+                        continue;
                     var joinedFileName = Path.Combine(tempPath, response.FileName);
                     // JoinFile is given the first chunk's path, not the whole list, so
                     // response.chunks must hold at least one entry.
