@@ -177,7 +177,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Tracking
             }
             // The driver filter is a substring match of the driver's sort name against the joined
             // driver string. The checkbox keeps only diaries whose driver string is not empty.
-            bindingSource.DataSource = diaries.FindAll(vo => (cmbDrivers.SelectedRow == null || (vo.DriverString!=null  && vo.DriverString.Contains(cmbDrivers.SelectedRow.Cells["PersonSortname"].Value.ToString()))) && (!ckbOnlyWithDrivers.Checked || vo.DriverString.Length > 0));
+            bindingSource.DataSource = diaries.FindAll(vo => (cmbDrivers.SelectedRow == null || (vo.DriverString!=null  && vo.DriverString.Contains(cmbDrivers.SelectedRow.Cells["PersonSortname"].Value.ToString()))) && (!ckbOnlyWithDrivers.Checked || !string.IsNullOrEmpty(vo.DriverString)));
 
             // This reads the grid rows, so it must run after the binding source has been given the
             // filtered list.
@@ -218,6 +218,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Tracking
                     foreach (DriverVO driver in car.DriverList.FindAll(vo => vo.IsValid(DateTime.Today.AddYears(-5), DateTime.Today.AddYears(1))))
                     {
                         User2VO user = users.Find(vo => vo.Id == driver.UserId);
+                        if (user == null)
+                            continue;
                         grdMain.Rows[y].Cells["Last Synchronization"].Value = JobFacade.GetLastSyncDateForUser(user.Id);
                         grdMain.Rows[y].Cells["Org Units"].Value = user.OrgUnitsName;
                         grdMain.Rows[y].Cells["Person Type"].Value = user.PersonTypeName;
