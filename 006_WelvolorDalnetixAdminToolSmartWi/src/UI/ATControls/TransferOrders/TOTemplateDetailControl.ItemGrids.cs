@@ -113,6 +113,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TransferOrder
                 }
             }
             bsInstitutions.DataSource = institutionList;
+            bsInstitutions.ResetBindings(false);
         }
 
         #endregion
