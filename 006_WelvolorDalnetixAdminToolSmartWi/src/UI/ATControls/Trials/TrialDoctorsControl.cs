@@ -268,8 +268,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Trials
                         if (doc.Person.Workplace?.Address != null)
                         {
                             worksheet.Range[i + 8, 7].Text = doc.Person.Workplace.Address.Line1;      
-                            worksheet.Range[i + 8, 7].Text = doc.Person.Workplace.Address.Line2;   
-                            worksheet.Range[i + 8, 7].Text = doc.Person.Workplace.Address.Line2;   
+                            worksheet.Range[i + 8, 8].Text = doc.Person.Workplace.Address.Line2;   
+                            worksheet.Range[i + 8, 8].Text = doc.Person.Workplace.Address.Line2;   
                         }
                         if (gu != null)
                         {
