@@ -305,7 +305,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Trials
             if (__selectedQuestion == null) return;
 
             var __questionTypeSelectedRow = cmbQuestionTypes.SelectedRow;
-            var __questionType = __questionTypeSelectedRow.ListObject as TypeVO;
+            var __questionType = __questionTypeSelectedRow?.ListObject as TypeVO;
             // The key is null when the selected row is not a TypeVO, and the check below then
             // leaves the range controls hidden.
             var __questionTypeKey = __questionType?.Key;            
