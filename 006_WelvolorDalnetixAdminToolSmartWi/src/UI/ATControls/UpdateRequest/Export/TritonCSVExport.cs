@@ -82,9 +82,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UpdateRequest
       writeDataToStringBuilder(lNode, "contact-info/email-work", PersonFile);
       writeDataToStringBuilder(PersonFile, pAction.ToString());
       writeDataToStringBuilder(PersonFile, pStatus.ToString());
-      // Line feeds become spaces so that the note cannot split the record across lines. Carriage
-      // returns are not replaced.
-      String note = Regex.Replace(pNote, "\n", " ");
+      // Line breaks (CRLF, CR or LF) become spaces so that the note cannot split the record across
+      // lines.
+      String note = Regex.Replace(pNote, "\r\n|\r|\n", " ");
       writeDataToStringBuilder(PersonFile, note);
       // The person id attribute is read from the selected node. If no person is found, the Teams
       // ID field is not written, so the row has one field fewer than the header.
@@ -139,7 +139,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UpdateRequest
           writeDataToStringBuilder(lNode, "contact-info/email-work", PersonFile);
           writeDataToStringBuilder(PersonFile, pAction.ToString());
           writeDataToStringBuilder(PersonFile, pStatus.ToString());
-          String note = Regex.Replace(pNote, "\n", " ");
+          String note = Regex.Replace(pNote, "\r\n|\r|\n", " ");
           writeDataToStringBuilder(PersonFile, note);
           // Duplicate rows carry no Teams ID field.
           PersonFile.Remove(PersonFile.Length - 1, 1);
@@ -188,7 +188,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UpdateRequest
       writeDataToStringBuilder(lNode, "contact-info/email-work", InstFile);
       writeDataToStringBuilder(InstFile, pAction.ToString());
       writeDataToStringBuilder(InstFile, pStatus.ToString());
-      String note = Regex.Replace(pNote, "\n", " ");
+      String note = Regex.Replace(pNote, "\r\n|\r|\n", " ");
       writeDataToStringBuilder(InstFile, note);
       // If no institution is found, the Teams ID field is left out and the row is one field
       // shorter than the header.
@@ -233,7 +233,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UpdateRequest
           writeDataToStringBuilder(lInstNode, "contact-info/email-work", InstFile);
           writeDataToStringBuilder(InstFile, pAction.ToString());
           writeDataToStringBuilder(InstFile, pStatus.ToString());
-          String note = Regex.Replace(pNote, "\n", " ");
+          String note = Regex.Replace(pNote, "\r\n|\r|\n", " ");
           writeDataToStringBuilder(InstFile, note);
           InstFile.Remove(InstFile.Length - 1, 1);
           InstFile.Append(Environment.NewLine);
