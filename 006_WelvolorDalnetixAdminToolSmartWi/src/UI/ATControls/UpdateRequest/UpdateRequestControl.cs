@@ -114,6 +114,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UpdateRequest
         {
             // Both bounds are inclusive: a To date of 10.3. becomes 10.3. 23:59:59.9999999, so
             // requests created at any time on that day still match.
+            if (!(dateTimePickerFrom.Value is DateTime) || !(dateTimePickerTo.Value is DateTime))
+                return;
             DateTime from = (DateTime) dateTimePickerFrom.Value;
             // Only include records before end of the last day in the range
             DateTime to = ((DateTime)dateTimePickerTo.Value).AddDays(1).AddTicks(-1);
