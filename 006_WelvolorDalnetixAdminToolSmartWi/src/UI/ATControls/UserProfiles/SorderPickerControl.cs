@@ -133,6 +133,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UserProfiles
                 dropIndex = rowover.Index;
 
                 SelectedRowsCollection CpRows = e.Data.GetData(typeof(SelectedRowsCollection)) as SelectedRowsCollection;
+                if (CpRows == null) return;
 
                 Infragistics.Win.UltraWinGrid.RowsCollection targetRows;
 
@@ -341,7 +342,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UserProfiles
         {
             // Only multi-row selections of items in the same band are checked; group selections,
             // band switches and single-row selections pass through.
-            if ((grdProfiles.Selected.Rows.Count == 0) || (grdProfiles.Selected.Rows[0].ParentRow == null) || (e.NewSelections.Rows[0].Band != grdProfiles.Selected.Rows[0].Band) ||
+            if ((grdProfiles.Selected.Rows.Count == 0) || (grdProfiles.Selected.Rows[0].ParentRow == null) || (e.NewSelections.Rows.Count == 0) || (e.NewSelections.Rows[0].Band != grdProfiles.Selected.Rows[0].Band) ||
                 (e.NewSelections.Rows.Count == 1))
                 return;
             UltraGridRow parentrow = grdProfiles.Selected.Rows[0].ParentRow;
