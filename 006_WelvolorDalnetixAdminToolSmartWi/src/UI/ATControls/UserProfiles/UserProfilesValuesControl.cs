@@ -2,6 +2,7 @@ using System.CodeDom;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 using System.Data;
 using Infragistics.Win.UltraWinGrid;
@@ -67,6 +68,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UserProfiles
         protected List<ActivityVO> pickedActivities = new List<ActivityVO>();
 
         protected List<ReportVO> pickedReports = new List<ReportVO>();
+
+        private bool pickupCompleted;
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public List<TypeVO> GroupTypes { get; protected set; }
@@ -248,6 +251,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UserProfiles
                     pickedCars = cars.FindAll(car => car.DriverList.Exists(driver => pickedUsers.Exists(user => user.Id == driver.UserId)));
                     break;
             }
+            pickupCompleted = true;
         }
 
         #region Event handlers          
@@ -275,7 +279,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UserProfiles
             bool edit = UserProfilesFacade.ListRights(parentGroup.Id, true).Exists(right => right.AccessTarget != UPAccessType.NONE && right.Right == UPReadWrite.WRITE);
 
             // Pickers run before the editor opens, so the editor receives the lists filled here.
+            pickupCompleted = false;
             DoItemsPickup(key);
+            if (!pickupCompleted) { return; }
 
             using (UserProfilesValuesEditorForm valuesDialog = new UserProfilesValuesEditorForm(users, periods, cars, selectedItems, brands, itemTypes, pickedUsers, pickedPeriods, pickedCars, pickedProducts, pickedActivities, pickedReports, key, edit))
             {
@@ -305,7 +311,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UserProfiles
             // Selection is limited to rows under the same parent as the active row. This keeps
             // every selected item within one profile group, which btnEdit_Click relies on when it
             // reads a single parent group.
-            foreach (UltraGridRow selRow in grdProfiles.Selected.Rows)
+            foreach (UltraGridRow selRow in grdProfiles.Selected.Rows.Cast<UltraGridRow>().ToList())
             {
                 if (selRow.ParentRow != grdProfiles.ActiveRow.ParentRow)
                 {
