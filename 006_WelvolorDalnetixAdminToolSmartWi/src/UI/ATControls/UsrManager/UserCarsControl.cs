@@ -68,7 +68,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UsrManager
             // A null user clears the grid, and nothing else is bound.
             if (user == null)
             {
-                bindingSourceUsersCars.Clear();
+                bindingSourceUsersCars.DataSource = new List<DriverVO>();
                 return;
             }
 
