@@ -228,6 +228,11 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UsrManager
                 geoUnit.Assignments = new List<BEGeoUnitVO>();
             }
 
+            if (geoUnit.Assignments.Count == 0)
+            {
+                return;
+            }
+
             switch (columnKey)
             {
                 case "ValidFrom":
@@ -425,7 +430,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UsrManager
             if (user == null)
             {
                 AvailableGeoUnits.Clear();
-                bEGeoUnitVOBindingSourceAssigned.Clear();
+                bEGeoUnitVOBindingSourceAssigned.DataSource = typeof(BEGeoUnitVO);
                 return;
             }
 
@@ -468,11 +473,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UsrManager
             foreach (var ou in geoUnitsList)
             {
                 bool found = false;
-                BEGeoUnitVO assignedUnit = new BEGeoUnitVO
-                {
-                    PersonId = selectedUser.Person.Id,
-                    GeoUnit = ou
-                };
+                BEGeoUnitVO assignedUnit = CreateBEGeoUnit(ou);
 
                 if (originalUser != null)
                 {
@@ -761,6 +762,11 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UsrManager
                     if (activeAssignment.ValidFrom == null)
                     {
                         activeAssignment.ValidFrom = DateTime.Today;
+                    }
+
+                    if (activeAssignment.ValidTo <= DateTime.Today)
+                    {
+                        activeAssignment.ValidTo = null;
                     }
                 }
 
