@@ -142,7 +142,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UsrManager
             {
                 bERelationREPMANAGERVOBindingSource.Clear();
                 bEOrgUnitVOBindingSourceAvailable.Clear();
-                bEOrgUnitVOBindingSourceAssigned.Clear();
+                bEOrgUnitVOBindingSourceAssigned.DataSource = typeof(BEOrgUnitVO);
                 return;
             }
 
