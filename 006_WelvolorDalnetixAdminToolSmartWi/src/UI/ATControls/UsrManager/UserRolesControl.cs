@@ -64,11 +64,11 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UsrManager
 
         public void populate( User2VO user )
         {
-            // On a null user or null group list only the group source is cleared; the roles grid
-            // keeps whatever the previous call bound.
+            // On a null user or null group list only the roles source is cleared; the groups grid
+            // keeps its bound Groups list.
             if ( user == null || user.Groups == null )
             {
-                bindingSourceGroups.DataSource = new List< ATGroupVO >();
+                bindingSourceRoles.DataSource = new List< RoleGroupVO >();
                 return;
             }
 
