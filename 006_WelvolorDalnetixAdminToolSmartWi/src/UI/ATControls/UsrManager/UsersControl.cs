@@ -82,10 +82,10 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.UsrManager
         {
             List<User2VO> users = Cache.CacheManager.Instance.GetList<User2VO>();
 
-            persons = new List<PersonVO>();
+            persons = users.Select(u => u.Person).ToList();
             bindingSource.DataSource = users;
-            // Here persons is emptied before rows are reinitialised, so Mngr cells are not filled
-            // by this refresh until LoadDetail or OnRefresh adds persons again.
+            // Here persons is rebuilt from users before rows are reinitialised, so Mngr cells can
+            // be filled by this refresh.
             grdMain.Rows.Refresh(RefreshRow.FireInitializeRow);
             userOrgUnitsControl1.Managers = users;
         }
