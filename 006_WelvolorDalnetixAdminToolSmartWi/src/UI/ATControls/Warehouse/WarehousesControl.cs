@@ -63,7 +63,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Warehouse
             detailControl.RebindLists(gridFilterPanel.CbxApplyRpeDataChecked);
             // Always loads every warehouse, inactive ones and those with invalid owners included.
             // Active_CheckChange decides which of them show.
-            bindingSource.DataSource = ATProxyManager.GetFacade<IWarehouseWS>().ListWarehouses(new ListWarehousesQuery { OnlyActive = false, ApplyRpeData = true, OnlyActiveUsers = false });
+            bindingSource.DataSource = ATProxyManager.GetFacade<IWarehouseWS>().ListWarehouses(new ListWarehousesQuery { OnlyActive = false, ApplyRpeData = gridFilterPanel.CbxApplyRpeDataChecked, OnlyActiveUsers = false });
             Types = CoreDataFacade.ListTypes(TypeGroupVO.TypeGroup.WAREHOUSE, true);
             detailControl.SetLists(Users, Types);
             // Must run after the new data source is bound, because rows rebuilt by the rebind come
