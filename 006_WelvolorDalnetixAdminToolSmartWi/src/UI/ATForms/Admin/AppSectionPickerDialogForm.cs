@@ -139,11 +139,20 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Admin
         /// </summary>
         private void InitializeForm()
         {
-            // Add available application sections to the tree first
-            foreach (AppSectionVO section in this.sections)
+            // Add available application sections to the tree first, one level at a time, so that
+            // each parent's node exists before its children are added
+            List<AppSectionVO> pending = new List<AppSectionVO>(this.sections);
+            List<AppSectionVO> ready;
+            do
             {
-                this.AddNode(section);
-            }
+                ready = pending.Where(s => !s.ParentSection.Id.HasValue
+                    || this.tvSections.GetNodeByKey(s.ParentSection.Id.Value.ToString()) != null).ToList();
+                foreach (AppSectionVO section in ready)
+                {
+                    this.AddNode(section);
+                    pending.Remove(section);
+                }
+            } while (ready.Count > 0 && pending.Count > 0);
 
             // Then expand the tree
             this.tvSections.ExpandAll();
