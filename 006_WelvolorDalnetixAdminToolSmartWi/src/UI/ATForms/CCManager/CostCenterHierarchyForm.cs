@@ -180,9 +180,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.CCManager
                 }
                 nodes.Sort((Infragistics.Win.UltraWinTree.UltraTreeNode node1, Infragistics.Win.UltraWinTree.UltraTreeNode node2) => node1.Text.CompareTo(node2.Text));
                 #endregion
-                // Dropping a node onto itself is ignored; removing it first would leave the target
-                // detached and the re-add would attach to a node no longer in the tree.
-                if (nodes.Contains(node)) return;
+                // Dropping a node onto itself or one of its descendants is ignored; removing it first
+                // would leave the target detached and the re-add would attach to a node no longer in the tree.
+                if (nodes.Contains(node) || nodes.Exists(dragged => isAncestorOf(dragged, node))) return;
                 foreach (Infragistics.Win.UltraWinTree.UltraTreeNode n in nodes)
                 {
                     // Looked up in the original cached list, not the clones shown at startup, so
@@ -204,6 +204,14 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.CCManager
             // Re-filtered against the full cached list, so cost centers that lost their last link
             // come back into the grid.
             refreshUnassigned(costCenters);
+        }
+
+        private static bool isAncestorOf(Infragistics.Win.UltraWinTree.UltraTreeNode pAncestor, Infragistics.Win.UltraWinTree.UltraTreeNode pNode)
+        {
+            for (Infragistics.Win.UltraWinTree.UltraTreeNode p = pNode == null ? null : pNode.Parent; p != null; p = p.Parent)
+                if (p == pAncestor)
+                    return true;
+            return false;
         }
 
         private void setRelations(Infragistics.Win.UltraWinTree.UltraTreeNode pNode)
