@@ -175,7 +175,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common
             // Each level scans all of AllGeoUnits, so building the tree costs about n²
             // comparisons. For example, 1,000 units need roughly a million comparisons. A unit
             // whose parent Id is missing from the list never reaches the tree.
-            List<GeoUnitVO> subOus = AllGeoUnits.FindAll(vo => vo.ParentId == pOu.Id);
+            List<GeoUnitVO> subOus = AllGeoUnits.FindAll(vo => vo.ParentId == pOu.Id && vo.Id != pOu.Id);
             foreach (GeoUnitVO ou in subOus)
             {
                 AddNode(newNode, ou, availableIds);
@@ -381,10 +381,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common
             tvGU.EventManager.AllEventsEnabled = false;
             try
             {
-                // A node counts as ticked if either the Select cell or the node's CheckedState
-                // says so. If the two disagree, the ticked state wins.
-                bool isCheck = IsChecked(e.TreeNode.Cells["Select"]?.Value)
-                    || e.TreeNode.CheckedState == CheckState.Checked;
+                // AfterCheck follows a change of the node's CheckedState, so CheckedState decides
+                // and the Select cell is brought in line with it.
+                bool isCheck = e.TreeNode.CheckedState == CheckState.Checked;
 
                 CheckState cs = isCheck ? CheckState.Checked : CheckState.Unchecked;
 
@@ -510,7 +509,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common
             HashSet<Guid> subIds = new(UsrManagerFacade.GetSubordinatesGeoUnits(selectedUser).Select(gu => gu.Id));
             // The complement is taken against GeoUnits, the assignable set, not against every node
             // in the tree.
-            HashSet<Guid> nonSubIds = new(GeoUnits.Where(gu => !subIds.Contains(gu.GeoUnit.Id)).Select(gu => gu.GeoUnit.Id));
+            HashSet<Guid> nonSubIds = new(GeoUnits.Where(gu => gu.GeoUnit != null && !subIds.Contains(gu.GeoUnit.Id)).Select(gu => gu.GeoUnit.Id));
             SelectNodesByIds(nonSubIds);
         }
 
