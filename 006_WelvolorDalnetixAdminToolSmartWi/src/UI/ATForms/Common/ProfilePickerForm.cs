@@ -276,7 +276,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common
             // Only single-pick mode gates OK. In multi-pick mode the button state is left as the
             // base dialog sets it.
             if (maxSelectedItems == 1)
-                btnOK.Enabled = SelectedItem != null;
+                btnOK.Enabled = this.treeDynFields.ActiveNode != null && SelectedItem != null;
         }
 
         protected override void Dispose(bool disposing)
