@@ -493,7 +493,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Contracts
         /// <param name="e"></param>
         private void tableLayoutPanelPosition_DragOver(object sender, DragEventArgs e)
         {
-            e.Effect = DragDropEffects.Copy;
+            e.Effect = e.Data.GetDataPresent(typeof(SelectedRowsCollection)) ? DragDropEffects.Copy : DragDropEffects.None;
         }
 
         #endregion
@@ -520,6 +520,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Contracts
                     {
                         if ((row.ListObject as COGroupBoxVO).Id == id)
                         {
+                            grdGroupBoxes.Selected.Rows.Clear();
                             row.Activate();
                             row.Selected = true;
                             break;
