@@ -64,7 +64,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.CyclePlan
 
         private void PersonSearch_SelectionChanged(object sender, PersonEventArgs e)
         {
-            // The workplace address takes the workplace Id, and the Workplaces list starts empty.
+            // The workplace address takes its own Id, and the Workplaces list starts empty.
             this.Person = new PersonVO()
             {
                 Id = e.Person.Id,
@@ -80,7 +80,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.CyclePlan
                     Spec1Id = e.Person.Workplace.Specialization1.Id,
                     Address = new AddressVO()
                     {
-                        Id = e.Person.Workplace.Id,
+                        Id = e.Person.Workplace.Address.Id,
                         Line1 = e.Person.Workplace.Address.Line,
                         City = e.Person.Workplace.Address.City,
                         GeoUnitId = e.Person.Workplace.Address.District.Id
