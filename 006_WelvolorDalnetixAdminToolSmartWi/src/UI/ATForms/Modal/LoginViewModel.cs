@@ -302,8 +302,8 @@ public class LoginViewModel : BindableBase
         catch (Exception ex)
         {
             MessageBox.Show("Can't connect to server: " + ex.Message, "AdminTool", MessageBoxButton.OK, MessageBoxImage.Error);
-            // After the message box the exception still propagates to the caller.
-            throw;
+            // After the message box the login is reported as failed to the caller.
+            return false;
         }
     }
 
