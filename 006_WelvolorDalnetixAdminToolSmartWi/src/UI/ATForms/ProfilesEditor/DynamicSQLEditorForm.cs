@@ -126,9 +126,15 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.ProfilesEditor
             }
             else
             {
-                // Only the query text is restored on close without OK; the selected modules are
-                // only written back after OK.
+                // The query text and profile dependencies are restored on close without OK; the
+                // selected modules are only written back after OK.
                 currentItem.DynamicSQL = backupItem.DynamicSQL;
+                List<Guid> savedProfiles = new List<Guid>(backupItem.DependsOnProfiles);
+                currentItem.DependsOnProfiles.Clear();
+                foreach (Guid guid in savedProfiles)
+                {
+                    currentItem.DependsOnProfiles.Add(guid);
+                }
             }
         }
 
