@@ -40,9 +40,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.ProfilesEditor
                 return;
             item.Values = ProfilesEditorFacade.ListValuesForItem( item.Id );
             item.Loaded = true;
-            // Values was replaced with a new list, so the grid must rebind to show the loaded
-            // child rows before the expansion completes.
-            bindingSource.ResetBindings( false );
+            // Values was replaced with a new list, so the expanding row must reload its data to
+            // show the loaded child rows before the expansion completes.
+            e.Row.Refresh( RefreshRow.ReloadData );
         }
 
         protected override void Dispose( bool disposing )
