@@ -202,6 +202,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.ProfilesEditor
             tableLayoutPanelUpper.ColumnCount = 1;
             tableLayoutPanelUpper.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             tableLayoutPanelUpper.Controls.Add(grdProfiles, 0, 0);
+            tableLayoutPanelUpper.Controls.Add(gridFilterPanel, 0, 1);
             tableLayoutPanelUpper.Dock = System.Windows.Forms.DockStyle.Fill;
             tableLayoutPanelUpper.Location = new System.Drawing.Point(0, 0);
             tableLayoutPanelUpper.Name = "tableLayoutPanelUpper";
