@@ -137,7 +137,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.ProfilesEditor
             }
 
             // kapcsolottabla lista
-            bindingSource.DataSource = ProfilesEditorFacade.ListProfiles(DateTime.Now, DateTime.Now, null, orgUnit != Guid.Empty ? orgUnit : (Guid?)null, true,
+            bindingSource.DataSource = ProfilesEditorFacade.ListProfiles(dateFrom, dateTo, null, orgUnit != Guid.Empty ? orgUnit : (Guid?)null, true,
                 gridFilterPanel.CbxApplyRpeDataChecked,false);
         }
 
