@@ -208,7 +208,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.SalesData
 
           // Sheet names are built here and again below with the same formula; the lookup by name
           // depends on both staying identical.
-          var workbook = engine.Excel.Workbooks.Create(models.Select(m => "dynamika_vývoja_" + Culture.TextInfo.ToTitleCase(m.OutputProduct)).ToArray());
+          var workbook = engine.Excel.Workbooks.Create(models.Select(m => "dynamika_vývoja_" + Culture.TextInfo.ToTitleCase(m.OutputProduct))
+            .Select(n => n.Length > 31 ? n.Substring(0, 31) : n).ToArray());
           workbook.StandardFont = "Tahoma";
           workbook.StandardFontSize = 8;
 
