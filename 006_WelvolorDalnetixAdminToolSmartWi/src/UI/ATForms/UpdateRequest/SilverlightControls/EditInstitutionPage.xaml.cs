@@ -66,6 +66,11 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest.Si
 
             worker.RunWorkerCompleted += (o, args) =>
              {
+               if (args.Error != null)
+               {
+                   MessageBox.Show(args.Error.Message);
+                   return;
+               }
                // Drops the merged record from the originals and shows the first remaining one.
                // With none left, CurrentInstitution becomes null, which SetVisibility treats as
                // nothing to save or merge.
@@ -121,6 +126,11 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest.Si
                         // A null response means success. After success the IDNO1 the server
                         // assigned is read back if the local copy is empty, and the continuation
                         // runs on the UI thread.
+                        if (task.IsFaulted)
+                        {
+                            MessageBox.Show(task.Exception.GetBaseException().Message);
+                            return;
+                        }
                         if (task.Result == null)
                         {
                             if (string.IsNullOrEmpty(Request.CurrentInstitution.Idno1))
@@ -139,11 +149,16 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest.Si
                 return;
             }
             var id = Request.UpdatedInstitution.Id;
-            // The continuation runs even if DeleteInstitution throws, because it does not check
-            // the task state.
+            // The continuation runs even if DeleteInstitution throws, and then reports the
+            // failure.
             Task.Factory.StartNew(() => UpdateRequestServiceFacade.DeleteInstitution(id))
                 .ContinueWith((task) =>
                     {
+                        if (task.IsFaulted)
+                        {
+                            MessageBox.Show(task.Exception.GetBaseException().Message);
+                            return;
+                        }
                         Request.RaiseRequestedObjectModified();
                         MessageBox.Show(Texts.InstitutionDeactivated);
                     }, TaskScheduler.FromCurrentSynchronizationContext());
