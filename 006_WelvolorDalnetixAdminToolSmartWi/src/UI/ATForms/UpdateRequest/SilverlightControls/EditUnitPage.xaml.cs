@@ -117,6 +117,11 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest.Si
                 MessageBox.Show(Texts.InstitutionUnitSaved);
             }).ContinueWith(task =>
             {
+                if (task.IsFaulted)
+                {
+                    MessageBox.Show(task.Exception.GetBaseException().Message);
+                    return;
+                }
                 Request.RaiseRequestedObjectModified();
             }, TaskScheduler.FromCurrentSynchronizationContext());
             
