@@ -90,7 +90,10 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest.Si
             {
                 Action action = () =>
                 {
-                    searchResult.ItemsSource = (List<Institution>) args.Result;
+                    if (args.Error == null)
+                    {
+                        searchResult.ItemsSource = (List<Institution>) args.Result;
+                    }
                     busyIndi.IsBusy = false;
                 };
 
