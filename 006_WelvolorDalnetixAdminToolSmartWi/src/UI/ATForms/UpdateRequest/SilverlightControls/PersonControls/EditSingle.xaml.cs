@@ -91,11 +91,13 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest.Si
 
 
         /// <summary>
-        /// Seeds the chooser with the workplace's current institution when there is one. This needs
-        /// Model.Person and its Workplace to be non-null.
+        /// Seeds the chooser with the workplace's current institution when there is one. Without a
+        /// person or workplace a new workplace is made first, which the chosen institution fills.
         /// </summary>
         private void ChooseInstitution(object sender, RoutedEventArgs e)
         {
+            if (Model.Person?.Workplace == null)
+                NewWorkplace(sender, e);
             InstitutionChooser w = new InstitutionChooser();
             w.DataContext = Model.Person.Workplace.Institution ?? Institution.NewInstitution();
             w.SelectionChanged += InstitutionSelected;
