@@ -75,28 +75,35 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest.Si
             var bw = new BackgroundWorker();
             bw.DoWork += (o, args) =>
             {
-                // Results are sorted by workplace city, then last name. A person with no Workplace
-                // or Address makes this throw.
-                List<Person> persons = UpdateRequestServiceFacade.PersonList(_searchText, showPrimary, showActive, OwnerId, showLocationRequests).OrderBy(p => p.Workplace.Address.City).ThenBy(p => p.LastName).ToList();
-                Action setSearchResult = () =>
+                try
                 {
-                    searchResult.ItemsSource = persons;
-                    busyIndi.IsBusy = false;
-                };
-                // Invoke blocks until the grid is filled, so the lock below is taken only after
-                // the results are shown.
-                Dispatcher.Invoke(setSearchResult);
-                lock (_syncObj)
-                {
-                    // Clearing _searchText marks the search finished; the waiting text is then
-                    // started through the dispatcher, on the UI thread.
-                    _searchText = string.Empty;
-                    if (!string.IsNullOrEmpty(_searchTextWaiting))
+                    // Results are sorted by workplace city, then last name. A person with no Workplace
+                    // or Address sorts with an empty city.
+                    List<Person> persons = UpdateRequestServiceFacade.PersonList(_searchText, showPrimary, showActive, OwnerId, showLocationRequests).OrderBy(p => p.Workplace != null && p.Workplace.Address != null ? p.Workplace.Address.City : null).ThenBy(p => p.LastName).ToList();
+                    Action setSearchResult = () =>
                     {
-                        var waitingText = _searchTextWaiting;
-                        Dispatcher.BeginInvoke((Action)(() => searchBox_SearchTextChanged(this, new SearchFilterChangedEventArgs() { SearchText = waitingText })));
+                        searchResult.ItemsSource = persons;
+                        busyIndi.IsBusy = false;
+                    };
+                    // Invoke blocks until the grid is filled, so the lock below is taken only after
+                    // the results are shown.
+                    Dispatcher.Invoke(setSearchResult);
+                }
+                finally
+                {
+                    Dispatcher.Invoke((Action)(() => busyIndi.IsBusy = false));
+                    lock (_syncObj)
+                    {
+                        // Clearing _searchText marks the search finished; the waiting text is then
+                        // started through the dispatcher, on the UI thread.
+                        _searchText = string.Empty;
+                        if (!string.IsNullOrEmpty(_searchTextWaiting))
+                        {
+                            var waitingText = _searchTextWaiting;
+                            Dispatcher.BeginInvoke((Action)(() => searchBox_SearchTextChanged(this, new SearchFilterChangedEventArgs() { SearchText = waitingText })));
+                        }
+                        _searchTextWaiting = string.Empty;
                     }
-                    _searchTextWaiting = string.Empty;
                 }
             };
             bw.RunWorkerAsync();
