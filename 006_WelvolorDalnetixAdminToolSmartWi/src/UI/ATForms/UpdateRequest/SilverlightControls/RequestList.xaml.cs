@@ -89,8 +89,10 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest.Si
 					                             }
 					                             busyIndi.IsBusy = false;
 				                             }
-				                             catch (TargetInvocationException)
+				                             catch (TargetInvocationException ex)
 				                             {
+					                             busyIndi.IsBusy = false;
+					                             MessageBox.Show((ex.InnerException ?? ex).Message);
 				                             }
 			                             };
 			worker.RunWorkerAsync();
