@@ -71,7 +71,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest.Si
                 (o, args) =>
                     {
                             Action refreshSearchResult = new Action(()=>{
-                                              searchResult.ItemsSource = (IEnumerable)args.Result;
+                                              if (args.Error == null)
+                                                  searchResult.ItemsSource = (IEnumerable)args.Result;
                                               busyIndi.IsBusy = false;
                                               });
                             // Grid and busy indicator belong to the UI thread, hence the dispatch.
