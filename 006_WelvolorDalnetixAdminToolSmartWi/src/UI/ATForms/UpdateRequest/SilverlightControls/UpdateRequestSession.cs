@@ -16,7 +16,9 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest.Si
         static UpdateRequestSession()
         {
             Instance = new UpdateRequestSession();
-            Task.Run(() => InitSession()); 
+            Task.Run(() => InitSession()).ContinueWith(
+                t => Serilog.Log.Error(t.Exception, "The update request lookup lists could not be loaded"),
+                TaskContinuationOptions.OnlyOnFaulted);
         }
 
         private static void InitSession()
