@@ -51,9 +51,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest.Si
             set
             {
                 _tag = value;
-                // The property name raised is the tag's TagName, not "Tag"; a null value throws
-                // here.
-                this.RaisePropertyChanged(this.Tag.TagName);
+                // The property name raised is "Tag"; a null value is allowed.
+                this.RaisePropertyChanged(nameof(this.Tag));
             }
         }
 
