@@ -69,12 +69,13 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest.Si
             else
             {
                 // Replacing only the workplace bypasses the Person setter, so the address editor
-                // keeps the old address until Person is set again.
+                // is rebound to the new address here.
                 Person.Workplace = new Workplace()
                 {
                     Id = Guid.NewGuid(),
                     Address = new Address() { Id = Guid.NewGuid(), Active = true }
                 };
+                AddressViewModel.Address = Person.Workplace.Address;
             }
         }
 
