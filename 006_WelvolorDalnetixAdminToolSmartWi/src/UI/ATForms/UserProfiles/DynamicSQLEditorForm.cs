@@ -212,7 +212,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UserProfiles
 			{
 				// Reads the unbound "Selected" check column. Rows whose box is unticked are left
 				// out of the result.
-				if ((bool)row.Cells["Selected"].Value)
+				if (row.Cells["Selected"].Value is bool && (bool)row.Cells["Selected"].Value)
 				{
 					result.Add(row.ListObject.ToString());
 				}
@@ -806,13 +806,13 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UserProfiles
             // 
             // buttonsPanelUserProfiles
             // 
-            this.buttonsPanelUserProfiles.BindingSource = this.bsDependProfiles;
+            this.buttonsPanelUserProfiles.BindingSource = this.bsDependUserProfiles;
             this.buttonsPanelUserProfiles.Dock = System.Windows.Forms.DockStyle.Fill;
             this.buttonsPanelUserProfiles.EnableAdd = true;
             this.buttonsPanelUserProfiles.EnableAuto = true;
             this.buttonsPanelUserProfiles.EnableClear = true;
             this.buttonsPanelUserProfiles.EnableDelete = true;
-            this.buttonsPanelUserProfiles.Grid = this.grdProfiles;
+            this.buttonsPanelUserProfiles.Grid = this.grdUserProfiles;
             this.buttonsPanelUserProfiles.Location = new System.Drawing.Point(3, 438);
             this.buttonsPanelUserProfiles.MessageClear = "Clear all items?";
             this.buttonsPanelUserProfiles.MessageDelete = "Delete selected item(s)?";
