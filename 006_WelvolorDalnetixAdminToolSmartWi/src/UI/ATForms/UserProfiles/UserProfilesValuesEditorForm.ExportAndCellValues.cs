@@ -114,7 +114,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UserProfiles
                                 // in the order 3, 1, 2. As i starts at 1, the first column goes to
                                 // sheet column 3, the second to column 1 and the third to column
                                 // 2.
-                                default: excelSheet.Range[row.Index + offset, i == 0 ? 2 : (i == 1 ? 3 : (i == 2 ? 1 : i))].Text = row.Cells[col].Text; break;
+                                default: excelSheet.Range[row.Index + offset, i == 3 ? 2 : (i == 1 ? 3 : (i == 2 ? 1 : i))].Text = row.Cells[col].Text; break;
                             }
                         }
                         i++;
