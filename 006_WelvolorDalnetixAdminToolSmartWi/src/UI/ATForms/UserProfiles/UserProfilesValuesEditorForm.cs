@@ -145,6 +145,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UserProfiles
             {
                 this.grdProfiles.Rows.Band.Columns["CarIdForPlate"].Hidden = false;
                 this.grdProfiles.Rows.Band.Columns["OwnerId"].Hidden = false;
+                this.grdProfiles.Rows.Band.Columns["PeriodId"].Hidden = false;
             }
             else if (pMode == "UPGROUP_ACTIVITY")
             {
