@@ -70,7 +70,12 @@ public partial class InputOutputAnalysis : BaseControl
             DefaultExt = ".xlsx",
             Filter = @"Excel workbook (.xlsx)|*.xlsx"
         };
-        if (ofd1.ShowDialog() == false) return;
+        if (ofd1.ShowDialog() == false)
+        {
+            Thread.CurrentThread.CurrentCulture = activeCult;
+            Thread.CurrentThread.CurrentUICulture = activeCult;
+            return;
+        }
 
         var exporter = new DataPresenterExcelExporter();
 
@@ -119,7 +124,7 @@ public class RateToGradientStopConverter : System.Windows.Data.IValueConverter
 
         // A cell value that does not parse as a double returns DoNothing, so the cell keeps its
         // current background.
-        if (double.TryParse(c.Value!.ToString(), out var result))
+        if (double.TryParse(c.Value?.ToString(), out var result))
         {
             var groupBrush = new LinearGradientBrush { StartPoint = new Point(0, 0), EndPoint = new Point(1, 0) };
             var rate = result / summaryDto.ActualValue; //e.g: value = 90 and ActualValue = 100 => 90/100 = 0.9
