@@ -175,13 +175,13 @@ public partial class ProcessedFiles : BaseControl
                 var stream = saveFileDialog1.OpenFile();
                 book.Save(stream);
                 stream.Close();
+                ShellHelper.OpenFile(saveFileDialog1.FileName);
             }
-
-            ShellHelper.OpenFile(saveFileDialog1.FileName);
         }
         catch (Exception ex)
         {
-
+            MessageBox.Show($"Export failed: {ex.Message}", "Sales Data Processor",
+                MessageBoxButton.OK, MessageBoxImage.Error);
         }
     }
 }
