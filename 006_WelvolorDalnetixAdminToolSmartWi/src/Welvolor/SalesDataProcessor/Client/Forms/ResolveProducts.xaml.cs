@@ -130,7 +130,7 @@ public partial class ResolveProducts : BaseControl
                 IList<ProductConversion>? missingProducts = await SdpFacade.MissingProductList(CancellationToken.None);
                 // The catalogue is fetched only when the missing list came back, so a null missing
                 // list leaves both lists as they were.
-                AllCollection = missingProducts == null ? null : (await SdpFacade.DalnetixProductList(CancellationToken.None)).OrderBy(p => p.Name).ToList();
+                AllCollection = missingProducts == null ? AllCollection : (await SdpFacade.DalnetixProductList(CancellationToken.None)).OrderBy(p => p.Name).ToList();
                 if (missingProducts != null && AllCollection != null)
                 {
                     MissingCollection = missingProducts.Select(p => new MissingProduct(p)).OrderBy(p => p.Product.Name).ToList();
