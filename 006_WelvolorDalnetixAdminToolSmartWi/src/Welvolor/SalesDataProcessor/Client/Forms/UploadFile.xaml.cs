@@ -42,6 +42,11 @@ public partial class UploadFile
         if (openFile.ShowDialog().Value)
         {
             var distributorBranch = (this.cbBranch.SelectedItem as DistributorBranch);
+            if (distributorBranch == null)
+            {
+                MessageBox.Show("Please select a distributor branch.", "Sales Data Processor", MessageBoxButton.OK, MessageBoxImage.Warning);
+                return;
+            }
 
             byte[] fileBytes;
             try
