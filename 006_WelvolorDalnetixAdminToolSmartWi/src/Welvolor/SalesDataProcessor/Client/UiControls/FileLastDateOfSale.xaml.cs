@@ -49,7 +49,7 @@ public partial class FileLastDateOfSale : UserControl
             if (fileLastDateOfSale == null) return;
     
             // Find ComboBoxItem related to PeriodType
-            var referenceItem = fileLastDateOfSale.CbPeriod.Items.Cast<FrameworkElement>().FirstOrDefault(i => i.Name == "Cbi" + dependencyPropertyChangedEventArgs.NewValue);
+            var referenceItem = fileLastDateOfSale.CbPeriod.Items.Cast<FrameworkElement>().FirstOrDefault(i => i.Name == ItemName((PeriodType)dependencyPropertyChangedEventArgs.NewValue));
             // Assigning only when the item differs avoids a redundant SelectionChanged and
             // recalculation.
             if (fileLastDateOfSale.CbPeriod.SelectedItem != referenceItem)
@@ -57,6 +57,17 @@ public partial class FileLastDateOfSale : UserControl
                 fileLastDateOfSale.CbPeriod.SelectedItem = referenceItem;
             }
         }
+    
+        static string ItemName(PeriodType periodType) => periodType switch
+        {
+            PeriodType.Weekly => "CbiWeek",
+            PeriodType.HalfMonthly => "CbiHalfMonth",
+            PeriodType.Monthly => "CbiMonth",
+            PeriodType.Daily => "CbiDay",
+            PeriodType.TenDaily => "CbiTenDays",
+            PeriodType.Yearly => "CbiYear",
+            _ => "Cbi" + periodType
+        };
     
         public PeriodType PeriodType
         {
