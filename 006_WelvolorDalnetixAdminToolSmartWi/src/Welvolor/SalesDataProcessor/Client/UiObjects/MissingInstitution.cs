@@ -106,7 +106,7 @@ namespace Welvolor.SalesDataProcessor.Client.UiObjects
                     else
                         name = name + " " + Institution.PlaceCity?.Substring(0, Math.Min(5, Institution.PlaceCity.Length));
 
-                    return name.Replace("?", ".").Replace("f", "[fc]").Replace('2', 'r').Replace("a", "[au]")
+                    return name?.Replace("?", ".").Replace("f", "[fc]").Replace('2', 'r').Replace("a", "[au]")
                         .Replace('µ', 's').Replace("o", "[oz]").Replace('1', 'c').Replace('º','.');
                 }
             }
