@@ -230,13 +230,16 @@ namespace Welvolor.SalesDataProcessor.Client
             catch (Exception ex)
             {
                 ErrorHandler.ReportException(ex);
+                _isInitialized = false;
                 return false;
             }
 
-            // Returns false while _isInitialized stays true, so later calls return true without
-            // retrying until RemoveUsage resets the flags.
+            // Returns false and clears _isInitialized, so a later call retries loading.
             if (Instance.Environment == null)
+            {
+                _isInitialized = false;
                 return false;
+            }
 
             List<Task> tasks = new List<Task>
             {
