@@ -19,9 +19,11 @@ namespace dalnetix.SL.Core.Converters
         public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
             int val;
-            // Text that does not parse as an int, such as "1,234" under the current culture,
-            // becomes 0, and a null value throws.
-            return int.TryParse(value.ToString(), out val) ? val : 0;
+            // Group separators as written by Convert are accepted; other text that does not parse
+            // as an int becomes 0, and a null value throws.
+            return int.TryParse(value.ToString(),
+                System.Globalization.NumberStyles.Integer | System.Globalization.NumberStyles.AllowThousands,
+                System.Globalization.CultureInfo.CurrentCulture, out val) ? val : 0;
         }
     }
 }
