@@ -144,7 +144,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Admin
     {
       lblDiscount.Enabled = checkBoxLicense.Checked;
       neDiscount.Enabled = checkBoxLicense.Checked;
-      if (isPopulating)
+      if (isPopulating || selectedUser == null)
       {
         return;
       }
