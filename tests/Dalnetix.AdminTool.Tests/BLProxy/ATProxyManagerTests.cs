@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using System.Threading;
 using Castle.DynamicProxy;
 using Welvolor.Dalnetix.AdminTool.BLProxy.Core.ProxyManager;
@@ -67,9 +66,8 @@ namespace Dalnetix.AdminTool.Tests.BLProxy
             var error = Assert.Throws<ArgumentOutOfRangeException>(() => ATProxyManager.CreateWebService<IProbeWS>().Add(1, 2));
             Assert.Contains(nameof(IProbeWS.Add), error.Message);
 
-            // Through a facade the refusal arrives wrapped by the reflective call.
-            var wrapped = Assert.Throws<TargetInvocationException>(() => ATProxyManager.GetFacade<IProbeWS>().Add(1, 2));
-            Assert.IsType<ArgumentOutOfRangeException>(wrapped.InnerException);
+            // Through a facade the refusal arrives as it is, not wrapped by the reflective call.
+            Assert.Throws<ArgumentOutOfRangeException>(() => ATProxyManager.GetFacade<IProbeWS>().Add(1, 2));
             Assert.Empty(interceptor.Calls);
         }
     }
