@@ -374,10 +374,10 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
             ExcelImportHelper.TryPropagate(question, questionRow[QuestionProfileLinksColumn], q => q.TargetDynFields, false);
 
             // QuestionRelatedProfileGroup
-            if (questionRow[QuestionRelatedProfileGroupColumn].CellValue != null)
+            if (questionRow[QuestionRelatedProfileGroupColumn].CellValue is Guid)
             {
                 // Replaces the Guid in the cell with a DFGroupVO, changing the row's data in the
-                // same way as the profile links above.
+                // same way as the profile links above. A cell replaced before keeps its DFGroupVO.
                 questionRow[QuestionRelatedProfileGroupColumn].CellValue = new DFGroupVO((Guid)questionRow[QuestionRelatedProfileGroupColumn].CellValue);
             }
             ExcelImportHelper.TryPropagate(question, questionRow[QuestionRelatedProfileGroupColumn], q => q.RelDFGroup, false);
