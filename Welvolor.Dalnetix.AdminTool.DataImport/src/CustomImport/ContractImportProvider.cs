@@ -187,6 +187,10 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
             // The base class only sees the non-CF, non-CC cells. Contract field and cost center
             // cells are handled separately below.
             ContractVO contract = (ContractVO)base.CreateObject(pTemplate, contractRow, out errMsg, out result);
+            if (contract == null)
+            {
+                return null;
+            }
 
             switch (pTemplate.Key)
             {
