@@ -72,5 +72,35 @@ namespace Dalnetix.AdminTool.Tests.DataImport
             Assert.True(questionnaire.Questions[1].IsFinal);
             Assert.Contains("How was it?", questionnaire.XmlData);
         }
+
+        /// <summary>
+        /// The loaded rows imported again (as when the user processes the loaded file once more)
+        /// give the question its profile links and related profile group again.
+        /// </summary>
+        [Fact]
+        public void RowsImportedAgainKeepTheProfileLinksAndTheRelatedGroup()
+        {
+            var template = ImportTemplates.Template(typeof(QuestionaireVO), Keys.Select(key => ImportTemplates.Attribute(null, key)).ToArray());
+            template.Attributes[0].Key = P.QuestionnaireNameColumn;
+            template.Attributes[0].AppName = "Name";
+            foreach (var attribute in template.Attributes.Skip(1))
+            {
+                attribute.Key = attribute.DisplayName;
+            }
+            var profile = Guid.NewGuid();
+            var group = Guid.NewGuid();
+            var data = new DataTable(new List<DataRow>
+            {
+                Row(template, "Visit", Guid.NewGuid().ToString(), 1, "Which brand?", "List", "1", 0, new List<Guid> { profile }, group, "0", 1, "Ours", "1", 0),
+            });
+            var provider = new Provider();
+            provider.Transform(template, data);
+
+            var questionnaire = Assert.IsType<QuestionaireVO>(Assert.Single(provider.Transform(template, data)));
+
+            var question = Assert.Single(questionnaire.Questions);
+            Assert.Equal(new[] { profile }, question.TargetDynFields.Select(f => f.Id));
+            Assert.Equal(group, question.RelDFGroup.Id);
+        }
     }
 }
