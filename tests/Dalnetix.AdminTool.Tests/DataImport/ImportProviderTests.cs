@@ -6,6 +6,7 @@ using Dalnetix.AdminTool.Tests.Server;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
 using Welvolor.Dalnetix.AdminTool.DataImport;
 using Welvolor.Dalnetix.AdminTool.DataImport.CustomImport;
+using Welvolor.Dalnetix.AdminTool.VO.Contracts;
 using Welvolor.Dalnetix.AdminTool.VO.CoreData;
 using Welvolor.Dalnetix.AdminTool.VO.DataImport;
 using Welvolor.Dalnetix.AdminTool.VO.Holidays;
@@ -166,6 +167,27 @@ namespace Dalnetix.AdminTool.Tests.DataImport
             });
             Assert.Equal(string.Empty, errMsg);
             Assert.Equal(ImportProvider.ValidationResult.OK, result);
+        }
+
+        /// <summary>
+        /// A person contract row whose number cell is empty (the number is optional) is checked as
+        /// the import screen checks each loaded row, and passes.
+        /// </summary>
+        [Fact]
+        public void AContractRowWithoutANumberPassesTheRowCheck()
+        {
+            var template = ImportTemplates.Template(typeof(ContractVO), ImportTemplates.Attribute("SignatureDate", "Signature date"), ImportTemplates.Attribute("ContractNumber", "Contract number"));
+            template.Key = "PERSON-CONTRACT";
+            var row = new DataRow(new List<DataCell>
+            {
+                new DataCell("2026-03-01") { ImportAttribute = template.Attributes[0] },
+                new DataCell(null) { ImportAttribute = template.Attributes[1] }
+            });
+
+            var status = ContractImportProvider.Instance.ValidateRow(template, row, out _, out var error);
+
+            Assert.Equal(string.Empty, error);
+            Assert.Equal(RowStatus.OK, status);
         }
     }
 }
