@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using Dalnetix.AdminTool.Tests.Server;
+using Infragistics.Win.UltraWinExplorerBar;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.Managers;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.HomePageAT;
 using Welvolor.Dalnetix.AdminTool.VO;
@@ -30,6 +31,28 @@ namespace Dalnetix.AdminTool.Tests.Screens
                 home.Close();
             });
             Assert.Equal("Welcome to the new quarter", homepage);
+        }
+
+        /// <summary>
+        /// The main form's Favorites group, filled as the navigation bar fills it: a favourite the
+        /// user removes can be made a favourite again.
+        /// </summary>
+        [Fact]
+        public void ARemovedFavouriteCanBeAddedAgain()
+        {
+            string[] favourites = null;
+            ScreenTest.Run(ctx =>
+            {
+                var bar = new UltraExplorerBar();
+                MdiFormsManager.LoadFavoriteItemsSection(bar.Groups.Add("Favorites", "Favorites").Items);
+                var users = (MdiFormsNavigationGroupItem)bar.Groups["Favorites"].Items["Admin.Users"].Tag;
+
+                MdiFormsManager.RemoveFavoriteItem(bar, users);
+                MdiFormsManager.AddFavoriteItem(bar, users);
+
+                favourites = bar.Groups["Favorites"].Items.Where(i => i.Visible).Select(i => i.Key).ToArray();
+            });
+            Assert.Equal(new[] { "HomepageAT", "Admin.ModuleSettings", "Admin.Users" }, favourites);
         }
     }
 }
