@@ -121,7 +121,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls
                         requestName = GetUpdateRequestName(request.OriginalObject, CurrentRequest.ModifiedObject);
                         break;
                     case RequestChangeType.Delete:
-                        requestName = GetDeleteRequestName(request.ModifiedObject);
+                        requestName = GetDeleteRequestName(request.OriginalObject);
                         break;
                 }
             }
