@@ -199,10 +199,11 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
         protected void ProcessUpdated(Func<BEVO, bool> condition)
         {
             List<BEVO> saved = new List<BEVO>();
-            foreach (BEVO updatedVO in updated.Where(condition))
+            foreach (BEVO updatedVO in updated.Where(condition).ToList())
             {
                 BEVO originalVO = LoadOriginal(updatedVO);
                 SaveUpdated(originalVO, updatedVO);
+                updated.Remove(updatedVO);
                 saved.Add(updatedVO);
                 int index = originalList.IndexOf(originalVO);
                 originalList[index] = updatedVO.Clone(true);
@@ -223,11 +224,12 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Common
         {
             // Each request is saved before the row leaves the binding source and originalList. A
             // failing save therefore leaves the row in place.
-            foreach (BEVO deletedVO in deleted.Where(condition))
+            foreach (BEVO deletedVO in deleted.Where(condition).ToList())
             {
                 BEVO original = LoadOriginal(deletedVO);
 
                 SaveDeleted(deletedVO);
+                deleted.Remove(deletedVO);
                 this.bindingSource.Remove(deletedVO);
 
                 this.originalList.Remove(original);
