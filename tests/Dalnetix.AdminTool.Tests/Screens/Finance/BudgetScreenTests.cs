@@ -141,5 +141,25 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
             Assert.Equal(SeedDay(2027, 6, 30), created.DateValidTo);
             SalesDataUi.ForgetRequests<BudgetPeriodVO>();
         }
+
+        /// <summary>
+        /// Budget.BudgetAssignments: with one budget period chosen, Display adds a placeholder
+        /// row for each user and budget the period has no assignment of, in the period's currency.
+        /// </summary>
+        [Fact]
+        public void PlaceholdersOfTheChosenPeriodTakeItsCurrency()
+        {
+            List<BudgetAssignmentVO> placeholders = null;
+            ScreenTest.Run(ctx =>
+            {
+                var form = SalesDataUi.Open<BudgetAssignmentForm>("Budget.BudgetAssignments");
+                SalesDataUi.Find<UltraCombo>(form, "cmbBudgetPeriods").Value = new Guid("a1000000-0000-0000-0000-000000000002");
+                SalesDataUi.Click(form, "btnDisplay");
+                placeholders = SalesDataUi.Rows<BudgetAssignmentVO>(SalesDataUi.Grid(form)).Where(a => a.Amount == -1).ToList();
+                SalesDataUi.Close(form);
+            });
+            Assert.NotEmpty(placeholders);
+            Assert.All(placeholders, a => Assert.Equal("CZK", a.Currency));
+        }
     }
 }
