@@ -76,5 +76,31 @@ namespace Dalnetix.AdminTool.Tests.Screens
                 Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
             });
         }
+
+        /// <summary>
+        /// A new record cancelled on a list that the filter left empty is dropped: with no record
+        /// shown, Edit and Delete are off.
+        /// </summary>
+        [Fact]
+        public void CancelledNewRecordOnAnEmptyListLeavesNothingToEdit()
+        {
+            ScreenTest.Run(ctx =>
+            {
+                var form = FinanceUi.Open(typeof(TargetGroupForm), "CampaignManagement.TargetGroup");
+                var control = UsersUi.All(form).OfType<TopGridBottomDetailControlRPE>().Single();
+                FinanceUi.Find<DateTimePicker>(control, "dateTimePickerFrom").Value = new DateTime(2001, 1, 1);
+                FinanceUi.Find<DateTimePicker>(control, "dateTimePickerTo").Value = new DateTime(2001, 1, 31);
+                FinanceUi.Click(control, "btnRefresh");
+                FinanceUi.Click(control, "btnNew");
+                FinanceUi.Click(control, "btnNew");
+                var rows = FinanceUi.Find<UltraGrid>(control, "grdMain").Rows.Count;
+                var edit = FinanceUi.Find<Control>(control, "btnEdit").Enabled;
+                var delete = FinanceUi.Find<Control>(control, "btnDelete").Enabled;
+                FinanceUi.Close(form);
+                Assert.Equal(0, rows);
+                Assert.False(edit);
+                Assert.False(delete);
+            });
+        }
     }
 }
