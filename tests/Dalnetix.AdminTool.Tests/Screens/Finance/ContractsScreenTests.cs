@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using Dalnetix.AdminTool.Tests.Screens.CoreData;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Welvolor.Dalnetix.AdminTool.BLProxy;
@@ -222,6 +223,34 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
             Assert.Equal("{HONORARIUM}", field.PlaceHolder);
             Assert.Equal("double", field.Type);
             FinanceUi.ForgetRequests<COFieldVO>();
+        }
+
+        /// <summary>
+        /// Contracts.Fields: a value added in a value-list field's values dialog and then
+        /// cancelled is not offered for the field's default.
+        /// </summary>
+        [Fact]
+        public void CancelledListValueIsNotOfferedForTheDefault()
+        {
+            var offered = 0;
+            ScreenTest.Run(ctx =>
+            {
+                var form = FinanceUi.Open<ContractFieldsForm>("Contracts.Fields");
+                var grid = FinanceUi.Find<UltraGrid>(form, "grdMain");
+                grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => ((COFieldVO)r.ListObject).DisplayName == "Payment form");
+                Application.DoEvents();
+                FinanceUi.Click(form, "btnEdit");
+                CoreDataUi.WithDialogs(() => FinanceUi.Find<Button>(form, "btnEditValues").PerformClick(),
+                                       values =>
+                                       {
+                                           FinanceUi.Find<Button>(values, "btnAdd").PerformClick();
+                                           values.DialogResult = DialogResult.Cancel;
+                                       });
+                offered = ((System.Collections.IList)FinanceUi.Find<UltraCombo>(form, "comboValueList").DataSource).Count;
+                FinanceUi.Click(form, "btnEdit");
+                FinanceUi.Close(form);
+            });
+            Assert.Equal(2, offered);
         }
 
         /// <summary>
