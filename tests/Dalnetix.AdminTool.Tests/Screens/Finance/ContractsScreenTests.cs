@@ -282,6 +282,36 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
         }
 
         /// <summary>
+        /// Contracts.ChangeState: a contract that has a description keeps it when it is set to
+        /// another state.
+        /// </summary>
+        [Fact]
+        public void ContractSetToAnotherStateKeepsItsDescription()
+        {
+            var stored = FinanceUi.Store.All<ContractVO>().Single(c => c.ContractNumber == "LC2026-2");
+            stored.Desc = "Lectures on hypertension";
+            try
+            {
+                ScreenTest.Run(ctx =>
+                {
+                    var form = FinanceUi.Open<ChangeStateForm>("Contracts.ChangeState");
+                    FinanceUi.Find<ATTextBox>(form, "txtNumber").Text = "2026-2";
+                    FinanceUi.Click(form, "btnDisplay");
+                    FinanceUi.Click(form, "btnEdit");
+                    FinanceUi.Find<UltraGrid>(form, "grdMain").Rows[0].Cells["COStateTypeId"].Value = new Guid("45100000-0000-0000-0000-000000000002");
+                    Assert.Empty(FinanceUi.Click(form, "btnSave"));
+                    FinanceUi.Close(form);
+                });
+                Assert.Equal("Lectures on hypertension", ((ContractVO)FinanceUi.Requests<ContractVO>().Single().ModifiedObject).Desc);
+            }
+            finally
+            {
+                stored.Desc = null;
+                FinanceUi.ForgetRequests<ContractVO>();
+            }
+        }
+
+        /// <summary>
         /// Contracts.Types: the filter's date editors start empty, so Refresh List lists every
         /// type, as the screen did when it opened.
         /// </summary>
