@@ -82,9 +82,15 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.DataImport.Wp
                 })
                 .ContinueWith(task =>
                 {
-                    // If the facade call threw, reading Result rethrows here inside the
-                    // continuation, and the exception stays on the unobserved task instead of
-                    // reaching the user.
+                    if (task.IsFaulted)
+                    {
+                        using (var errorForm = new ErrorForm())
+                        {
+                            errorForm.SetErrorMessage(task.Exception.GetBaseException().Message);
+                            errorForm.ShowDialog();
+                        }
+                        return;
+                    }
                     var result = task.Result;
 
                     // A completed import with no failed records shows its process message only
