@@ -125,6 +125,35 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
         }
 
         /// <summary>
+        /// CoreData.IMPORT, a template's tree option of countries (a top node, listed beside an
+        /// entry of no hierarchy): the user checks the country, goes on to the next option and
+        /// back; the country is still checked and chosen under its own name.
+        /// </summary>
+        [Fact]
+        public void TreeOptionChoosesATopNode()
+        {
+            var country = new DBHierarchyObjectVO(Guid.NewGuid(), "Czechia") { Type = "COUNTRY" };
+            var region = new DBHierarchyObjectVO(Guid.NewGuid(), "Moravia") { Type = "REGION", ParentId = country.Id };
+            var countries = new ImportOptionVO { Key = "COUNTRY", OptionType = new TypeVO { Key = "DATA_OPTION_TREE" }, Reload = false, Objects = { country, region, new DBObjectVO(Guid.NewGuid(), "Export") } };
+            var template = new ImportTemplateVO { Options = { countries, new ImportOptionVO { Key = "REGION", OptionType = new TypeVO { Key = "DATA_OPTION_TREE" }, Reload = false } } };
+            ScreenTest.Run(ctx =>
+            {
+                var form = ScreenTest.Open<SingleImportForm>("CoreData.IMPORT");
+                var wizard = DataExchangeUi.Find<WizardControl>(form, "wizardControl");
+                wizard.Visible = true;
+                wizard.ShowWizard(template);
+                var tree = DataExchangeUi.Find<UltraTree>(wizard, "tree");
+                tree.Nodes[0].CheckedState = CheckState.Checked;
+                DataExchangeUi.Click(wizard, "btnNext");
+                DataExchangeUi.Click(wizard, "btnBack");
+                Assert.Equal(CheckState.Checked, tree.Nodes[0].CheckedState);
+                Assert.Equal(new[] { "Czechia" }, countries.ValueObjects.Select(o => o.DisplayName));
+                form.Close();
+            });
+        }
+
+
+        /// <summary>
         /// SalesData.IMPORT (a template the server imports): the user schedules a file; the server
         /// holds an import job of that template with the file.
         /// </summary>
