@@ -152,6 +152,28 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
             });
         }
 
+        /// <summary>
+        /// CoreData.IMPORT, a template whose first option's choice excludes the last option: Next
+        /// on the first option shows the last step, where the user can finish.
+        /// </summary>
+        [Fact]
+        public void WizardNextWithTheRestExcludedShowsTheLastStep()
+        {
+            var last = new ImportOptionVO { Id = 2, Key = "REGION", OptionType = new TypeVO { Key = "DATA_OPTION_TREE" }, Reload = false };
+            var withoutRegion = new OptionVO { Id = 1, Title = "Without region", Options = { new OptionRelationVO { Key = "EXCLUDE", TargetOptionId = last.Id } } };
+            var first = new ImportOptionVO { Id = 1, Key = "MODE", OptionType = new TypeVO { Key = "ATTR_OPTION" }, Reload = false, Options = { withoutRegion }, Value = withoutRegion };
+            ScreenTest.Run(ctx =>
+            {
+                var form = ScreenTest.Open<SingleImportForm>("CoreData.IMPORT");
+                var wizard = DataExchangeUi.Find<WizardControl>(form, "wizardControl");
+                wizard.Visible = true;
+                wizard.ShowWizard(new ImportTemplateVO { Options = { first, last } });
+                DataExchangeUi.Click(wizard, "btnNext");
+                Assert.Equal("Step 2/2", DataExchangeUi.Find<Control>(wizard, "lblProgress").Text);
+                Assert.True(DataExchangeUi.Find<Control>(wizard, "btnFinish").Enabled);
+                form.Close();
+            });
+        }
 
         /// <summary>
         /// SalesData.IMPORT (a template the server imports): the user schedules a file; the server
