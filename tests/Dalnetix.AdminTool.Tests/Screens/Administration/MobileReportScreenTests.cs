@@ -63,6 +63,25 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
         }
 
         /// <summary>
+        /// MobileReport.Users: a user without a password (Has Password off) is deleted after the
+        /// confirmation; the server no longer holds him.
+        /// </summary>
+        [Fact]
+        public void UserWithoutPasswordIsDeleted()
+        {
+            TestServer.Instance.Store.Save(new MRUserVO { Name = "nopasswordyet", DisplayName = "No Password Yet", Active = true });
+            ScreenTest.Run(ctx =>
+            {
+                var form = ScreenTest.Open<MRUsersForm>("MobileReport.Users");
+                Activate(form, r => (string)r.Cells["Name"].Value == "nopasswordyet");
+                AdministrationUi.Answer<ConfirmForm>(c => c.DialogResult = DialogResult.Yes);
+                AdministrationUi.Click(form, "btnDelete");
+                form.Close();
+            });
+            Assert.DoesNotContain(TestServer.Instance.Store.All<MRUserVO>(), u => u.Name == "nopasswordyet");
+        }
+
+        /// <summary>
         /// MobileReport.Roles: a new role with a name and a customer chosen in the combo is saved
         /// with that customer's id and name, beside the roles that were there.
         /// </summary>
