@@ -52,5 +52,46 @@ namespace Dalnetix.AdminTool.Tests.Screens.Finance
             Assert.Equal(new DateTime(2026, 12, 21), reopened.ReopenedTo);
             SalesDataUi.ForgetRequests<ExpenseDiaryVO>();
         }
+
+        /// <summary>
+        /// ExpenseDiary.Reopen: a diary whose stored close is out of date is recalculated twice;
+        /// each time the next period's diary of its owner opens with the close just recalculated.
+        /// </summary>
+        [Fact]
+        public void RecalculatedAgainTheNextDiaryOpensWithTheNewClose()
+        {
+            var december = new Guid("a6200000-0000-0000-0000-000000000002");
+            var owner = Guid.NewGuid();
+            var stale = SalesDataUi.Store.Save(new ExpenseDiaryVO { PeriodId = december, OwnerId = owner, Status = "Open", OpenBalance = 500, CloseBalanace = 999, Currency = "CZK" });
+            var next = SalesDataUi.Store.Save(new ExpenseDiaryVO { PeriodId = new Guid("a6200000-0000-0000-0000-000000000003"), OwnerId = owner, Status = "Open", OpenBalance = 999, CloseBalanace = 999, Currency = "CZK" });
+            try
+            {
+                ScreenTest.Run(ctx =>
+                {
+                    var form = SalesDataUi.Open<ReopenExpenseDiaryForm>("ExpenseDiary.Reopen");
+                    SalesDataUi.Find<UltraCombo>(form, "cmbPeriods").Value = december;
+                    foreach (var time in new[] { 1, 2 })
+                    {
+                        Assert.Empty(SalesDataUi.Click(form, "btnDisplay"));
+                        var grid = SalesDataUi.Grid(form);
+                        var diary = grid.Rows.Cast<UltraGridRow>().Single(r => ((ExpenseDiaryVO)r.ListObject).Id == stale.Id);
+                        diary.Selected = true;
+                        grid.ActiveRow = diary;
+                        Assert.Empty(SalesDataUi.Click(form, "btnRecalculate"));
+                    }
+                    SalesDataUi.Close(form);
+                });
+            }
+            finally
+            {
+                SalesDataUi.Store.Delete<ExpenseDiaryVO>(stale.Id);
+                SalesDataUi.Store.Delete<ExpenseDiaryVO>(next.Id);
+            }
+
+            var diaries = SalesDataUi.Requests<ExpenseDiaryVO>().Select(r => (ExpenseDiaryVO)r.ModifiedObject).ToList();
+            SalesDataUi.ForgetRequests<ExpenseDiaryVO>();
+            Assert.Equal(500, diaries.Single(d => d.Id == stale.Id).CloseBalanace);
+            Assert.Equal(500, diaries.Single(d => d.Id == next.Id).OpenBalance);
+        }
     }
 }
