@@ -1,12 +1,16 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using Welvolor.Dalnetix.AdminTool.BLProxy;
+using Welvolor.Dalnetix.AdminTool.BLProxy.Helper;
 using Welvolor.Dalnetix.AdminTool.RPE;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.GrossToNet;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.GrossToNetApprovalForm;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.GrossToNetForm;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.GrossToNetTeplateEditForm;
+using Welvolor.Dalnetix.AdminTool.VO;
 using Welvolor.Dalnetix.AdminTool.VO.CoreData;
 using Welvolor.Dalnetix.AdminTool.VO.G2N;
 using Xunit;
@@ -44,6 +48,47 @@ namespace Dalnetix.AdminTool.Tests.Screens.SalesData
             Assert.Equal(Approved, ((G2NTemplateVO)request.ModifiedObject).ID_STATE);
             Assert.Equal("Checked by finance", ((G2NTemplateVO)request.ModifiedObject).Note);
             SalesDataUi.ForgetRequests<G2NTemplateVO>();
+        }
+
+        /// <summary>
+        /// GrossToNet.approval: a proposed template whose change waits in a locked batch cannot be
+        /// approved: Approve shows why and saves nothing.
+        /// </summary>
+        [Fact]
+        public void TemplateChangedInALockedBatchIsNotApproved()
+        {
+            ScreenTest.Attach();
+            var original = SalesDataUi.Store.Find<G2NTemplateVO>(new Guid("b5100000-0000-0000-0000-000000000002"));
+            var changed = (G2NTemplateVO)original.Clone(true);
+            changed.Note = "Held for audit";
+            RPEClientHelper.SaveRequest(RequestFactory.CreateUpdateRequest(original, changed, "Respiratory rebate held"));
+            var held = SalesDataUi.Store.All<FacadeServer.StoredRequest>().Single(r => r.DisplayName == "Respiratory rebate held");
+            var batch = BatchFacade.BatchCreate("Locked rebate", null, null, null, new List<RequestVO> { new RequestVO { Id = held.Id } });
+            BatchFacade.BatchLock(batch);
+            var shown = new List<string>();
+            List<Request> requests;
+            try
+            {
+                ScreenTest.Run(ctx =>
+                {
+                    var form = SalesDataUi.Open<Gross2NetApprovalForm>("GrossToNet.approval");
+                    var grid = SalesDataUi.Grid(form);
+                    grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => ((G2NTemplateVO)r.ListObject).Id == original.Id);
+                    System.Windows.Forms.Application.DoEvents();
+                    shown.AddRange(SalesDataUi.Click(form, "ultraButtonApprove"));
+                    SalesDataUi.Close(form);
+                });
+                requests = SalesDataUi.Requests<G2NTemplateVO>();
+            }
+            finally
+            {
+                BatchFacade.BatchUnlock(batch);
+                BatchFacade.BatchDelete(batch);
+                SalesDataUi.ForgetRequests<G2NTemplateVO>();
+            }
+
+            Assert.Contains("of a locked batch", Assert.Single(shown));
+            Assert.Equal("Held for audit", ((G2NTemplateVO)Assert.Single(requests).ModifiedObject).Note);
         }
 
         /// <summary>
