@@ -58,6 +58,52 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
         }
 
         /// <summary>
+        /// CampaignManagement.CallReports: a call report without an end date and with a list is
+        /// edited and saved as it is; the update request keeps no end date and the list with its
+        /// items.
+        /// </summary>
+        [Fact]
+        public void CallReportWithoutEndDateIsSavedWithItsLists()
+        {
+            var list = new ATListVO("Shelf positions");
+            list.Items.Add(new ATListItemVO("Eye level"));
+            list.Items.Add(new ATListItemVO("Counter"));
+            var report = CampaignManagementUi.Store.Save(new QuestionaireVO
+            {
+                Id = System.Guid.NewGuid(), Key = "SHELF_CHECK", Name = "Shelf check", DateActiveFrom = System.DateTime.Today.AddMonths(-1),
+                QuestionaireTypeId = new System.Guid("20000000-0000-0000-0000-000000000002"), IsActive = true, Sorder = 3,
+                ActivityTypes = { new TypeVO { Id = new System.Guid("25000000-0000-0000-0000-000000000002"), Key = "MEETING", Name = "Meeting", GroupName = "Activities" } },
+                Questions = { new QuestionVO { Id = System.Guid.NewGuid(), Name = "Where is the product?", Type = "Text", Number = 1, IsFinal = true } },
+                Lists = { list }
+            });
+            try
+            {
+                ScreenTest.Run(ctx =>
+                {
+                    var form = CampaignManagementUi.Open<QuestionaireCreatorForm>("CampaignManagement.CallReports");
+                    var grid = CampaignManagementUi.Find<ATGrid>(form, "grdMain");
+                    var row = grid.Rows.Cast<UltraGridRow>().Single(r => ((QuestionaireVO)r.ListObject).Id == report.Id);
+                    grid.ActiveRow = row;
+                    row.Selected = true;
+                    System.Windows.Forms.Application.DoEvents();
+                    CampaignManagementUi.Click(form, "btnEdit");
+                    Assert.Empty(CampaignManagementUi.Click(form, "btnSave"));
+                    form.Close();
+                });
+
+                var saved = (QuestionaireVO)CampaignManagementUi.Requests<QuestionaireVO>().Single(r => ((QuestionaireVO)r.ModifiedObject).Id == report.Id).ModifiedObject;
+                Assert.Equal(System.DateTime.MinValue, saved.DateActiveTo);
+                Assert.Equal("Shelf positions", saved.Lists.Single().Name);
+                Assert.Equal(new[] { "Eye level", "Counter" }, saved.Lists.Single().Items.Select(i => i.Name).ToArray());
+            }
+            finally
+            {
+                CampaignManagementUi.Store.Delete<QuestionaireVO>(report.Id);
+                CampaignManagementUi.Store.DeleteWhere<FacadeServer.StoredRequest>(r => r.AppliedDate == null && r.ObjectId == report.Id.ToString());
+            }
+        }
+
+        /// <summary>
         /// CampaignManagement.CallReports: the person types a call report is assigned to are
         /// chosen from the person types.
         /// </summary>
