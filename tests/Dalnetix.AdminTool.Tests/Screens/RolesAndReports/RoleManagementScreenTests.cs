@@ -121,6 +121,31 @@ namespace Dalnetix.AdminTool.Tests.Screens.RolesAndReports
             });
         }
         /// <summary>
+        /// RoleManagement.DataOwners: the user ticks the supervisor and the region-and-type access
+        /// of a data owner and saves; the update request holds both.
+        /// </summary>
+        [Fact]
+        public void DataOwnerAccessFlagsAreSaved()
+        {
+            RolesAndReportsUi.Run(ctx =>
+            {
+                var form = RolesAndReportsUi.Open<DataOwnersForm>("RoleManagement.DataOwners");
+                var grid = RolesAndReportsUi.Find<ATGrid>(form, "grdMain");
+                RolesAndReportsUi.Click(form, "btnEdit");
+                var row = grid.Rows.Cast<UltraGridRow>().Single(r => ((DataOwnersVO)r.ListObject).Name == "Own visits");
+                grid.ActiveRow = row;
+                row.Cells["Supervisor"].Value = true;
+                row.Cells["MyRegionAndType"].Value = true;
+                Assert.Empty(RolesAndReportsUi.ClickAnswering(form, "btnSave"));
+                form.Close();
+            });
+
+            var owner = (DataOwnersVO)RolesAndReportsUi.Requests<DataOwnersVO>().Single(r => ((DataOwnersVO)r.ModifiedObject).Name == "Own visits").ModifiedObject;
+            Assert.True(owner.Supervisor);
+            Assert.True(owner.MyRegionAndType);
+        }
+
+        /// <summary>
         /// A second edit of an object whose change waits in a request goes into that request: one
         /// request remains, with the object as it was first and as it is now.
         /// </summary>
