@@ -41,5 +41,32 @@ namespace Dalnetix.AdminTool.Tests.Screens.RolesAndReports
             }
             File.Delete(file);
         }
+
+        /// <summary>
+        /// Reports.ReportGenerator: a report written over a larger earlier file at the same path
+        /// is a whole workbook, with nothing of the earlier file left after it.
+        /// </summary>
+        [Fact]
+        public void ReportOverALargerFileIsAWholeWorkbook()
+        {
+            var file = Path.Combine(Path.GetTempPath(), "groups_report_" + Guid.NewGuid().ToString("N") + ".xlsx");
+            File.WriteAllBytes(file, new byte[1024 * 1024]);
+            RolesAndReportsUi.Run(ctx =>
+            {
+                var form = RolesAndReportsUi.Open<ReportGeneratorForm>("Reports.ReportGenerator");
+                RolesAndReportsUi.Find<UltraCheckEditor>(form, "checkBoxGroupsToBUReport").Checked = true;
+                var businessUnits = RolesAndReportsUi.Find<UltraCombo>(form, "cmbBUGroupsForOrgUnits");
+                businessUnits.SelectedRow = businessUnits.Rows.Cast<UltraGridRow>().First();
+                RolesAndReportsUi.Find<ATTextBox>(form, "txtPathAndFile").Text = file;
+                RolesAndReportsUi.Click(form, "btnGo");
+                form.Close();
+            });
+
+            using (var workbook = new XLWorkbook(file))
+            {
+                Assert.Contains("Field force", workbook.Worksheets.SelectMany(s => s.CellsUsed()).Select(c => c.GetString()));
+            }
+            File.Delete(file);
+        }
     }
 }
