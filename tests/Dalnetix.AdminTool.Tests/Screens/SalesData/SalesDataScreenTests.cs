@@ -231,6 +231,51 @@ namespace Dalnetix.AdminTool.Tests.Screens.SalesData
         }
 
         /// <summary>
+        /// SalesData.Products with deep copy allowed: after a clone is saved as a deep copy of its
+        /// product, an edit of another product is saved without the deep copy prompt and without
+        /// the cloned product as its source.
+        /// </summary>
+        [Fact]
+        public void EditAfterACloneIsNoDeepCopy()
+        {
+            var bronchair = new Guid("b5190000-0000-0000-0000-000000000002");
+            var setting = SalesDataUi.Store.Save(new Welvolor.Dalnetix.AdminTool.VO.ModuleSettings.ModuleSettingsVO
+            {
+                Id = Guid.NewGuid(), Key = "AT_SETTINGS",
+                Attributes = { new Welvolor.Dalnetix.AdminTool.VO.ModuleSettings.ModuleSettingsAttributeVO { ElementKey = "product-deep-copy", Value = "true" } }
+            });
+            try
+            {
+                ScreenTest.Run(ctx =>
+                {
+                    var form = SalesDataUi.Open<ProductsForm>("SalesData.Products");
+                    SalesDataUi.Click(form, "btnRefresh");
+                    var grid = SalesDataUi.Grid(form);
+                    grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => ((ProductVO)r.ListObject).Id == Cardiopril5);
+                    System.Windows.Forms.Application.DoEvents();
+                    SalesDataUi.Click(form, "btnClone");
+                    SalesDataUi.Type(SalesDataUi.Find<ATTextBox>(form, "txtName"), "Cardiopril 5 mg forte");
+                    Assert.Contains(SalesDataUi.Click(form, "btnSave"), t => t.Contains("G2N TEMPLATES"));
+
+                    grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => ((ProductVO)r.ListObject).Id == bronchair);
+                    System.Windows.Forms.Application.DoEvents();
+                    SalesDataUi.Click(form, "btnEdit");
+                    SalesDataUi.Type(SalesDataUi.Find<ATTextBox>(form, "txtName"), "Bronchair syrup 100 ml");
+                    Assert.Empty(SalesDataUi.Click(form, "btnSave"));
+                    SalesDataUi.Close(form);
+                });
+
+                var edited = (ProductVO)SalesDataUi.Requests<ProductVO>().Single(r => ((ProductVO)r.ModifiedObject).Id == bronchair).ModifiedObject;
+                Assert.Null(edited.OriginalProductId);
+            }
+            finally
+            {
+                SalesDataUi.Store.Delete<Welvolor.Dalnetix.AdminTool.VO.ModuleSettings.ModuleSettingsVO>(setting.Id);
+                SalesDataUi.ForgetRequests<ProductVO>();
+            }
+        }
+
+        /// <summary>
         /// SalesData.SalesDiscounts: a new discount with its paid and free pieces, for two picked
         /// product groups, is requested once for each group.
         /// </summary>
