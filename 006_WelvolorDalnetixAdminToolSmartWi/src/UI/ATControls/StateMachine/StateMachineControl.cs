@@ -532,7 +532,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.StateMachine
                     grdStates.PointToClient(
                         new Point(e.X, e.Y))).GetContext(typeof(UltraGridRow), true) as UltraGridRow;
 
-            if (dragToRow != null)
+            if (dragToRow != null && e.Data.GetDataPresent(typeof(SelectedRowsCollection)))
             {
                 newRowIndex = dragToRow.Index;
 
@@ -581,7 +581,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.StateMachine
                     grdStateShifts.PointToClient(
                         new Point(e.X, e.Y))).GetContext(typeof(UltraGridRow), true) as UltraGridRow;
 
-            if (dragToRow != null)
+            if (dragToRow != null && e.Data.GetDataPresent(typeof(SelectedRowsCollection)))
             {
                 newRowIndex = dragToRow.Index;
 
