@@ -132,6 +132,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TransferOrder
             {
                 int dropIndex = item.Index;
                 SelectedRowsCollection selRows = e.Data.GetData(typeof(SelectedRowsCollection)) as SelectedRowsCollection;
+                if (selRows == null) return;
 
                 List<TOTemplateItemVO> lst = bsProducts.DataSource as List<TOTemplateItemVO>;
                 List<UltraGridRow> sorted = new List<UltraGridRow>();
@@ -193,6 +194,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TransferOrder
             {
                 int dropIndex = item.Index;
                 SelectedRowsCollection selRows = e.Data.GetData(typeof(SelectedRowsCollection)) as SelectedRowsCollection;
+                if (selRows == null) return;
 
                 List<TOTemplateItemVO> lst = bsPresents.DataSource as List<TOTemplateItemVO>;
                 List<UltraGridRow> sorted = new List<UltraGridRow>();
@@ -244,6 +246,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.TransferOrder
             {
                 int dropIndex = item.Index;
                 SelectedRowsCollection selRows = e.Data.GetData(typeof(SelectedRowsCollection)) as SelectedRowsCollection;
+                if (selRows == null) return;
 
                 List<TOTemplateItemVO> lst = bsDiscounts.DataSource as List<TOTemplateItemVO>;
                 List<UltraGridRow> sorted = new List<UltraGridRow>();
