@@ -109,6 +109,38 @@ namespace Dalnetix.AdminTool.Tests.Screens.CoreData
             Assert.Contains(asked, t => t.Contains("Delete 1 selected item(s)?"));
         }
 
+        /// <summary>
+        /// Address.Tags: an institution deleted under a tag's institutions leaves the grid and is
+        /// left out of the tag's update request.
+        /// </summary>
+        [Fact]
+        public void InstitutionDeletedFromATagIsLeftOutOfItsRequest()
+        {
+            var address = new Guid("7a100000-0000-0000-0000-000000000001");
+            try
+            {
+                ScreenTest.Run(ctx =>
+                {
+                    var form = CoreDataUi.Open<TagsForm>("Address.Tags");
+                    EditVip(form);
+                    var panel = CoreDataUi.Find<AddDelClrPanel>(form, "panelButtonsPersonTypes");
+                    ShowTabsOf(form, panel);
+                    panel.Grid.Rows.Cast<UltraGridRow>().Single(r => ((InstitutionVO)r.ListObject).AddressId == address).Selected = true;
+                    CoreDataUi.Click(panel, "btnDel", DialogResult.Yes);
+                    Assert.DoesNotContain(panel.Grid.Rows.Cast<UltraGridRow>(), r => ((InstitutionVO)r.ListObject).AddressId == address);
+                    Assert.Empty(CoreDataUi.Click(form, "btnSave"));
+                    form.Close();
+                });
+
+                var tag = (TagVO)CoreDataUi.Requests<TagVO>().Single(r => ((TagVO)r.ModifiedObject).Name == "VIP").ModifiedObject;
+                Assert.DoesNotContain(address, tag.InstitutionTags.Select(t => t.AddressId));
+            }
+            finally
+            {
+                CoreDataUi.Store.DeleteWhere<FacadeServer.StoredRequest>(r => r.AppliedDate == null && r.ObjectType.StartsWith(typeof(TagVO).FullName + ","));
+            }
+        }
+
         /// <summary>Activates the VIP tag's row, clicks Edit and gives the tag that the row lists.</summary>
         private static TagVO EditVip(Form form)
         {
