@@ -454,6 +454,42 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
             }
         }
 
+        /// <summary>
+        /// UpdateRequest.Requests: Export with the Triton (CSV) provider of a person request whose
+        /// note was typed with Windows line breaks: the request's record stays on one line, the
+        /// breaks written as spaces.
+        /// </summary>
+        [Fact]
+        public void TritonCsvExportKeepsANoteWithWindowsLineBreaksOnOneLine()
+        {
+            var store = TestServer.Instance.Store;
+            var request = new UpdateRequestVO { Id = Guid.NewGuid(), Status = "SUBMIT", ReqActionKey = "UPDPERS", Note = "Call back\r\nafter five", Created = new DateTime(2026, 5, 11, 9, 0, 0),
+                UpdateRequestType = new Guid("1a800000-0000-0000-0000-000000000002"),
+                Data = "<update-request><detail><updated><person id=\"7d000000-0000-0000-0000-000000000001\"><last-name>Kral</last-name></person></updated></detail></update-request>" };
+            store.Save(request);
+            var persons = Path.Combine(Path.GetTempPath(), "csv_" + Guid.NewGuid().ToString("N") + ".txt");
+            var institutions = Path.Combine(Path.GetTempPath(), "csv_" + Guid.NewGuid().ToString("N") + ".txt");
+            try
+            {
+                ScreenTest.Run(ctx =>
+                {
+                    var form = ScreenTest.Open<UpdateRequestForm>("UpdateRequest.Requests");
+                    ShowRange(form, new DateTime(2026, 5, 11), new DateTime(2026, 5, 11));
+                    Export(form, Provider.TritonCSV, persons, institutions);
+                    form.Close();
+                });
+
+                var record = Assert.Single(File.ReadAllLines(persons).Skip(1));
+                Assert.Equal("Call back after five", record.Split('|')[27]);
+            }
+            finally
+            {
+                store.Delete<UpdateRequestVO>(request.Id);
+                File.Delete(persons);
+                File.Delete(institutions);
+            }
+        }
+
         /// <summary>Exports the requests shown with the provider chosen in the provider dialog; the save dialogs are given the paths in turn.</summary>
         private static void Export(Form form, Provider provider, string path, params string[] more)
         {
