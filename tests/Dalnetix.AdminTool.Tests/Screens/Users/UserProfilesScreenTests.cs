@@ -150,5 +150,30 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
             Assert.Equal(jnovak, value.OwnerId);
             Assert.Equal("XL", value.Value);
         }
+
+        /// <summary>
+        /// UserManager.UPValues: the user cancels the user picker of an edit; the values editor
+        /// does not open and no value is requested.
+        /// </summary>
+        [Fact]
+        public void CancelledPickerOpensNoEditor()
+        {
+            var shirtSize = new System.Guid("17200000-0000-0000-0000-000000000001");
+            int before = UsersUi.Requests<UPValueVO>().Count;
+            UsersUi.Run(ctx =>
+            {
+                var form = ScreenTest.Open<UserProfilesValuesForm>("UserManager.UPValues");
+                var grid = UsersUi.Find<UltraGrid>(form, "grdProfiles");
+                var group = grid.Rows.Cast<UltraGridRow>().Single(r => (r.ListObject as UPGroupVO)?.Name == "Personal data");
+                var item = group.ChildBands[0].Rows.Cast<UltraGridRow>().Single(r => ((UPItemVO)r.ListObject).Id == shirtSize);
+                grid.ActiveRow = item;
+                item.Selected = true;
+                Application.DoEvents();
+                UsersUi.Answer<UserPickerDialogForm>(DialogResult.Cancel);
+                UsersUi.Click(form, "btnEdit");
+                form.Close();
+            });
+            Assert.Equal(before, UsersUi.Requests<UPValueVO>().Count);
+        }
     }
 }
