@@ -304,5 +304,28 @@ namespace Dalnetix.AdminTool.Tests.Screens.SalesData
             Assert.Equal(groups, discounts.Select(d => d.ProductGroupId.Value).OrderBy(g => g));
             Assert.All(discounts, d => Assert.Equal(3, d.PaidPieces));
         }
+
+        /// <summary>
+        /// SalesData.SalesDiscounts: the profile item picker of a new discount (one item to pick)
+        /// opens and offers the institution profiles' items.
+        /// </summary>
+        [Fact]
+        public void ProfileItemPickerOpensForANewDiscount()
+        {
+            var openingHours = new Guid("24100000-0000-0000-0000-000000000001");
+            string offered = null;
+            ScreenTest.Run(ctx =>
+            {
+                var form = SalesDataUi.Open<SalesDiscountForm>("SalesData.SalesDiscounts");
+                SalesDataUi.Click(form, "btnNew");
+                CampaignManagement.CampaignManagementUi.Click(form, "btnPickProfileItem", d =>
+                {
+                    offered = SalesDataUi.Find<Infragistics.Win.UltraWinTree.UltraTree>(d, "treeDynFields").GetNodeByKey(openingHours.ToString())?.Text;
+                    d.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+                });
+                SalesDataUi.Close(form);
+            });
+            Assert.Equal("Opening hours", offered);
+        }
     }
 }
