@@ -112,6 +112,41 @@ namespace Dalnetix.AdminTool.Tests.Screens.Administration
         }
 
         /// <summary>
+        /// Admin.Groups: the section picker of a group's rights shows a section of the third level
+        /// under its parent, also when it sorts before its parent.
+        /// </summary>
+        [Fact]
+        public void PickerShowsAThirdLevelSectionUnderItsParent()
+        {
+            var users = Store.All<AppSectionVO>().Single(s => s.Key == "Admin.Users");
+            var section = Store.Save(new AppSectionVO { Key = "Admin.Users.Audit", Name = "Audit", ParentSection = new AppSectionVO { Id = users.Id }, SortOrder = 0 });
+            string parent = null;
+            try
+            {
+                ScreenTest.Run(ctx =>
+                {
+                    var form = ScreenTest.Open<GroupsForm>("Admin.Groups");
+                    AdministrationUi.Click(form, "btnEdit");
+                    var tabs = AdministrationUi.Find<UltraTabControl>(form, "tabControlDetail");
+                    tabs.SelectedTab = tabs.Tabs["Rights"];
+                    AdministrationUi.Answer<AppSectionPickerDialogForm>(d =>
+                    {
+                        parent = AdministrationUi.Find<UltraTree>(d, "tvSections").GetNodeByKey(section.Id.ToString())?.Parent?.Key;
+                        d.DialogResult = DialogResult.Cancel;
+                    });
+                    AdministrationUi.Find<UltraButton>(AdministrationUi.Find<AddDelClrPanel>(form, "buttonsPanelRights"), "btnAdd").PerformClick();
+                    AdministrationUi.Click(form, "btnEdit");
+                    form.Close();
+                });
+            }
+            finally
+            {
+                Store.DeleteWhere<AppSectionVO>(s => s.Key == "Admin.Users.Audit");
+            }
+            Assert.Equal(users.Id.ToString(), parent);
+        }
+
+        /// <summary>
         /// Admin.UsersInGroups: the user picks a group, selects a user who is not in it and adds
         /// him; the server holds the membership and the screen lists him among the members.
         /// </summary>
