@@ -133,7 +133,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.CCManager
 
         private void tvHierarchies_DragOver(object sender, DragEventArgs e)
         {
-            e.Effect = DragDropEffects.Move;
+            e.Effect = e.Data.GetDataPresent(typeof(SelectedRowsCollection)) || e.Data.GetDataPresent(typeof(Infragistics.Win.UltraWinTree.SelectedNodesCollection)) ? DragDropEffects.Move : DragDropEffects.None;
         }
 
         private void tvHierarchies_DragDrop(object sender, DragEventArgs e)
