@@ -131,6 +131,52 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
             Assert.Equal(icon, field.Format.Icon);
         }
 
+        /// <summary>
+        /// The SQL dialog of a field: the user writes a query naming another field, which becomes
+        /// a dependency on leaving the query box, and cancels; opened again, the dialog shows the
+        /// field without that dependency.
+        /// </summary>
+        [Fact]
+        public void CancelledQueryLeavesNoDependencyOnTheField()
+        {
+            var openingHours = new System.Guid("24100000-0000-0000-0000-000000000001");
+            CampaignManagementUi.Store.Save(new DFItemVO
+            {
+                Id = System.Guid.NewGuid(), Name = "Last order", Type = DFItemVO.DynFldValueType.String, GroupId = new System.Guid("24000000-0000-0000-0000-000000000002"),
+                Active = true, DateValidFrom = new System.DateTime(2020, 1, 1)
+            });
+            ScreenTest.Run(ctx =>
+            {
+                var form = ListScreenUi.Open<ProfilesEditorForm>("CampaignManagement.Profiles");
+                var grid = CampaignManagementUi.Find<ATGrid>(form, "grdMain");
+                var itemRow = AllRows(grid.Rows).Single(r => (r.ListObject as DFItemVO)?.Name == "Last order");
+                grid.ActiveRow = itemRow;
+                itemRow.Selected = true;
+                Application.DoEvents();
+                Assert.Empty(CampaignManagementUi.Click(form, "btnEdit"));
+
+                var dependencies = new System.Collections.Generic.List<object[]>();
+                CampaignManagementUi.Click(form, "btnSQL", dialog =>
+                {
+                    var sql = CampaignManagementUi.Find<Control>(dialog, "txtSQL");
+                    var profiles = CampaignManagementUi.Find<ATGrid>(dialog, "grdProfiles");
+                    dialog.ActiveControl = sql;
+                    sql.Text = "SELECT VALUE_0064 FROM PROFILE_VALUES WHERE ITEM_ID = '" + openingHours + "'";
+                    dialog.ActiveControl = profiles;
+                    dependencies.Add(profiles.Rows.Select(r => r.ListObject).ToArray());
+                    dialog.DialogResult = DialogResult.Cancel;
+                });
+                CampaignManagementUi.Click(form, "btnSQL", dialog =>
+                {
+                    dependencies.Add(CampaignManagementUi.Find<ATGrid>(dialog, "grdProfiles").Rows.Select(r => r.ListObject).ToArray());
+                    dialog.DialogResult = DialogResult.Cancel;
+                });
+                form.Close();
+
+                Assert.Equal(new[] { new object[] { openingHours }, new object[0] }, dependencies);
+            });
+        }
+
         private static System.Collections.Generic.IEnumerable<UltraGridRow> AllRows(RowsCollection rows)
         {
             foreach (UltraGridRow row in rows)
