@@ -177,6 +177,42 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
             });
         }
 
+        /// <summary>
+        /// Cloning values while the screen shows a past period: the profile picker of the clone
+        /// dialog lists the profiles of that period, here a price survey valid only in 2016.
+        /// </summary>
+        [Fact]
+        public void ClonePickerListsTheProfilesOfTheShownPeriod()
+        {
+            CampaignManagementUi.Store.Save(new DFGroupVO
+            {
+                Id = System.Guid.NewGuid(), Name = "Price survey 2016", Key = "PRICE_SURVEY", Active = true, IsForInstitution = true, SortOrder = 5,
+                DateValidFrom = new System.DateTime(2016, 1, 1), DateValidTo = new System.DateTime(2016, 12, 31)
+            });
+            ScreenTest.Run(ctx =>
+            {
+                var form = ListScreenUi.Open<ProfilesEditorForm>("CampaignManagement.Profiles");
+                var period = CampaignManagementUi.Find<GridFilterPanel>(form, "gridFilterPanel");
+                CampaignManagementUi.Find<DateTimePicker>(period, "dateTimePickerFrom").Value = new System.DateTime(2016, 3, 1);
+                CampaignManagementUi.Find<DateTimePicker>(period, "dateTimePickerTo").Value = new System.DateTime(2016, 3, 31);
+
+                var listed = new System.Collections.Generic.List<string>();
+                CampaignManagementUi.Click(form, "btnCloneValues", clone =>
+                {
+                    // The clone dialog, still open, is the first dialog this click meets.
+                    CampaignManagementUi.Click(clone, "btnPickSource", open => { }, picker =>
+                    {
+                        listed.AddRange(CampaignManagementUi.Find<ATGrid>(picker, "grdProfiles").Rows.Select(r => ((DFGroupVO)r.ListObject).Name));
+                        picker.DialogResult = DialogResult.Cancel;
+                    });
+                    clone.DialogResult = DialogResult.Cancel;
+                });
+                form.Close();
+
+                Assert.Contains("Price survey 2016", listed);
+            });
+        }
+
         private static System.Collections.Generic.IEnumerable<UltraGridRow> AllRows(RowsCollection rows)
         {
             foreach (UltraGridRow row in rows)
