@@ -100,7 +100,7 @@ public partial class ResolveProducts : BaseControl
         // Every whitespace-separated term must match; name and code are compared without
         // diacritics and in upper case, but the distributor codes are searched as stored.
         var filter = this.FindProduct.Text.Split().Select(f => global::Dalnetix.Core.StringHelper.RemoveDiacritics(f).ToUpperInvariant()).ToList();
-        this.AllProducts.ItemsSource = this.AllCollection.Where(p => filter.All(f =>
+        this.AllProducts.ItemsSource = this.AllCollection?.Where(p => filter.All(f =>
             global::Dalnetix.Core.StringHelper.RemoveDiacritics(p.Name).ToUpperInvariant().Contains(f) ||
             (p.Code != null && global::Dalnetix.Core.StringHelper.RemoveDiacritics(p.Code).ToUpperInvariant().Contains(f)) ||
             (p.DalnetixCodes?.Contains(f) ?? false)));
