@@ -96,8 +96,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.ProfilesEditor
             List<string> listDependsOnModules = new List<string>();
             foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in grdModules.Rows)
             {
-                // The cast expects every row's Selected cell to hold a bool.
-                if ((bool)row.Cells["Selected"].Value)
+                // A row whose Selected cell was never ticked holds no bool and is left out.
+                if (row.Cells["Selected"].Value is bool && (bool)row.Cells["Selected"].Value)
                 {
                     listDependsOnModules.Add(row.ListObject.ToString());
                 }
