@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Welvolor.Dalnetix.AdminTool.RPE;
 using Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.Common;
@@ -85,6 +86,37 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
             var request = UsersUi.Requests<UPItemVO>().Single(r => ((UPItemVO)r.ModifiedObject).Name == "Car size");
             Assert.Equal(RequestChangeType.NEW, request.RequestChangeType);
             Assert.Equal("Text", ((UPItemVO)request.ModifiedObject).DataType.Name);
+        }
+
+        /// <summary>
+        /// UserManager.UP: the shirt size is made dynamic; in the script dialog one of the modules
+        /// is ticked and the others are left alone. Closed with OK, the item is requested with its
+        /// script and that module.
+        /// </summary>
+        [Fact]
+        public void DynamicScriptIsRequestedWithTheTickedModule()
+        {
+            var shirtSize = new System.Guid("17200000-0000-0000-0000-000000000001");
+            UsersUi.Run(ctx =>
+            {
+                var form = ScreenTest.Open<UserProfilesForm>("UserManager.UP");
+                UsersUi.Select(form, "grdMain", r => ((UPItemVO)r.ListObject).Id == shirtSize);
+                UsersUi.Click(form, "btnEdit");
+                UsersUi.Find<UltraCheckEditor>(form, "checkBoxDynamicSQL").Checked = true;
+                UsersUi.Answer<DynamicSQLEditorForm>(editor =>
+                {
+                    editor.SQLScript = "SELECT ID_0090_USER, 'L' AS VALUE_0142 FROM T_0090_USER";
+                    UsersUi.Find<UltraGrid>(editor, "grdModules").Rows.Cast<UltraGridRow>()
+                           .Single(r => (string)r.ListObject == "CRM").Cells["Selected"].Value = true;
+                    editor.DialogResult = DialogResult.OK;
+                });
+                UsersUi.Click(form, "buttonDynamicSQL");
+                UsersUi.Click(form, "btnSave");
+                form.Close();
+            });
+            var item = (UPItemVO)UsersUi.Requests<UPItemVO>().Single(r => ((UPItemVO)r.ModifiedObject).Id == shirtSize).ModifiedObject;
+            Assert.Equal(new[] { "CRM" }, item.DependOnModules);
+            Assert.StartsWith("SELECT ID_0090_USER", item.DynamicSQL);
         }
 
         /// <summary>
