@@ -80,6 +80,44 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
         }
 
         /// <summary>
+        /// A field's script dialog: the user edits the opening hours field, ticks one of the
+        /// modules, leaves the others alone and closes with OK; opened again, the dialog shows
+        /// that module ticked.
+        /// </summary>
+        [Fact]
+        public void ModuleTickedInTheScriptDialogIsKeptAfterOk()
+        {
+            object ticked = null;
+            ScreenTest.Run(ctx =>
+            {
+                var form = ListScreenUi.Open<ProfilesEditorForm>("CampaignManagement.Profiles");
+                var grid = CampaignManagementUi.Find<ATGrid>(form, "grdMain");
+                var itemRow = AllRows(grid.Rows).Single(r => (r.ListObject as DFItemVO)?.Name == "Opening hours");
+                grid.ActiveRow = itemRow;
+                itemRow.Selected = true;
+                Application.DoEvents();
+                Assert.Empty(CampaignManagementUi.Click(form, "btnEdit"));
+                CampaignManagementUi.Click(form, "btnSQL", dialog =>
+                {
+                    ModuleRow(dialog, "CRM").Cells["Selected"].Value = true;
+                    dialog.DialogResult = DialogResult.OK;
+                });
+                CampaignManagementUi.Click(form, "btnSQL", dialog =>
+                {
+                    ticked = ModuleRow(dialog, "CRM").Cells["Selected"].Value;
+                    dialog.DialogResult = DialogResult.Cancel;
+                });
+                form.Close();
+            });
+            Assert.Equal(true, ticked);
+        }
+
+        private static UltraGridRow ModuleRow(Form dialog, string module)
+        {
+            return CampaignManagementUi.Find<ATGrid>(dialog, "grdModules").Rows.Cast<UltraGridRow>().Single(r => (string)r.ListObject == module);
+        }
+
+        /// <summary>
         /// A new profile group (name, for persons, readable by an org unit) is saved active: the
         /// list, which hides deactivated groups, shows it after the save.
         /// </summary>
