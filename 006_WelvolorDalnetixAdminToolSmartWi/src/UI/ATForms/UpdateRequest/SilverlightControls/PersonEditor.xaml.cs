@@ -52,9 +52,8 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.UpdateRequest.Si
 
 		private void iSearch_SelectionChanged(object sender, PersonEventArgs e)
 		{
-			// The person's workplace address must be set here; the tag is null when no address tag
-			// matches.
-			e.Person.Tag = AddressTags.FirstOrDefault(p => p.AddressId == e.Person.Workplace.Address.Id)?.TagName;
+			// The tag is null when no address tag matches, or the person has no workplace address.
+			e.Person.Tag = AddressTags.FirstOrDefault(p => p.AddressId == e.Person.Workplace?.Address?.Id)?.TagName;
 			Person = e.Person;
 
 			if (e.Person != null)
