@@ -33,6 +33,10 @@ namespace Welvolor.Dalnetix.AdminTool.DataImport.CustomImport
         protected override object CreateObject(Welvolor.Dalnetix.AdminTool.VO.DataImport.ImportTemplateVO pTemplate, Welvolor.Dalnetix.AdminTool.VO.DataImport.DataRow pRow, out string errMsg, out ImportProvider.ValidationResult result)
         {
             VO.SalesData.SalesDiscountVO salesDisc = (VO.SalesData.SalesDiscountVO)base.CreateObject(pTemplate, pRow, out errMsg, out result);
+            if (salesDisc == null)
+            {
+                return null;
+            }
             // An empty cell leaves IsCumulative null rather than false, so "not given" stays
             // distinct from "No".
             if (String.IsNullOrEmpty(salesDisc.IsComulativeImportValueHolder))
