@@ -494,7 +494,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Trials
 
         void treeViewQA_DragOver(object sender, DragEventArgs e)
         {
-            e.Effect = DragDropEffects.Move;
+            e.Effect = e.Data.GetDataPresent(typeof(SelectedNodesCollection)) ? DragDropEffects.Move : DragDropEffects.None;
         }
 
         void treeViewQA_SelectionDragStart(object sender, EventArgs e)
@@ -607,7 +607,7 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATControls.Trials
 
         private void grdListOptions_DragOver(object sender, DragEventArgs e)
         {
-            e.Effect = DragDropEffects.Move;
+            e.Effect = e.Data.GetDataPresent(typeof(SelectedRowsCollection)) ? DragDropEffects.Move : DragDropEffects.None;
 
             UltraGrid grid = sender as UltraGrid;
             Point gridPoint = grid.PointToClient(new System.Drawing.Point(e.X, e.Y));
