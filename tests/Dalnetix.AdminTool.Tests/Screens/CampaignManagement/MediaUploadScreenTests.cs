@@ -20,7 +20,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
         [Fact]
         public void UploadedFileIsRegisteredAsAPresentationWithItsContent()
         {
-            var name = "g4-leaflet-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var name = "leaflet-" + Guid.NewGuid().ToString("N").Substring(0, 8);
             var file = Path.Combine(Path.GetTempPath(), name + ".pdf");
             var content = Enumerable.Range(0, 150 * 1024).Select(i => (byte)(i % 253)).ToArray();
             File.WriteAllBytes(file, content);

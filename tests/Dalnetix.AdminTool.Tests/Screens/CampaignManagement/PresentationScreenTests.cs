@@ -53,7 +53,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
         [Fact]
         public void ContentUploadedInChunksIsPutTogetherInOrder()
         {
-            var file = Path.Combine(Path.GetTempPath(), "g4-presentation-" + Guid.NewGuid() + ".pdf");
+            var file = Path.Combine(Path.GetTempPath(), "presentation-" + Guid.NewGuid() + ".pdf");
             var content = Enumerable.Range(0, 250 * 1024).Select(i => (byte)(i * 7 % 251)).ToArray();
             File.WriteAllBytes(file, content);
             try

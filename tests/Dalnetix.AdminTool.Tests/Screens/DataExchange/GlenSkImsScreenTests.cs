@@ -30,7 +30,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
         [Fact]
         public void ProcessWritesARepsReportFromTheImsFiles()
         {
-            var dir = Path.Combine(Path.GetTempPath(), "g8a_ims_" + Guid.NewGuid().ToString("N"));
+            var dir = Path.Combine(Path.GetTempPath(), "ims_" + Guid.NewGuid().ToString("N"));
             var output = Path.Combine(dir, "out");
             Directory.CreateDirectory(output);
             var source = Path.Combine(dir, "ims.xlsx");
@@ -78,7 +78,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
         [Fact]
         public void ProcessRefusesWithoutTheExportMap()
         {
-            var dir = Path.Combine(Path.GetTempPath(), "g8a_ims_" + Guid.NewGuid().ToString("N"));
+            var dir = Path.Combine(Path.GetTempPath(), "ims_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             var source = Path.Combine(dir, "ims.xlsx");
             WriteSource(source);
