@@ -206,20 +206,20 @@ namespace Welvolor.Dalnetix.AdminTool.SmartWinClient.UI.ATForms.SalesData
         {
           var models = map.Where(m => user.BuIds.Contains(m.BuId)).ToList();
 
-          // Sheet names are built here and again below with the same formula; the lookup by name
-          // depends on both staying identical.
-          var workbook = engine.Excel.Workbooks.Create(models.Select(m => "dynamika_vývoja_" + Culture.TextInfo.ToTitleCase(m.OutputProduct))
-            .Select(n => n.Length > 31 ? n.Substring(0, 31) : n).ToArray());
+          // Sheets are created and looked up by the same name.
+          string SheetName(FentafenSkImsSettingRow m)
+          {
+            var sheetName = "dynamika_vývoja_" + Culture.TextInfo.ToTitleCase(m.OutputProduct);
+            // Excel limits sheet names to 31 characters.
+            return sheetName.Length > 31 ? sheetName.Substring(0, 31) : sheetName;
+          }
+          var workbook = engine.Excel.Workbooks.Create(models.Select(SheetName).ToArray());
           workbook.StandardFont = "Tahoma";
           workbook.StandardFontSize = 8;
 
           foreach (var m in models)
           {
-            var sheetName = "dynamika_vývoja_" + Culture.TextInfo.ToTitleCase(m.OutputProduct);
-            // Excel limits sheet names to 31 characters.
-            if (sheetName.Length > 31) sheetName = sheetName.Substring(0, 31);
-
-            var sheet = workbook.Worksheets[sheetName];
+            var sheet = workbook.Worksheets[SheetName(m)];
             var hrow = sheet.Range;
 
             hrow["A1"].ColumnWidth = 18.0d;
