@@ -26,6 +26,22 @@ namespace Dalnetix.AdminTool.Tests.DataImport
             P.QuestionMandatoryColumn, P.AnswerNumberColumn, P.AnswerNameColumn, P.AnswerFinalColumn, P.AnswerNextQuestionColumn
         };
 
+        /// <summary>
+        /// The questionnaire template: the first column maps to the name, the others are keyed by
+        /// their display names.
+        /// </summary>
+        private static ImportTemplateVO Template()
+        {
+            var template = ImportTemplates.Template(typeof(QuestionaireVO), Keys.Select(key => ImportTemplates.Attribute(null, key)).ToArray());
+            template.Attributes[0].Key = P.QuestionnaireNameColumn;
+            template.Attributes[0].AppName = "Name";
+            foreach (var attribute in template.Attributes.Skip(1))
+            {
+                attribute.Key = attribute.DisplayName;
+            }
+            return template;
+        }
+
         private static DataRow Row(ImportTemplateVO template, params object[] values)
         {
             var cells = values.Select((value, i) => new DataCell(value)
@@ -39,13 +55,7 @@ namespace Dalnetix.AdminTool.Tests.DataImport
         [Fact]
         public void RowsBecomeAQuestionnaireWithOrderedQuestionsLinkedAnswersAndStoredXml()
         {
-            var template = ImportTemplates.Template(typeof(QuestionaireVO), Keys.Select(key => ImportTemplates.Attribute(null, key)).ToArray());
-            template.Attributes[0].Key = P.QuestionnaireNameColumn;
-            template.Attributes[0].AppName = "Name";
-            foreach (var attribute in template.Attributes.Skip(1))
-            {
-                attribute.Key = attribute.DisplayName;
-            }
+            var template = Template();
 
             var q1 = Guid.NewGuid();
             var q2 = Guid.NewGuid();
@@ -80,13 +90,7 @@ namespace Dalnetix.AdminTool.Tests.DataImport
         [Fact]
         public void RowsImportedAgainKeepTheProfileLinksAndTheRelatedGroup()
         {
-            var template = ImportTemplates.Template(typeof(QuestionaireVO), Keys.Select(key => ImportTemplates.Attribute(null, key)).ToArray());
-            template.Attributes[0].Key = P.QuestionnaireNameColumn;
-            template.Attributes[0].AppName = "Name";
-            foreach (var attribute in template.Attributes.Skip(1))
-            {
-                attribute.Key = attribute.DisplayName;
-            }
+            var template = Template();
             var profile = Guid.NewGuid();
             var group = Guid.NewGuid();
             var data = new DataTable(new List<DataRow>

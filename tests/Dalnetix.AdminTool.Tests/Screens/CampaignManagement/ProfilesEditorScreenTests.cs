@@ -52,14 +52,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
         {
             ScreenTest.Run(ctx =>
             {
-                var form = ListScreenUi.Open<ProfilesEditorForm>("CampaignManagement.Profiles");
-                var grid = CampaignManagementUi.Find<ATGrid>(form, "grdMain");
-                var itemRow = AllRows(grid.Rows).Single(r => (r.ListObject as DFItemVO)?.Name == "Shelf placement");
-                // A click activates and selects the row; the selection shows its detail.
-                grid.ActiveRow = itemRow;
-                itemRow.Selected = true;
-                Application.DoEvents();
-                Assert.Empty(CampaignManagementUi.Click(form, "btnEdit"));
+                var form = EditField("Shelf placement");
 
                 var shown = false;
                 CampaignManagementUi.Click(form, "btnEditValues", dialog =>
@@ -90,13 +83,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
             object ticked = null;
             ScreenTest.Run(ctx =>
             {
-                var form = ListScreenUi.Open<ProfilesEditorForm>("CampaignManagement.Profiles");
-                var grid = CampaignManagementUi.Find<ATGrid>(form, "grdMain");
-                var itemRow = AllRows(grid.Rows).Single(r => (r.ListObject as DFItemVO)?.Name == "Opening hours");
-                grid.ActiveRow = itemRow;
-                itemRow.Selected = true;
-                Application.DoEvents();
-                Assert.Empty(CampaignManagementUi.Click(form, "btnEdit"));
+                var form = EditField("Opening hours");
                 CampaignManagementUi.Click(form, "btnSQL", dialog =>
                 {
                     ModuleRow(dialog, "CRM").Cells["Selected"].Value = true;
@@ -110,6 +97,22 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
                 form.Close();
             });
             Assert.Equal(true, ticked);
+        }
+
+        /// <summary>
+        /// Opens the profiles screen, selects the named field and presses Edit.
+        /// </summary>
+        private static Form EditField(string name)
+        {
+            var form = ListScreenUi.Open<ProfilesEditorForm>("CampaignManagement.Profiles");
+            var grid = CampaignManagementUi.Find<ATGrid>(form, "grdMain");
+            var itemRow = AllRows(grid.Rows).Single(r => (r.ListObject as DFItemVO)?.Name == name);
+            // A click activates and selects the row; the selection shows its detail.
+            grid.ActiveRow = itemRow;
+            itemRow.Selected = true;
+            Application.DoEvents();
+            Assert.Empty(CampaignManagementUi.Click(form, "btnEdit"));
+            return form;
         }
 
         private static UltraGridRow ModuleRow(Form dialog, string module)
@@ -152,13 +155,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
             });
             ScreenTest.Run(ctx =>
             {
-                var form = ListScreenUi.Open<ProfilesEditorForm>("CampaignManagement.Profiles");
-                var grid = CampaignManagementUi.Find<ATGrid>(form, "grdMain");
-                var itemRow = AllRows(grid.Rows).Single(r => (r.ListObject as DFItemVO)?.Name == "Shelf photo");
-                grid.ActiveRow = itemRow;
-                itemRow.Selected = true;
-                Application.DoEvents();
-                Assert.Empty(CampaignManagementUi.Click(form, "btnEdit"));
+                var form = EditField("Shelf photo");
                 CampaignManagementUi.Type(CampaignManagementUi.Find<Control>(form, "txtDescription"), "Counted weekly");
                 Assert.Empty(CampaignManagementUi.Click(form, "btnSave"));
                 form.Close();
@@ -185,13 +182,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.CampaignManagement
             });
             ScreenTest.Run(ctx =>
             {
-                var form = ListScreenUi.Open<ProfilesEditorForm>("CampaignManagement.Profiles");
-                var grid = CampaignManagementUi.Find<ATGrid>(form, "grdMain");
-                var itemRow = AllRows(grid.Rows).Single(r => (r.ListObject as DFItemVO)?.Name == "Last order");
-                grid.ActiveRow = itemRow;
-                itemRow.Selected = true;
-                Application.DoEvents();
-                Assert.Empty(CampaignManagementUi.Click(form, "btnEdit"));
+                var form = EditField("Last order");
 
                 var dependencies = new System.Collections.Generic.List<object[]>();
                 CampaignManagementUi.Click(form, "btnSQL", dialog =>

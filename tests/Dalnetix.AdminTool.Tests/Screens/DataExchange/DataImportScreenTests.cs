@@ -107,10 +107,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
             var template = new ImportTemplateVO { Options = { stores, new ImportOptionVO { Key = "REGION", OptionType = new TypeVO { Key = "DATA_OPTION_TREE" }, Reload = false } } };
             ScreenTest.Run(ctx =>
             {
-                var form = ScreenTest.Open<SingleImportForm>("CoreData.IMPORT");
-                var wizard = DataExchangeUi.Find<WizardControl>(form, "wizardControl");
-                wizard.Visible = true;
-                wizard.ShowWizard(template);
+                var wizard = ShowWizard(template, out var form);
                 var tree = DataExchangeUi.Find<UltraTree>(wizard, "tree");
                 tree.Nodes[0].Nodes[0].Nodes[0].CheckedState = CheckState.Checked;
                 DataExchangeUi.Click(wizard, "btnNext");
@@ -138,10 +135,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
             var template = new ImportTemplateVO { Options = { countries, new ImportOptionVO { Key = "REGION", OptionType = new TypeVO { Key = "DATA_OPTION_TREE" }, Reload = false } } };
             ScreenTest.Run(ctx =>
             {
-                var form = ScreenTest.Open<SingleImportForm>("CoreData.IMPORT");
-                var wizard = DataExchangeUi.Find<WizardControl>(form, "wizardControl");
-                wizard.Visible = true;
-                wizard.ShowWizard(template);
+                var wizard = ShowWizard(template, out var form);
                 var tree = DataExchangeUi.Find<UltraTree>(wizard, "tree");
                 tree.Nodes[0].CheckedState = CheckState.Checked;
                 DataExchangeUi.Click(wizard, "btnNext");
@@ -164,15 +158,24 @@ namespace Dalnetix.AdminTool.Tests.Screens.DataExchange
             var first = new ImportOptionVO { Id = 1, Key = "MODE", OptionType = new TypeVO { Key = "ATTR_OPTION" }, Reload = false, Options = { withoutRegion }, Value = withoutRegion };
             ScreenTest.Run(ctx =>
             {
-                var form = ScreenTest.Open<SingleImportForm>("CoreData.IMPORT");
-                var wizard = DataExchangeUi.Find<WizardControl>(form, "wizardControl");
-                wizard.Visible = true;
-                wizard.ShowWizard(new ImportTemplateVO { Options = { first, last } });
+                var wizard = ShowWizard(new ImportTemplateVO { Options = { first, last } }, out var form);
                 DataExchangeUi.Click(wizard, "btnNext");
                 Assert.Equal("Step 2/2", DataExchangeUi.Find<Control>(wizard, "lblProgress").Text);
                 Assert.True(DataExchangeUi.Find<Control>(wizard, "btnFinish").Enabled);
                 form.Close();
             });
+        }
+
+        /// <summary>
+        /// Opens CoreData.IMPORT and shows its wizard with the given template.
+        /// </summary>
+        private static WizardControl ShowWizard(ImportTemplateVO template, out Form form)
+        {
+            form = ScreenTest.Open<SingleImportForm>("CoreData.IMPORT");
+            var wizard = DataExchangeUi.Find<WizardControl>(form, "wizardControl");
+            wizard.Visible = true;
+            wizard.ShowWizard(template);
+            return wizard;
         }
 
         /// <summary>

@@ -22,16 +22,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.RolesAndReports
         public void GroupsReportIsWrittenToTheWorkbook()
         {
             var file = Path.Combine(Path.GetTempPath(), "groups_report_" + Guid.NewGuid().ToString("N") + ".xlsx");
-            RolesAndReportsUi.Run(ctx =>
-            {
-                var form = RolesAndReportsUi.Open<ReportGeneratorForm>("Reports.ReportGenerator");
-                RolesAndReportsUi.Find<UltraCheckEditor>(form, "checkBoxGroupsToBUReport").Checked = true;
-                var businessUnits = RolesAndReportsUi.Find<UltraCombo>(form, "cmbBUGroupsForOrgUnits");
-                businessUnits.SelectedRow = businessUnits.Rows.Cast<UltraGridRow>().First();
-                RolesAndReportsUi.Find<ATTextBox>(form, "txtPathAndFile").Text = file;
-                RolesAndReportsUi.Click(form, "btnGo");
-                form.Close();
-            });
+            WriteGroupsReport(file);
 
             using (var workbook = new XLWorkbook(file))
             {
@@ -51,6 +42,20 @@ namespace Dalnetix.AdminTool.Tests.Screens.RolesAndReports
         {
             var file = Path.Combine(Path.GetTempPath(), "groups_report_" + Guid.NewGuid().ToString("N") + ".xlsx");
             File.WriteAllBytes(file, new byte[1024 * 1024]);
+            WriteGroupsReport(file);
+
+            using (var workbook = new XLWorkbook(file))
+            {
+                Assert.Contains("Field force", workbook.Worksheets.SelectMany(s => s.CellsUsed()).Select(c => c.GetString()));
+            }
+            File.Delete(file);
+        }
+
+        /// <summary>
+        /// Ticks the groups report for the first business unit, gives the file and presses Go.
+        /// </summary>
+        private static void WriteGroupsReport(string file)
+        {
             RolesAndReportsUi.Run(ctx =>
             {
                 var form = RolesAndReportsUi.Open<ReportGeneratorForm>("Reports.ReportGenerator");
@@ -61,12 +66,6 @@ namespace Dalnetix.AdminTool.Tests.Screens.RolesAndReports
                 RolesAndReportsUi.Click(form, "btnGo");
                 form.Close();
             });
-
-            using (var workbook = new XLWorkbook(file))
-            {
-                Assert.Contains("Field force", workbook.Worksheets.SelectMany(s => s.CellsUsed()).Select(c => c.GetString()));
-            }
-            File.Delete(file);
         }
     }
 }

@@ -154,13 +154,7 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
             var jnovak = new System.Guid("0c000000-0000-0000-0000-000000000001");
             UsersUi.Run(ctx =>
             {
-                var form = ScreenTest.Open<UserProfilesValuesForm>("UserManager.UPValues");
-                var grid = UsersUi.Find<UltraGrid>(form, "grdProfiles");
-                var group = grid.Rows.Cast<UltraGridRow>().Single(r => (r.ListObject as UPGroupVO)?.Name == "Personal data");
-                var item = group.ChildBands[0].Rows.Cast<UltraGridRow>().Single(r => ((UPItemVO)r.ListObject).Id == shirtSize);
-                grid.ActiveRow = item;
-                item.Selected = true;
-                Application.DoEvents();
+                var form = OpenWithShirtSizeSelected(shirtSize);
                 UsersUi.Answer<UserPickerDialogForm>(picker =>
                 {
                     foreach (UltraGridRow row in UsersUi.Find<UltraGrid>(picker, "grdMain").Rows)
@@ -194,18 +188,27 @@ namespace Dalnetix.AdminTool.Tests.Screens.Users
             int before = UsersUi.Requests<UPValueVO>().Count;
             UsersUi.Run(ctx =>
             {
-                var form = ScreenTest.Open<UserProfilesValuesForm>("UserManager.UPValues");
-                var grid = UsersUi.Find<UltraGrid>(form, "grdProfiles");
-                var group = grid.Rows.Cast<UltraGridRow>().Single(r => (r.ListObject as UPGroupVO)?.Name == "Personal data");
-                var item = group.ChildBands[0].Rows.Cast<UltraGridRow>().Single(r => ((UPItemVO)r.ListObject).Id == shirtSize);
-                grid.ActiveRow = item;
-                item.Selected = true;
-                Application.DoEvents();
+                var form = OpenWithShirtSizeSelected(shirtSize);
                 UsersUi.Answer<UserPickerDialogForm>(DialogResult.Cancel);
                 UsersUi.Click(form, "btnEdit");
                 form.Close();
             });
             Assert.Equal(before, UsersUi.Requests<UPValueVO>().Count);
+        }
+
+        /// <summary>
+        /// Opens UserManager.UPValues with the shirt size item of "Personal data" selected.
+        /// </summary>
+        private static Form OpenWithShirtSizeSelected(System.Guid shirtSize)
+        {
+            var form = ScreenTest.Open<UserProfilesValuesForm>("UserManager.UPValues");
+            var grid = UsersUi.Find<UltraGrid>(form, "grdProfiles");
+            var group = grid.Rows.Cast<UltraGridRow>().Single(r => (r.ListObject as UPGroupVO)?.Name == "Personal data");
+            var item = group.ChildBands[0].Rows.Cast<UltraGridRow>().Single(r => ((UPItemVO)r.ListObject).Id == shirtSize);
+            grid.ActiveRow = item;
+            item.Selected = true;
+            Application.DoEvents();
+            return form;
         }
     }
 }
